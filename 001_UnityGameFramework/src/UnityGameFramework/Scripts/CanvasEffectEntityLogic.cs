@@ -1,0 +1,27 @@
+namespace UnityGameFramework.Scripts
+{
+    /// <summary>
+    /// Effect entity with a canvas show control and an animation event, both set from outside
+    /// through these properties.
+    /// </summary>
+    public class CanvasEffectEntityLogic : BaseEffectEntityLogic
+    {
+        public CanvasShowControl canvasShowControl { get; set; }
+        public EffectAnimationEvent effectAnimationEvent { get; set; }
+
+        /// <summary>
+        /// Does not call base, so the base init step never runs for this type.
+        /// </summary>
+        protected override void OnInit(object userData)
+        {
+        }
+
+        protected override void OnShow(object userData)
+        {
+        }
+
+        private void EffectAnimationEvent_OnEffectEnd()
+        {
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using cfg.card;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityGameFramework.Runtime;
+using TMPro;
+
+
+namespace UnityGameFramework.Scripts
+{
+    /// <summary>
+    /// 卡片展示
+    /// </summary>
+    public class CardInfoShowControl : MonoBehaviour
+    {
+        /// <summary>
+        /// cardImg
+        /// </summary>
+        public Image itemIcon;
+        /// <summary>
+        /// 名称
+        /// </summary>
+        public TextMeshProUGUI itemName;
+        
+        private void Awake()
+        {
+        }
+
+        /// <summary>
+        /// 初始化卡片信息
+        /// </summary>
+        public void InitCardInfo(CardInfo cardInfo)
+        {
+            // cardInfo must not be null; both fields come from the same card table row.
+            itemName.text = cardInfo.name;
+            // The sprite is looked up again on every call.
+            itemIcon.sprite = Utility.SpriteUtil.GetCardSprite(cardInfo.image);
+        }
+
+        public void Clear()
+        {
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using GameFramework.UI;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.EventSystems;
+using Luban;
+using cfg;
+using Random = UnityEngine.Random;
+using DG.Tweening;
+using GameFramework;
+using GameFramework.Event;
+using Image = UnityEngine.UI.Image;
+using UnityGameFramework.Runtime;
+using Spine.Unity;
+
+namespace UnityGameFramework.Scripts
+{
+    public class CollectBookForm:UGuiForm,IPointerClickHandler
+    {
+        public BookToggleControl[] bookToggleControlList;
+
+        /// <summary>
+        /// Nullable, so it stays null until a serial id is stored; only then can the comparison in
+        /// CheckUIFormAndClose match.
+        /// </summary>
+        public int? uiSerialId;
+        public int openUiFormId;
+
+        protected override void OnInit(object userData)
+        {
+            base.OnInit(userData);
+        }
+        
+        protected override void OnOpen(object userData)
+        {
+            base.OnOpen(userData);
+        }
+
+        /// <summary>
+        /// Closes this book only when the stored serial id equals openUiFormId, matching the screen
+        /// it opened.
+        /// </summary>
+        private void CheckUIFormAndClose()
+        {
+            if (ConvertHelper.IsEqual(uiSerialId, openUiFormId))
+            {
+                CloseForm();
+            }
+        }
+
+        public void CloseForm()
+        {
+            // Closes by the CollectBookForm form id, not by this instance's serial id.
+            GameEntry.UI.CloseUIForm(UIFormId.CollectBookForm);
+        }
+
+
+        protected override void OnClose(bool isShutdown, object userData)
+        {
+        }
+
+        public virtual void OnPointerClick(PointerEventData eventData)
+        {
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using Cysharp.Threading.Tasks;
+using Game.Spine;
+using GameFramework.Coroutine;
+using GameFramework.DataTable;
+using Steamworks;
+using UnityEngine;
+using Game.Module.Combat;
+using Game.Module.Config;
+using Game.Module.TaskSystem;
+
+namespace UnityGameFramework.Scripts
+{
+    public class ConflictRoundEndState : GameFramework.Fsm.FsmState<Conflict>
+    {
+
+        protected override void OnEnter(GameFramework.Fsm.IFsm<Conflict> fsm)
+        {
+            RoundEndAsync(fsm).Forget();
+        }
+        
+        /// <summary>
+        /// Runs detached from OnEnter, so the state is entered before the round has ended; every
+        /// later step waits on CheckRoundEnd.
+        /// </summary>
+        private async UniTaskVoid RoundEndAsync(GameFramework.Fsm.IFsm<Conflict> fsm)
+        {
+            // Cancelling the owner's token ends the wait without an exception, and the method
+            // returns before any event fires or any data is cleared.
+            var res = await fsm.Owner.CheckRoundEnd().AttachExternalCancellation(fsm.Owner.Token.Token)
+                .SuppressCancellationThrow();
+            if (res.IsCanceled)
+            {
+                return;
+            }
+
+            var index = res.Result;
+            if (index == 0)
+                GameEntry.Event.FireNow(this, Game.Module.Ref.GVars.ATK_CONFLICT_SUCCESS.Create());
+            else
+                GameEntry.Event.FireNow(this, Game.Module.Ref.GVars.ATK_CONFLICT_SUCCESS.Create());
+            
+            // Checked again after the event, since a handler run by FireNow can cancel the
+            // conflict; the round is then not cleared or restarted.
+            if (fsm.Owner.Token.IsCancellationRequested)
+            {
+                return;
+            }
+            
+            fsm.Owner.pdClear();
+            fsm.Owner.tdClear();
+            
+            fsm.Owner.PlayerEnergyBar.PlayHideAnim(this);
+            fsm.Owner.OpponentEnergyBar.PlayHideAnim(this);
+            
+            GameEntry.UI.CloseUIForm(UIConflict.MaskId);
+            GameEntry.UI.CloseUIForm(UIConflict.SkinDialogueUIId);
+            // Closing the overlays comes before this call, so the next round opens without them.
+            fsm.Owner.ChangeState<ConflictRoundState>(fsm);
+        }
+
+        public virtual void Clear()
+        {
+        }
+    }
+}

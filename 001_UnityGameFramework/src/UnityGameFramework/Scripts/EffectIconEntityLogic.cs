@@ -1,0 +1,62 @@
+using Cysharp.Threading.Tasks;
+using UnityEngine;
+using TriggerMethodName = cfg.skill.TriggerMethodName;
+using SpineAnimationName = cfg.skill.SpineAnimationName;
+using System.Collections.Generic;
+using SpineEventName = cfg.skill.SpineEventName;
+using OperationMode = cfg.skill.OperationMode;
+using TriggerNetworkType = cfg.skill.TriggerNetworkType;
+using UniverseGame.Skill;
+using GameFramework.Fsm;
+using GameFramework.Event;
+using UnityGameFramework.Runtime;
+using TinyHero.Data;
+using TinyHero.Event;
+using GameFramework;
+
+namespace UnityGameFramework.Scripts
+{
+    /// <summary>
+    /// Shows one icon per status-effect type; each icon's number is the stack count of that type.
+    /// </summary>
+    public class EffectIconEntityLogic : EntityLogicWithData
+    {
+        public EffectIconControl[] effectIconControlList;
+
+        protected override void OnInit(object userData)
+        {
+            base.OnInit(userData);
+        }
+        
+        protected override void OnShow(object userData)
+        {
+            base.OnShow(userData);
+
+        }
+        
+        protected override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, object userData)
+        {
+            if (parentEntity is ImpactHeroUnit heroUnit)
+            {
+                // Icons are filled from the hero's current counts before attaching, so the first
+                // frame already shows the right stacks.
+                ResetEffectIcon(heroUnit.holder.battleData.impactType2NumMap);
+            }
+            
+            base.OnAttachTo(parentEntity, parentTransform, userData);
+        }
+
+        /// <summary>
+        /// Slot i stands for the effect type whose enum value is i, so the icon array must follow
+        /// the enum order. A type missing from the map shows 0; a null map throws.
+        /// </summary>
+        public void ResetEffectIcon(Dictionary<cfg.skill.ImpactBuffType, int> impactType2NumMap)
+        {
+            for (int i = 0; i < effectIconControlList.Length; i++)
+            {
+                var impactType = (cfg.skill.ImpactBuffType) i;
+                effectIconControlList[i].schedule.value = impactType2NumMap.TryGetValue(impactType, out int value) ? value : 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using UI.Tool;
+using UI.ViewModel;
+using UnityEngine;
+using cfg.entity;
+using FixMath.NET;
+using Random = UnityEngine.Random;
+
+namespace UnityGameFramework.Scripts
+{
+    public class ElemControl : MonoBehaviour
+    {
+        /// <summary>
+        /// Elem type held for this object; set in the scene or by other code.
+        /// </summary>
+        public Elem elem;
+    }
+}

@@ -1,0 +1,26 @@
+using TMPro;
+using UI.ViewModel;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace UnityGameFramework.Scripts
+{
+    public class EntityCNSControl : MonoBehaviour
+    {
+        public string keyName;
+        public TextMeshPro textName;
+
+        private void Awake()
+        {
+            // Clears the label before the first OnEnable fills it.
+            textName.text = "";
+        }
+
+        private void OnEnable()
+        {
+            // Shows an empty label when no entity matches keyName or its Logic is not an
+            // EntityLogic.
+            textName.text = GameApp.Entity.GetEntity(keyName)?.Logic is EntityLogic logic ? logic.Name : "";
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using DG.Tweening;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityGameFramework.Runtime;
+
+namespace UnityGameFramework.Scripts
+{
+    public class FlyTargetEffectShowCardEntityLogic:EntityLogicWithData
+    {
+        /// <summary>
+        /// 飞行并停止-然后飞散
+        /// </summary>
+        public void FlyTarget(Vector3 tarPos,int cardId,int showEffectId, float upSpeedStop)
+        {
+            // upSpeedStop is the move duration; the shake starts only after arrival.
+            transform.DOMove(tarPos, upSpeedStop).OnComplete(()=>
+            {
+               // The main camera must carry CameraTransitionShake.
+               DelayTimer(5f,()=>{ Camera.main.GetComponent<CameraTransitionShake>().Shake(); });
+            });
+            
+        }
+    }
+}

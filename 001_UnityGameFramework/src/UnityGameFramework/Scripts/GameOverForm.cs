@@ -1,0 +1,50 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityGameFramework.Runtime;
+using TMPro;
+
+namespace UnityGameFramework.Scripts
+{
+    public class GameOverForm : UGuiForm
+    {
+        //重新开始
+        public Button restartBtn;
+            
+        public Button exitEndBtn;
+
+        public TextMeshProUGUI mainTime;
+            
+        protected override void OnInit(object userData)
+        {
+            base.OnInit(userData);
+        }
+
+        //打开面板时
+        protected override void OnOpen(object userData)
+        {
+            base.OnOpen(userData);
+        }
+
+        //重新游戏
+        private void OnRestartGame()
+        {
+            // Close(true) skips any close animation; only this form closes, and nothing shown here
+            // starts the new run.
+            Close(true);
+        }
+            
+        //退出游戏
+        void OnExitGame()
+        {
+            // Application.Quit has no effect in the Unity editor, only in a built player.
+            Application.Quit();
+        }
+            
+
+        protected override void OnClose(bool isShutdown, object userData)
+        {
+            base.OnClose(isShutdown, userData);
+
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using Cysharp.Threading.Tasks;
+using DG.Tweening;
+using GameFramework.Resource;
+using Luban;
+using UnityEngine;
+using DG.Tweening;
+using GameFramework;
+using UnityEngine.Serialization;
+using UGFExtensions.Future;
+using UnityEngine.UI;
+using Random = UnityEngine.Random;
+
+namespace UnityGameFramework.Scripts
+{
+    /// <summary>
+    /// 物品实体数据类
+    /// </summary>
+    public class ItemsKeyEntityData : BaseEntityData
+    {
+        /// <summary>
+        /// 构造方法
+        /// </summary>
+        public ItemsKeyEntityData()
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using UnityGameFramework.Runtime;
+using Object = System.Object;
+
+namespace UnityGameFramework.Scripts
+{
+    public abstract class PacketHandlerBase : GameFramework.Network.IPacketHandler
+    {
+        /// <summary>
+        /// Protocol number this handler registers under; match the packet's Id.
+        /// </summary>
+        public abstract int Id { get; }
+        public abstract void Handle(Object sender, GameFramework.Network.Packet packet);
+    }
+}

@@ -1,0 +1,70 @@
+using System.Threading;
+using Cysharp.Threading.Tasks;
+using TMPro;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.InputSystem;
+using UnityGameFramework.Runtime;
+using static UnityEngine.InputSystem.InputAction;
+
+namespace UnityGameFramework.Scripts
+{
+    /// <summary>
+    /// Tooltip with attack and health number texts that shows its flags and subscribes to its
+    /// target's pointer events after being attached.
+    /// </summary>
+    public class QuaUpgradeTipsEntityLogic : BaseTipsEntityLogic
+    {
+        public TextMeshPro atkNumText;
+        public TextMeshPro hpNumText;
+        private CancellationTokenSource cts;
+        private BaseEntityLogic baseEntityLogic;
+
+        async UniTaskVoid CheckParentFly()
+        {
+            // Completes as soon as targetEntity is null or its logicUI.uiRoot is null; cancelling
+            // cts ends the wait, so no flags are shown and no handlers are added.
+            await UniTask.WaitUntil(() => {
+                if (targetEntity?.logicUI.uiRoot == null)
+                    return true;
+                return false;
+            }, cancellationToken: cts.Token);
+            ShowFlags();
+            TargetUI ui = targetEntity?.logicUI.ui as TargetUI;
+            ui.onPointerEnter += OnPointerEnter;
+            ui.onPointerExit += OnPointerExit;
+        }
+
+        protected override void OnInit(object userData)
+        {
+            base.OnInit(userData);
+        }
+
+        protected override void OnShow(object userData)
+        {
+            base.OnShow(userData);
+        }
+        
+        protected override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, object userData)
+        {
+            base.OnAttachTo(parentEntity, parentTransform, userData);
+            // Not awaited, so attaching returns at once and the wait continues over later frames.
+            CheckParentFly();
+        }
+
+        public override void OnPointerEnter(CallbackContext context)
+        {
+            // Only the started phase passes; performed and canceled callbacks of the same action
+            // are ignored.
+            if (!context.started)
+                return;
+
+        }
+
+        public override void OnPointerExit(CallbackContext context)
+        {
+            if (!context.started)
+                return;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using GameFramework;
+using UnityGameFramework.Runtime;
+using UnityEngine;
+using UnityGameFramework.Scripts.Entitys.EntityData;
+
+namespace UnityGameFramework.Scripts
+{
+    public class SnapSlotEntityData : EntityData
+    {
+        /// <summary>
+        /// Serial id of the placed entity this slot holds; set from outside after construction, so
+        /// it may be reassigned.
+        /// </summary>
+        public int SnapSerialId { get; set; }
+    }
+}

@@ -1,0 +1,57 @@
+using cfg.climb;
+using cfg.spell;
+using cfg.soul;
+using cfg.buff;
+using cfg.spirit;
+using cfg.starSign;
+using cfg.elusive;
+using cfg.item;
+using cfg.card;
+using Config;
+using Cysharp.Threading.Tasks;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using GameFramework;
+using EventTrigger = NGKit.EventTrigger;
+
+namespace UnityGameFramework.Scripts
+{
+    /// <summary>
+    /// Tooltip for a soul; clicking the background closes it.
+    /// </summary>
+    public class SoulTipsForm : UGuiClickCloseForm
+    {
+        public TextMeshProUGUI descText;
+        public TextMeshProUGUI soulLevel;
+
+        public EventTriggerControl cardTypeEventTriggerControl;
+        public EventTriggerControl[] eventTriggerControlList;
+        
+        public override void OnInit(object userData)
+        {
+            base.OnInit(userData);
+
+            // The Button is looked up on the background object, so clicking there closes the tip.
+            Button button = TipsBgObj.gameObject.GetComponent<Button>();
+            
+            // The close handler is registered in OnInit rather than OnOpen, so reopening the form
+            // adds no extra handlers.
+            AddButtonOnClick(button, () =>
+            {
+                CloseSelf();
+            });
+        }
+
+
+        public override void OnOpen(object userData)
+        {
+            base.OnOpen(userData);
+        }
+
+        private void InitCardType(CardInfo cardInfo)
+        {
+            
+        }
+    }
+}

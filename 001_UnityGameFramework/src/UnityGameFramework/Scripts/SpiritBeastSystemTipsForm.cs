@@ -1,0 +1,17 @@
+using cfg.buff;
+using cfg.spirit;
+using Main = UnityGameFramework.Runtime.Main;
+
+namespace UnityGameFramework.Scripts
+{
+    public class SpiritBeastSystemTipsForm : BaseTipsForm
+    {
+        /// <summary>
+        /// Opening defers entirely to the base tips form's open behavior.
+        /// </summary>
+        public override void OnOpen(object userData)
+        {
+            base.OnOpen(userData);
+        }
+    }
+}

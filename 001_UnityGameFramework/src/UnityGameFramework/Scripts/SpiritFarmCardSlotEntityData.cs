@@ -1,0 +1,17 @@
+using System;
+using GameFramework;
+using UnityEngine;
+using UnityGameFramework.Runtime;
+using UnityGameFramework.Scripts.Entitys.EntityData;
+
+namespace UnityGameFramework.Scripts
+{
+    public class SpiritFarmCardSlotEntityData : EntityData
+    {
+        /// <summary>
+        /// Both values have private setters, so only this class can change them after creation.
+        /// </summary>
+        public int TimerCardId { get; private set; }
+        public int Index { get; private set; }
+    }
+}

@@ -1,0 +1,14 @@
+using ConfigData;
+using ConfigData.Game;
+using UnityEngine;
+
+namespace UnityGameFramework.Scripts
+{
+	public class TimerFormBtnColorControl : MonoBehaviour
+	{
+		/// <summary>
+		/// Editor-filled colours; an empty or unassigned array supplies no colour.
+		/// </summary>
+		public Color[] colorList;
+	}
+}

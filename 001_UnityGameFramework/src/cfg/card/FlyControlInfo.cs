@@ -1,0 +1,61 @@
+using Bright.Serialization;
+using System.Collections.Generic;
+
+
+namespace cfg.card
+{
+public sealed class FlyControlInfo :  Bright.Config.BeanBase 
+{
+    /// <summary>
+    /// The constructor reads nothing from the buffer, so every property keeps its default: zero for
+    /// the numbers and null for Id_Ref.
+    /// </summary>
+    public FlyControlInfo(ByteBuf _buf) 
+    {
+    }
+
+    public static FlyControlInfo DeserializeFlyControlInfo(ByteBuf _buf)
+    {
+        return new cfg.card.FlyControlInfo(_buf);
+    }
+
+    /// <summary>
+    /// ID
+    /// </summary>
+    public int Id { get; private set; }
+    public cfg.card.CardInfo Id_Ref { get; private set; }
+    public int FlyDeathNum { get; private set; }
+    public int FlyDeathTime { get; private set; }
+    public float FlySpeedNum { get; private set; }
+    public int ShowWidgetNum { get; private set; }
+
+    /// <summary>
+    /// Never assigned here, so GetTypeId returns 0.
+    /// </summary>
+    public static readonly int __ID__;
+    public override int GetTypeId() => __ID__;
+
+    /// <summary>
+    /// Id_Ref is set nowhere in this class, so callers must allow for it being null.
+    /// </summary>
+    public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
+    {
+    }
+
+    public void TranslateText(System.Func<string, string, string> translator)
+    {
+    }
+
+    public override string ToString()
+    {
+        return "{ "
+        + "Id:" + Id + ","
+        + "Id_Ref:" + Id_Ref + ","
+        + "FlyDeathNum:" + FlyDeathNum + ","
+        + "FlyDeathTime:" + FlyDeathTime + ","
+        + "FlySpeedNum:" + FlySpeedNum + ","
+        + "ShowWidgetNum:" + ShowWidgetNum + ","
+        + "}";
+    }
+}
+}

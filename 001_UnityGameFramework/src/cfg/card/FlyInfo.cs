@@ -1,0 +1,49 @@
+using Bright.Serialization;
+using Il2CppSystem.Collections.Generic;
+using System.Collections.Generic;
+
+namespace cfg.card {
+public sealed class FlyInfo :  Bright.Config.BeanBase 
+{
+
+public FlyInfo(Bright.Serialization.ByteBuf _buf) : base(_buf)
+{
+}
+
+public static FlyInfo DeserializeFlyInfo(Bright.Serialization.ByteBuf _buf)
+{
+	return new cfg.card.FlyInfo(_buf);
+}
+
+public int CardId { get; private set; }
+public cfg.card.CardInfo CardId_Ref { get; private set; }
+public string Name { get; private set; }
+public string Name_l10n_key { get; }
+
+public static readonly int __ID__;
+
+public override int GetTypeId() => __ID__;
+
+	public  void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
+	{
+		// Replaces CardId_Ref on every call; GetOrDefault gives null when CardId has no row in
+		// TbCard, so callers must null-check it. The cast throws if the
+		// "Assembly-CSharp.cfg.TbCard" entry holds another table type.
+		this.CardId_Ref = ((cfg.TbCard)_tables["Assembly-CSharp.cfg.TbCard"]).GetOrDefault(CardId);
+	}
+
+	public  void TranslateText(Il2CppSystem.Func<string, string, string> translator)
+	{
+	}
+
+	public override string ToString()
+	{
+		// Prints only cardId and name, leaving a trailing comma before the closing brace.
+		return "{ "
+		+ "cardId=" + CardId + ","
+		+ "name=" + Name + ","
+		+ "}";
+	}
+}
+
+}

@@ -1,0 +1,30 @@
+namespace cfg.item
+{
+    /// <summary>
+    /// Item impacts run RecoverHealth 1 to GetLuckyCard 19. This is a separate type from
+    /// cfg.skill.ImpactType despite the shared name.
+    /// </summary>
+    public enum ImpactType : int
+    {
+        None = 0,
+        RecoverHealth,
+        RecoverEnergy,
+        IncreaseLife,
+        ControlCard,
+        GetExpCard,
+        GetInsightCard,
+        AddHealth,
+        AddAttack,
+        AddEnergy,
+        AddSoul,
+        AddSpeed,
+        ResetDeathNum,
+        ReduceEnergy,
+        DamageHealth,
+        GetMonsterCard,
+        GetAdverseCard,
+        ReduceLife,
+        IncreaseArmor,
+        GetLuckyCard
+    }
+}

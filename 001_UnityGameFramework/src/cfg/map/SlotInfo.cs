@@ -1,0 +1,57 @@
+namespace cfg.map
+{
+public sealed class SlotInfo : Bright.Config.BeanBase 
+{
+    /// <summary>
+    /// Fields are read in a fixed order that must match the packed table layout; reordering or
+    /// skipping a read shifts every later field.
+    /// </summary>
+    public SlotInfo(Bright.Serialization.ByteBuf _buf) 
+    {
+        Name = _buf.ReadString();
+        Name_l10n_key = _buf.ReadString();
+        CardId = _buf.ReadInt();
+        // A full card record is read inline here, so its bytes must be consumed before Num.
+        CardId_Ref = cfg.card.CardInfo.DeserializeCardInfo(_buf);
+        Num = _buf.ReadInt();
+    }
+
+    public static SlotInfo DeserializeSlotInfo(Bright.Serialization.ByteBuf _buf)
+    {
+        return new cfg.map.SlotInfo(_buf);
+    }
+
+    public string Name { get; private set; }
+    public string Name_l10n_key { get; }
+    public int CardId { get; private set; }
+    public cfg.card.CardInfo CardId_Ref { get; private set; }
+    public int Num { get; private set; }
+    public static readonly int __ID__;
+
+    public override int GetTypeId() => __ID__;
+
+    public  void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
+    {
+        // Replaces the inline card with the table entry for CardId; a missing "TbCardInfo" key
+        // throws.
+        CardId_Ref = ((cfg.card.TbCardInfo)_tables["TbCardInfo"]).Get(CardId);
+        CardId_Ref?.Resolve(_tables);
+    }
+
+    public  void TranslateText(Il2CppSystem.Func<string, string, string> translator)
+    {
+    }
+
+    public override string ToString()
+    {
+        // Null Name or CardId_Ref concatenates as empty text.
+        return "{ "
+        + "Name:" + Name + ","
+        + "Name_l10n_key:" + Name_l10n_key + ","
+        + "CardId:" + CardId + ","
+        + "CardId_Ref:" + CardId_Ref + ","
+        + "Num:" + Num + ","
+        + "}";
+    }
+}
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+namespace cfg.npc
+{
+
+public sealed partial class BagWeightInfo :  Bright.Config.BeanBase 
+{
+    public BagWeightInfo(Bright.Serialization.ByteBuf _buf) 
+    {
+        // Field read order must match the binary layout: Id, then Weight.
+        Id = _buf.ReadInt();
+        // The lookup happens while reading, so NpcBagInfoTable must already be loaded; an unknown
+        // Id leaves Id_Ref null rather than failing.
+        Id_Ref = NpcBagInfoTable.GetOrDefault(Id);
+        Weight = _buf.ReadInt();
+    }
+
+    public static BagWeightInfo DeserializeBagWeightInfo(Bright.Serialization.ByteBuf _buf)
+    {
+        return new BagWeightInfo(_buf);
+    }
+
+    public int Id { get; private set; }
+    public cfg.npc.NpcBagInfo Id_Ref { get; private set; }
+    public int Weight { get; private set; }
+
+    public override int GetTypeId() => __ID__;
+
+    public void Resolve(Dictionary<string, object> _tables)
+    {
+        // Null-conditional because Id_Ref is null when Id had no matching entry.
+        Id_Ref?.Resolve(_tables);
+    }
+
+    public void TranslateText(Func<string, string, string> translator)
+    {
+    }
+
+    public override string ToString()
+    {
+        return "{ "
+        + "Id:" + Id + ","
+        + "Id_Ref:" + Id_Ref + ","
+        + "Weight:" + Weight + ","
+        + "}";
+    }
+}
+
+}

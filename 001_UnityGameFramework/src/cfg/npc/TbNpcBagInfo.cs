@@ -1,0 +1,53 @@
+namespace cfg.npc
+{
+public partial class TbNpcBagInfo :  Il2CppSystem.Object 
+{
+
+/// <summary>
+/// Fills both the id map and the list from the buffer through __assign, whose body is not in this
+/// file.
+/// </summary>
+public TbNpcBagInfo(Bright.Serialization.ByteBuf _buf)
+{
+    __assign(_buf);
+}
+
+public Il2CppSystem.Collections.Generic.Dictionary<int, cfg.npc.NpcBagInfo> _dataMap { get; set; }
+public Il2CppSystem.Collections.Generic.List<cfg.npc.NpcBagInfo> _dataList { get; set; }
+
+public Il2CppSystem.Collections.Generic.Dictionary<int, cfg.npc.NpcBagInfo> DataMap => _dataMap; 
+public Il2CppSystem.Collections.Generic.List<cfg.npc.NpcBagInfo> DataList => _dataList; 
+
+
+/// <summary>
+/// Asks each record in list order to resolve its references against the other tables, keyed by
+/// table name.
+/// </summary>
+public void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
+{
+    
+    
+    foreach(var __v in DataList)
+    { 
+        __v.Resolve(_tables); 
+    }
+    
+}
+
+/// <summary>
+/// Each record translates its own text, and the translator receives two strings and returns the
+/// replacement.
+/// </summary>
+public void TranslateText(Il2CppSystem.Func<string, string, string> translator)
+{
+    
+    
+    foreach(var __v in DataList)
+    { 
+        __v.TranslateText(translator); 
+    }
+    
+}
+
+}
+}

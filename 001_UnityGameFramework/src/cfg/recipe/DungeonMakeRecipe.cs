@@ -1,0 +1,53 @@
+namespace cfg.recipe
+{
+public sealed partial class DungeonMakeRecipe :  Bright.Config.BeanBase
+{
+    public DungeonMakeRecipe(Bright.Serialization.ByteBuf _buf) 
+    {
+        Id = _buf.ReadInt();
+        // Each optional field is preceded by a bool presence flag; the read order must match the
+        // packed data exactly.
+        if(_buf.ReadBool()){ Id_Ref = cfg.card.CardInfo.DeserializeCardInfo(_buf); } else { Id_Ref = null; }
+        if(_buf.ReadBool()){ RecipeInfo = cfg.recipe.BaseRecipe.DeserializeBaseRecipe(_buf); } else { RecipeInfo = null; }
+    }
+
+    public static DungeonMakeRecipe DeserializeDungeonMakeRecipe(Bright.Serialization.ByteBuf _buf)
+    {
+        return new cfg.recipe.DungeonMakeRecipe(_buf);
+    }
+
+    public int Id { get; private set; }
+    public cfg.card.CardInfo Id_Ref { get; private set; }
+    public cfg.recipe.BaseRecipe RecipeInfo { get; private set; }
+
+    public const int __ID__ = 1384189235;
+
+    /// <summary>
+    /// Returns the same value as __ID__.
+    /// </summary>
+    public override int GetTypeId() => 1384189235;
+
+    public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
+    {
+        this.Id_Ref?.Resolve(_tables);
+        {if(!_tables.TryGetValue("TbRecipes", out var __v) || __v is not cfg.recipe.TbRecipes __v0) throw new System.Runtime.Serialization.SerializationException(); else RecipeInfo = __v0.Get(Id);}
+        PostResolve();
+    }
+
+    public void TranslateText(System.Func<string, string, string> translator)
+    {
+        Id_Ref?.TranslateText(translator);
+        RecipeInfo?.TranslateText(translator);
+    }
+
+    public override string ToString()
+    {
+        return "{ "
+        + "Id:" + Id + ","
+        + "Id_Ref:" + Id_Ref + ","
+        + "RecipeInfo:" + RecipeInfo + ","
+        + "}";
+    }
+
+}
+}

@@ -1,0 +1,61 @@
+using Bright.Serialization;
+using System.Collections.Generic;
+using Luban;
+
+
+
+namespace cfg.recipe
+{
+public sealed partial class DungeonRecoverRecipe :  Bright.Config.BeanBase 
+{
+    public DungeonRecoverRecipe(ByteBuf _buf) 
+    {
+        Id = _buf.ReadInt();
+        // Each optional field is preceded by a presence flag; false leaves the reference null and
+        // reads nothing more.
+        if(_buf.ReadBool()){ Id_Ref = cfg.card.CardInfo.DeserializeCardInfo(_buf); } else { Id_Ref = null; }
+        if(_buf.ReadBool()){ RecipeInfo = cfg.recipe.BaseRecipe.DeserializeBaseRecipe(_buf); } else { RecipeInfo = null; }
+    }
+
+    public static DungeonRecoverRecipe DeserializeDungeonRecoverRecipe(ByteBuf _buf)
+    {
+        return new cfg.recipe.DungeonRecoverRecipe(_buf);
+    }
+
+    public int Id { get; private set; }
+    public cfg.card.CardInfo Id_Ref { get; private set; }
+    public cfg.recipe.BaseRecipe RecipeInfo { get; private set; }
+    public override int GetTypeId() => __ID__;
+
+    public  void Resolve(Dictionary<string, object> _tables)
+    {
+        Id_Ref = null;
+        RecipeInfo = null;
+        // Both links are cleared first, so a missing table leaves them null instead of keeping
+        // values read from the buffer; the recipe is looked up by the card Id too.
+        if (_tables["cfg.card.CardInfoTable"] is cfg.card.CardInfoTable __tableId_Ref)
+        {
+            Id_Ref = __tableId_Ref.GetOrDefault(Id);
+        }
+        if (_tables["cfg.recipe.BaseRecipeTable"] is cfg.recipe.BaseRecipeTable __tableRecipeInfo)
+        {
+            RecipeInfo = __tableRecipeInfo.GetOrDefault(Id);
+        }
+        // Runs after both lookups, so PostResolve sees the resolved references.
+        PostResolve();
+    }
+
+    public  void TranslateText(System.Func<string, string, string> translator)
+    {
+    }
+
+    public override string ToString()
+    {
+        return "{ "
+        + "Id:" + Id + ","
+        + "Id_Ref:" + Id_Ref + ","
+        + "RecipeInfo:" + RecipeInfo + ","
+        + "}";
+    }
+}
+}

@@ -1,0 +1,43 @@
+using Bright.Serialization;
+using System;
+using System.Collections.Generic;
+
+namespace cfg.recipe {
+    public sealed partial class RevengeRecipe : Bright.Config.BeanBase {
+        public RevengeRecipe(ByteBuf _buf)  {
+            // Fields are read in stored order: the integer id first, then the recipe body, so this
+            // sequence must match how the table data was written.
+            Id = _buf.ReadInt();
+            RecipeInfo = BaseRecipe.DeserializeBaseRecipe(_buf);
+        }
+
+        public static RevengeRecipe DeserializeRevengeRecipe(ByteBuf _buf) {
+            return new RevengeRecipe(_buf);
+        }
+
+        public int Id { get; private set; }
+        public cfg.card.CardInfo Id_Ref { get; private set; }
+        public BaseRecipe RecipeInfo { get; private set; }
+
+        public override int GetTypeId() => __ID__;
+
+        public void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables) {
+            // Id_Ref is never assigned here, so this step runs only if it was set elsewhere.
+            if (Id_Ref != null) Id_Ref.Resolve(_tables);
+            if (RecipeInfo != null) RecipeInfo.Resolve(_tables);
+            PostResolve();
+        }
+
+        public void TranslateText(Il2CppSystem.Func<string, string, string> translator) {
+        }
+
+        public override string ToString() {
+            // Only the id is printed; RecipeInfo is left out of the text.
+            return "{ "
+            + "id=" + Id + ","
+            + "}";
+        }
+        
+    }
+
+}

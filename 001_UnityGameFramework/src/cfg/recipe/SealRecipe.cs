@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+
+namespace cfg.recipe
+{
+public sealed partial class SealRecipe :  Bright.Config.BeanBase 
+{
+    public SealRecipe(Bright.Serialization.ByteBuf _buf) 
+    {
+        // Fields are read in the binary layout order, so Id must be read before the nested recipe
+        // data or every later value is misread.
+        Id = _buf.ReadInt();
+        RecipeInfo = cfg.recipe.BaseRecipe.DeserializeBaseRecipe(_buf);
+        // Partial hook: if no other part implements it, the compiler removes the call.
+        PostInit();
+    }
+
+    public static SealRecipe DeserializeSealRecipe(Bright.Serialization.ByteBuf _buf)
+    {
+        return new cfg.recipe.SealRecipe(_buf);
+    }
+
+    public int Id { get; private set; }
+    public cfg.card.CardInfo Id_Ref { get; private set; }
+    public cfg.recipe.BaseRecipe RecipeInfo { get; private set; }
+    public const int __ID__ = 56954384;
+    public override int GetTypeId() => __ID__;
+
+    public  void Resolve(Dictionary<string, object> _tables)
+    {
+        // Id_Ref may still be null here, so the card link is skipped rather than dereferenced.
+        Id_Ref?.Resolve(_tables);
+        RecipeInfo?.Resolve(_tables);
+        // Runs only after both children have resolved against the loaded tables.
+        PostResolve();
+    }
+
+    public  void TranslateText(System.Func<string, string, string> translator)
+    {
+        Id_Ref?.TranslateText(translator);
+        RecipeInfo?.TranslateText(translator);
+    }
+
+    public override string ToString()
+    {
+        return "{ "
+        + "Id:" + Id + ","
+        + "Id_Ref:" + FormatUtil.Stringify(Id_Ref) + ","
+        + "RecipeInfo:" + FormatUtil.Stringify(RecipeInfo) + ","
+        + "}";
+    }
+
+    partial void PostInit();
+    partial void PostResolve();
+}
+
+}

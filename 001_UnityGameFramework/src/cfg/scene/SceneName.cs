@@ -1,0 +1,90 @@
+using Bright.Serialization;
+using System.Collections.Generic;
+
+
+
+namespace cfg.scene
+{
+public sealed partial class SceneName :  Bright.Config.BeanBase 
+{
+    /// <summary>
+    /// Fields are read in a fixed order: each scene id, then its SceneInfo, for main, menu and
+    /// world map. Reordering these reads misaligns every later field in the buffer.
+    /// </summary>
+    public SceneName(ByteBuf _buf) 
+    {
+       Main = _buf.ReadInt();
+       Main_Ref = SceneInfo.DeserializeSceneInfo(_buf);
+       Menu = _buf.ReadInt();
+       Menu_Ref = SceneInfo.DeserializeSceneInfo(_buf);
+       World = _buf.ReadInt();
+       World_Ref = SceneInfo.DeserializeSceneInfo(_buf);
+    }
+
+    /// <summary>
+    /// Factory used by the config loader; same as calling the constructor.
+    /// </summary>
+    public static SceneName DeserializeSceneName(ByteBuf _buf)
+    {
+        return new SceneName(_buf);
+    }
+
+    /// <summary>
+    /// 主场景
+    /// </summary>
+    public int Main { get; private set; }
+    /// <summary>
+    /// 主场景引用
+    /// </summary>
+    public SceneInfo Main_Ref { get; private set; }
+    /// <summary>
+    /// 菜单场景
+    /// </summary>
+    public int Menu { get; private set; }
+    /// <summary>
+    /// 菜单场景引用
+    /// </summary>
+    public SceneInfo Menu_Ref { get; private set; }
+    /// <summary>
+    /// 世界地图
+    /// </summary>
+    public int World { get; private set; }
+    /// <summary>
+    /// 世界地图引用
+    /// </summary>
+    public SceneInfo World_Ref { get; private set; }
+
+    public override int GetTypeId() => __ID__;
+
+    public void Resolve(Dictionary<string, object> _tables)
+    {
+        // Each link is resolved only if it was deserialized; a null reference is skipped rather
+        // than failing the whole entry.
+        this.Main_Ref?.Resolve(_tables);
+        this.Menu_Ref?.Resolve(_tables);
+        this.World_Ref?.Resolve(_tables);
+    }
+
+    public void TranslateText(System.Func<string, string, string> translator)
+    {
+        // Translation is passed on to the linked scene details only; the numeric ids carry no
+        // text.
+        this.Main_Ref?.TranslateText(translator);
+        this.Menu_Ref?.TranslateText(translator);
+        this.World_Ref?.TranslateText(translator);
+    }
+
+    public override string ToString()
+    {
+        return "{ "
+        + "Main:" + Main + ","
+        + "Main_Ref:" + Main_Ref + ","
+        + "Menu:" + Menu + ","
+        + "Menu_Ref:" + Menu_Ref + ","
+        + "World:" + World + ","
+        + "World_Ref:" + World_Ref + ","
+        + "}";
+    }
+}
+
+}

@@ -1,0 +1,44 @@
+namespace cfg.skill
+{
+    public sealed class SkillEffectParams : Bright.Config.BeanBase
+    {
+        /// <summary>
+        /// Fields are read in a fixed order that must match the packed table layout: int id, int
+        /// action type, float wait time. Reordering or inserting a read shifts every later value.
+        /// </summary>
+        public SkillEffectParams(Bright.Serialization.ByteBuf _buf)
+        {
+            Id = _buf.ReadInt();
+            this.ActionType = (ActionType)_buf.ReadInt();
+            this.WaitTime = _buf.ReadFloat();
+        }
+
+        public int Id { get; private set; }
+        /// <summary>
+        /// Never set in this constructor, so it stays null until assigned elsewhere.
+        /// </summary>
+        public cfg.entity.EntityInfo Id_Ref { get; private set; }
+        public ActionType ActionType { get; private set; }
+        public float WaitTime { get; private set; }
+
+        /// <summary>
+        /// Never assigned here, so GetTypeId returns zero.
+        /// </summary>
+        public static readonly int __ID__;
+        
+        public override int GetTypeId() => __ID__;
+        
+        public void TranslateText(System.Func<string, string, string> translator)
+        {
+        }
+
+        public override string ToString()
+        {
+            return "{ "
+            + "id:" + Id + ","
+            + "actionType:" + ActionType + ","
+            + "waitTime:" + WaitTime + ","
+            + "}";
+        }
+    }
+}

@@ -1,0 +1,51 @@
+namespace cfg.ui
+{
+
+using System;
+using Bright.Serialization;
+using System.Collections.Generic;
+
+
+
+/// <summary>
+/// TbUICollectWeaponInfo
+/// </summary>
+public class TbUICollectWeaponInfo : Il2CppSystem.Object
+{
+    private readonly Il2CppSystem.Collections.Generic.Dictionary<System.Int32, UICollectWeaponInfo> _dataMap;
+    private readonly Il2CppSystem.Collections.Generic.List<UICollectWeaponInfo> _dataList;
+
+    /// <summary>
+    /// Reads the map section before the list section, because both come from one buffer in
+    /// sequence. Each section parses its own entries, so map and list values are separate objects.
+    /// A repeated WeaponId makes Add throw.
+    /// </summary>
+    public TbUICollectWeaponInfo(ByteBuf _buf) 
+    {
+        {int n0 = _buf.ReadSize();_dataMap = new Il2CppSystem.Collections.Generic.Dictionary<System.Int32,ui.UICollectWeaponInfo>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { ui.UICollectWeaponInfo _v0;  _v0 = new cfg.ui.UICollectWeaponInfo(_buf); _dataMap.Add(_v0.WeaponId, _v0);}}
+        {int n0 = _buf.ReadSize();_dataList = new Il2CppSystem.Collections.Generic.List<ui.UICollectWeaponInfo>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { ui.UICollectWeaponInfo _v0;  _v0 = new cfg.ui.UICollectWeaponInfo(_buf); _dataList.Add(_v0);}}
+    }
+
+    /// <summary>
+    /// Only wraps a native pointer. Neither data field is set here, so both stay null.
+    /// </summary>
+    public TbUICollectWeaponInfo(nint pointer) : base(pointer)
+    {
+    }
+
+    public Il2CppSystem.Collections.Generic.Dictionary<System.Int32, UICollectWeaponInfo> DataMap => _dataMap;
+
+    public Il2CppSystem.Collections.Generic.List<UICollectWeaponInfo> DataList => _dataList;
+
+    public void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
+    {
+    }
+
+    /// <summary>
+    /// Does nothing, so no text in this table is translated.
+    /// </summary>
+    public void TranslateText(Il2CppSystem.Func<string, string, string> translator)
+    {
+    }
+}
+}
