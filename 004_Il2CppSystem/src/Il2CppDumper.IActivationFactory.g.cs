@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class IActivationFactory : global::Il2CppSystem.Object
 {
+    private static readonly nint NativeMethodInfoPtr_ActivateInstance_Public_Virtual_Object_0;
     static IActivationFactory() {
       Il2CppClassPointerStore<IActivationFactory>.NativeClassPtr = IL2CPP.GetIl2CppClass("__Generated.dll", "", "IActivationFactory");
       IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IActivationFactory>.NativeClassPtr);

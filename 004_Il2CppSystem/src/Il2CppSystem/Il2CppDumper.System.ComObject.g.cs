@@ -4,6 +4,7 @@ namespace Il2CppSystem
 {
     public partial class __Il2CppComObject : global::Il2CppSystem.Object
     {
+        private static readonly nint NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
         static __Il2CppComObject() {
           Il2CppClassPointerStore<global::Il2CppSystem.__Il2CppComObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("__Generated.dll", "System", "__Il2CppComObject");
           IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppSystem.__Il2CppComObject>.NativeClassPtr);
