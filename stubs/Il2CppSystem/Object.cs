@@ -16,6 +16,9 @@ namespace Il2CppSystem
         {
             Attach(NativeHost.NewObject(NativeHost.ClassOf(GetType())));
         }
+
+        /// <summary>The runtime's Object.Equals: the same native object.</summary>
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
     }
 
     public class ValueType : Object

@@ -13,7 +13,7 @@ namespace GameFramework.Resource
 	/// Wraps a native event object; every property forwards to the game's runtime rather than
 	/// holding managed state, so values seen here always reflect the native object.
 	/// </summary>
-	public sealed class ResourceUpdateStartEventArgs : GameFramework.Event.GameFrameworkEventArgs
+	public sealed class ResourceUpdateStartEventArgs : GameFramework.GameFrameworkEventArgs
 	{
 		/// <summary>
 		/// Field handles, resolved once by name of the compiler-generated backing field; their

@@ -25,12 +25,18 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Clear() => entries.Clear();
 
-        public IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator()
+        public System.Collections.Generic.IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator()
         {
             foreach (var entry in entries) yield return new KeyValuePair<TKey, TValue>(entry.Key, entry.Value);
         }
 
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        System.Collections.IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+        /// <summary>The native dictionary's boxed enumerator struct.</summary>
+        public sealed class Enumerator : ValueType
+        {
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
 
         public static implicit operator Dictionary<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary)
         {

@@ -17,9 +17,9 @@ namespace Il2CppSystem.Collections.Generic
 
         public bool Remove(T item) => items.Remove(item);
 
-        public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
+        public System.Collections.Generic.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        System.Collections.IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
         public static implicit operator HashSet<T>(System.Collections.Generic.HashSet<T> set)
         {

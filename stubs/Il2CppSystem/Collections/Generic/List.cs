@@ -31,9 +31,9 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Clear() => items.Clear();
 
-        public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
+        public System.Collections.Generic.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        System.Collections.IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
         public static implicit operator List<T>(System.Collections.Generic.List<T> list) => list == null ? null : new List<T>(list);
     }

@@ -1,0 +1,22 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace GameFramework.Resource
+{
+    /// <summary>
+    /// Proxy of the native class of the callbacks of a scene load, bound by name (its tokens are not known). The part's
+    /// files only pass it to and from native calls, so it has no members of its own.
+    /// </summary>
+    public class LoadSceneCallbacks : Il2CppSystem.Object
+    {
+        static LoadSceneCallbacks()
+        {
+            Il2CppClassPointerStore<LoadSceneCallbacks>.NativeClassPtr = IL2CPP.GetIl2CppClass("GameFramework.dll", "GameFramework.Resource", "LoadSceneCallbacks");
+        }
+
+        public LoadSceneCallbacks(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace GameFramework.Resource
+{
+    /// <summary>
+    /// Proxy of the native struct (held boxed) of the resource pack version list, bound by name (its tokens are not known). The part's
+    /// files only pass it to and from native calls, so it has no members of its own.
+    /// </summary>
+    public sealed class ResourcePackVersionList : Il2CppSystem.ValueType
+    {
+        static ResourcePackVersionList()
+        {
+            Il2CppClassPointerStore<ResourcePackVersionList>.NativeClassPtr = IL2CPP.GetIl2CppClass("GameFramework.dll", "GameFramework.Resource", "ResourcePackVersionList");
+        }
+
+        public ResourcePackVersionList(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
