@@ -1,9 +1,8 @@
-// Stand-in for the game's mscorlib enum Il2CppSystem.Net.Sockets.SocketError: the socket error codes, as stored in native memory.
+// Stand-in for the game's mscorlib enum Il2CppSystem.Net.Sockets.SocketError: the socket error code (an Int32), as stored in native memory.
 namespace Il2CppSystem.Net.Sockets
 {
     public enum SocketError
     {
-        SocketError = -1,
         Success = 0,
     }
 }
