@@ -39,6 +39,9 @@ namespace Example
             instance.Finalize();
             Console.WriteLine("Il2CppSystem.__Il2CppComObject: activated and finalized");
 
+            // 005 GameFramework.
+            GameFrameworkStart.Run();
+
             Console.WriteLine("host calls: " + string.Join(", ", NativeHost.Calls));
             return 0;
         }
