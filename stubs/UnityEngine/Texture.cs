@@ -1,0 +1,16 @@
+// Stand-in for UnityEngine.Texture (UnityEngine.CoreModule).
+using System;
+
+namespace UnityEngine
+{
+    public class Texture : Object
+    {
+        public Texture(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Texture()
+        {
+        }
+    }
+}
