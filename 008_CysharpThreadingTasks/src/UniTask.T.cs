@@ -37,6 +37,9 @@ namespace Cysharp.Threading.Tasks
 
         public Awaiter GetAwaiter() => new Awaiter(this);
 
+        /// <summary>The same completion without its result.</summary>
+        public UniTask AsUniTask() => source == null ? UniTask.CompletedTask : new UniTask(source, token);
+
         public static implicit operator Il2CppObjectBase(UniTask<T> task) => NativeBoxes.Box(task, "UniTask`1");
 
         public readonly struct Awaiter : ICriticalNotifyCompletion

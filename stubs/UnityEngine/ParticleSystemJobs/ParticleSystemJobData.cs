@@ -1,8 +1,7 @@
-// Stand-in for UnityEngine.ParticleSystemJobs.ParticleSystemJobData (UnityEngine.ParticleSystemModule): the particle data handed to a job.
+// Stand-in for UnityEngine.ParticleSystemJobs.ParticleSystemJobData (UnityEngine.ParticleSystemModule): the particle data handed to a job; no member is called.
 namespace UnityEngine.ParticleSystemJobs
 {
     public struct ParticleSystemJobData
     {
-        public int count;
     }
 }
