@@ -42,6 +42,9 @@ namespace Example
             // 005 GameFramework.
             GameFrameworkStart.Run();
 
+            // 002 URP, 003 InputSystem, 008 UniTask.
+            InputUniTaskStart.Run();
+
             Console.WriteLine("host calls: " + string.Join(", ", NativeHost.Calls));
             return 0;
         }
