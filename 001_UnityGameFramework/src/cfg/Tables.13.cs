@@ -1,4 +1,4 @@
-using Luban;
+using Bright.Serialization;
 using cfg.recipe;
 using cfg.skill;
 using cfg.sound;

@@ -1,5 +1,19 @@
-using Luban;
+using Bright.Serialization;
 using UnityEngine;
+using cfg.baseConf;
+using cfg.card;
+using cfg.entity;
+using cfg.lang;
+using cfg.map;
+using cfg.npc;
+using cfg.recipe;
+using cfg.scene;
+using cfg.skill;
+using cfg.sound;
+using cfg.spell;
+using cfg.story;
+using cfg.task;
+using cfg.ui;
 
 namespace cfg
 {

@@ -1,4 +1,4 @@
-using Luban;
+using Bright.Serialization;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

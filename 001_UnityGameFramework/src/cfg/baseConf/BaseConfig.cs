@@ -225,49 +225,49 @@ public sealed partial class BaseConfig : Bright.Config.BeanBase
         // initial capacity, so a negative size from a bad buffer throws before any element is
         // read. A size of zero gives an empty list, never null.
         int BaseCanNpcEnemyCard_length = _buf.ReadSize();
-        BaseCanNpcEnemyCard = new List<cfg.enumConf.CardType>(BaseCanNpcEnemyCard_length);
+        BaseCanNpcEnemyCard = new List<cfg.entity.CardType>(BaseCanNpcEnemyCard_length);
         // The int is cast to CardType without a range check. A value with no named member still
         // lands in the list as an unnamed enum value.
-        for(var _i = 0; _i < BaseCanNpcEnemyCard_length; _i++) { BaseCanNpcEnemyCard.Add((cfg.enumConf.CardType)_buf.ReadInt()); }
+        for(var _i = 0; _i < BaseCanNpcEnemyCard_length; _i++) { BaseCanNpcEnemyCard.Add((cfg.entity.CardType)_buf.ReadInt()); }
         int BaseCanFightEnemyCard_length = _buf.ReadSize();
-        BaseCanFightEnemyCard = new List<cfg.enumConf.CardType>(BaseCanFightEnemyCard_length);
-        for(var _i = 0; _i < BaseCanFightEnemyCard_length; _i++) { BaseCanFightEnemyCard.Add((cfg.enumConf.CardType)_buf.ReadInt()); }
+        BaseCanFightEnemyCard = new List<cfg.entity.CardType>(BaseCanFightEnemyCard_length);
+        for(var _i = 0; _i < BaseCanFightEnemyCard_length; _i++) { BaseCanFightEnemyCard.Add((cfg.entity.CardType)_buf.ReadInt()); }
         int BaseCanEatEnemyCard_length = _buf.ReadSize();
-        BaseCanEatEnemyCard = new List<cfg.enumConf.CardType>(BaseCanEatEnemyCard_length);
-        for(var _i = 0; _i < BaseCanEatEnemyCard_length; _i++) { BaseCanEatEnemyCard.Add((cfg.enumConf.CardType)_buf.ReadInt()); }
+        BaseCanEatEnemyCard = new List<cfg.entity.CardType>(BaseCanEatEnemyCard_length);
+        for(var _i = 0; _i < BaseCanEatEnemyCard_length; _i++) { BaseCanEatEnemyCard.Add((cfg.entity.CardType)_buf.ReadInt()); }
         int BaseCanEatPetCard_length = _buf.ReadSize();
-        BaseCanEatPetCard = new List<cfg.enumConf.CardType>(BaseCanEatPetCard_length);
-        for(var _i = 0; _i < BaseCanEatPetCard_length; _i++) { BaseCanEatPetCard.Add((cfg.enumConf.CardType)_buf.ReadInt()); }
+        BaseCanEatPetCard = new List<cfg.entity.CardType>(BaseCanEatPetCard_length);
+        for(var _i = 0; _i < BaseCanEatPetCard_length; _i++) { BaseCanEatPetCard.Add((cfg.entity.CardType)_buf.ReadInt()); }
         int BaseCanRoleForm_length = _buf.ReadSize();
         // Unlike its neighbours, this list and BaseCanPriceCard hold plain ints rather than
         // CardType values.
         BaseCanRoleForm = new List<int>(BaseCanRoleForm_length);
         for(var _i = 0; _i < BaseCanRoleForm_length; _i++) { BaseCanRoleForm.Add(_buf.ReadInt()); }
         int BaseCanMapCheckCard_length = _buf.ReadSize();
-        BaseCanMapCheckCard = new List<cfg.enumConf.CardType>(BaseCanMapCheckCard_length);
-        for(var _i = 0; _i < BaseCanMapCheckCard_length; _i++) { BaseCanMapCheckCard.Add((cfg.enumConf.CardType)_buf.ReadInt()); }
+        BaseCanMapCheckCard = new List<cfg.entity.CardType>(BaseCanMapCheckCard_length);
+        for(var _i = 0; _i < BaseCanMapCheckCard_length; _i++) { BaseCanMapCheckCard.Add((cfg.entity.CardType)_buf.ReadInt()); }
         int BaseCanMapNeedCard_length = _buf.ReadSize();
-        BaseCanMapNeedCard = new List<cfg.enumConf.CardType>(BaseCanMapNeedCard_length);
-        for(var _i = 0; _i < BaseCanMapNeedCard_length; _i++) { BaseCanMapNeedCard.Add((cfg.enumConf.CardType)_buf.ReadInt()); }
+        BaseCanMapNeedCard = new List<cfg.entity.CardType>(BaseCanMapNeedCard_length);
+        for(var _i = 0; _i < BaseCanMapNeedCard_length; _i++) { BaseCanMapNeedCard.Add((cfg.entity.CardType)_buf.ReadInt()); }
         int BaseCanEnergyCostCard_length = _buf.ReadSize();
-        BaseCanEnergyCostCard = new List<cfg.enumConf.CardType>(BaseCanEnergyCostCard_length);
-        for(var _i = 0; _i < BaseCanEnergyCostCard_length; _i++) { BaseCanEnergyCostCard.Add((cfg.enumConf.CardType)_buf.ReadInt()); }
+        BaseCanEnergyCostCard = new List<cfg.entity.CardType>(BaseCanEnergyCostCard_length);
+        for(var _i = 0; _i < BaseCanEnergyCostCard_length; _i++) { BaseCanEnergyCostCard.Add((cfg.entity.CardType)_buf.ReadInt()); }
         int BaseCanFightDeathTalent_length = _buf.ReadSize();
-        BaseCanFightDeathTalent = new List<cfg.enumConf.CardType>(BaseCanFightDeathTalent_length);
-        for(var _i = 0; _i < BaseCanFightDeathTalent_length; _i++) { BaseCanFightDeathTalent.Add((cfg.enumConf.CardType)_buf.ReadInt()); }
+        BaseCanFightDeathTalent = new List<cfg.entity.CardType>(BaseCanFightDeathTalent_length);
+        for(var _i = 0; _i < BaseCanFightDeathTalent_length; _i++) { BaseCanFightDeathTalent.Add((cfg.entity.CardType)_buf.ReadInt()); }
         // This one is read into a HashSet rather than a List. Duplicate values in the buffer
         // collapse to one entry, and the element order is not kept. The size still decides how
         // many ints are consumed, so the buffer stays aligned even when entries collapse.
         int BaseCanFightDeathPrize_length = _buf.ReadSize();
         // The set is created without a capacity hint, so the read size only drives the loop.
-        BaseCanFightDeathPrize = new HashSet<cfg.enumConf.CardType>();
-        for(var _i = 0; _i < BaseCanFightDeathPrize_length; _i++) { BaseCanFightDeathPrize.Add((cfg.enumConf.CardType)_buf.ReadInt()); }
+        BaseCanFightDeathPrize = new HashSet<cfg.entity.CardType>();
+        for(var _i = 0; _i < BaseCanFightDeathPrize_length; _i++) { BaseCanFightDeathPrize.Add((cfg.entity.CardType)_buf.ReadInt()); }
         int BaseCanStackCard_length = _buf.ReadSize();
-        BaseCanStackCard = new List<cfg.enumConf.CardType>(BaseCanStackCard_length);
-        for(var _i = 0; _i < BaseCanStackCard_length; _i++) { BaseCanStackCard.Add((cfg.enumConf.CardType)_buf.ReadInt()); }
+        BaseCanStackCard = new List<cfg.entity.CardType>(BaseCanStackCard_length);
+        for(var _i = 0; _i < BaseCanStackCard_length; _i++) { BaseCanStackCard.Add((cfg.entity.CardType)_buf.ReadInt()); }
         int BaseCanFightWinRecoverHealth_length = _buf.ReadSize();
-        BaseCanFightWinRecoverHealth = new List<cfg.enumConf.CardType>(BaseCanFightWinRecoverHealth_length);
-        for(var _i = 0; _i < BaseCanFightWinRecoverHealth_length; _i++) { BaseCanFightWinRecoverHealth.Add((cfg.enumConf.CardType)_buf.ReadInt()); }
+        BaseCanFightWinRecoverHealth = new List<cfg.entity.CardType>(BaseCanFightWinRecoverHealth_length);
+        for(var _i = 0; _i < BaseCanFightWinRecoverHealth_length; _i++) { BaseCanFightWinRecoverHealth.Add((cfg.entity.CardType)_buf.ReadInt()); }
         int BaseCanPriceCard_length = _buf.ReadSize();
         BaseCanPriceCard = new List<int>(BaseCanPriceCard_length);
         for(var _i = 0; _i < BaseCanPriceCard_length; _i++) { BaseCanPriceCard.Add(_buf.ReadInt()); }
@@ -275,12 +275,12 @@ public sealed partial class BaseConfig : Bright.Config.BeanBase
         BaseMagicNumber = _buf.ReadString();
         // Each InitInfo reads its own fields from the same buffer position onward. The three calls
         // therefore consume consecutive records in this order.
-        MakeTimerInit = cfg.baseConf.InitInfo.DeserializeInitInfo(_buf);
-        ProduceTimerInit = cfg.baseConf.InitInfo.DeserializeInitInfo(_buf);
-        ExploreTimerInit = cfg.baseConf.InitInfo.DeserializeInitInfo(_buf);
+        MakeTimerInit = cfg.recipe.InitInfo.DeserializeInitInfo(_buf);
+        ProduceTimerInit = cfg.recipe.InitInfo.DeserializeInitInfo(_buf);
+        ExploreTimerInit = cfg.recipe.InitInfo.DeserializeInitInfo(_buf);
         int OnceTimerHide_length = _buf.ReadSize();
-        OnceTimerHide = new List<cfg.baseConf.InitInfo>(OnceTimerHide_length);
-        for(var _i = 0; _i < OnceTimerHide_length; _i++) { OnceTimerHide.Add(cfg.baseConf.InitInfo.DeserializeInitInfo(_buf)); }
+        OnceTimerHide = new List<cfg.recipe.InitInfo>(OnceTimerHide_length);
+        for(var _i = 0; _i < OnceTimerHide_length; _i++) { OnceTimerHide.Add(cfg.recipe.InitInfo.DeserializeInitInfo(_buf)); }
         ExpLevelUp = _buf.ReadInt();
         ExpLevelUpPet = _buf.ReadInt();
         WidgetEmpty = _buf.ReadInt();
@@ -296,13 +296,13 @@ public sealed partial class BaseConfig : Bright.Config.BeanBase
         // The guide entries mix lists and single records. The buffer must hold a size before each
         // list, and no size before the two single NewbieInit records.
         int NewbieSplashEndTalk_length = _buf.ReadSize();
-        NewbieSplashEndTalk = new List<cfg.baseConf.NewbieInit>(NewbieSplashEndTalk_length);
-        for(var _i = 0; _i < NewbieSplashEndTalk_length; _i++) { NewbieSplashEndTalk.Add(cfg.baseConf.NewbieInit.DeserializeNewbieInit(_buf)); }
-        NewbieRoleShakeEndNarration = cfg.baseConf.NewbieInit.DeserializeNewbieInit(_buf);
+        NewbieSplashEndTalk = new List<cfg.card.NewbieInit>(NewbieSplashEndTalk_length);
+        for(var _i = 0; _i < NewbieSplashEndTalk_length; _i++) { NewbieSplashEndTalk.Add(cfg.card.NewbieInit.DeserializeNewbieInit(_buf)); }
+        NewbieRoleShakeEndNarration = cfg.card.NewbieInit.DeserializeNewbieInit(_buf);
         int NewbieTimerStartTalk_length = _buf.ReadSize();
-        NewbieTimerStartTalk = new List<cfg.baseConf.NewbieInit>(NewbieTimerStartTalk_length);
-        for(var _i = 0; _i < NewbieTimerStartTalk_length; _i++) { NewbieTimerStartTalk.Add(cfg.baseConf.NewbieInit.DeserializeNewbieInit(_buf)); }
-        NewbieRoleFirstDungeon = cfg.baseConf.NewbieInit.DeserializeNewbieInit(_buf);
+        NewbieTimerStartTalk = new List<cfg.card.NewbieInit>(NewbieTimerStartTalk_length);
+        for(var _i = 0; _i < NewbieTimerStartTalk_length; _i++) { NewbieTimerStartTalk.Add(cfg.card.NewbieInit.DeserializeNewbieInit(_buf)); }
+        NewbieRoleFirstDungeon = cfg.card.NewbieInit.DeserializeNewbieInit(_buf);
         SpiritStoneId = _buf.ReadInt();
         CatchHighLevel = _buf.ReadInt();
         CatchFail = _buf.ReadInt();
@@ -312,26 +312,26 @@ public sealed partial class BaseConfig : Bright.Config.BeanBase
         // entry is a CoreWishType int followed by an int value. A duplicate key makes
         // Dictionary.Add throw, which aborts construction. An empty map is created, never null.
         CoreEmptyId = _buf.ReadInt();
-        {CoreGoldenWishNum = new Dictionary<cfg.baseConf.CoreWishType, int>(); int n = System.Math.Min(_buf.ReadSize(), _buf.Size);for(var i = 0 ; i < n ; i++) { cfg.baseConf.CoreWishType _key; _key = (cfg.baseConf.CoreWishType)_buf.ReadInt(); int _value; _value = _buf.ReadInt(); CoreGoldenWishNum.Add(_key, _value); }}
+        {CoreGoldenWishNum = new Dictionary<cfg.card.CoreWishType, int>(); int n = System.Math.Min(_buf.ReadSize(), _buf.Size);for(var i = 0 ; i < n ; i++) { cfg.card.CoreWishType _key; _key = (cfg.card.CoreWishType)_buf.ReadInt(); int _value; _value = _buf.ReadInt(); CoreGoldenWishNum.Add(_key, _value); }}
         // CondInfo records are read back to back. Each list's size must be followed by exactly
         // that many complete records.
         int CoreGoldenThunderWin_length = _buf.ReadSize();
-        CoreGoldenThunderWin = new List<cfg.baseConf.CondInfo>(CoreGoldenThunderWin_length);
-        for(var _i = 0; _i < CoreGoldenThunderWin_length; _i++) { CoreGoldenThunderWin.Add(cfg.baseConf.CondInfo.DeserializeCondInfo(_buf)); }
+        CoreGoldenThunderWin = new List<cfg.map.CondInfo>(CoreGoldenThunderWin_length);
+        for(var _i = 0; _i < CoreGoldenThunderWin_length; _i++) { CoreGoldenThunderWin.Add(cfg.map.CondInfo.DeserializeCondInfo(_buf)); }
         int CoreGoldenThunderLose_length = _buf.ReadSize();
-        CoreGoldenThunderLose = new List<cfg.baseConf.CondInfo>(CoreGoldenThunderLose_length);
-        for(var _i = 0; _i < CoreGoldenThunderLose_length; _i++) { CoreGoldenThunderLose.Add(cfg.baseConf.CondInfo.DeserializeCondInfo(_buf)); }
+        CoreGoldenThunderLose = new List<cfg.map.CondInfo>(CoreGoldenThunderLose_length);
+        for(var _i = 0; _i < CoreGoldenThunderLose_length; _i++) { CoreGoldenThunderLose.Add(cfg.map.CondInfo.DeserializeCondInfo(_buf)); }
         ThunderPowerId = _buf.ReadInt();
         int ThunderPowerPrize_length = _buf.ReadSize();
-        ThunderPowerPrize = new List<cfg.baseConf.CondInfo>(ThunderPowerPrize_length);
-        for(var _i = 0; _i < ThunderPowerPrize_length; _i++) { ThunderPowerPrize.Add(cfg.baseConf.CondInfo.DeserializeCondInfo(_buf)); }
+        ThunderPowerPrize = new List<cfg.map.CondInfo>(ThunderPowerPrize_length);
+        for(var _i = 0; _i < ThunderPowerPrize_length; _i++) { ThunderPowerPrize.Add(cfg.map.CondInfo.DeserializeCondInfo(_buf)); }
         int CoreGoldenFlyConf_length = _buf.ReadSize();
         CoreGoldenFlyConf = new List<int>(CoreGoldenFlyConf_length);
         for(var _i = 0; _i < CoreGoldenFlyConf_length; _i++) { CoreGoldenFlyConf.Add(_buf.ReadInt()); }
         CoreGoldenFlyPrize = _buf.ReadInt();
         int SpawnMonsterWin_length = _buf.ReadSize();
-        SpawnMonsterWin = new List<cfg.baseConf.CondInfo>(SpawnMonsterWin_length);
-        for(var _i = 0; _i < SpawnMonsterWin_length; _i++) { SpawnMonsterWin.Add(cfg.baseConf.CondInfo.DeserializeCondInfo(_buf)); }
+        SpawnMonsterWin = new List<cfg.map.CondInfo>(SpawnMonsterWin_length);
+        for(var _i = 0; _i < SpawnMonsterWin_length; _i++) { SpawnMonsterWin.Add(cfg.map.CondInfo.DeserializeCondInfo(_buf)); }
         int InsightFight_length = _buf.ReadSize();
         InsightFight = new List<int>(InsightFight_length);
         for(var _i = 0; _i < InsightFight_length; _i++) { InsightFight.Add(_buf.ReadInt()); }
@@ -401,31 +401,31 @@ public sealed partial class BaseConfig : Bright.Config.BeanBase
     }
 
     public int WidgetForm { get; private set; }
-    public cfg.entityConf.EntityInfo WidgetForm_Ref { get; private set; }
+    public cfg.entity.EntityInfo WidgetForm_Ref { get; private set; }
     public int WidgetShowForm { get; private set; }
-    public cfg.entityConf.EntityInfo WidgetShowForm_Ref { get; private set; }
+    public cfg.entity.EntityInfo WidgetShowForm_Ref { get; private set; }
     public int DungeonForm { get; private set; }
-    public cfg.entityConf.EntityInfo DungeonForm_Ref { get; private set; }
+    public cfg.entity.EntityInfo DungeonForm_Ref { get; private set; }
     public int DungeonExitForm { get; private set; }
-    public cfg.entityConf.EntityInfo DungeonExitForm_Ref { get; private set; }
+    public cfg.entity.EntityInfo DungeonExitForm_Ref { get; private set; }
     public int WeaponBagForm { get; private set; }
-    public cfg.entityConf.EntityInfo WeaponBagForm_Ref { get; private set; }
+    public cfg.entity.EntityInfo WeaponBagForm_Ref { get; private set; }
     public int BagForm { get; private set; }
-    public cfg.entityConf.EntityInfo BagForm_Ref { get; private set; }
+    public cfg.entity.EntityInfo BagForm_Ref { get; private set; }
     public int RoleForm { get; private set; }
-    public cfg.entityConf.EntityInfo RoleForm_Ref { get; private set; }
+    public cfg.entity.EntityInfo RoleForm_Ref { get; private set; }
     public int ThunderForm { get; private set; }
-    public cfg.entityConf.EntityInfo ThunderForm_Ref { get; private set; }
+    public cfg.entity.EntityInfo ThunderForm_Ref { get; private set; }
     public int FlyForm { get; private set; }
-    public cfg.entityConf.EntityInfo FlyForm_Ref { get; private set; }
+    public cfg.entity.EntityInfo FlyForm_Ref { get; private set; }
     public int FlyControlForm { get; private set; }
-    public cfg.entityConf.EntityInfo FlyControlForm_Ref { get; private set; }
+    public cfg.entity.EntityInfo FlyControlForm_Ref { get; private set; }
     public int AdverseTimer { get; private set; }
-    public cfg.entityConf.CardInfo AdverseTimer_Ref { get; private set; }
+    public cfg.card.CardInfo AdverseTimer_Ref { get; private set; }
     public int NpcGiftTimer { get; private set; }
-    public cfg.entityConf.CardInfo NpcGiftTimer_Ref { get; private set; }
+    public cfg.card.CardInfo NpcGiftTimer_Ref { get; private set; }
     public int CardPackTimer { get; private set; }
-    public cfg.entityConf.CardInfo CardPackTimer_Ref { get; private set; }
+    public cfg.card.CardInfo CardPackTimer_Ref { get; private set; }
     public string BaseFormNormalName { get; private set; }
     public string BaseFormNormalName_l10n_key { get; private set; }
     public string BaseFormRunningName { get; private set; }
@@ -526,50 +526,50 @@ public sealed partial class BaseConfig : Bright.Config.BeanBase
     public int SkillSlotNumInit { get; private set; }
     public int MapResourceShowNum { get; private set; }
     public int BaseMapEventInfoId { get; private set; }
-    public cfg.mapConf.MapEventInfo BaseMapEventInfoId_Ref { get; private set; }
+    public cfg.map.MapEventInfo BaseMapEventInfoId_Ref { get; private set; }
     public int ArenaOpenTime { get; private set; }
     public int ArenaOpenWidgetId { get; private set; }
-    public cfg.mapConf.MapWidgetInfo ArenaOpenWidgetId_Ref { get; private set; }
+    public cfg.map.MapWidgetInfo ArenaOpenWidgetId_Ref { get; private set; }
     public int WallOpenNum { get; private set; }
     public int WallOpenWidgetId { get; private set; }
-    public cfg.mapConf.MapWidgetInfo WallOpenWidgetId_Ref { get; private set; }
+    public cfg.map.MapWidgetInfo WallOpenWidgetId_Ref { get; private set; }
     public int WallMapEventInfoId { get; private set; }
-    public cfg.mapConf.MapEventInfo WallMapEventInfoId_Ref { get; private set; }
+    public cfg.map.MapEventInfo WallMapEventInfoId_Ref { get; private set; }
     public int WallMapEventNum { get; private set; }
     public int FlyShowWidgetSystemNum { get; private set; }
     public int MakeTimerCopyCardNum { get; private set; }
     public int CardSlot { get; private set; }
-    public cfg.entityConf.EntityInfo CardSlot_Ref { get; private set; }
+    public cfg.entity.EntityInfo CardSlot_Ref { get; private set; }
     public int CardSlotClue { get; private set; }
-    public cfg.entityConf.EntityInfo CardSlotClue_Ref { get; private set; }
+    public cfg.entity.EntityInfo CardSlotClue_Ref { get; private set; }
     public int CardSlotSeal { get; private set; }
-    public cfg.entityConf.EntityInfo CardSlotSeal_Ref { get; private set; }
+    public cfg.entity.EntityInfo CardSlotSeal_Ref { get; private set; }
     public int CardSlotWidget { get; private set; }
-    public cfg.entityConf.EntityInfo CardSlotWidget_Ref { get; private set; }
+    public cfg.entity.EntityInfo CardSlotWidget_Ref { get; private set; }
     public int CardSlotBed { get; private set; }
-    public cfg.entityConf.EntityInfo CardSlotBed_Ref { get; private set; }
+    public cfg.entity.EntityInfo CardSlotBed_Ref { get; private set; }
     public int CardSlotLeave { get; private set; }
-    public cfg.entityConf.EntityInfo CardSlotLeave_Ref { get; private set; }
+    public cfg.entity.EntityInfo CardSlotLeave_Ref { get; private set; }
     public int TimerProgress { get; private set; }
-    public cfg.entityConf.EntityInfo TimerProgress_Ref { get; private set; }
+    public cfg.entity.EntityInfo TimerProgress_Ref { get; private set; }
     public int TimerProgressAdverse { get; private set; }
-    public cfg.entityConf.EntityInfo TimerProgressAdverse_Ref { get; private set; }
+    public cfg.entity.EntityInfo TimerProgressAdverse_Ref { get; private set; }
     public int CardGrid { get; private set; }
-    public cfg.entityConf.EntityInfo CardGrid_Ref { get; private set; }
+    public cfg.entity.EntityInfo CardGrid_Ref { get; private set; }
     public int CardBag { get; private set; }
-    public cfg.entityConf.EntityInfo CardBag_Ref { get; private set; }
+    public cfg.entity.EntityInfo CardBag_Ref { get; private set; }
     public int CardLook { get; private set; }
-    public cfg.entityConf.EntityInfo CardLook_Ref { get; private set; }
+    public cfg.entity.EntityInfo CardLook_Ref { get; private set; }
     public int WorkBaseNum { get; private set; }
     public int WorkAddNum { get; private set; }
     public int WidgetBaseNum { get; private set; }
     public int WidgetAddNum { get; private set; }
     public int FightArea { get; private set; }
-    public cfg.entityConf.EntityInfo FightArea_Ref { get; private set; }
+    public cfg.entity.EntityInfo FightArea_Ref { get; private set; }
     public int CloudZone { get; private set; }
-    public cfg.entityConf.EntityInfo CloudZone_Ref { get; private set; }
+    public cfg.entity.EntityInfo CloudZone_Ref { get; private set; }
     public int CloudShow { get; private set; }
-    public cfg.entityConf.EntityInfo CloudShow_Ref { get; private set; }
+    public cfg.entity.EntityInfo CloudShow_Ref { get; private set; }
     public int EntityTopNum { get; private set; }
     public float EntityHeight { get; private set; }
     public float EntityBoxHeight { get; private set; }
@@ -580,245 +580,245 @@ public sealed partial class BaseConfig : Bright.Config.BeanBase
     public float EntityOverlayOffset { get; private set; }
     public float EntityCollapsedOverlayOffset { get; private set; }
     public int EffectDamage { get; private set; }
-    public cfg.entityConf.EntityInfo EffectDamage_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectDamage_Ref { get; private set; }
     public int EffectDamageArmor { get; private set; }
-    public cfg.entityConf.EntityInfo EffectDamageArmor_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectDamageArmor_Ref { get; private set; }
     public int EffectAttack { get; private set; }
-    public cfg.entityConf.EntityInfo EffectAttack_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectAttack_Ref { get; private set; }
     public int EffectHealth { get; private set; }
-    public cfg.entityConf.EntityInfo EffectHealth_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectHealth_Ref { get; private set; }
     public int EffectArmor { get; private set; }
-    public cfg.entityConf.EntityInfo EffectArmor_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectArmor_Ref { get; private set; }
     public int EffectDeath { get; private set; }
-    public cfg.entityConf.EntityInfo EffectDeath_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectDeath_Ref { get; private set; }
     public int EffectSelect { get; private set; }
-    public cfg.entityConf.EntityInfo EffectSelect_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectSelect_Ref { get; private set; }
     public int EffectUnusable { get; private set; }
-    public cfg.entityConf.EntityInfo EffectUnusable_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectUnusable_Ref { get; private set; }
     public int EffectRefresh { get; private set; }
-    public cfg.entityConf.EntityInfo EffectRefresh_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectRefresh_Ref { get; private set; }
     public int EffectBroken { get; private set; }
-    public cfg.entityConf.EntityInfo EffectBroken_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectBroken_Ref { get; private set; }
     public int EffectThunder { get; private set; }
-    public cfg.entityConf.EntityInfo EffectThunder_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectThunder_Ref { get; private set; }
     public int EffectAlert { get; private set; }
-    public cfg.entityConf.EntityInfo EffectAlert_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectAlert_Ref { get; private set; }
     public int EffectTimerSelect { get; private set; }
-    public cfg.entityConf.EntityInfo EffectTimerSelect_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectTimerSelect_Ref { get; private set; }
     public int EffectDissolve { get; private set; }
-    public cfg.entityConf.EntityInfo EffectDissolve_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectDissolve_Ref { get; private set; }
     public int EffectTimerDisappear { get; private set; }
-    public cfg.entityConf.EntityInfo EffectTimerDisappear_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectTimerDisappear_Ref { get; private set; }
     public int EffectRoleLevelRefresh { get; private set; }
-    public cfg.entityConf.EntityInfo EffectRoleLevelRefresh_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectRoleLevelRefresh_Ref { get; private set; }
     public int EffectPetEating { get; private set; }
-    public cfg.entityConf.EntityInfo EffectPetEating_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectPetEating_Ref { get; private set; }
     public int EffectSoulSee { get; private set; }
-    public cfg.entityConf.EntityInfo EffectSoulSee_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectSoulSee_Ref { get; private set; }
     public int EffectShield { get; private set; }
-    public cfg.entityConf.EntityInfo EffectShield_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectShield_Ref { get; private set; }
     public int EffectTaunt { get; private set; }
-    public cfg.entityConf.EntityInfo EffectTaunt_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectTaunt_Ref { get; private set; }
     public int EffectBan { get; private set; }
-    public cfg.entityConf.EntityInfo EffectBan_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectBan_Ref { get; private set; }
     public int EffectImmobilize { get; private set; }
-    public cfg.entityConf.EntityInfo EffectImmobilize_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectImmobilize_Ref { get; private set; }
     public int EffectChaos { get; private set; }
-    public cfg.entityConf.EntityInfo EffectChaos_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectChaos_Ref { get; private set; }
     public int EffectIcon { get; private set; }
-    public cfg.entityConf.EntityInfo EffectIcon_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectIcon_Ref { get; private set; }
     public int EffectLine { get; private set; }
-    public cfg.entityConf.EntityInfo EffectLine_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectLine_Ref { get; private set; }
     public int EffectCardFly { get; private set; }
-    public cfg.entityConf.EntityInfo EffectCardFly_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectCardFly_Ref { get; private set; }
     public int EffectCardCatch { get; private set; }
-    public cfg.entityConf.EntityInfo EffectCardCatch_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectCardCatch_Ref { get; private set; }
     public int EffectPoison { get; private set; }
-    public cfg.entityConf.EntityInfo EffectPoison_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectPoison_Ref { get; private set; }
     public int EffectDamagePoison { get; private set; }
-    public cfg.entityConf.EntityInfo EffectDamagePoison_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectDamagePoison_Ref { get; private set; }
     public int EffectSummon { get; private set; }
-    public cfg.entityConf.EntityInfo EffectSummon_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectSummon_Ref { get; private set; }
     public int EffectAttackNum { get; private set; }
-    public cfg.entityConf.EntityInfo EffectAttackNum_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectAttackNum_Ref { get; private set; }
     public int EffectLifeTimeRed { get; private set; }
-    public cfg.entityConf.EntityInfo EffectLifeTimeRed_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectLifeTimeRed_Ref { get; private set; }
     public int EffectFlyGift { get; private set; }
-    public cfg.entityConf.EntityInfo EffectFlyGift_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectFlyGift_Ref { get; private set; }
     public int EffectTimerShow { get; private set; }
-    public cfg.entityConf.EntityInfo EffectTimerShow_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectTimerShow_Ref { get; private set; }
     public int EffectCoreGoldenEat { get; private set; }
-    public cfg.entityConf.EntityInfo EffectCoreGoldenEat_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectCoreGoldenEat_Ref { get; private set; }
     public int EffectCoreGoldenDone { get; private set; }
-    public cfg.entityConf.EntityInfo EffectCoreGoldenDone_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectCoreGoldenDone_Ref { get; private set; }
     public int EffectThunderArray { get; private set; }
-    public cfg.entityConf.EntityInfo EffectThunderArray_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectThunderArray_Ref { get; private set; }
     public int EffectLevelUpTips { get; private set; }
-    public cfg.entityConf.EntityInfo EffectLevelUpTips_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectLevelUpTips_Ref { get; private set; }
     public int EffectThunderTips { get; private set; }
-    public cfg.entityConf.EntityInfo EffectThunderTips_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectThunderTips_Ref { get; private set; }
     public int EffectThunderPower { get; private set; }
-    public cfg.entityConf.EntityInfo EffectThunderPower_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectThunderPower_Ref { get; private set; }
     public int EffectDamageCastle { get; private set; }
-    public cfg.entityConf.EntityInfo EffectDamageCastle_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectDamageCastle_Ref { get; private set; }
     public int EffectShopForm { get; private set; }
-    public cfg.entityConf.EntityInfo EffectShopForm_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectShopForm_Ref { get; private set; }
     public int EffectShopCard { get; private set; }
-    public cfg.entityConf.EntityInfo EffectShopCard_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectShopCard_Ref { get; private set; }
     public int EffectLock { get; private set; }
-    public cfg.entityConf.EntityInfo EffectLock_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectLock_Ref { get; private set; }
     public int EffectArrayLock { get; private set; }
-    public cfg.entityConf.EntityInfo EffectArrayLock_Ref { get; private set; }
+    public cfg.entity.EntityInfo EffectArrayLock_Ref { get; private set; }
     public int RoleLevelUpTips { get; private set; }
-    public cfg.entityConf.EntityInfo RoleLevelUpTips_Ref { get; private set; }
+    public cfg.entity.EntityInfo RoleLevelUpTips_Ref { get; private set; }
     public int NewWidgetTips { get; private set; }
-    public cfg.entityConf.EntityInfo NewWidgetTips_Ref { get; private set; }
+    public cfg.entity.EntityInfo NewWidgetTips_Ref { get; private set; }
     public int SoulLevelUpTips { get; private set; }
-    public cfg.entityConf.EntityInfo SoulLevelUpTips_Ref { get; private set; }
+    public cfg.entity.EntityInfo SoulLevelUpTips_Ref { get; private set; }
     public int MapAreaExpandTips { get; private set; }
-    public cfg.entityConf.EntityInfo MapAreaExpandTips_Ref { get; private set; }
+    public cfg.entity.EntityInfo MapAreaExpandTips_Ref { get; private set; }
     public int NpcWishTips { get; private set; }
-    public cfg.entityConf.EntityInfo NpcWishTips_Ref { get; private set; }
+    public cfg.entity.EntityInfo NpcWishTips_Ref { get; private set; }
     public int CoreGoldenWishTips { get; private set; }
-    public cfg.entityConf.EntityInfo CoreGoldenWishTips_Ref { get; private set; }
+    public cfg.entity.EntityInfo CoreGoldenWishTips_Ref { get; private set; }
     public int QuaUpgradeTips { get; private set; }
-    public cfg.entityConf.EntityInfo QuaUpgradeTips_Ref { get; private set; }
+    public cfg.entity.EntityInfo QuaUpgradeTips_Ref { get; private set; }
     public int NpcTalkTips { get; private set; }
-    public cfg.entityConf.EntityInfo NpcTalkTips_Ref { get; private set; }
-    public System.Collections.Generic.List<cfg.enumConf.CardType> BaseCanNpcEnemyCard { get; private set; }
-    public System.Collections.Generic.List<cfg.enumConf.CardType> BaseCanFightEnemyCard { get; private set; }
-    public System.Collections.Generic.List<cfg.enumConf.CardType> BaseCanEatEnemyCard { get; private set; }
-    public System.Collections.Generic.List<cfg.enumConf.CardType> BaseCanEatPetCard { get; private set; }
+    public cfg.entity.EntityInfo NpcTalkTips_Ref { get; private set; }
+    public System.Collections.Generic.List<cfg.entity.CardType> BaseCanNpcEnemyCard { get; private set; }
+    public System.Collections.Generic.List<cfg.entity.CardType> BaseCanFightEnemyCard { get; private set; }
+    public System.Collections.Generic.List<cfg.entity.CardType> BaseCanEatEnemyCard { get; private set; }
+    public System.Collections.Generic.List<cfg.entity.CardType> BaseCanEatPetCard { get; private set; }
     public System.Collections.Generic.List<int> BaseCanRoleForm { get; private set; }
-    public System.Collections.Generic.List<cfg.entityConf.CardInfo> BaseCanRoleForm_Ref { get; private set; }
-    public System.Collections.Generic.List<cfg.enumConf.CardType> BaseCanMapCheckCard { get; private set; }
-    public System.Collections.Generic.List<cfg.enumConf.CardType> BaseCanMapNeedCard { get; private set; }
-    public System.Collections.Generic.List<cfg.enumConf.CardType> BaseCanEnergyCostCard { get; private set; }
-    public System.Collections.Generic.List<cfg.enumConf.CardType> BaseCanFightDeathTalent { get; private set; }
-    public System.Collections.Generic.HashSet<cfg.enumConf.CardType> BaseCanFightDeathPrize { get; private set; }
-    public System.Collections.Generic.List<cfg.enumConf.CardType> BaseCanStackCard { get; private set; }
-    public System.Collections.Generic.List<cfg.enumConf.CardType> BaseCanFightWinRecoverHealth { get; private set; }
+    public System.Collections.Generic.List<cfg.card.CardInfo> BaseCanRoleForm_Ref { get; private set; }
+    public System.Collections.Generic.List<cfg.entity.CardType> BaseCanMapCheckCard { get; private set; }
+    public System.Collections.Generic.List<cfg.entity.CardType> BaseCanMapNeedCard { get; private set; }
+    public System.Collections.Generic.List<cfg.entity.CardType> BaseCanEnergyCostCard { get; private set; }
+    public System.Collections.Generic.List<cfg.entity.CardType> BaseCanFightDeathTalent { get; private set; }
+    public System.Collections.Generic.HashSet<cfg.entity.CardType> BaseCanFightDeathPrize { get; private set; }
+    public System.Collections.Generic.List<cfg.entity.CardType> BaseCanStackCard { get; private set; }
+    public System.Collections.Generic.List<cfg.entity.CardType> BaseCanFightWinRecoverHealth { get; private set; }
     public System.Collections.Generic.List<int> BaseCanPriceCard { get; private set; }
-    public System.Collections.Generic.List<cfg.entityConf.CardInfo> BaseCanPriceCard_Ref { get; private set; }
+    public System.Collections.Generic.List<cfg.card.CardInfo> BaseCanPriceCard_Ref { get; private set; }
     public string BaseMagicNumber { get; private set; }
-    public cfg.baseConf.InitInfo MakeTimerInit { get; private set; }
-    public cfg.baseConf.InitInfo ProduceTimerInit { get; private set; }
-    public cfg.baseConf.InitInfo ExploreTimerInit { get; private set; }
-    public System.Collections.Generic.List<cfg.baseConf.InitInfo> OnceTimerHide { get; private set; }
+    public cfg.recipe.InitInfo MakeTimerInit { get; private set; }
+    public cfg.recipe.InitInfo ProduceTimerInit { get; private set; }
+    public cfg.recipe.InitInfo ExploreTimerInit { get; private set; }
+    public System.Collections.Generic.List<cfg.recipe.InitInfo> OnceTimerHide { get; private set; }
     public int ExpLevelUp { get; private set; }
-    public cfg.entityConf.CardInfo ExpLevelUp_Ref { get; private set; }
+    public cfg.card.CardInfo ExpLevelUp_Ref { get; private set; }
     public int ExpLevelUpPet { get; private set; }
-    public cfg.entityConf.CardInfo ExpLevelUpPet_Ref { get; private set; }
+    public cfg.card.CardInfo ExpLevelUpPet_Ref { get; private set; }
     public int WidgetEmpty { get; private set; }
-    public cfg.entityConf.CardInfo WidgetEmpty_Ref { get; private set; }
+    public cfg.card.CardInfo WidgetEmpty_Ref { get; private set; }
     public int NpcHighLevelPeep { get; private set; }
-    public cfg.entityConf.CardInfo NpcHighLevelPeep_Ref { get; private set; }
+    public cfg.card.CardInfo NpcHighLevelPeep_Ref { get; private set; }
     public int NpcLevelPeep { get; private set; }
-    public cfg.entityConf.CardInfo NpcLevelPeep_Ref { get; private set; }
+    public cfg.card.CardInfo NpcLevelPeep_Ref { get; private set; }
     public int Guide9004 { get; private set; }
-    public cfg.entityConf.CardInfo Guide9004_Ref { get; private set; }
+    public cfg.card.CardInfo Guide9004_Ref { get; private set; }
     public int MakePotionFail { get; private set; }
-    public cfg.entityConf.CardInfo MakePotionFail_Ref { get; private set; }
+    public cfg.card.CardInfo MakePotionFail_Ref { get; private set; }
     public int AdverseFunc { get; private set; }
-    public cfg.entityConf.CardInfo AdverseFunc_Ref { get; private set; }
+    public cfg.card.CardInfo AdverseFunc_Ref { get; private set; }
     public int ExpPrizeId { get; private set; }
-    public cfg.entityConf.CardInfo ExpPrizeId_Ref { get; private set; }
+    public cfg.card.CardInfo ExpPrizeId_Ref { get; private set; }
     public int InsightFunc { get; private set; }
-    public cfg.entityConf.CardInfo InsightFunc_Ref { get; private set; }
+    public cfg.card.CardInfo InsightFunc_Ref { get; private set; }
     public int LuckyPrizeId { get; private set; }
-    public cfg.entityConf.CardInfo LuckyPrizeId_Ref { get; private set; }
+    public cfg.card.CardInfo LuckyPrizeId_Ref { get; private set; }
     public int GhostPrizeId { get; private set; }
-    public cfg.entityConf.CardInfo GhostPrizeId_Ref { get; private set; }
-    public System.Collections.Generic.List<cfg.baseConf.NewbieInit> NewbieSplashEndTalk { get; private set; }
-    public cfg.baseConf.NewbieInit NewbieRoleShakeEndNarration { get; private set; }
-    public System.Collections.Generic.List<cfg.baseConf.NewbieInit> NewbieTimerStartTalk { get; private set; }
-    public cfg.baseConf.NewbieInit NewbieRoleFirstDungeon { get; private set; }
+    public cfg.card.CardInfo GhostPrizeId_Ref { get; private set; }
+    public System.Collections.Generic.List<cfg.card.NewbieInit> NewbieSplashEndTalk { get; private set; }
+    public cfg.card.NewbieInit NewbieRoleShakeEndNarration { get; private set; }
+    public System.Collections.Generic.List<cfg.card.NewbieInit> NewbieTimerStartTalk { get; private set; }
+    public cfg.card.NewbieInit NewbieRoleFirstDungeon { get; private set; }
     public int SpiritStoneId { get; private set; }
-    public cfg.entityConf.CardInfo SpiritStoneId_Ref { get; private set; }
+    public cfg.card.CardInfo SpiritStoneId_Ref { get; private set; }
     public int CatchHighLevel { get; private set; }
-    public cfg.entityConf.CardInfo CatchHighLevel_Ref { get; private set; }
+    public cfg.card.CardInfo CatchHighLevel_Ref { get; private set; }
     public int CatchFail { get; private set; }
-    public cfg.entityConf.CardInfo CatchFail_Ref { get; private set; }
+    public cfg.card.CardInfo CatchFail_Ref { get; private set; }
     public int CatchCanNot { get; private set; }
-    public cfg.entityConf.CardInfo CatchCanNot_Ref { get; private set; }
+    public cfg.card.CardInfo CatchCanNot_Ref { get; private set; }
     public int CoreEmptyId { get; private set; }
-    public cfg.entityConf.CardInfo CoreEmptyId_Ref { get; private set; }
-    public System.Collections.Generic.Dictionary<cfg.baseConf.CoreWishType, int> CoreGoldenWishNum { get; private set; }
-    public System.Collections.Generic.List<cfg.baseConf.CondInfo> CoreGoldenThunderWin { get; private set; }
-    public System.Collections.Generic.List<cfg.baseConf.CondInfo> CoreGoldenThunderLose { get; private set; }
+    public cfg.card.CardInfo CoreEmptyId_Ref { get; private set; }
+    public System.Collections.Generic.Dictionary<cfg.card.CoreWishType, int> CoreGoldenWishNum { get; private set; }
+    public System.Collections.Generic.List<cfg.map.CondInfo> CoreGoldenThunderWin { get; private set; }
+    public System.Collections.Generic.List<cfg.map.CondInfo> CoreGoldenThunderLose { get; private set; }
     public int ThunderPowerId { get; private set; }
-    public cfg.entityConf.CardInfo ThunderPowerId_Ref { get; private set; }
-    public System.Collections.Generic.List<cfg.baseConf.CondInfo> ThunderPowerPrize { get; private set; }
+    public cfg.card.CardInfo ThunderPowerId_Ref { get; private set; }
+    public System.Collections.Generic.List<cfg.map.CondInfo> ThunderPowerPrize { get; private set; }
     public System.Collections.Generic.List<int> CoreGoldenFlyConf { get; private set; }
     public int CoreGoldenFlyPrize { get; private set; }
-    public cfg.baseConf.CoreGoldenPrizeInfo CoreGoldenFlyPrize_Ref { get; private set; }
-    public System.Collections.Generic.List<cfg.baseConf.CondInfo> SpawnMonsterWin { get; private set; }
+    public cfg.card.CoreGoldenPrizeInfo CoreGoldenFlyPrize_Ref { get; private set; }
+    public System.Collections.Generic.List<cfg.map.CondInfo> SpawnMonsterWin { get; private set; }
     public System.Collections.Generic.List<int> InsightFight { get; private set; }
-    public System.Collections.Generic.List<cfg.entityConf.CardInfo> InsightFight_Ref { get; private set; }
+    public System.Collections.Generic.List<cfg.card.CardInfo> InsightFight_Ref { get; private set; }
     public System.Collections.Generic.List<int> InsightFightSword { get; private set; }
-    public System.Collections.Generic.List<cfg.entityConf.CardInfo> InsightFightSword_Ref { get; private set; }
+    public System.Collections.Generic.List<cfg.card.CardInfo> InsightFightSword_Ref { get; private set; }
     public int SoundCardFly { get; private set; }
-    public cfg.baseConf.SoundInfo SoundCardFly_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundCardFly_Ref { get; private set; }
     public int SoundCardShake { get; private set; }
-    public cfg.baseConf.SoundInfo SoundCardShake_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundCardShake_Ref { get; private set; }
     public int SoundCardDead { get; private set; }
-    public cfg.baseConf.SoundInfo SoundCardDead_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundCardDead_Ref { get; private set; }
     public int SoundCardPickUp { get; private set; }
-    public cfg.baseConf.SoundInfo SoundCardPickUp_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundCardPickUp_Ref { get; private set; }
     public int SoundCardStack { get; private set; }
-    public cfg.baseConf.SoundInfo SoundCardStack_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundCardStack_Ref { get; private set; }
     public int SoundCardHit { get; private set; }
-    public cfg.baseConf.SoundInfo SoundCardHit_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundCardHit_Ref { get; private set; }
     public int SoundCardFlyDeath { get; private set; }
-    public cfg.baseConf.SoundInfo SoundCardFlyDeath_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundCardFlyDeath_Ref { get; private set; }
     public int SoundCardTalk { get; private set; }
-    public cfg.baseConf.SoundInfo SoundCardTalk_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundCardTalk_Ref { get; private set; }
     public int SoundConflictStart { get; private set; }
-    public cfg.baseConf.SoundInfo SoundConflictStart_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundConflictStart_Ref { get; private set; }
     public int SoundConflictJoin { get; private set; }
-    public cfg.baseConf.SoundInfo SoundConflictJoin_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundConflictJoin_Ref { get; private set; }
     public int SoundCardBuy { get; private set; }
-    public cfg.baseConf.SoundInfo SoundCardBuy_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundCardBuy_Ref { get; private set; }
     public int SoundCardUse { get; private set; }
-    public cfg.baseConf.SoundInfo SoundCardUse_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundCardUse_Ref { get; private set; }
     public int SoundRoleAddEnergy { get; private set; }
-    public cfg.baseConf.SoundInfo SoundRoleAddEnergy_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundRoleAddEnergy_Ref { get; private set; }
     public int SoundNpcAddRoleWish { get; private set; }
-    public cfg.baseConf.SoundInfo SoundNpcAddRoleWish_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundNpcAddRoleWish_Ref { get; private set; }
     public int SoundNpcAddStone { get; private set; }
-    public cfg.baseConf.SoundInfo SoundNpcAddStone_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundNpcAddStone_Ref { get; private set; }
     public int SoundNpcAddWish { get; private set; }
-    public cfg.baseConf.SoundInfo SoundNpcAddWish_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundNpcAddWish_Ref { get; private set; }
     public int SoundEnterWidget { get; private set; }
-    public cfg.baseConf.SoundInfo SoundEnterWidget_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundEnterWidget_Ref { get; private set; }
     public int SoundUiButtonDown { get; private set; }
-    public cfg.baseConf.SoundInfo SoundUiButtonDown_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundUiButtonDown_Ref { get; private set; }
     public int SoundUiButtonMainDown { get; private set; }
-    public cfg.baseConf.SoundInfo SoundUiButtonMainDown_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundUiButtonMainDown_Ref { get; private set; }
     public int SoundUiButtonEnter { get; private set; }
-    public cfg.baseConf.SoundInfo SoundUiButtonEnter_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundUiButtonEnter_Ref { get; private set; }
     public int SoundUiOpenTips { get; private set; }
-    public cfg.baseConf.SoundInfo SoundUiOpenTips_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundUiOpenTips_Ref { get; private set; }
     public int SoundUiTaskCollect { get; private set; }
-    public cfg.baseConf.SoundInfo SoundUiTaskCollect_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundUiTaskCollect_Ref { get; private set; }
     public int SoundUiOpenForm { get; private set; }
-    public cfg.baseConf.SoundInfo SoundUiOpenForm_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundUiOpenForm_Ref { get; private set; }
     public int SoundUiGameAgeEnd { get; private set; }
-    public cfg.baseConf.SoundInfo SoundUiGameAgeEnd_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundUiGameAgeEnd_Ref { get; private set; }
     public int SoundUiCutSceneForm { get; private set; }
-    public cfg.baseConf.SoundInfo SoundUiCutSceneForm_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundUiCutSceneForm_Ref { get; private set; }
     public int SoundUiNarrationClick { get; private set; }
-    public cfg.baseConf.SoundInfo SoundUiNarrationClick_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundUiNarrationClick_Ref { get; private set; }
     public int SoundUiGuideClick { get; private set; }
-    public cfg.baseConf.SoundInfo SoundUiGuideClick_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundUiGuideClick_Ref { get; private set; }
     public int SoundUiSplashPat { get; private set; }
-    public cfg.baseConf.SoundInfo SoundUiSplashPat_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundUiSplashPat_Ref { get; private set; }
     public int SoundTimerPutCard { get; private set; }
-    public cfg.baseConf.SoundInfo SoundTimerPutCard_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundTimerPutCard_Ref { get; private set; }
     public int SoundTimerPrizeEnd { get; private set; }
-    public cfg.baseConf.SoundInfo SoundTimerPrizeEnd_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundTimerPrizeEnd_Ref { get; private set; }
     public int SoundWidgetNewTips { get; private set; }
-    public cfg.baseConf.SoundInfo SoundWidgetNewTips_Ref { get; private set; }
+    public cfg.sound.SoundInfo SoundWidgetNewTips_Ref { get; private set; }
     public string UiSettingScreenFullName { get; private set; }
     public string UiSettingScreenFullName_l10n_key { get; private set; }
     public string UiSettingScreenHalfName { get; private set; }

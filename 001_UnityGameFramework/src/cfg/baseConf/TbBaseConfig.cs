@@ -1,7 +1,7 @@
 namespace cfg.baseConf
 {
 using System;
-using Luban;
+using Bright.Serialization;
 using luban.cs;
 using cfg.clt;
 using cfg.card;
@@ -257,9 +257,9 @@ public partial class TbBaseConfig : Il2CppSystem.Object
     /// The three timer start setups are single InitInfo values, while OnceTimerHide below is a list
     /// of the same type.
     /// </summary>
-    public cfg.task.InitInfo MakeTimerInit => _data.MakeTimerInit;
-    public cfg.task.InitInfo ProduceTimerInit => _data.ProduceTimerInit;
-    public cfg.task.InitInfo ExploreTimerInit => _data.ExploreTimerInit;
+    public cfg.recipe.InitInfo MakeTimerInit => _data.MakeTimerInit;
+    public cfg.recipe.InitInfo ProduceTimerInit => _data.ProduceTimerInit;
+    public cfg.recipe.InitInfo ExploreTimerInit => _data.ExploreTimerInit;
     public Il2CppSystem.Collections.Generic.List<InitInfo> OnceTimerHide => _data.OnceTimerHide;
     public int ExpLevelUp => _data.ExpLevelUp;
     public int ExpLevelUpPet => _data.ExpLevelUpPet;
@@ -277,10 +277,10 @@ public partial class TbBaseConfig : Il2CppSystem.Object
     /// Newbie dialogue comes in two shapes. Some entries are ordered lists of NewbieInit lines and
     /// others are a single NewbieInit. An empty list means there is nothing to say at that point.
     /// </summary>
-    public Il2CppSystem.Collections.Generic.List<cfg.baseConf.NewbieInit> NewbieSplashEndTalk => _data.NewbieSplashEndTalk;
-    public cfg.baseConf.NewbieInit NewbieRoleShakeEndNarration => _data.NewbieRoleShakeEndNarration;
-    public Il2CppSystem.Collections.Generic.List<cfg.baseConf.NewbieInit> NewbieTimerStartTalk => _data.NewbieTimerStartTalk;
-    public cfg.baseConf.NewbieInit NewbieRoleFirstDungeon => _data.NewbieRoleFirstDungeon;
+    public Il2CppSystem.Collections.Generic.List<cfg.card.NewbieInit> NewbieSplashEndTalk => _data.NewbieSplashEndTalk;
+    public cfg.card.NewbieInit NewbieRoleShakeEndNarration => _data.NewbieRoleShakeEndNarration;
+    public Il2CppSystem.Collections.Generic.List<cfg.card.NewbieInit> NewbieTimerStartTalk => _data.NewbieTimerStartTalk;
+    public cfg.card.NewbieInit NewbieRoleFirstDungeon => _data.NewbieRoleFirstDungeon;
     public int SpiritStoneId => _data.SpiritStoneId;
     public int CatchHighLevel => _data.CatchHighLevel;
     public int CatchFail => _data.CatchFail;
@@ -290,7 +290,7 @@ public partial class TbBaseConfig : Il2CppSystem.Object
     /// Maps each CoreWishType to a count. A wish type missing from the config has no key here, so
     /// callers should use a lookup that tolerates absent keys.
     /// </summary>
-    public Il2CppSystem.Collections.Generic.Dictionary<cfg.widget.CoreWishType, int> CoreGoldenWishNum => _data.CoreGoldenWishNum;
+    public Il2CppSystem.Collections.Generic.Dictionary<cfg.card.CoreWishType, int> CoreGoldenWishNum => _data.CoreGoldenWishNum;
     public Il2CppSystem.Collections.Generic.List<CondInfo> CoreGoldenThunderWin => _data.CoreGoldenThunderWin;
     public Il2CppSystem.Collections.Generic.List<CondInfo> CoreGoldenThunderLose => _data.CoreGoldenThunderLose;
     public int ThunderPowerId => _data.ThunderPowerId;

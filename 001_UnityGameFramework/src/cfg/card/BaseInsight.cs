@@ -73,7 +73,7 @@ public sealed class BaseInsight : Bright.Config.BeanBase
     /// <summary>
     /// 奖励
     /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> Prize
+    public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> Prize
     {
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(8)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 11321, RefRangeEnd = 11329, XrefRangeStart = 11321, XrefRangeEnd = 11329, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -89,7 +89,7 @@ public sealed class BaseInsight : Bright.Config.BeanBase
                 var __result_pointer = __result;
                 // A zero pointer means the record holds no list and gives null; callers must check
                 // before iterating.
-                return __result_pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(__result_pointer);
+                return __result_pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(__result_pointer);
             }
         }
 
@@ -189,7 +189,7 @@ public sealed class BaseInsight : Bright.Config.BeanBase
 
     private static readonly System.IntPtr NativeFieldInfoPtr__Prize_k__BackingField;
 
-    public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> _Prize_k__BackingField
+    public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> _Prize_k__BackingField
     {
         get
         {
@@ -197,7 +197,7 @@ public sealed class BaseInsight : Bright.Config.BeanBase
             // Reads the raw reference at the field's runtime offset; a zero pointer is mapped to
             // null rather than wrapped.
             var __pointer = *(IntPtr*) (((IntPtr) __this_pointer) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(cfg.card.BaseInsight.NativeFieldInfoPtr__Prize_k__BackingField));
-            return __pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(__pointer);
+            return __pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(__pointer);
         }
 
         set

@@ -21,14 +21,14 @@ public sealed class CardInfo : Bright.Config.BeanBase
         // allocates before any element is read.
         int __json_count_11512 = _buf.ReadSize();
         {
-            var __json_list_11512 = new global::Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>(__json_count_11512);
+            var __json_list_11512 = new global::Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>(__json_count_11512);
             // The list is published before it is filled. If an element read throws, the
             // constructor throws too, so no half-filled record escapes.
             Conds = __json_list_11512;
             for(var __json_i_11512 = 0 ; __json_i_11512 < __json_count_11512 ; __json_i_11512++ ) 
             {
-                cfg.recipe.CondInfo __json_e_11512;
-                __json_e_11512 = cfg.recipe.CondInfo.DeserializeCondInfo(_buf);
+                cfg.map.CondInfo __json_e_11512;
+                __json_e_11512 = cfg.map.CondInfo.DeserializeCondInfo(_buf);
                 __json_list_11512.Add(__json_e_11512);
             }
         }
@@ -179,7 +179,7 @@ public sealed class CardInfo : Bright.Config.BeanBase
     /// <summary>
     /// 前提条件
     /// </summary>
-public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> Conds { get; private set; }
+public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> Conds { get; private set; }
     public unsafe Il2CppSystem.Collections.Generic.List<int> SkillId { get; private set; }
     public unsafe Il2CppSystem.Collections.Generic.List<cfg.skill.SkillInfo> SkillId_Ref { get; private set; }
     /// <summary>

@@ -86,7 +86,7 @@ public sealed class CoreGoldenWishInfo : Bright.Config.BeanBase
     /// Fixed wishes as a list of CondInfo; the getter returns null when the native field holds no
     /// list.
     /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> FixWish
+    public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> FixWish
     {
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(8)]
 [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(
@@ -103,7 +103,7 @@ public sealed class CoreGoldenWishInfo : Bright.Config.BeanBase
             void** __args = null;
             IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FixWish_Public_get_List_1_CondInfo_0, Pointer, __args, out __exception_local);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);
-            return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(__result);
+            return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(__result);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -216,7 +216,7 @@ public sealed class CoreGoldenWishInfo : Bright.Config.BeanBase
     /// <summary>
     /// Random experience prizes, in the same CondInfo shape as the fixed wishes.
     /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> RandExpPrize
+    public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> RandExpPrize
     {
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
 [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(
@@ -233,7 +233,7 @@ public sealed class CoreGoldenWishInfo : Bright.Config.BeanBase
             void** __args = null;
             IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandExpPrize_Public_get_List_1_CondInfo_0, Pointer, __args, out __exception_local);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);
-            return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(__result);
+            return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(__result);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -493,7 +493,7 @@ public sealed class CoreGoldenWishInfo : Bright.Config.BeanBase
         }
     }
     
-    public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> _FixWish_k__BackingField
+    public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> _FixWish_k__BackingField
     {
         get
         {
@@ -502,7 +502,7 @@ public sealed class CoreGoldenWishInfo : Bright.Config.BeanBase
             // managed wrapper.
             System.IntPtr fieldPtr = (System.IntPtr)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixWish_k__BackingField));
             System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
-            return objectPointer == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(objectPointer);
+            return objectPointer == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(objectPointer);
         }
         set
         {
@@ -544,13 +544,13 @@ public sealed class CoreGoldenWishInfo : Bright.Config.BeanBase
         }
     }
     
-    public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> _RandExpPrize_k__BackingField
+    public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> _RandExpPrize_k__BackingField
     {
         get
         {
             System.IntPtr fieldPtr = (System.IntPtr)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RandExpPrize_k__BackingField));
             System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
-            return objectPointer == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(objectPointer);
+            return objectPointer == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(objectPointer);
         }
         set
         {

@@ -162,7 +162,7 @@ public sealed class EventNpc2Prize : Bright.Config.BeanBase
 	/// The prize conditions read from the buffer. A null or an empty list are separate cases the
 	/// caller must tell apart, since both can come through.
 	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> Prize
+	public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> Prize
 	{
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(2)]
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 11512, RefRangeEnd = 11514, XrefRangeStart = 11512, XrefRangeEnd = 11514, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -176,7 +176,7 @@ public sealed class EventNpc2Prize : Bright.Config.BeanBase
 			{
 				return null;
 			}
-			return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(ptr);
+			return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(ptr);
 		}
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -343,7 +343,7 @@ public sealed class EventNpc2Prize : Bright.Config.BeanBase
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> _Prize_k__BackingField
+	public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> _Prize_k__BackingField
 	{
 		get
 		{
@@ -353,7 +353,7 @@ public sealed class EventNpc2Prize : Bright.Config.BeanBase
 			{
 				return null;
 			}
-			return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(intPtr);
+			return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(intPtr);
 		}
 		set
 		{

@@ -15,10 +15,10 @@ public sealed partial class FightDeathPrize : Bright.Config.BeanBase
         Id = _buf.ReadInt();
         { int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size); BasePrizeR = new System.Collections.Generic.List<cfg.recipe.CondRandInfo>(__n0); for(var __i0 = 0 ; __i0 < __n0 ; __i0++) { cfg.recipe.CondRandInfo __e0 = cfg.recipe.CondRandInfo.DeserializeCondRandInfo(_buf); BasePrizeR.Add(__e0); }}
         { int __n1 = System.Math.Min(_buf.ReadSize(), _buf.Size); BaseRandNum = new System.Collections.Generic.List<int>(__n1); for(var __i1 = 0 ; __i1 < __n1 ; __i1++) { int __e1 = _buf.ReadInt(); BaseRandNum.Add(__e1); }}
-        { int __n2 = System.Math.Min(_buf.ReadSize(), _buf.Size); BasePrizeE = new System.Collections.Generic.List<cfg.recipe.CondInfo>(__n2); for(var __i2 = 0 ; __i2 < __n2 ; __i2++) { cfg.recipe.CondInfo __e2 = cfg.recipe.CondInfo.DeserializeCondInfo(_buf); BasePrizeE.Add(__e2); }}
+        { int __n2 = System.Math.Min(_buf.ReadSize(), _buf.Size); BasePrizeE = new System.Collections.Generic.List<cfg.map.CondInfo>(__n2); for(var __i2 = 0 ; __i2 < __n2 ; __i2++) { cfg.map.CondInfo __e2 = cfg.map.CondInfo.DeserializeCondInfo(_buf); BasePrizeE.Add(__e2); }}
         { int __n3 = System.Math.Min(_buf.ReadSize(), _buf.Size); PrizeR = new System.Collections.Generic.List<cfg.recipe.CondRandInfo>(__n3); for(var __i3 = 0 ; __i3 < __n3 ; __i3++) { cfg.recipe.CondRandInfo __e3; __e3 = cfg.recipe.CondRandInfo.DeserializeCondRandInfo(_buf); PrizeR.Add(__e3); }}
         { int __n4 = System.Math.Min(_buf.ReadSize(), _buf.Size); RandNum = new System.Collections.Generic.List<int>(__n4); for(var __i4 = 0 ; __i4 < __n4 ; __i4++) { int __e4; __e4 = _buf.ReadInt(); RandNum.Add(__e4); }}
-        { int __n5 = System.Math.Min(_buf.ReadSize(), _buf.Size); PrizeE = new System.Collections.Generic.List<cfg.recipe.CondInfo>(__n5); for(var __i5 = 0 ; __i5 < __n5 ; __i5++) { cfg.recipe.CondInfo __e5; __e5 = cfg.recipe.CondInfo.DeserializeCondInfo(_buf); PrizeE.Add(__e5); }}
+        { int __n5 = System.Math.Min(_buf.ReadSize(), _buf.Size); PrizeE = new System.Collections.Generic.List<cfg.map.CondInfo>(__n5); for(var __i5 = 0 ; __i5 < __n5 ; __i5++) { cfg.map.CondInfo __e5; __e5 = cfg.map.CondInfo.DeserializeCondInfo(_buf); PrizeE.Add(__e5); }}
         // PostInit sees fully populated lists but Id_Ref is still unresolved here.
         PostInit();
     }
@@ -32,10 +32,10 @@ public sealed partial class FightDeathPrize : Bright.Config.BeanBase
     public CardInfo Id_Ref { get; private set; }
     public System.Collections.Generic.List<cfg.recipe.CondRandInfo> BasePrizeR { get; private set; }
     public System.Collections.Generic.List<int> BaseRandNum { get; private set; }
-    public System.Collections.Generic.List<cfg.recipe.CondInfo> BasePrizeE { get; private set; }
+    public System.Collections.Generic.List<cfg.map.CondInfo> BasePrizeE { get; private set; }
     public System.Collections.Generic.List<cfg.recipe.CondRandInfo> PrizeR { get; private set; }
     public System.Collections.Generic.List<int> RandNum { get; private set; }
-    public System.Collections.Generic.List<cfg.recipe.CondInfo> PrizeE { get; private set; }
+    public System.Collections.Generic.List<cfg.map.CondInfo> PrizeE { get; private set; }
 
     public override int GetTypeId() => __ID__;
 

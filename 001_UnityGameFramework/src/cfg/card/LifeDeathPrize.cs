@@ -18,7 +18,7 @@ public sealed partial class LifeDeathPrize :  Bright.Config.BeanBase
         Id_Ref = cfg.card.CardInfo.DeserializeCardInfo(_buf);
         {int __n6 = System.Math.Min(_buf.ReadSize(), _buf.Size);StoneNum = new System.Collections.Generic.List<int>(__n6);for(var __i6 = 0 ; __i6 < __n6 ; __i6++) { int _e6;  _e6 = _buf.ReadInt(); StoneNum.Add(_e6);}}
         {int __n6 = System.Math.Min(_buf.ReadSize(), _buf.Size);PrizeR = new System.Collections.Generic.List<cfg.recipe.CondRandInfo>(__n6);for(var __i6 = 0 ; __i6 < __n6 ; __i6++) { cfg.recipe.CondRandInfo _e6;  _e6 = (cfg.recipe.CondRandInfo.DeserializeCondRandInfo(_buf)); PrizeR.Add(_e6);}}
-        {int __n6 = System.Math.Min(_buf.ReadSize(), _buf.Size);PrizeE = new System.Collections.Generic.List<cfg.recipe.CondInfo>(__n6);for(var __i6 = 0 ; __i6 < __n6 ; __i6++) { cfg.recipe.CondInfo _e6;  _e6 = (cfg.recipe.CondInfo.DeserializeCondInfo(_buf)); PrizeE.Add(_e6);}}
+        {int __n6 = System.Math.Min(_buf.ReadSize(), _buf.Size);PrizeE = new System.Collections.Generic.List<cfg.map.CondInfo>(__n6);for(var __i6 = 0 ; __i6 < __n6 ; __i6++) { cfg.map.CondInfo _e6;  _e6 = (cfg.map.CondInfo.DeserializeCondInfo(_buf)); PrizeE.Add(_e6);}}
         {int __n6 = System.Math.Min(_buf.ReadSize(), _buf.Size);RandNum = new System.Collections.Generic.List<int>(__n6);for(var __i6 = 0 ; __i6 < __n6 ; __i6++) { int _e6;  _e6 = _buf.ReadInt(); RandNum.Add(_e6);}}
         // Runs after every field is filled, so PostInit sees a complete record.
         PostInit();
@@ -33,7 +33,7 @@ public sealed partial class LifeDeathPrize :  Bright.Config.BeanBase
     public cfg.card.CardInfo Id_Ref { get; private set; }
     public List<int> StoneNum { get; private set; }
     public List<cfg.recipe.CondRandInfo> PrizeR { get; private set; }
-    public List<cfg.recipe.CondInfo> PrizeE { get; private set; }
+    public List<cfg.map.CondInfo> PrizeE { get; private set; }
     public List<int> RandNum { get; private set; }
     /// <summary>
     /// Never assigned here, so it stays at the default value of zero.

@@ -10,19 +10,19 @@ namespace cfg.card
 /// </summary>
 public class TbQuaFixInfo
 {
-    readonly System.Collections.Generic.Dictionary<cfg.entity.Qua, cfg.entity.QuaFixInfo> _dataMap;
-    readonly System.Collections.Generic.List<cfg.entity.QuaFixInfo> _dataList;
+    readonly System.Collections.Generic.Dictionary<cfg.entity.Qua, cfg.card.QuaFixInfo> _dataMap;
+    readonly System.Collections.Generic.List<cfg.card.QuaFixInfo> _dataList;
     
     public TbQuaFixInfo(Bright.Serialization.ByteBuf _buf)
     {
-        _dataMap = new System.Collections.Generic.Dictionary<cfg.entity.Qua, cfg.entity.QuaFixInfo>();
-        _dataList = new System.Collections.Generic.List<cfg.entity.QuaFixInfo>();
+        _dataMap = new System.Collections.Generic.Dictionary<cfg.entity.Qua, cfg.card.QuaFixInfo>();
+        _dataList = new System.Collections.Generic.List<cfg.card.QuaFixInfo>();
         
         // ReadSize gives the entry count; zero leaves both collections empty.
         for(int n = _buf.ReadSize() ; n > 0 ; --n)
         {
-            cfg.entity.QuaFixInfo _v;
-            _v = cfg.entity.QuaFixInfo.DeserializeQuaFixInfo(_buf);
+            cfg.card.QuaFixInfo _v;
+            _v = cfg.card.QuaFixInfo.DeserializeQuaFixInfo(_buf);
             _dataList.Add(_v);
             // Dictionary.Add throws on a repeated Id, so duplicate keys in the buffer abort
             // loading.
@@ -30,8 +30,8 @@ public class TbQuaFixInfo
         }
     }
 
-    public System.Collections.Generic.Dictionary<cfg.entity.Qua, cfg.entity.QuaFixInfo> DataMap => _dataMap;
-    public System.Collections.Generic.List<cfg.entity.QuaFixInfo> DataList => _dataList;
+    public System.Collections.Generic.Dictionary<cfg.entity.Qua, cfg.card.QuaFixInfo> DataMap => _dataMap;
+    public System.Collections.Generic.List<cfg.card.QuaFixInfo> DataList => _dataList;
 
 
     /// <summary>

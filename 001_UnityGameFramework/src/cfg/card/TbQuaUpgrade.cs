@@ -10,19 +10,19 @@ namespace cfg.card
 /// </summary>
 public class TbQuaUpgrade
 {
-    readonly System.Collections.Generic.Dictionary<cfg.entity.Qua, cfg.entity.QuaUpgrade> _dataMap;
-    readonly System.Collections.Generic.List<cfg.entity.QuaUpgrade> _dataList;
+    readonly System.Collections.Generic.Dictionary<cfg.entity.Qua, cfg.card.QuaUpgrade> _dataMap;
+    readonly System.Collections.Generic.List<cfg.card.QuaUpgrade> _dataList;
     
     public TbQuaUpgrade(Bright.Serialization.ByteBuf _buf)
     {
-        _dataMap = new System.Collections.Generic.Dictionary<cfg.entity.Qua, cfg.entity.QuaUpgrade>();
-        _dataList = new System.Collections.Generic.List<cfg.entity.QuaUpgrade>();
+        _dataMap = new System.Collections.Generic.Dictionary<cfg.entity.Qua, cfg.card.QuaUpgrade>();
+        _dataList = new System.Collections.Generic.List<cfg.card.QuaUpgrade>();
         
         // Entries are read in sequence; a count of zero yields empty collections.
         for(int n = _buf.ReadSize() ; n > 0 ; --n)
         {
-            cfg.entity.QuaUpgrade _v;
-            _v = cfg.entity.QuaUpgrade.DeserializeQuaUpgrade(_buf);
+            cfg.card.QuaUpgrade _v;
+            _v = cfg.card.QuaUpgrade.DeserializeQuaUpgrade(_buf);
             _dataList.Add(_v);
             // Dictionary.Add throws on a repeated Quality, so each quality must appear once in the
             // buffer.
@@ -30,8 +30,8 @@ public class TbQuaUpgrade
         }
     }
 
-    public System.Collections.Generic.Dictionary<cfg.entity.Qua, cfg.entity.QuaUpgrade> DataMap => _dataMap;
-    public System.Collections.Generic.List<cfg.entity.QuaUpgrade> DataList => _dataList;
+    public System.Collections.Generic.Dictionary<cfg.entity.Qua, cfg.card.QuaUpgrade> DataMap => _dataMap;
+    public System.Collections.Generic.List<cfg.card.QuaUpgrade> DataList => _dataList;
 
 
     /// <summary>

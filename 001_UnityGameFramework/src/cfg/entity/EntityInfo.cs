@@ -5,7 +5,7 @@ using Bright.Serialization;
 
 namespace cfg.entity
 {
-using Luban;
+using Bright.Serialization;
 using System;
 using System.Collections.Generic;
 

@@ -215,7 +215,7 @@ public sealed class NpcGiftInfo : BeanBase
         }
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> Prize
+    public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> Prize
     {
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 11514, RefRangeEnd = 11515, XrefRangeStart = 11514, XrefRangeEnd = 11515, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -228,7 +228,7 @@ public sealed class NpcGiftInfo : BeanBase
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             System.IntPtr intPtr3 = obj;
             // A zero return becomes null, because the record may carry no fixed reward list.
-            return (Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>)((intPtr3 == default(System.IntPtr)) ? null : ((object)Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(intPtr3)));
+            return (Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>)((intPtr3 == default(System.IntPtr)) ? null : ((object)Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(intPtr3)));
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -386,7 +386,7 @@ public sealed class NpcGiftInfo : BeanBase
         }
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> _Prize_k__BackingField
+    public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> _Prize_k__BackingField
     {
         get
         {
@@ -395,7 +395,7 @@ public sealed class NpcGiftInfo : BeanBase
             System.IntPtr intPtr = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NpcGiftInfo.NativeFieldInfoPtr__Prize_k__BackingField));
             // Wrappers come from the object pool, so repeated reads of the same native list can
             // share one managed wrapper instead of allocating a new one each time.
-            return (Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>)((intPtr == default(System.IntPtr)) ? null : ((object)Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(intPtr)));
+            return (Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>)((intPtr == default(System.IntPtr)) ? null : ((object)Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(intPtr)));
         }
         set
         {

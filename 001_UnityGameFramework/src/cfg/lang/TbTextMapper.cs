@@ -1,6 +1,6 @@
 namespace cfg.lang {
 using System;
-using Luban;
+using Bright.Serialization;
 
 public partial class TbTextMapper
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Luban;
+using Bright.Serialization;
 using Bright.Serialization;
 
 namespace cfg.map

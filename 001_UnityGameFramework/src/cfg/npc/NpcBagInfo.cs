@@ -13,7 +13,7 @@ public sealed partial class NpcBagInfo :  Bright.Config.BeanBase
         // Each list count is capped at _buf.Size, so a corrupt count cannot pre-allocate more
         // entries than the buffer holds bytes; a count of zero yields an empty list, never null.
         Id = _buf.ReadInt();
-        { int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);FixItem = new System.Collections.Generic.List<cfg.recipe.CondInfo>(__n0);for(var __i0 = 0;__i0 < __n0;__i0++) { cfg.recipe.CondInfo __e0;  __e0 = cfg.recipe.CondInfo.DeserializeCondInfo(_buf);  FixItem.Add(__e0);}}
+        { int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);FixItem = new System.Collections.Generic.List<cfg.map.CondInfo>(__n0);for(var __i0 = 0;__i0 < __n0;__i0++) { cfg.map.CondInfo __e0;  __e0 = cfg.map.CondInfo.DeserializeCondInfo(_buf);  FixItem.Add(__e0);}}
         { int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);RandItem = new System.Collections.Generic.List<cfg.recipe.CondRandInfo>(__n0);for(var __i0 = 0;__i0 < __n0;__i0++) { cfg.recipe.CondRandInfo __e0;  __e0 = cfg.recipe.CondRandInfo.DeserializeCondRandInfo(_buf);  RandItem.Add(__e0);}}
         { int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);RandItemNum = new System.Collections.Generic.List<int>(__n0);for(var __i0 = 0;__i0 < __n0;__i0++) { int __e0;  __e0 = _buf.ReadInt();  RandItemNum.Add(__e0);}}
     }
@@ -24,7 +24,7 @@ public sealed partial class NpcBagInfo :  Bright.Config.BeanBase
     }
 
     public int Id { get; private set; }
-    public System.Collections.Generic.List<cfg.recipe.CondInfo> FixItem { get; private set; }
+    public System.Collections.Generic.List<cfg.map.CondInfo> FixItem { get; private set; }
     public System.Collections.Generic.List<cfg.recipe.CondRandInfo> RandItem { get; private set; }
     public System.Collections.Generic.List<int> RandItemNum { get; private set; }
 

@@ -106,7 +106,7 @@ namespace cfg.npc
         /// Weapons always given, each entry with its own condition. The getter returns a wrapper
         /// around the native list, so changes to the list reach the native record.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> FixWeapon
+        public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> FixWeapon
         {
             [CachedScanResults(RefRangeStart = 11321, RefRangeEnd = 11329, XrefRangeStart = 11321, XrefRangeEnd = 11329, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             [CallerCount(8)]
@@ -118,7 +118,7 @@ namespace cfg.npc
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FixWeapon_Public_get_List_1_CondInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // A native null list comes back as null, not as an empty list.
-                return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(intPtr2) : null;
+                return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(intPtr2) : null;
             }
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             [CallerCount(0)]
@@ -276,7 +276,7 @@ namespace cfg.npc
             }
         }
 
-        public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> _FixWeapon_k__BackingField
+        public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> _FixWeapon_k__BackingField
         {
             get
             {
@@ -284,7 +284,7 @@ namespace cfg.npc
                 // wrapped.
                 IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixWeapon_k__BackingField));
                 var intPtr = *(IntPtr*)value;
-                return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(intPtr) : null;
+                return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(intPtr) : null;
             }
             set
             {

@@ -58,7 +58,7 @@ public sealed class NpcWishInfo :  Bright.Config.BeanBase
     /// <summary>
     /// 固定心愿物品
     /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> FixWish
+    public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> FixWish
     {
         [Il2CppInterop.Common.Attributes.CallerCount(8)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11321, RefRangeEnd = 11329, XrefRangeStart = 11321, XrefRangeEnd = 11329, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -71,7 +71,7 @@ public sealed class NpcWishInfo :  Bright.Config.BeanBase
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The pool hands back a wrapper for the native list, not a copy. Changes made through
             // it are seen by everyone who reads this record.
-            return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(ret);
+            return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(ret);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -148,7 +148,7 @@ public sealed class NpcWishInfo :  Bright.Config.BeanBase
     /// <summary>
     /// 固定兑换物品
     /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> FixWishPrize
+    public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> FixWishPrize
     {
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11514, RefRangeEnd = 11515, XrefRangeStart = 11514, XrefRangeEnd = 11515, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -159,7 +159,7 @@ public sealed class NpcWishInfo :  Bright.Config.BeanBase
             void** param = null;
             IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FixWishPrize_Public_get_List_1_CondInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(ret);
+            return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(ret);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -348,14 +348,14 @@ public sealed class NpcWishInfo :  Bright.Config.BeanBase
             *(int*) (((IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Id_k__BackingField)) = value;
         }
     }
-    public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> _FixWish_k__BackingField
+    public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> _FixWish_k__BackingField
     {
         get
         {
             // Reads the raw reference stored in the field. Zero means no list and maps to null.
             IntPtr ptr = ((IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixWish_k__BackingField);
             var returnValue = *(System.IntPtr*) (ptr);
-            return returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(returnValue);
+            return returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(returnValue);
         }
         set
         {
@@ -398,13 +398,13 @@ public sealed class NpcWishInfo :  Bright.Config.BeanBase
         }
 
     }
-    public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> _FixWishPrize_k__BackingField
+    public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> _FixWishPrize_k__BackingField
     {
         get
         {
             IntPtr ptr = ((IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixWishPrize_k__BackingField);
             var returnValue = *(System.IntPtr*) (ptr);
-            return returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(returnValue);
+            return returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(returnValue);
         }
         set
         {

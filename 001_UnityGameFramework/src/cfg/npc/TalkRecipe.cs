@@ -19,7 +19,7 @@ public sealed partial class TalkRecipe :  Bright.Config.BeanBase
         { int _n0 = _buf.ReadSize(); Cond = new System.Collections.Generic.List<int>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { int _e0;  _e0 = _buf.ReadInt(); Cond.Add(_e0); }}
         { int _n0 = _buf.ReadSize(); Cond_Ref = new System.Collections.Generic.List<cfg.card.CardInfo>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { cfg.card.CardInfo _e0;  _e0 = new cfg.card.CardInfo(_buf); Cond_Ref.Add(_e0); }}
         { int _n0 = _buf.ReadSize(); TaskNodeStatusNum = new System.Collections.Generic.List<int>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { int _e0;  _e0 = _buf.ReadInt(); TaskNodeStatusNum.Add(_e0); }}
-        { int _n0 = _buf.ReadSize(); Prize = new System.Collections.Generic.List<cfg.recipe.CondInfo>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { cfg.recipe.CondInfo _e0;  _e0 =  cfg.recipe.CondInfo.DeserializeCondInfo(_buf); Prize.Add(_e0); }}
+        { int _n0 = _buf.ReadSize(); Prize = new System.Collections.Generic.List<cfg.map.CondInfo>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { cfg.map.CondInfo _e0;  _e0 =  cfg.map.CondInfo.DeserializeCondInfo(_buf); Prize.Add(_e0); }}
         { int _n0 = _buf.ReadSize(); PrizeR = new System.Collections.Generic.List<cfg.recipe.CondRandInfo>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { cfg.recipe.CondRandInfo _e0;  _e0 = new cfg.recipe.CondRandInfo(_buf); PrizeR.Add(_e0); }}
         { int _n0 = _buf.ReadSize(); RandStoneNum = new System.Collections.Generic.List<int>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { int _e0;  _e0 = _buf.ReadInt(); RandStoneNum.Add(_e0); }}
         // RandNum is a single value, unlike the list before it, so it is read without a size
@@ -53,7 +53,7 @@ public sealed partial class TalkRecipe :  Bright.Config.BeanBase
     public System.Collections.Generic.List<int> Cond { get; private set; }
     public System.Collections.Generic.List<cfg.card.CardInfo> Cond_Ref { get; private set; }
     public System.Collections.Generic.List<int> TaskNodeStatusNum { get; private set; }
-    public System.Collections.Generic.List<cfg.recipe.CondInfo> Prize { get; private set; }
+    public System.Collections.Generic.List<cfg.map.CondInfo> Prize { get; private set; }
     public System.Collections.Generic.List<cfg.recipe.CondRandInfo> PrizeR { get; private set; }
     public System.Collections.Generic.List<int> RandStoneNum { get; private set; }
     public int RandNum { get; private set; }

@@ -475,7 +475,7 @@ namespace cfg.npc
         /// Prize conditions for completing the wish; may be null when the native field holds no
         /// list.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> FinWishPrize
+        public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> FinWishPrize
         {
             [CallerCount(0)]
             get
@@ -484,7 +484,7 @@ namespace cfg.npc
                 void** parms = null;
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FinWishPrize_Public_get_List_1_CondInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(value);
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -802,13 +802,13 @@ namespace cfg.npc
             }
         }
         
-        public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> _FinWishPrize_k__BackingField
+        public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> _FinWishPrize_k__BackingField
         {
             get
             {
                 ulong offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FinWishPrize_k__BackingField);
                 IntPtr value = *(IntPtr*)(void*)((ulong) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + offset);
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(value);
             }
             set
             {

@@ -8,11 +8,6 @@ using System.Buffers;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.LowLevel;
-using UnityEngine.Playables;
-using UnityEngine.Rendering;
-using UnityEngine.SceneManagement;
 using UnityGameFramework.Runtime;
 namespace cfg.npc
 {

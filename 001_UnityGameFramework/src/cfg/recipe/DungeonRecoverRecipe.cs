@@ -1,6 +1,6 @@
 using Bright.Serialization;
 using System.Collections.Generic;
-using Luban;
+using Bright.Serialization;
 
 
 

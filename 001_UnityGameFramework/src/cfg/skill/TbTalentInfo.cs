@@ -4,18 +4,18 @@ namespace cfg.skill
 {
 public class TbTalentInfo
 {
-    private Il2CppSystem.Collections.Generic.Dictionary<int, talent.TalentInfo> _dataMap;
-    private Il2CppSystem.Collections.Generic.List<talent.TalentInfo> _dataList;
+    private Il2CppSystem.Collections.Generic.Dictionary<int, cfg.skill.TalentInfo> _dataMap;
+    private Il2CppSystem.Collections.Generic.List<cfg.skill.TalentInfo> _dataList;
 
     public TbTalentInfo(ByteBuf _buf)
     {
-        _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int, talent.TalentInfo>();
-        _dataList = new Il2CppSystem.Collections.Generic.List<talent.TalentInfo>();
+        _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int, cfg.skill.TalentInfo>();
+        _dataList = new Il2CppSystem.Collections.Generic.List<cfg.skill.TalentInfo>();
 
         // ReadSize gives the entry count; zero or less leaves both collections empty.
         for (int n = _buf.ReadSize(); n > 0; --n)
         {
-            talent.TalentInfo _v = talent.TalentInfo.DeserializeTalentInfo(_buf);
+            cfg.skill.TalentInfo _v = cfg.skill.TalentInfo.DeserializeTalentInfo(_buf);
             _dataList.Add(_v);
             // Dictionary.Add throws on a duplicate Id, so two entries with the same Id abort
             // loading after the first is already in the list.
@@ -23,8 +23,8 @@ public class TbTalentInfo
         }
     }
 
-    public Il2CppSystem.Collections.Generic.Dictionary<int, talent.TalentInfo> DataMap { get => _dataMap; }
-    public Il2CppSystem.Collections.Generic.List<talent.TalentInfo> DataList { get => _dataList; }
+    public Il2CppSystem.Collections.Generic.Dictionary<int, cfg.skill.TalentInfo> DataMap { get => _dataMap; }
+    public Il2CppSystem.Collections.Generic.List<cfg.skill.TalentInfo> DataList { get => _dataList; }
 
     /// <summary>
     /// Each entry looks up its references in _tables by table name.

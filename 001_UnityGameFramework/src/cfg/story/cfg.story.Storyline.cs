@@ -282,7 +282,7 @@ public sealed class Storyline : BeanBase
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> PrizeE
+	public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> PrizeE
 	{
 		[CallerCount(0)]
 		get
@@ -298,11 +298,11 @@ public sealed class Storyline : BeanBase
 			object result;
 			if (!(intPtr2 == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(intPtr3);
-				return (Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>)result;
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(intPtr3);
+				return (Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>)result;
 			}
 			result = null;
-			return (Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>)result;
+			return (Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>)result;
 		}
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
@@ -558,7 +558,7 @@ public sealed class Storyline : BeanBase
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo> _PrizeE_k__BackingField
+	public unsafe Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo> _PrizeE_k__BackingField
 	{
 		get
 		{
@@ -567,11 +567,11 @@ public sealed class Storyline : BeanBase
 			object result;
 			if (!(intPtr2 == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>>(intPtr2);
-				return (Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>)result;
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>>(intPtr2);
+				return (Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>)result;
 			}
 			result = null;
-			return (Il2CppSystem.Collections.Generic.List<cfg.recipe.CondInfo>)result;
+			return (Il2CppSystem.Collections.Generic.List<cfg.map.CondInfo>)result;
 		}
 		set
 		{

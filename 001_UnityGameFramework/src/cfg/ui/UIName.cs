@@ -40,61 +40,61 @@ public sealed partial class UIName :  Bright.Config.BeanBase
     /// This is null until Resolve runs, and it stays null whenever GetCfgUI returns null for
     /// GameDeveloperListForm. Each _Ref property below follows the same rule for its own id.
     /// </summary>
-    public GFFramework.Core.UI.UIForm GameDeveloperListForm_Ref { get; private set; }
+    public cfg.ui.UIForm GameDeveloperListForm_Ref { get; private set; }
 
     /// <summary>
     /// 对话框界面
     /// </summary>
     public int DialogForm { get; private set; }
-    public GFFramework.Core.UI.UIForm DialogForm_Ref { get; private set; }
+    public cfg.ui.UIForm DialogForm_Ref { get; private set; }
 
     /// <summary>
     /// 菜单界面
     /// </summary>
     public int MenuForm { get; private set; }
-    public GFFramework.Core.UI.UIForm MenuForm_Ref { get; private set; }
+    public cfg.ui.UIForm MenuForm_Ref { get; private set; }
 
     /// <summary>
     /// 设置界面
     /// </summary>
     public int SettingForm { get; private set; }
-    public GFFramework.Core.UI.UIForm SettingForm_Ref { get; private set; }
+    public cfg.ui.UIForm SettingForm_Ref { get; private set; }
 
     /// <summary>
     /// 更新资源界面
     /// </summary>
     public int UpdateResourceForm { get; private set; }
-    public GFFramework.Core.UI.UIForm UpdateResourceForm_Ref { get; private set; }
+    public cfg.ui.UIForm UpdateResourceForm_Ref { get; private set; }
 
     /// <summary>
     /// 游戏界面
     /// </summary>
     public int GameForm { get; private set; }
-    public GFFramework.Core.UI.UIForm GameForm_Ref { get; private set; }
+    public cfg.ui.UIForm GameForm_Ref { get; private set; }
 
     /// <summary>
     /// 玩家界面
     /// </summary>
     public int PlayerForm { get; private set; }
-    public GFFramework.Core.UI.UIForm PlayerForm_Ref { get; private set; }
+    public cfg.ui.UIForm PlayerForm_Ref { get; private set; }
 
     /// <summary>
     /// 载入记录界面
     /// </summary>
     public int RecordLoadForm { get; private set; }
-    public GFFramework.Core.UI.UIForm RecordLoadForm_Ref { get; private set; }
+    public cfg.ui.UIForm RecordLoadForm_Ref { get; private set; }
 
     /// <summary>
     /// 引导界面
     /// </summary>
     public int GuideForm { get; private set; }
-    public GFFramework.Core.UI.UIForm GuideForm_Ref { get; private set; }
+    public cfg.ui.UIForm GuideForm_Ref { get; private set; }
 
     /// <summary>
     /// 游戏结束界面
     /// </summary>
     public int GameOverForm { get; private set; }
-    public GFFramework.Core.UI.UIForm GameOverForm_Ref { get; private set; }
+    public cfg.ui.UIForm GameOverForm_Ref { get; private set; }
 
     /// <summary>
     /// 游戏结束界面
@@ -104,175 +104,175 @@ public sealed partial class UIName :  Bright.Config.BeanBase
     /// This reference is resolved from GameAgeTimeEndForm, even though its summary text is the same
     /// as the one for GameOverForm.
     /// </summary>
-    public GFFramework.Core.UI.UIForm GameAgeTimeEndForm_Ref { get; private set; }
+    public cfg.ui.UIForm GameAgeTimeEndForm_Ref { get; private set; }
 
     /// <summary>
     /// 收录本界面
     /// </summary>
     public int CollectBookForm { get; private set; }
-    public GFFramework.Core.UI.UIForm CollectBookForm_Ref { get; private set; }
+    public cfg.ui.UIForm CollectBookForm_Ref { get; private set; }
 
     /// <summary>
     /// 公告界面
     /// </summary>
     public int NoticeForm { get; private set; }
-    public GFFramework.Core.UI.UIForm NoticeForm_Ref { get; private set; }
+    public cfg.ui.UIForm NoticeForm_Ref { get; private set; }
 
     /// <summary>
     /// 年龄启示界面
     /// </summary>
     public int GameAgeTimeStartForm { get; private set; }
-    public GFFramework.Core.UI.UIForm GameAgeTimeStartForm_Ref { get; private set; }
+    public cfg.ui.UIForm GameAgeTimeStartForm_Ref { get; private set; }
 
     /// <summary>
     /// 快捷键界面
     /// </summary>
     public int ShortcutKeysForm { get; private set; }
-    public GFFramework.Core.UI.UIForm ShortcutKeysForm_Ref { get; private set; }
+    public cfg.ui.UIForm ShortcutKeysForm_Ref { get; private set; }
 
     /// <summary>
     /// 过场动画界面
     /// </summary>
     public int CutSceneForm { get; private set; }
-    public GFFramework.Core.UI.UIForm CutSceneForm_Ref { get; private set; }
+    public cfg.ui.UIForm CutSceneForm_Ref { get; private set; }
 
     /// <summary>
     /// 游戏载入界面
     /// </summary>
     public int GameLoadingForm { get; private set; }
-    public GFFramework.Core.UI.UIForm GameLoadingForm_Ref { get; private set; }
+    public cfg.ui.UIForm GameLoadingForm_Ref { get; private set; }
 
     /// <summary>
     /// 任务界面
     /// </summary>
     public int GameTaskForm { get; private set; }
-    public GFFramework.Core.UI.UIForm GameTaskForm_Ref { get; private set; }
+    public cfg.ui.UIForm GameTaskForm_Ref { get; private set; }
 
     /// <summary>
     /// 资料提示界面
     /// </summary>
     public int DataTipsForm { get; private set; }
-    public GFFramework.Core.UI.UIForm DataTipsForm_Ref { get; private set; }
+    public cfg.ui.UIForm DataTipsForm_Ref { get; private set; }
 
     /// <summary>
     /// 怎么玩提示界面
     /// </summary>
     public int HowToPlayForm { get; private set; }
-    public GFFramework.Core.UI.UIForm HowToPlayForm_Ref { get; private set; }
+    public cfg.ui.UIForm HowToPlayForm_Ref { get; private set; }
 
     /// <summary>
     /// 是否确认提示界面
     /// </summary>
     public int ConfirmTipsForm { get; private set; }
-    public GFFramework.Core.UI.UIForm ConfirmTipsForm_Ref { get; private set; }
+    public cfg.ui.UIForm ConfirmTipsForm_Ref { get; private set; }
 
     /// <summary>
     /// 载入保存界面
     /// </summary>
     public int RecordSaveForm { get; private set; }
-    public GFFramework.Core.UI.UIForm RecordSaveForm_Ref { get; private set; }
+    public cfg.ui.UIForm RecordSaveForm_Ref { get; private set; }
 
     /// <summary>
     /// 唤醒界面
     /// </summary>
     public int WakeUpForm { get; private set; }
-    public GFFramework.Core.UI.UIForm WakeUpForm_Ref { get; private set; }
+    public cfg.ui.UIForm WakeUpForm_Ref { get; private set; }
 
     /// <summary>
     /// 旁白界面
     /// </summary>
     public int NarrationForm { get; private set; }
-    public GFFramework.Core.UI.UIForm NarrationForm_Ref { get; private set; }
+    public cfg.ui.UIForm NarrationForm_Ref { get; private set; }
 
     /// <summary>
     /// 启动界面
     /// </summary>
     public int SplashForm { get; private set; }
-    public GFFramework.Core.UI.UIForm SplashForm_Ref { get; private set; }
+    public cfg.ui.UIForm SplashForm_Ref { get; private set; }
 
     /// <summary>
     /// 开始新游戏界面
     /// </summary>
     public int NewbieGameForm { get; private set; }
-    public GFFramework.Core.UI.UIForm NewbieGameForm_Ref { get; private set; }
+    public cfg.ui.UIForm NewbieGameForm_Ref { get; private set; }
 
     /// <summary>
     /// 设置控制界面
     /// </summary>
     public int SettingControlForm { get; private set; }
-    public GFFramework.Core.UI.UIForm SettingControlForm_Ref { get; private set; }
+    public cfg.ui.UIForm SettingControlForm_Ref { get; private set; }
 
     /// <summary>
     /// 飞屏文字界面
     /// </summary>
     public int FlyTipsForm { get; private set; }
-    public GFFramework.Core.UI.UIForm FlyTipsForm_Ref { get; private set; }
+    public cfg.ui.UIForm FlyTipsForm_Ref { get; private set; }
 
     /// <summary>
     /// 故事起源界面
     /// </summary>
     public int StoryForm { get; private set; }
-    public GFFramework.Core.UI.UIForm StoryForm_Ref { get; private set; }
+    public cfg.ui.UIForm StoryForm_Ref { get; private set; }
 
     /// <summary>
     /// 角色模式界面
     /// </summary>
     public int RoleModeForm { get; private set; }
-    public GFFramework.Core.UI.UIForm RoleModeForm_Ref { get; private set; }
+    public cfg.ui.UIForm RoleModeForm_Ref { get; private set; }
 
     /// <summary>
     /// 雷电界面
     /// </summary>
     public int ThunderForm { get; private set; }
-    public GFFramework.Core.UI.UIForm ThunderForm_Ref { get; private set; }
+    public cfg.ui.UIForm ThunderForm_Ref { get; private set; }
 
     /// <summary>
     /// 全屏撕裂效果界面
     /// </summary>
     public int FullScreenCrackForm { get; private set; }
-    public GFFramework.Core.UI.UIForm FullScreenCrackForm_Ref { get; private set; }
+    public cfg.ui.UIForm FullScreenCrackForm_Ref { get; private set; }
 
     /// <summary>
     /// 刷新怪物界面
     /// </summary>
     public int SpawnMonsterForm { get; private set; }
-    public GFFramework.Core.UI.UIForm SpawnMonsterForm_Ref { get; private set; }
+    public cfg.ui.UIForm SpawnMonsterForm_Ref { get; private set; }
 
     /// <summary>
     /// 前往界面
     /// </summary>
     public int TheWayForm { get; private set; }
-    public GFFramework.Core.UI.UIForm TheWayForm_Ref { get; private set; }
+    public cfg.ui.UIForm TheWayForm_Ref { get; private set; }
 
     /// <summary>
     /// 游戏公告界面
     /// </summary>
     public int GameNoticeForm { get; private set; }
-    public GFFramework.Core.UI.UIForm GameNoticeForm_Ref { get; private set; }
+    public cfg.ui.UIForm GameNoticeForm_Ref { get; private set; }
 
     /// <summary>
     /// 提示界面
     /// </summary>
     public int TipsForm { get; private set; }
-    public GFFramework.Core.UI.UIForm TipsForm_Ref { get; private set; }
+    public cfg.ui.UIForm TipsForm_Ref { get; private set; }
 
     /// <summary>
     /// 气层升级提示
     /// </summary>
     public int QiLevelUpPopupTipsForm { get; private set; }
-    public GFFramework.Core.UI.UIForm QiLevelUpPopupTipsForm_Ref { get; private set; }
+    public cfg.ui.UIForm QiLevelUpPopupTipsForm_Ref { get; private set; }
 
     /// <summary>
     /// 年龄层升级提示
     /// </summary>
     public int LifeLevelUpPopupTipsForm { get; private set; }
-    public GFFramework.Core.UI.UIForm LifeLevelUpPopupTipsForm_Ref { get; private set; }
+    public cfg.ui.UIForm LifeLevelUpPopupTipsForm_Ref { get; private set; }
 
     /// <summary>
     /// 信息提示界面
     /// </summary>
     public int ShowMessageTipsForm { get; private set; }
-    public GFFramework.Core.UI.UIForm ShowMessageTipsForm_Ref { get; private set; }
+    public cfg.ui.UIForm ShowMessageTipsForm_Ref { get; private set; }
 
     /// <summary>
     /// 消息提示界面
@@ -281,7 +281,7 @@ public sealed partial class UIName :  Bright.Config.BeanBase
     /// <summary>
     /// This reference is resolved from SaveRecordTipsForm.
     /// </summary>
-    public GFFramework.Core.UI.UIForm SaveRecordTipsForm_Ref { get; private set; }
+    public cfg.ui.UIForm SaveRecordTipsForm_Ref { get; private set; }
 
     /// <summary>
     /// UI界面打开特效
@@ -291,7 +291,7 @@ public sealed partial class UIName :  Bright.Config.BeanBase
     /// UIShowEffect is resolved through GetCfgUI in the same way as the screen ids, so its value
     /// must be an id that GetCfgUI accepts.
     /// </summary>
-    public GFFramework.Core.UI.UIForm UIShowEffect_Ref { get; private set; }
+    public cfg.ui.UIForm UIShowEffect_Ref { get; private set; }
 
     /// <summary>
     /// This fixed type id is what GetTypeId returns. Code that looks up this bean by type id
@@ -309,47 +309,47 @@ public sealed partial class UIName :  Bright.Config.BeanBase
     {
         // The result of GetCfgUI is cast directly, so a non-null object of another type throws
         // InvalidCastException. A null result passes the cast and leaves that _Ref null.
-        GameDeveloperListForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameDeveloperListForm);
-DialogForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(DialogForm);
-MenuForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(MenuForm);
-SettingForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SettingForm);
-UpdateResourceForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(UpdateResourceForm);
-GameForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameForm);
-PlayerForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(PlayerForm);
-RecordLoadForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(RecordLoadForm);
-GuideForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GuideForm);
-GameOverForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameOverForm);
-GameAgeTimeEndForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameAgeTimeEndForm);
-CollectBookForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(CollectBookForm);
-NoticeForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(NoticeForm);
-GameAgeTimeStartForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameAgeTimeStartForm);
-ShortcutKeysForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(ShortcutKeysForm);
-CutSceneForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(CutSceneForm);
-GameLoadingForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameLoadingForm);
-GameTaskForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameTaskForm);
-DataTipsForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(DataTipsForm);
-HowToPlayForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(HowToPlayForm);
-ConfirmTipsForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(ConfirmTipsForm);
-RecordSaveForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(RecordSaveForm);
-WakeUpForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(WakeUpForm);
-NarrationForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(NarrationForm);
-SplashForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SplashForm);
-NewbieGameForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(NewbieGameForm);
-SettingControlForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SettingControlForm);
-FlyTipsForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(FlyTipsForm);
-StoryForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(StoryForm);
-RoleModeForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(RoleModeForm);
-ThunderForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(ThunderForm);
-FullScreenCrackForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(FullScreenCrackForm);
-SpawnMonsterForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SpawnMonsterForm);
-TheWayForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(TheWayForm);
-GameNoticeForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameNoticeForm);
-TipsForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(TipsForm);
-QiLevelUpPopupTipsForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(QiLevelUpPopupTipsForm);
-LifeLevelUpPopupTipsForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(LifeLevelUpPopupTipsForm);
-ShowMessageTipsForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(ShowMessageTipsForm);
-SaveRecordTipsForm_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SaveRecordTipsForm);
-UIShowEffect_Ref = (GFFramework.Core.UI.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(UIShowEffect);
+        GameDeveloperListForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameDeveloperListForm);
+DialogForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(DialogForm);
+MenuForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(MenuForm);
+SettingForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SettingForm);
+UpdateResourceForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(UpdateResourceForm);
+GameForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameForm);
+PlayerForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(PlayerForm);
+RecordLoadForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(RecordLoadForm);
+GuideForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GuideForm);
+GameOverForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameOverForm);
+GameAgeTimeEndForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameAgeTimeEndForm);
+CollectBookForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(CollectBookForm);
+NoticeForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(NoticeForm);
+GameAgeTimeStartForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameAgeTimeStartForm);
+ShortcutKeysForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(ShortcutKeysForm);
+CutSceneForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(CutSceneForm);
+GameLoadingForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameLoadingForm);
+GameTaskForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameTaskForm);
+DataTipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(DataTipsForm);
+HowToPlayForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(HowToPlayForm);
+ConfirmTipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(ConfirmTipsForm);
+RecordSaveForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(RecordSaveForm);
+WakeUpForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(WakeUpForm);
+NarrationForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(NarrationForm);
+SplashForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SplashForm);
+NewbieGameForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(NewbieGameForm);
+SettingControlForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SettingControlForm);
+FlyTipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(FlyTipsForm);
+StoryForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(StoryForm);
+RoleModeForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(RoleModeForm);
+ThunderForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(ThunderForm);
+FullScreenCrackForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(FullScreenCrackForm);
+SpawnMonsterForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SpawnMonsterForm);
+TheWayForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(TheWayForm);
+GameNoticeForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameNoticeForm);
+TipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(TipsForm);
+QiLevelUpPopupTipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(QiLevelUpPopupTipsForm);
+LifeLevelUpPopupTipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(LifeLevelUpPopupTipsForm);
+ShowMessageTipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(ShowMessageTipsForm);
+SaveRecordTipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SaveRecordTipsForm);
+UIShowEffect_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(UIShowEffect);
     
         // PostResolve runs only after all 41 references are assigned, so a partial implementation
         // sees the complete set.

@@ -2,15 +2,12 @@ using Bright.Serialization;
 using System;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
-using UnityEngine.UI;
 using DG.Tweening;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using UnityEngine.EventSystems;
-using UnityEngine.Events;
 using Spine.Unity;
 using UnityGameFramework.Runtime;
 
