@@ -1,5 +1,4 @@
 using Bright.Serialization;
-using UnityEngine;
 using cfg.baseConf;
 using cfg.card;
 using cfg.entity;

@@ -62,7 +62,7 @@ public sealed partial class GameEndingInfo : Bright.Config.BeanBase
     /// 成就MegaId
     /// </summary>
     public int AchievementId { get; private set; }
-    public cfg.Achievement2Name AchievementId_Ref { get; private set; }
+    public cfg.baseConf.Achievement2Name AchievementId_Ref { get; private set; }
 
     /// <summary>
     /// 卡牌需求条件

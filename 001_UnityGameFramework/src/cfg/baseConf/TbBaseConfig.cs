@@ -2,16 +2,12 @@ namespace cfg.baseConf
 {
 using System;
 using Bright.Serialization;
-using luban.cs;
-using cfg.clt;
 using cfg.card;
+using cfg.entity;
+using cfg.recipe;
+using CondInfo = cfg.map.CondInfo;
 using cfg.task;
-using enums;
-using cfg.csvloader;
 using cfg.map;
-using cfg.widget;
-using enums.tas;
-using cfg.scenario;
 using cfg.sound;
 using System.Collections.Generic;
 public partial class TbBaseConfig : Il2CppSystem.Object

@@ -1,7 +1,6 @@
 namespace cfg.card
 {
 
-using static Bright.Serialization.SerializationRuntimeHelpers;
 
 public sealed partial class InitLockInfo : Bright.Config.BeanBase
 {

@@ -8,7 +8,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using UnityEngine;
 using Object = System.Object;
 namespace cfg.map
 {

@@ -12,7 +12,6 @@ using Il2CppSystem.Collections.Generic;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
-using UnityEngine;
 using cfg.entity;
 
 namespace cfg.map

@@ -7,8 +7,6 @@ using System;
 using System.Buffers;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using UnityEngine;
-using UnityGameFramework.Runtime;
 namespace cfg.npc
 {
     // Namespace: cfg.npc

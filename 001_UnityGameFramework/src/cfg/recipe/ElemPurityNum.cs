@@ -2,7 +2,6 @@ namespace cfg.recipe {
     using System;
     using System.Collections.Generic;
     using Bright.Common;
-    using Bright.IO;
     using UnityEngine.Scripting;
     using Bright.Serialization;
     using Il2CppInterop.Runtime;

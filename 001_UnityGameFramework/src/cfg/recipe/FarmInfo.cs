@@ -6,6 +6,7 @@
 
 using System;
 using System.Collections.Generic;
+using CondInfo = cfg.map.CondInfo;
 
 
 namespace cfg.recipe

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using CondInfo = cfg.map.CondInfo;
 using Bright.Serialization;
 
 namespace cfg.recipe

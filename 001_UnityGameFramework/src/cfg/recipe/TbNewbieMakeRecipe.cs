@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
-using UnityEngine;
 using IntPtr = System.IntPtr;
 namespace cfg.recipe;
 /// <summary>

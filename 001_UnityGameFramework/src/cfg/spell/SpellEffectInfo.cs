@@ -14,7 +14,7 @@ public sealed partial class SpellEffectInfo :  Bright.Config.BeanBase
 {
     public SpellEffectInfo(ByteBuf _buf) 
     {
-        SType = (cfg.item.SpellType)_buf.ReadInt();
+        SType = (cfg.spell.SpellType)_buf.ReadInt();
         {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Args = new System.Collections.Generic.List<int>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { int _e0;_e0 = _buf.ReadInt(); Args.Add(_e0);}}
         // PostInit runs only after SType and Args are both read, so it sees a fully loaded entry.
         PostInit();
@@ -28,7 +28,7 @@ public sealed partial class SpellEffectInfo :  Bright.Config.BeanBase
     /// <summary>
     /// 法术类型
     /// </summary>
-    public cfg.item.SpellType SType { get; private set; }
+    public cfg.spell.SpellType SType { get; private set; }
     /// <summary>
     /// 效果值
     /// </summary>

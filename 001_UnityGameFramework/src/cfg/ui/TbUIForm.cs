@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DataTable=Luban.DataTable;
 
 namespace cfg.ui
 { 

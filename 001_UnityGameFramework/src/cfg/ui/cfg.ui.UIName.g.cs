@@ -1,7 +1,6 @@
 using Bright.Serialization;
 using System;
 using Il2CppInterop.Runtime.Attributes;
-using UnityEngine;
 using DG.Tweening;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
@@ -9,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Spine.Unity;
-using UnityGameFramework.Runtime;
 
 #nullable disable
 
