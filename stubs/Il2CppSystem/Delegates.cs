@@ -66,5 +66,8 @@ namespace Il2CppSystem
         public TResult Invoke(T1 arg1, T2 arg2) => (TResult)NativeHost.Call(NativeHost.GetMethod(NativeHost.ClassOf(GetType()), "Invoke", "TResult;T1,T2"), Pointer, typeof(TResult), arg1, arg2);
 
         public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> f) => DelegateSupport.ConvertDelegate<Func<T1, T2, TResult>>(f);
+
+        /// <summary>Plain code calls a native delegate through its Invoke.</summary>
+        public static implicit operator System.Func<T1, T2, TResult>(Func<T1, T2, TResult> f) => f == null ? null : (arg1, arg2) => f.Invoke(arg1, arg2);
     }
 }

@@ -13,6 +13,8 @@ using System.Collections.Generic;
 /// </summary>
 public sealed partial class TbMapResourceRecipeInfo
 {
+    partial void PostInit();
+    partial void PostResolve();
     /// <summary>
     /// Rows kept in buffer order; the same objects are also indexed by the composite key below.
     /// </summary>

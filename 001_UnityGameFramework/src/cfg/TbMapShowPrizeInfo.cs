@@ -13,6 +13,8 @@ using System.Collections.Generic;
 /// </summary>
 public sealed partial class TbMapShowPrizeInfo
 {
+    partial void PostInit();
+    partial void PostResolve();
     /// <summary>
     /// Keyed by row Id; shares row objects with the list.
     /// </summary>

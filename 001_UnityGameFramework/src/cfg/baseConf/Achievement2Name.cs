@@ -2,6 +2,7 @@ namespace cfg.baseConf {
    
 public sealed partial class Achievement2Name :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
     public Achievement2Name(Bright.Serialization.ByteBuf _buf) 
     {
         // Fields are read in stream order, Id then Name; reordering these reads or the properties'

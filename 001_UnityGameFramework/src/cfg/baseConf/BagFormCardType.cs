@@ -9,6 +9,8 @@ using System.Collections.Generic;
 
 public sealed partial class BagFormCardType :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
+    partial void PostResolve();
     public BagFormCardType(ByteBuf _buf) 
     {
         Id = _buf.ReadInt();

@@ -8,6 +8,8 @@ namespace cfg.baseConf
 /// </summary>
 public sealed partial class GameEndingInfo : Bright.Config.BeanBase
 {
+    partial void PostInit();
+    partial void PostResolve();
     /// <summary>
     /// Fields are read in the exact order they were written to the buffer, so moving, adding or
     /// removing any read shifts every field after it.

@@ -1,8 +1,10 @@
 namespace cfg.baseConf
 {
 
-public sealed class Level2FixNum : Bright.Config.BeanBase 
+public sealed partial class Level2FixNum : Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     public Level2FixNum(Bright.Serialization.ByteBuf _buf) 
     {
         // Fields are read in stream order: int Id, int ScoreNum, then float FixNum; reordering

@@ -7,6 +7,8 @@ namespace cfg.baseConf
 {
 public sealed partial class PotionDamageNumInfo : Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
+    partial void PostInit();
     public PotionDamageNumInfo(Bright.Serialization.ByteBuf _buf) 
     {
         // Fields are read in stream order: Id, Num, then NumP. The packed data must be written in

@@ -2,6 +2,7 @@ namespace cfg.baseConf
 {
 public sealed partial class RoleInfo :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
     public int Id { get; private set; }
     public string Name { get; private set; }
     public string Name_l10n_key { get; }

@@ -9,6 +9,7 @@ using Bright.Serialization;
 namespace cfg.baseConf {
 public partial class TbGameModeInfo 
 {
+    partial void PostInit();
 /// <summary>
 /// Entries are keyed by the id read with each entry; a repeated id in the buffer keeps only the
 /// last value, so the map can hold fewer entries than were read.

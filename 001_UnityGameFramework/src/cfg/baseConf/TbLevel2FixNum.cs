@@ -9,6 +9,7 @@ using Bright.Serialization;
 namespace cfg.baseConf {
 public partial class TbLevel2FixNum 
 {
+    partial void PostInit();
 private readonly Il2CppSystem.Collections.Generic.Dictionary<int, cfg.baseConf.Level2FixNum> _dataMap;
 private readonly Il2CppSystem.Collections.Generic.List<cfg.baseConf.Level2FixNum> _dataList;
 

@@ -2,6 +2,7 @@ namespace cfg.baseConf
 {
 public partial class TbLevel2Name
 {
+    partial void PostResolve();
     /// <summary>
     /// Keyed by _ID; when two rows share an id, the later row wins here while both stay in
     /// _dataList.

@@ -2,6 +2,7 @@ namespace cfg.baseConf
 {
 public partial class TbLoadingTipsShowName
 {
+    partial void PostResolve();
     /// <summary>
     /// _dataList keeps every row in buffer order; _dataMap keeps only the last row for each _ID.
     /// </summary>

@@ -2,6 +2,8 @@ namespace cfg.card
 {
 public sealed partial class CardPackInfo :  Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     public CardPackInfo(Bright.Serialization.ByteBuf _buf) 
     {
         this.Id = _buf.ReadInt();

@@ -7,6 +7,8 @@ using System.Collections.Generic;
 
 public sealed partial class CardType2Prize :  Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     public CardType2Prize(Bright.Serialization.ByteBuf _buf) 
     {
         // Fields are read in a fixed order: Id, Cond, Prize, PrizeRed, MapPrize. Reordering or

@@ -8,6 +8,8 @@ namespace cfg.card
 {
 public sealed partial class CoreGoldenPrizeInfo :  Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     /// <summary>
     /// Reads fields in the exact order the binary data stores them, Id then the Prize count and
     /// entries; reordering these reads would misalign every later value in the buffer.

@@ -4,6 +4,7 @@ namespace cfg.card
 {
 public sealed partial class CoreSoulId2Icon :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
     /// <summary>
     /// Fields are read in a fixed order, Id, SoulType, CardPackId, then Icon, which must match the
     /// order they were written to the binary data; reordering shifts every later read.

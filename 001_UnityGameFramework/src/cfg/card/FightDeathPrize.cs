@@ -5,6 +5,9 @@ namespace cfg.card
 
 public sealed partial class FightDeathPrize : Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
+    partial void PostInit();
+    partial void PostResolve();
     /// <summary>
     /// Reads one record from the buffer, then runs PostInit once all fields are set.
     /// </summary>

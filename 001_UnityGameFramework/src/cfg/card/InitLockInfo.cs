@@ -4,6 +4,7 @@ namespace cfg.card
 
 public sealed partial class InitLockInfo : Bright.Config.BeanBase
 {
+    partial void PostResolve();
     /// <summary>
     /// Reads fields in stream order: Id, its card record, Cond, its card record. The order must
     /// match the serialized layout, or every later read is misaligned.

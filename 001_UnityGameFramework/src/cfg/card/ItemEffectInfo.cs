@@ -2,6 +2,8 @@ namespace cfg.card
 {
 public sealed partial class ItemEffectInfo :  Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     public ItemEffectInfo(Bright.Serialization.ByteBuf _buf) 
     {
         // Field reads must stay in this exact order, matching the table's binary layout;

@@ -6,6 +6,7 @@ namespace cfg.card
 {
 public sealed partial class LifeDeathPrize :  Bright.Config.BeanBase 
 {
+    partial void PostInit();
     /// <summary>
     /// Fields are read in the exact order they were serialized: Id, the embedded card, then four
     /// length-prefixed lists; reordering any read shifts every later field. Each list count is

@@ -2,6 +2,9 @@ namespace cfg.card
 {
 public sealed partial class PriceInfo :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
+    partial void PostInit();
+    partial void PostResolve();
     /// <summary>
     /// Field order must match the binary layout: PriceId then CostNum, each read as an int.
     /// Swapping the reads would silently exchange the two values.

@@ -1,6 +1,8 @@
 namespace cfg.entity {
 public sealed partial class GateEntityInfo :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
+    partial void PostResolve();
     public GateEntityInfo(Bright.Serialization.ByteBuf _buf) 
     {
         // Fields are read in the fixed order Id, EntityId, Name, Name_l10n_key; reordering these

@@ -11,6 +11,8 @@ using System.Collections.Generic;
 /// </summary>
 public sealed partial class LoveGiftPrizeInfo :  Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     public LoveGiftPrizeInfo(ByteBuf _buf) 
     {
         {int n0 = _buf.ReadSize();LoveGiftIndex = new System.Collections.Generic.List<LoveGiftIndexInfo>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { LoveGiftIndex.Add(LoveGiftIndexInfo.DeserializeLoveGiftIndexInfo(_buf));}}

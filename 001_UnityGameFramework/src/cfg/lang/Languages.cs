@@ -5,6 +5,7 @@ namespace cfg.lang
 {
 public sealed partial class Languages :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
     public Languages(Bright.Serialization.ByteBuf _buf) 
     {
         // Read order must match the binary layout: Lang first, then Name; swapping these lines

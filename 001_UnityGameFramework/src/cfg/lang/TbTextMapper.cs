@@ -4,6 +4,8 @@ using Bright.Serialization;
 
 public partial class TbTextMapper
 {
+    partial void PostInit();
+    partial void PostResolve();
     private readonly System.Collections.Generic.Dictionary<string, TextMapper> _dataMap;
     private readonly System.Collections.Generic.List<TextMapper> _dataList;
 

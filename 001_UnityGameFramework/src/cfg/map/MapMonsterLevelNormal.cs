@@ -2,6 +2,8 @@ namespace cfg.map
 {
 public sealed partial class MapMonsterLevelNormal : Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
+    partial void PostResolve();
     public MapMonsterLevelNormal(Bright.Serialization.ByteBuf _buf) 
     {
         // Field order must match the binary layout: the level is read as an int before the monster

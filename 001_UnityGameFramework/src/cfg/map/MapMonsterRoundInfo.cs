@@ -4,6 +4,8 @@ namespace cfg.map
 {
 public sealed partial class MapMonsterRoundInfo :  Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     public MapMonsterRoundInfo(ByteBuf _buf) 
     {
         // Fields are read in the exact order of the binary row layout, so reordering or inserting

@@ -2,6 +2,7 @@ namespace cfg.map
 {
 public sealed partial class MonsterSpawnInfo :  Bright.Config.BeanBase 
 {
+    partial void PostInit();
     /// <summary>
     /// Reads fields in fixed binary order: WaitTime, Num, NextTime, the NumP list, then the Prize
     /// list; reordering breaks decoding of all later fields.

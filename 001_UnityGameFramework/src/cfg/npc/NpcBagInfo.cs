@@ -4,6 +4,7 @@ namespace cfg.npc
 {
 public sealed partial class NpcBagInfo :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
     /// <summary>
     /// Reads fields in a fixed order: Id, FixItem, RandItem, RandItemNum. The order must match the
     /// table's binary layout, since each read advances the buffer.

@@ -1,5 +1,8 @@
 namespace cfg.npc {
 public sealed partial class NpcGiftRecipe : Bright.Config.BeanBase {
+    public static readonly int __ID__;
+    partial void PostInit();
+    partial void PostResolve();
     public NpcGiftRecipe(Bright.Serialization.ByteBuf _buf) 
     {
         Id = _buf.ReadInt();

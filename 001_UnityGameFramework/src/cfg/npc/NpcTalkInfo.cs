@@ -9,6 +9,8 @@ using System.Collections.Generic;
 
 public sealed partial class NpcTalkInfo :  Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     public NpcTalkInfo(ByteBuf _buf) 
     {
         // Fields must be read in the serialized order: Id first, then the Desc count and entries.

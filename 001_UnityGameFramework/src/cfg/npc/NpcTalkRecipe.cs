@@ -7,6 +7,7 @@ namespace cfg.npc
 {
     public sealed partial class NpcTalkRecipe :  Bright.Config.BeanBase 
     {
+        public static readonly int __ID__;
         /// <summary>
         /// Fields are read in the fixed binary order Id, IsShow, then a size-prefixed list of
         /// TalkRecipe entries; reordering these reads misaligns every later value. A size of zero

@@ -1,6 +1,7 @@
 namespace cfg.npc {
 public sealed partial class TalkInfo :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
     public TalkInfo(Bright.Serialization.ByteBuf _buf) 
     {
         // Field reads must stay in this order (two strings, then a float) because the buffer is

@@ -3,6 +3,9 @@ using Bright.Serialization;
 namespace cfg.npc {
 public sealed partial class TalkRecipe :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
+    partial void PostInit();
+    partial void PostResolve();
     /// <summary>
     /// Builds the record from one packed entry, consuming its bytes and leaving the buffer at the
     /// start of the next entry.

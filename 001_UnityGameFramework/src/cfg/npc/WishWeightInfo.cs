@@ -11,6 +11,8 @@ using UnityEngine.Scripting;
 
 public sealed partial class WishWeightInfo :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
+    partial void PostInit();
     [Preserve]
     public WishWeightInfo(ByteBuf _buf) 
     {

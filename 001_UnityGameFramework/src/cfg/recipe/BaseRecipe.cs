@@ -1,5 +1,6 @@
 namespace cfg.recipe {
     public sealed partial class BaseRecipe : Bright.Config.BeanBase {
+        public static readonly int __ID__;
         /// <summary>
         /// Factory over the ByteBuf constructor; reads consume the buffer in order, so the buffer's
         /// position moves past this recipe.

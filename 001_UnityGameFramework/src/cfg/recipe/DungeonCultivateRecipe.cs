@@ -6,6 +6,7 @@ namespace cfg.recipe
 {
 public sealed partial class DungeonCultivateRecipe :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
     /// <summary>
     /// Reads exactly one int, so the buffer layout must match this single field.
     /// </summary>

@@ -2,6 +2,7 @@ namespace cfg.recipe
 {
 public sealed partial class DungeonMakeRecipe :  Bright.Config.BeanBase
 {
+    partial void PostResolve();
     public DungeonMakeRecipe(Bright.Serialization.ByteBuf _buf) 
     {
         Id = _buf.ReadInt();

@@ -8,6 +8,8 @@ namespace cfg.recipe
 {
 public sealed partial class DungeonRecoverRecipe :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
+    partial void PostResolve();
     public DungeonRecoverRecipe(ByteBuf _buf) 
     {
         Id = _buf.ReadInt();

@@ -21,7 +21,7 @@ namespace cfg.recipe {
             unsafe
             {
                 var __args = stackalloc void* [1];
-                __args[0] = IL2CPP.Il2CppObjectBaseToPtr(_buf);
+                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(_buf);
                 // Native exceptions come back through the out parameter and are rethrown here as
                 // managed exceptions, so a failed read from the buffer surfaces to the caller
                 // instead of leaving a half-built object silently.
@@ -35,7 +35,7 @@ namespace cfg.recipe {
             unsafe
             {
                 var __args = stackalloc void* [1];
-                __args[0] = IL2CPP.Il2CppObjectBaseToPtr(_buf);
+                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(_buf);
                 // Static method, so the instance argument is a zero pointer.
                 var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeElemPurityNum_Public_Static_ElemPurityNum_ByteBuf_0, IntPtr.Zero, (void**) __args, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -108,7 +108,7 @@ namespace cfg.recipe {
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __args = stackalloc void* [1];
-                    __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
                     // This calls the native private setter, so it may run native logic beyond a
                     // plain store, unlike writing the raw backing field property.
                     var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Args_Private_set_Void_List_1_ElemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var __exception);
@@ -144,7 +144,7 @@ namespace cfg.recipe {
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __args = stackalloc void* [1];
-                    __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
                     var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_QuaWeight_Private_set_Void_Dictionary_2_Qua_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     
@@ -176,7 +176,7 @@ namespace cfg.recipe {
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __args = stackalloc void* [1];
-                __args[0] = IL2CPP.Il2CppObjectBaseToPtr(_tables);
+                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(_tables);
                 // Any exception raised while resolving is rethrown after the native call returns.
                 var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Resolve_Public_Void_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -193,7 +193,7 @@ namespace cfg.recipe {
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __args = stackalloc void* [1];
-                __args[0] = IL2CPP.Il2CppObjectBaseToPtr(translator);
+                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(translator);
                 var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TranslateText_Public_Void_Func_3_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 

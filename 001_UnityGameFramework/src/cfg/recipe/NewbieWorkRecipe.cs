@@ -2,6 +2,8 @@ namespace cfg.recipe
 {
 public sealed partial class NewbieWorkRecipe :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
+    partial void PostResolve();
     /// <summary>
     /// Reads fields in stream order: the int Id first, then the nested BaseRecipe; swapping the two
     /// reads would misparse the table bytes.

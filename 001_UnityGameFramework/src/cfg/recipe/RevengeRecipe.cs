@@ -4,6 +4,8 @@ using System.Collections.Generic;
 
 namespace cfg.recipe {
     public sealed partial class RevengeRecipe : Bright.Config.BeanBase {
+        public static readonly int __ID__;
+        partial void PostResolve();
         public RevengeRecipe(ByteBuf _buf)  {
             // Fields are read in stored order: the integer id first, then the recipe body, so this
             // sequence must match how the table data was written.

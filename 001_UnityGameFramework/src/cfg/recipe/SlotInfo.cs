@@ -6,6 +6,8 @@ namespace cfg.recipe
 {
 public sealed partial class SlotInfo :  Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     /// <summary>
     /// Builds the record from the buffer's current position and leaves it just past this record's
     /// bytes.

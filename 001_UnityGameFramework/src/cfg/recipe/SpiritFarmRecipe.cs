@@ -2,6 +2,8 @@ namespace cfg.recipe
 {
 public sealed partial class SpiritFarmRecipe : Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     /// <summary>
     /// Fields are read from the buffer in declaration order, so the read sequence must match the
     /// writer's layout exactly; reordering or skipping a read shifts every later field.

@@ -13,6 +13,8 @@ using System.Collections.Generic;
 namespace cfg.recipe {
 public sealed partial class TbElemRelation
 {
+    partial void PostInit();
+    partial void PostResolve();
     private readonly Il2CppSystem.Collections.Generic.Dictionary<cfg.entity.Elem, cfg.recipe.ElemRelation> _dataMap;
     private readonly Il2CppSystem.Collections.Generic.List<cfg.recipe.ElemRelation> _dataList;
 

@@ -13,6 +13,8 @@ using System.Collections.Generic;
 namespace cfg.recipe {
 public sealed partial class TbExpLevelUpRecipe
 {
+    partial void PostInit();
+    partial void PostResolve();
     private readonly Il2CppSystem.Collections.Generic.Dictionary<int, cfg.recipe.ExpLevelUpRecipe> _dataMap;
     private readonly Il2CppSystem.Collections.Generic.List<cfg.recipe.ExpLevelUpRecipe> _dataList;
 

@@ -7,6 +7,7 @@ namespace cfg.scene
 {
 public sealed partial class SceneName :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
     /// <summary>
     /// Fields are read in a fixed order: each scene id, then its SceneInfo, for main, menu and
     /// world map. Reordering these reads misaligns every later field in the buffer.

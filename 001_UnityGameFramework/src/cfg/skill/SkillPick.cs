@@ -10,6 +10,8 @@ using System.Collections.Generic;
 
 public sealed partial class SkillPick : Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     public SkillPick(Bright.Serialization.ByteBuf _buf) 
     {
         // Fields are read in the table's binary order (Id, Level, Element count and items, SubType

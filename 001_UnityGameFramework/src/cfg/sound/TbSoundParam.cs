@@ -20,7 +20,7 @@ namespace cfg.sound
 			// The native invoke takes an array of pointers to arguments; one slot holds the single
 			// ByteBuf argument, and a null buffer is passed as a zero pointer.
 			void** ptr = stackalloc void*[1 * 8];
-			*ptr = ((_buf != null) ? ((Il2CppObjectBase)_buf).Pointer : IntPtr.Zero);
+			*ptr = (void*)((_buf != null) ? ((Il2CppObjectBase)_buf).Pointer : IntPtr.Zero);
 			// The managed wrapper is already bound to a fresh native object by the chained
 			// constructor, so this call runs the native constructor on that object to read the
 			// records from the buffer.
@@ -91,7 +91,7 @@ namespace cfg.sound
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1 * 8];
-			*ptr = ((_tables != null) ? ((Il2CppObjectBase)_tables).Pointer : IntPtr.Zero);
+			*ptr = (void*)((_tables != null) ? ((Il2CppObjectBase)_tables).Pointer : IntPtr.Zero);
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TbSoundParam.NativeMethodInfoPtr_Resolve_Public_Void_Dictionary_2_String_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -103,7 +103,7 @@ namespace cfg.sound
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1 * 8];
-			*ptr = ((translator != null) ? ((Il2CppObjectBase)translator).Pointer : IntPtr.Zero);
+			*ptr = (void*)((translator != null) ? ((Il2CppObjectBase)translator).Pointer : IntPtr.Zero);
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TbSoundParam.NativeMethodInfoPtr_TranslateText_Public_Void_Func_3_String_String_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -12,6 +12,9 @@ namespace cfg.spell
 {
 public sealed partial class SpellEffectInfo :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
+    partial void PostInit();
+    partial void PostResolve();
     public SpellEffectInfo(ByteBuf _buf) 
     {
         SType = (cfg.spell.SpellType)_buf.ReadInt();

@@ -2,6 +2,8 @@ namespace cfg.spell
 {
 public sealed partial class SpellInfo :  Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     /// <summary>
     /// Fields are read in a fixed order that must match the binary table layout; reordering or
     /// inserting a read shifts every later field.

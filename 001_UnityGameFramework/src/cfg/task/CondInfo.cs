@@ -7,6 +7,9 @@ namespace cfg.task
 {
 public sealed partial class CondInfo :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
+    partial void PostInit();
+    partial void PostResolve();
     public CondInfo(ByteBuf _buf) 
     {
         // Field order must match the binary layout: type int first, then the length-prefixed

@@ -322,7 +322,7 @@ public sealed class TaskName2TaskId : Bright.Config.BeanBase
         void** __args = stackalloc void*[1];
         // The buffer may be passed as null here; only `this` is required to be non-null. What the
         // native constructor does with a null buffer is decided on the native side.
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(_buf);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(_buf);
         // If the native constructor throws, the exception is rethrown on the next line, and the
         // managed wrapper is left pointing at a partly filled native object.
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ByteBuf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_local);
@@ -334,7 +334,7 @@ public sealed class TaskName2TaskId : Bright.Config.BeanBase
     {
         var __exception_local = default(System.IntPtr);
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(_buf);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(_buf);
         // A static method is invoked with a zero instance pointer.
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeTaskName2TaskId_Public_Static_TaskName2TaskId_ByteBuf_0, IntPtr.Zero, (void**)__args, out __exception_local);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);
@@ -996,7 +996,7 @@ public sealed class TaskName2TaskId : Bright.Config.BeanBase
         void** __args = stackalloc void*[1];
         // The table map is passed through as is. Lookups into it by table name happen on the
         // native side.
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(_tables);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(_tables);
         // The tables must already be loaded before this is called, because resolving refers to
         // rows held in them.
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Resolve_Public_Void_Dictionary_2_String_Object_0, ___this, (void**)__args, out __exception_local);
@@ -1012,7 +1012,7 @@ public sealed class TaskName2TaskId : Bright.Config.BeanBase
         void** __args = stackalloc void*[1];
         // The translator is called by the native side with a key and the original text, and its
         // return value replaces that text.
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(translator);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(translator);
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TranslateText_Public_Void_Func_3_String_String_String_0, ___this, (void**)__args, out __exception_local);
         // An exception thrown inside the translator surfaces here as a managed exception raised
         // after the native call returns.

@@ -8,6 +8,8 @@ using System.Collections.Generic;
 
 public sealed partial class UICollectBossInfo :  Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     public UICollectBossInfo(ByteBuf _buf) 
     {
         // Reads must stay in this order (id, name, key, list count, list items) because they

@@ -2,6 +2,8 @@ namespace cfg.ui
 {
 	public sealed partial class UICollectStoryInfo : Bright.Config.BeanBase 
 	{
+	    partial void PostInit();
+	    partial void PostResolve();
 		public UICollectStoryInfo(Bright.Serialization.ByteBuf _buf) 
 		{
 			// Fields are read in this fixed order, which must match the table's binary layout.

@@ -2,6 +2,9 @@ namespace cfg.ui
 {
 public sealed partial class UICollectWeaponInfo : Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
+    partial void PostInit();
+    partial void PostResolve();
     /// <summary>
     /// Reads fields in a fixed order from the buffer: Id, then Name, then Name_l10n_key. Each
     /// string is preceded by a bool flag, and false leaves it null. The order must match the packed

@@ -13,6 +13,8 @@ namespace cfg.ui
 
 public sealed partial class UIElement2Name : Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     public UIElement2Name(Bright.Serialization.ByteBuf _buf) 
     {
         Element = (cfg.entity.Elem)_buf.ReadInt();

@@ -6,6 +6,7 @@ namespace cfg.ui
 /// </summary>
 public sealed partial class UIFormGroup :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
     public UIFormGroup(Bright.Serialization.ByteBuf _buf) 
     {
         // Fields are read in a fixed order, GroupName then Depth, which must match the order the

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 
 public sealed partial class UIIconType2Name :  Bright.Config.BeanBase 
 {
+    partial void PostInit();
+    partial void PostResolve();
     /// <summary>
     /// Field order must match the binary layout exactly: id, title, an optional flag string,
     /// description, then another optional flag. Reordering reads desynchronize every later record.

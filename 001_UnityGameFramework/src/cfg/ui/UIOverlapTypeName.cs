@@ -1,5 +1,7 @@
 namespace cfg.ui {
     public sealed partial class UIOverlapTypeName : Bright.Config.BeanBase {
+        partial void PostInit();
+        partial void PostResolve();
         public UIOverlapTypeName(Bright.Serialization.ByteBuf _buf) {
             // Fields are read in the exact order they were written to the table: Id, card types,
             // Name, then its key. Reordering these reads misaligns every later field.

@@ -39,6 +39,24 @@ namespace Il2CppSystem.Collections.Generic
             foreach (var entry in dictionary) result.Add(entry.Key, entry.Value);
             return result;
         }
+
+        /// <summary>Plain code's table registry (values of any type) as the native one: values that are no native object stay null.</summary>
+        public static implicit operator Dictionary<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, object> dictionary)
+        {
+            if (dictionary == null) return null;
+            var result = new Dictionary<TKey, TValue>(dictionary.Count);
+            foreach (var entry in dictionary) result.Add(entry.Key, entry.Value is TValue value ? value : default);
+            return result;
+        }
+
+        /// <summary>A native dictionary as plain code's table registry.</summary>
+        public static implicit operator System.Collections.Generic.Dictionary<TKey, object>(Dictionary<TKey, TValue> dictionary)
+        {
+            if (dictionary == null) return null;
+            var result = new System.Collections.Generic.Dictionary<TKey, object>(dictionary.entries.Count);
+            foreach (var entry in dictionary.entries) result.Add(entry.Key, entry.Value);
+            return result;
+        }
     }
 
     public class KeyValuePair<TKey, TValue> : ValueType
