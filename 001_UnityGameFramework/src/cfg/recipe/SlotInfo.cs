@@ -33,28 +33,28 @@ public sealed partial class SlotInfo :  Bright.Config.BeanBase
         // reordering, adding or removing a read here shifts every later field and misreads the
         // rest of the record.
         NotUse = _buf.ReadBool();
-        {int __cur4 = _buf.ReadTag(); Cost = new List<int>();  for(var __i3 = 0 ; __i3 < __cur4 ; ++__i3 ) { int __e3;__e3 = _buf.ReadInt(); Cost.Add(__e3); }
+        {int __cur4 = _buf.ReadSize(); Cost = new List<int>();  for(var __i3 = 0 ; __i3 < __cur4 ; ++__i3 ) { int __e3;__e3 = _buf.ReadInt(); Cost.Add(__e3); }
         }
-        {int __cur7 = _buf.ReadTag(); Cost_Ref = new List<cfg.card.CardInfo>();  for(var __i6 = 0 ; __i6 < __cur7 ; ++__i6 ) { cfg.card.CardInfo __e6;__e6 = cfg.card.CardInfo.DeserializeCardInfo(_buf); Cost_Ref.Add(__e6); }
+        {int __cur7 = _buf.ReadSize(); Cost_Ref = new List<cfg.card.CardInfo>();  for(var __i6 = 0 ; __i6 < __cur7 ; ++__i6 ) { cfg.card.CardInfo __e6;__e6 = cfg.card.CardInfo.DeserializeCardInfo(_buf); Cost_Ref.Add(__e6); }
         }
         UseBook = _buf.ReadInt();
         // Read directly with no presence flag, so the stream must always carry a full CardInfo
         // here; UseBook_Ref is never null from this constructor.
         UseBook_Ref = cfg.card.CardInfo.DeserializeCardInfo(_buf);
-        {int __cur11 = _buf.ReadTag(); Prize = new List<CondInfo>();  for(var __i10 = 0 ; __i10 < __cur11 ; ++__i10 ) { CondInfo __e10;__e10 = CondInfo.DeserializeCondInfo(_buf); Prize.Add(__e10); }
+        {int __cur11 = _buf.ReadSize(); Prize = new List<CondInfo>();  for(var __i10 = 0 ; __i10 < __cur11 ; ++__i10 ) { CondInfo __e10;__e10 = CondInfo.DeserializeCondInfo(_buf); Prize.Add(__e10); }
         }
-        {int __cur14 = _buf.ReadTag(); PrizeE = new List<CondInfo>();  for(var __i13 = 0 ; __i13 < __cur14 ; ++__i13 ) { CondInfo __e13;__e13 = CondInfo.DeserializeCondInfo(_buf); PrizeE.Add(__e13); }
+        {int __cur14 = _buf.ReadSize(); PrizeE = new List<CondInfo>();  for(var __i13 = 0 ; __i13 < __cur14 ; ++__i13 ) { CondInfo __e13;__e13 = CondInfo.DeserializeCondInfo(_buf); PrizeE.Add(__e13); }
         }
-        {int __cur17 = _buf.ReadTag(); PrizeER = new List<CondRandInfo>();  for(var __i16 = 0 ; __i16 < __cur17 ; ++__i16 ) { CondRandInfo __e16;__e16 = CondRandInfo.DeserializeCondRandInfo(_buf); PrizeER.Add(__e16); }
+        {int __cur17 = _buf.ReadSize(); PrizeER = new List<CondRandInfo>();  for(var __i16 = 0 ; __i16 < __cur17 ; ++__i16 ) { CondRandInfo __e16;__e16 = CondRandInfo.DeserializeCondRandInfo(_buf); PrizeER.Add(__e16); }
         }
-        {int __cur20 = _buf.ReadTag(); PrizeC = new List<CondInfo>();  for(var __i19 = 0 ; __i19 < __cur20 ; ++__i19 ) { CondInfo __e19;__e19 = CondInfo.DeserializeCondInfo(_buf); PrizeC.Add(__e19); }
+        {int __cur20 = _buf.ReadSize(); PrizeC = new List<CondInfo>();  for(var __i19 = 0 ; __i19 < __cur20 ; ++__i19 ) { CondInfo __e19;__e19 = CondInfo.DeserializeCondInfo(_buf); PrizeC.Add(__e19); }
         }
-        {int __cur23 = _buf.ReadTag(); PrizeR = new List<CondRandInfo>();  for(var __i22 = 0 ; __i22 < __cur23 ; ++__i22 ) { CondRandInfo __e22;__e22 = CondRandInfo.DeserializeCondRandInfo(_buf); PrizeR.Add(__e22); }
+        {int __cur23 = _buf.ReadSize(); PrizeR = new List<CondRandInfo>();  for(var __i22 = 0 ; __i22 < __cur23 ; ++__i22 ) { CondRandInfo __e22;__e22 = CondRandInfo.DeserializeCondRandInfo(_buf); PrizeR.Add(__e22); }
         }
         Desc = _buf.ReadString();
         Desc_l10n_key = _buf.ReadString();
         TimeSec = _buf.ReadInt();
-        {int __cur27 = _buf.ReadTag(); RoundNum = new List<int>();  for(var __i26 = 0 ; __i26 < __cur27 ; ++__i26 ) { int __e26;__e26 = _buf.ReadInt(); RoundNum.Add(__e26); }
+        {int __cur27 = _buf.ReadSize(); RoundNum = new List<int>();  for(var __i26 = 0 ; __i26 < __cur27 ; ++__i26 ) { int __e26;__e26 = _buf.ReadInt(); RoundNum.Add(__e26); }
         }
         // Called last, after every field is read, so a PostInit hook sees a fully populated
         // record.

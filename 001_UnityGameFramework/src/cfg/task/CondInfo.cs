@@ -14,8 +14,8 @@ public sealed partial class CondInfo :  Bright.Config.BeanBase
     {
         // Field order must match the binary layout: type int first, then the length-prefixed
         // argument list.
-        TaskType = (cfg.task.TaskType)_buf.readInt(); 
-        {int n = System.Math.Min(_buf.readSize(), _buf.Size);Args = new Il2CppSystem.Collections.Generic.List<int>(n);for(var i = 0 ; i < n ; i++) { int _e;  _e = _buf.readInt(); Args.Add(_e);}}
+        TaskType = (cfg.task.TaskType)_buf.ReadInt(); 
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Args = new Il2CppSystem.Collections.Generic.List<int>(n);for(var i = 0 ; i < n ; i++) { int _e;  _e = _buf.ReadInt(); Args.Add(_e);}}
         PostInit();
     }
 
