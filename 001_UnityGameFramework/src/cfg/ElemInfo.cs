@@ -6,10 +6,9 @@ public sealed class ElemInfo : Bright.Config.BeanBase
 {
     public ElemInfo(Bright.Serialization.ByteBuf _buf) 
     {
-        // Reads must follow the buffer layout: the element struct first, then a 16-bit count.
+        // Reads must follow the buffer layout: the element enum first, then a 16-bit count.
         // Swapping them misaligns every later read.
-        _buf.ReadStruct(out var elem);
-        Elem = elem;
+        Elem = (Elem)_buf.ReadInt();
         Num = _buf.ReadShort();
     }
 

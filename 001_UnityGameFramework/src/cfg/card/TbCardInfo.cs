@@ -4,6 +4,24 @@ namespace cfg.card
 {
 public  class TbCardInfo : Il2CppSystem.Object
 {
+    public unsafe cfg.card.CardInfo Get(int key)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &key;
+        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_CardInfo_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out global::System.IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<cfg.card.CardInfo>(result);
+    }
+
+    public unsafe cfg.card.CardInfo GetOrDefault(int key)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &key;
+        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrDefault_Public_CardInfo_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out global::System.IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<cfg.card.CardInfo>(result);
+    }
+
 
 static TbCardInfo()
 {

@@ -9,6 +9,15 @@ namespace cfg.entity
 /// </summary>
 public class TbEntityInfo : Il2CppSystem.Object
 {
+    public unsafe cfg.entity.EntityInfo GetOrDefault(int key)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &key;
+        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrDefault_Public_EntityInfo_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out global::System.IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<cfg.entity.EntityInfo>(result);
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 35563, RefRangeEnd = 35564, XrefRangeStart = 35531, XrefRangeEnd = 35563, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public TbEntityInfo(ByteBuf _buf) 

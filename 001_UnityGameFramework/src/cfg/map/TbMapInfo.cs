@@ -12,6 +12,15 @@ namespace cfg.map
 /// </summary>
 public class TbMapInfo : Il2CppSystem.Object
 {
+    public unsafe cfg.map.MapInfo GetOrDefault(int key)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &key;
+        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrDefault_Public_MapInfo_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out global::System.IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<cfg.map.MapInfo>(result);
+    }
+
     /// <summary>
     /// Creates the native object, then lets the native constructor read all rows from the buffer.
     /// </summary>

@@ -6,6 +6,15 @@ namespace cfg.npc
 /// </summary>
 public class TbNpcWeaponInfo : Il2CppSystem.Object
 {
+    public unsafe cfg.npc.NpcWeaponInfo GetOrDefault(int key)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &key;
+        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrDefault_Public_NpcWeaponInfo_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out global::System.IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<cfg.npc.NpcWeaponInfo>(result);
+    }
+
     /// <summary>
     /// Field and method handles resolved once by the static constructor; every accessor below reads
     /// these, so they must be set before any instance member runs.

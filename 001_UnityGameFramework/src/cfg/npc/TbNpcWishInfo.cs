@@ -6,6 +6,15 @@ namespace cfg.npc
 /// </summary>
 public class TbNpcWishInfo : Il2CppSystem.Object
 {
+    public unsafe cfg.npc.NpcWishInfo GetOrDefault(int key)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &key;
+        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrDefault_Public_NpcWishInfo_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out global::System.IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<cfg.npc.NpcWishInfo>(result);
+    }
+
     /// <summary>
     /// Handles filled once by the static constructor and shared by every instance member.
     /// </summary>

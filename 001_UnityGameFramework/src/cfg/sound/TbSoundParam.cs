@@ -12,6 +12,15 @@ namespace cfg.sound
 	public class TbSoundParam : 
 		Il2CppSystem.Object
 	{
+    public unsafe cfg.sound.SoundParam GetOrDefault(int key)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &key;
+        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrDefault_Public_SoundParam_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out global::System.IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<cfg.sound.SoundParam>(result);
+    }
+
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 20520, RefRangeEnd = 20521, XrefRangeStart = 20482, XrefRangeEnd = 20520, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe TbSoundParam(ByteBuf _buf) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TbSoundParam>.NativeClassPtr))
