@@ -1,0 +1,95 @@
+// Tests of the Luban config tables (part 001 cfg) read through Bright.Serialization.ByteBuf (part 006).
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.Text;
+using Bright.Serialization;
+using cfg.sound;
+using cfg.ui;
+using Il2CppInterop.Host;
+using Il2CppInterop.Runtime;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class ConfigTablesTests
+    {
+        // Luban's binary form: compact big-endian ints (1, 2, 3 or 5 bytes), UTF-8 strings after their size,
+        // one byte per bool, little-endian floats.
+        private static void Int(List<byte> b, int x)
+        {
+            if (x >= 0 && x < 0x80) b.Add((byte)x);
+            else if (x >= 0 && x < 0x4000) b.AddRange(new[] { (byte)(0x80 | x >> 8), (byte)x });
+            else if (x >= 0 && x < 0x200000) b.AddRange(new[] { (byte)(0xc0 | x >> 16), (byte)(x >> 8), (byte)x });
+            else b.AddRange(new[] { (byte)0xf0, (byte)(x >> 24), (byte)(x >> 16), (byte)(x >> 8), (byte)x });
+        }
+
+        private static void Str(List<byte> b, string s)
+        {
+            Int(b, Encoding.UTF8.GetByteCount(s));
+            b.AddRange(Encoding.UTF8.GetBytes(s));
+        }
+
+        private static void SoundGroupRow(List<byte> b, int id, string name, int agents, bool mute, float volume, bool avoid)
+        {
+            Int(b, id); Str(b, name); Int(b, agents); b.Add(mute ? (byte)1 : (byte)0);
+            b.AddRange(BitConverter.GetBytes(volume)); b.Add(avoid ? (byte)1 : (byte)0);
+        }
+
+        [Fact]
+        public void TwoRowsOfThePlainSoundGroupTableReadBackFieldByField()
+        {
+            var b = new List<byte>();
+            Int(b, 2);
+            SoundGroupRow(b, 1, "Music", 300, false, 0.5f, true);
+            SoundGroupRow(b, 70000, "界面", -1, true, 1f, false);
+
+            var table = new TbSoundGroup(new ByteBuf(b.ToArray()));
+
+            Assert.Equal(2, table.DataList.Count);
+            SoundGroup first = table.DataList[0], second = table.DataMap[70000];
+            Assert.Equal((1, "Music", 300, false, 0.5f, true), (first.Id, first.Name, first.SoundAgentCount, first.Mute, first.Volume, first.AvoidBeingReplacedBySamePriority));
+            Assert.Equal((70000, "界面", -1, true, 1f, false), (second.Id, second.Name, second.SoundAgentCount, second.Mute, second.Volume, second.AvoidBeingReplacedBySamePriority));
+        }
+
+        [Fact]
+        public void ARowCutShortFailsTheLoadInsteadOfReadingPastTheEnd()
+        {
+            var b = new List<byte>();
+            Int(b, 1);
+            Int(b, 1);
+            Str(b, "Music");
+
+            Assert.Throws<SerializationException>(() => new TbSoundGroup(new ByteBuf(b.ToArray())));
+        }
+
+        [Fact]
+        public void ANewbieGuideRowResolvesItsFormFromTheUIFormTable()
+        {
+            // The host's part: UIForm is a proxy, so its native reader and Id getter are registered here.
+            var ids = new Dictionary<IntPtr, int>();
+            NativeHost.Register<UIForm>(100663898, (self, args) =>
+            {
+                IntPtr form = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIForm>.NativeClassPtr);
+                lock (ids) ids[form] = args.Object<ByteBuf>(0).ReadInt();
+                return form;
+            });
+            NativeHost.Register<UIForm>(100663899, (self, args) => { lock (ids) return NativeHost.Box(ids[self]); });
+            var forms = new List<byte>();
+            Int(forms, 1); Int(forms, 4001);
+            var guides = new List<byte>();
+            Int(guides, 2);
+            Int(guides, 1); Int(guides, 4001); Int(guides, 0); Int(guides, 0);
+            Int(guides, 2); Int(guides, 4002); Int(guides, 0); Int(guides, 0);
+
+            var formTable = new TbUIForm(new ByteBuf(forms.ToArray()));
+            var guideTable = new TbUINewbieGuide(new ByteBuf(guides.ToArray()));
+            var tables = new Dictionary<string, object> { ["cfg.ui.UIForm"] = formTable };
+            guideTable.DataList[0].Resolve(tables);
+            guideTable.DataList[1].Resolve(tables);
+
+            Assert.Same(formTable.DataList[0], guideTable.DataList[0].UiFormId_Ref);
+            Assert.Null(guideTable.DataList[1].UiFormId_Ref);
+        }
+    }
+}
