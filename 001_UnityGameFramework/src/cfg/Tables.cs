@@ -1,5 +1,18 @@
-using Luban;
-using UnityEngine;
+using Bright.Serialization;
+using cfg.baseConf;
+using cfg.card;
+using cfg.entity;
+using cfg.lang;
+using cfg.map;
+using cfg.npc;
+using cfg.recipe;
+using cfg.scene;
+using cfg.skill;
+using cfg.sound;
+using cfg.spell;
+using cfg.story;
+using cfg.task;
+using cfg.ui;
 
 namespace cfg
 {

@@ -8,6 +8,8 @@ namespace cfg.baseConf
 /// </summary>
 public sealed partial class GameEndingInfo : Bright.Config.BeanBase
 {
+    partial void PostInit();
+    partial void PostResolve();
     /// <summary>
     /// Fields are read in the exact order they were written to the buffer, so moving, adding or
     /// removing any read shifts every field after it.
@@ -62,7 +64,7 @@ public sealed partial class GameEndingInfo : Bright.Config.BeanBase
     /// 成就MegaId
     /// </summary>
     public int AchievementId { get; private set; }
-    public cfg.Achievement2Name AchievementId_Ref { get; private set; }
+    public cfg.baseConf.Achievement2Name AchievementId_Ref { get; private set; }
 
     /// <summary>
     /// 卡牌需求条件

@@ -1,9 +1,4 @@
 using System;
-using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.Rendering;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 using System.Collections.Generic;
 using Bright.Serialization;
 
@@ -11,6 +6,7 @@ namespace cfg.recipe
 {
 public sealed partial class DungeonCultivateRecipe :  Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
     /// <summary>
     /// Reads exactly one int, so the buffer layout must match this single field.
     /// </summary>

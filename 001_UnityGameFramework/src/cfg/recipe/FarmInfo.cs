@@ -6,12 +6,14 @@
 
 using System;
 using System.Collections.Generic;
+using CondInfo = cfg.map.CondInfo;
 
 
 namespace cfg.recipe
 {
 public sealed partial class FarmInfo : Bright.Config.BeanBase 
 {
+    public static readonly int __ID__;
     public FarmInfo(Bright.Serialization.ByteBuf _buf) 
     {
         CostId = _buf.ReadInt();

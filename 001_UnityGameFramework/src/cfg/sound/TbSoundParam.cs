@@ -6,13 +6,21 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using UnityEngine;
 
 namespace cfg.sound
 {
 	public class TbSoundParam : 
 		Il2CppSystem.Object
 	{
+    public unsafe cfg.sound.SoundParam GetOrDefault(int key)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &key;
+        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrDefault_Public_SoundParam_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out global::System.IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<cfg.sound.SoundParam>(result);
+    }
+
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 20520, RefRangeEnd = 20521, XrefRangeStart = 20482, XrefRangeEnd = 20520, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe TbSoundParam(ByteBuf _buf) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TbSoundParam>.NativeClassPtr))
@@ -21,7 +29,7 @@ namespace cfg.sound
 			// The native invoke takes an array of pointers to arguments; one slot holds the single
 			// ByteBuf argument, and a null buffer is passed as a zero pointer.
 			void** ptr = stackalloc void*[1 * 8];
-			*ptr = ((_buf != null) ? ((Il2CppObjectBase)_buf).Pointer : IntPtr.Zero);
+			*ptr = (void*)((_buf != null) ? ((Il2CppObjectBase)_buf).Pointer : IntPtr.Zero);
 			// The managed wrapper is already bound to a fresh native object by the chained
 			// constructor, so this call runs the native constructor on that object to read the
 			// records from the buffer.
@@ -92,7 +100,7 @@ namespace cfg.sound
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1 * 8];
-			*ptr = ((_tables != null) ? ((Il2CppObjectBase)_tables).Pointer : IntPtr.Zero);
+			*ptr = (void*)((_tables != null) ? ((Il2CppObjectBase)_tables).Pointer : IntPtr.Zero);
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TbSoundParam.NativeMethodInfoPtr_Resolve_Public_Void_Dictionary_2_String_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -104,7 +112,7 @@ namespace cfg.sound
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1 * 8];
-			*ptr = ((translator != null) ? ((Il2CppObjectBase)translator).Pointer : IntPtr.Zero);
+			*ptr = (void*)((translator != null) ? ((Il2CppObjectBase)translator).Pointer : IntPtr.Zero);
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TbSoundParam.NativeMethodInfoPtr_TranslateText_Public_Void_Func_3_String_String_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
