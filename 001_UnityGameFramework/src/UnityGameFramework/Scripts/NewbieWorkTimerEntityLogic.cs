@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UGFExtensions.Entity;
 using Il2CppInterop.Runtime.Injection;
 
 namespace UnityGameFramework.Scripts

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
-using UnityGameFramework.Extension;
 
 namespace UnityGameFramework.Scripts;
 

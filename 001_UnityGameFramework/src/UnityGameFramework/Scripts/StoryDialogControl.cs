@@ -13,7 +13,6 @@ using TMPro;
 using Spine.Unity;
 using Spine;
 using DG.Tweening;
-using Luban;
 using Random = System.Random;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;

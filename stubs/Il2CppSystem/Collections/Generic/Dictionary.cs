@@ -30,7 +30,7 @@ namespace Il2CppSystem.Collections.Generic
             foreach (var entry in entries) yield return new KeyValuePair<TKey, TValue>(entry.Key, entry.Value);
         }
 
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         public static implicit operator Dictionary<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary)
         {

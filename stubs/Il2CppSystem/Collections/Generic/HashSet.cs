@@ -19,7 +19,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         public static implicit operator HashSet<T>(System.Collections.Generic.HashSet<T> set)
         {

@@ -33,7 +33,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         public static implicit operator List<T>(System.Collections.Generic.List<T> list) => list == null ? null : new List<T>(list);
     }

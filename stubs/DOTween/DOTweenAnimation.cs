@@ -1,0 +1,27 @@
+// Stand-in for DOTween Pro's DG.Tweening.Core.ABSAnimationComponent and DG.Tweening.DOTweenAnimation (DOTweenPro): the tween component set up in the editor.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace DG.Tweening.Core
+{
+    public class ABSAnimationComponent : UnityEngine.MonoBehaviour
+    {
+        static ABSAnimationComponent() => Il2CppClassPointerStore<ABSAnimationComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening.Core", "ABSAnimationComponent");
+
+        public ABSAnimationComponent(IntPtr pointer) : base(pointer) { }
+
+        public ABSAnimationComponent() { }
+    }
+}
+
+namespace DG.Tweening
+{
+    public class DOTweenAnimation : DG.Tweening.Core.ABSAnimationComponent
+    {
+        static DOTweenAnimation() => Il2CppClassPointerStore<DOTweenAnimation>.NativeClassPtr = IL2CPP.GetIl2CppClass("DOTweenPro.dll", "DG.Tweening", "DOTweenAnimation");
+
+        public DOTweenAnimation(IntPtr pointer) : base(pointer) { }
+
+        public DOTweenAnimation() { }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the Spine runtime's Spine.AnimationState (spine-csharp): the animation tracks of a skeleton (nothing is animated here).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Spine
+{
+    public class AnimationState : Il2CppSystem.Object
+    {
+        static AnimationState() => Il2CppClassPointerStore<AnimationState>.NativeClassPtr = IL2CPP.GetIl2CppClass("spine-csharp.dll", "Spine", "AnimationState");
+
+        public AnimationState(IntPtr pointer) : base(pointer) { }
+
+        public AnimationState() { }
+    }
+}

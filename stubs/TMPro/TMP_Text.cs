@@ -1,0 +1,33 @@
+// Stand-in for TMPro.TMP_Text, TextMeshProUGUI and TextMeshPro (Unity.TextMeshPro): text components (nothing is drawn here).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace TMPro
+{
+    public class TMP_Text : UnityEngine.UI.MaskableGraphic
+    {
+        static TMP_Text() => Il2CppClassPointerStore<TMP_Text>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text");
+
+        public TMP_Text(IntPtr pointer) : base(pointer) { }
+
+        public TMP_Text() { }
+    }
+
+    public class TextMeshProUGUI : TMP_Text
+    {
+        static TextMeshProUGUI() => Il2CppClassPointerStore<TextMeshProUGUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TextMeshProUGUI");
+
+        public TextMeshProUGUI(IntPtr pointer) : base(pointer) { }
+
+        public TextMeshProUGUI() { }
+    }
+
+    public class TextMeshPro : TMP_Text
+    {
+        static TextMeshPro() => Il2CppClassPointerStore<TextMeshPro>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TextMeshPro");
+
+        public TextMeshPro(IntPtr pointer) : base(pointer) { }
+
+        public TextMeshPro() { }
+    }
+}

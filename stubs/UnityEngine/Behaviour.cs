@@ -1,0 +1,15 @@
+// Stand-in for UnityEngine.Behaviour (UnityEngine.CoreModule): a component that can be enabled.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Behaviour : Component
+    {
+        static Behaviour() => Il2CppClassPointerStore<Behaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Behaviour");
+
+        public Behaviour(IntPtr pointer) : base(pointer) { }
+
+        public Behaviour() { }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for UnityEngine.Canvas and CanvasGroup (UnityEngine.UIModule): UI roots and group alpha.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Canvas : Behaviour
+    {
+        static Canvas() => Il2CppClassPointerStore<Canvas>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIModule.dll", "UnityEngine", "Canvas");
+
+        public Canvas(IntPtr pointer) : base(pointer) { }
+
+        public Canvas() { }
+    }
+
+    public class CanvasGroup : Behaviour
+    {
+        static CanvasGroup() => Il2CppClassPointerStore<CanvasGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIModule.dll", "UnityEngine", "CanvasGroup");
+
+        public CanvasGroup(IntPtr pointer) : base(pointer) { }
+
+        public CanvasGroup() { }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for UnityEngine.Collider and BoxCollider (UnityEngine.PhysicsModule): physics shapes (no physics runs here).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Collider : Component
+    {
+        static Collider() => Il2CppClassPointerStore<Collider>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.PhysicsModule.dll", "UnityEngine", "Collider");
+
+        public Collider(IntPtr pointer) : base(pointer) { }
+
+        public Collider() { }
+    }
+
+    public class BoxCollider : Collider
+    {
+        static BoxCollider() => Il2CppClassPointerStore<BoxCollider>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.PhysicsModule.dll", "UnityEngine", "BoxCollider");
+
+        public BoxCollider(IntPtr pointer) : base(pointer) { }
+
+        public BoxCollider() { }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for UnityEngine.MonoBehaviour (UnityEngine.CoreModule): the base of script components.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class MonoBehaviour : Behaviour
+    {
+        static MonoBehaviour() => Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MonoBehaviour");
+
+        public MonoBehaviour(IntPtr pointer) : base(pointer) { }
+
+        public MonoBehaviour() { }
+    }
+}

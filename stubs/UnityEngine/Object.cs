@@ -1,0 +1,15 @@
+// Stand-in for UnityEngine.Object (UnityEngine.CoreModule): the base of every engine object.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Object : Il2CppSystem.Object
+    {
+        static Object() => Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object");
+
+        public Object(IntPtr pointer) : base(pointer) { }
+
+        public Object() { }
+    }
+}

@@ -1,0 +1,42 @@
+// Stand-in for UnityEngine.Renderer and its kinds SpriteRenderer, MeshRenderer, LineRenderer (UnityEngine.CoreModule): components that draw (nothing is drawn here).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Renderer : Component
+    {
+        static Renderer() => Il2CppClassPointerStore<Renderer>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Renderer");
+
+        public Renderer(IntPtr pointer) : base(pointer) { }
+
+        public Renderer() { }
+    }
+
+    public class SpriteRenderer : Renderer
+    {
+        static SpriteRenderer() => Il2CppClassPointerStore<SpriteRenderer>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "SpriteRenderer");
+
+        public SpriteRenderer(IntPtr pointer) : base(pointer) { }
+
+        public SpriteRenderer() { }
+    }
+
+    public class MeshRenderer : Renderer
+    {
+        static MeshRenderer() => Il2CppClassPointerStore<MeshRenderer>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MeshRenderer");
+
+        public MeshRenderer(IntPtr pointer) : base(pointer) { }
+
+        public MeshRenderer() { }
+    }
+
+    public class LineRenderer : Renderer
+    {
+        static LineRenderer() => Il2CppClassPointerStore<LineRenderer>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "LineRenderer");
+
+        public LineRenderer(IntPtr pointer) : base(pointer) { }
+
+        public LineRenderer() { }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for UnityEngine.UI.ScrollRect (UnityEngine.UI): a scrolling UI view.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine.UI
+{
+    public class ScrollRect : UnityEngine.EventSystems.UIBehaviour
+    {
+        static ScrollRect() => Il2CppClassPointerStore<ScrollRect>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "ScrollRect");
+
+        public ScrollRect(IntPtr pointer) : base(pointer) { }
+
+        public ScrollRect() { }
+
+        public virtual void OnScroll(UnityEngine.EventSystems.PointerEventData data) { }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for UnityEngine.Vector2 (UnityEngine.CoreModule): a 2D vector, fields in Unity's order.
+namespace UnityEngine
+{
+    public struct Vector2
+    {
+        public float x;
+        public float y;
+
+        public Vector2(float x, float y)
+        {
+            this.x = x;
+            this.y = y;
+        }
+    }
+}

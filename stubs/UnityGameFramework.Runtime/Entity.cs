@@ -1,0 +1,16 @@
+// Stand-in for UnityGameFramework.Runtime.Entity (UGF): the entity component that holds an entity's logic.
+using System;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+
+namespace UnityGameFramework.Runtime
+{
+    public class Entity : MonoBehaviour
+    {
+        static Entity() => Il2CppClassPointerStore<Entity>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "Entity");
+
+        public Entity(IntPtr pointer) : base(pointer) { }
+
+        public Entity() { }
+    }
+}

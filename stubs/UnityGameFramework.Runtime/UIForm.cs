@@ -1,0 +1,16 @@
+// Stand-in for UnityGameFramework.Runtime.UIForm (UGF): the UI form component that holds a form's logic.
+using System;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+
+namespace UnityGameFramework.Runtime
+{
+    public class UIForm : MonoBehaviour
+    {
+        static UIForm() => Il2CppClassPointerStore<UIForm>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "UIForm");
+
+        public UIForm(IntPtr pointer) : base(pointer) { }
+
+        public UIForm() { }
+    }
+}

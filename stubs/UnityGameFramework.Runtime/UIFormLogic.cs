@@ -1,0 +1,32 @@
+// Stand-in for UnityGameFramework.Runtime.UIFormLogic (UGF): the logic component of a UI form; its lifecycle methods are the ones forms override.
+using System;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+
+namespace UnityGameFramework.Runtime
+{
+    public class UIFormLogic : MonoBehaviour
+    {
+        static UIFormLogic() => Il2CppClassPointerStore<UIFormLogic>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "UIFormLogic");
+
+        public UIFormLogic(IntPtr pointer) : base(pointer) { }
+
+        public UIFormLogic() { }
+
+        public virtual void OnInit(Il2CppSystem.Object userData) { }
+
+        public virtual void OnRecycle() { }
+
+        public virtual void OnOpen(Il2CppSystem.Object userData) { }
+
+        public virtual void OnPause() { }
+
+        public virtual void OnResume() { }
+
+        public virtual void OnCover() { }
+
+        public virtual void OnReveal() { }
+
+        public virtual void OnRefocus(Il2CppSystem.Object userData) { }
+    }
+}
