@@ -11,6 +11,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
+using UGFExtensions.Await;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 

@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using UGFExtensions.Entity;
 using Il2CppInterop.Runtime.Injection;
 
 namespace UnityGameFramework.Scripts

@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
+using Luban;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Scripting;

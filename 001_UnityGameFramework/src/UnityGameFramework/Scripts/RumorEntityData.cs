@@ -20,6 +20,8 @@ using GameFramework.Procedure;
 using GameFramework.Resource;
 using GameFramework.Sound;
 using GameFramework.UI;
+using Luban;
+using UnityGameFramework.Extension;
 using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts;
