@@ -45,6 +45,12 @@ namespace Example
             // 002 URP, 003 InputSystem, 008 UniTask.
             InputUniTaskStart.Run();
 
+            // 001 config tables (Luban) read through ByteBuf.
+            ConfigTablesStart.Run();
+
+            // 001 proxies.
+            GameProxiesStart.Run();
+
             Console.WriteLine("host calls: " + string.Join(", ", NativeHost.Calls));
             return 0;
         }

@@ -1,16 +1,15 @@
-// Stand-in for UnityEngine.MonoBehaviour (UnityEngine.CoreModule): the base of scripts.
+// Stand-in for UnityEngine.MonoBehaviour (UnityEngine.CoreModule): the base of script components.
 using System;
+using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
     public class MonoBehaviour : Behaviour
     {
-        public MonoBehaviour(IntPtr pointer) : base(pointer)
-        {
-        }
+        static MonoBehaviour() => Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MonoBehaviour");
 
-        public MonoBehaviour()
-        {
-        }
+        public MonoBehaviour(IntPtr pointer) : base(pointer) { }
+
+        public MonoBehaviour() { }
     }
 }

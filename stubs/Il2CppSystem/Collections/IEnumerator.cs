@@ -1,4 +1,4 @@
-// Stand-in for the game's mscorlib proxy Il2CppSystem.Collections.IEnumerator: a native enumerator (an interface proxy).
+// Stand-in for the game's mscorlib interface proxies Il2CppSystem.Collections.IEnumerator and IEnumerable: native enumerators (coroutines).
 using System;
 using Il2CppInterop.Runtime.InteropTypes;
 
@@ -7,6 +7,13 @@ namespace Il2CppSystem.Collections
     public class IEnumerator : Il2CppObjectBase
     {
         public IEnumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class IEnumerable : Il2CppObjectBase
+    {
+        public IEnumerable(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -30,7 +30,7 @@ namespace Il2CppSystem.Collections.Generic
             foreach (var entry in entries) yield return new KeyValuePair<TKey, TValue>(entry.Key, entry.Value);
         }
 
-        System.Collections.IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         /// <summary>The native dictionary's boxed enumerator struct.</summary>
         public sealed class Enumerator : ValueType
