@@ -16,7 +16,7 @@ using Transform = UnityEngine.Transform;
 
 namespace UnityGameFramework.Scripts;
 
-public partial class ConflictInitState : FsmState<Conflict>, IReference
+public partial class ConflictInitState : FsmState<Conflict>
 {
     public ConflictInitState()
     {
