@@ -14,7 +14,7 @@ namespace UnityGameFramework.Scripts
     public class ConflictRoundEndState : GameFramework.Fsm.FsmState<Conflict>
     {
 
-        protected override void OnEnter(GameFramework.Fsm.IFsm<Conflict> fsm)
+        public override void OnEnter(GameFramework.Fsm.IFsm<Conflict> fsm)
         {
             RoundEndAsync(fsm).Forget();
         }
