@@ -11,5 +11,10 @@ namespace UnityEngine
         public Component(IntPtr pointer) : base(pointer) { }
 
         public Component() { }
+
+        // Entities (issue 8): the game object this component is attached to.
+        public GameObject gameObject { get; internal set; }
+
+        public Transform transform => gameObject?.transform;
     }
 }

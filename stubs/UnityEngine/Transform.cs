@@ -11,5 +11,28 @@ namespace UnityEngine
         public Transform(IntPtr pointer) : base(pointer) { }
 
         public Transform() { }
+
+        // Entities (issue 8): the hierarchy (parent and children) and position.
+        private Transform m_Parent;
+        private readonly System.Collections.Generic.List<Transform> m_Children = new System.Collections.Generic.List<Transform>();
+
+        public Vector3 position { get; set; }
+
+        public Transform parent
+        {
+            get => m_Parent;
+            set => SetParent(value);
+        }
+
+        public void SetParent(Transform parent)
+        {
+            m_Parent?.m_Children.Remove(this);
+            m_Parent = parent;
+            parent?.m_Children.Add(this);
+        }
+
+        public int childCount => m_Children.Count;
+
+        public Transform GetChild(int index) => m_Children[index];
     }
 }

@@ -11,6 +11,111 @@ namespace UnityGameFramework.Runtime
         public EntityComponent(IntPtr pointer) : base(pointer) { }
 
         public EntityComponent() { }
+
+        // Entities (issue 8): entity groups, and entities shown and hidden by creating their logic
+        // on a new game object and calling its lifecycle, attached to each other, updated per frame.
+        private readonly System.Collections.Generic.Dictionary<string, UnityEngine.Transform> m_EntityGroups = new System.Collections.Generic.Dictionary<string, UnityEngine.Transform>();
+        private readonly System.Collections.Generic.Dictionary<int, Entity> m_Entities = new System.Collections.Generic.Dictionary<int, Entity>();
+        private readonly System.Collections.Generic.Dictionary<int, int> m_ParentIds = new System.Collections.Generic.Dictionary<int, int>();
+
+        public int EntityCount => m_Entities.Count;
+
+        public bool HasEntityGroup(string entityGroupName) => m_EntityGroups.ContainsKey(entityGroupName);
+
+        public bool AddEntityGroup(string entityGroupName, float instanceAutoReleaseInterval, int instanceCapacity, float instanceExpireTime, int instancePriority)
+        {
+            if (HasEntityGroup(entityGroupName)) return false;
+            m_EntityGroups.Add(entityGroupName, new UnityEngine.GameObject("Entity Group - " + entityGroupName).transform);
+            return true;
+        }
+
+        public bool HasEntity(int entityId) => m_Entities.ContainsKey(entityId);
+
+        public Entity GetEntity(int entityId) => m_Entities.TryGetValue(entityId, out var entity) ? entity : null;
+
+        public Entity[] GetAllLoadedEntities() => new System.Collections.Generic.List<Entity>(m_Entities.Values).ToArray();
+
+        public void ShowEntity<T>(int entityId, string entityAssetName, string entityGroupName, object userData = null) where T : EntityLogic
+            => ShowEntity(entityId, typeof(T), entityAssetName, entityGroupName, 0, userData);
+
+        public void ShowEntity(int entityId, Type entityLogicType, string entityAssetName, string entityGroupName, object userData = null)
+            => ShowEntity(entityId, entityLogicType, entityAssetName, entityGroupName, 0, userData);
+
+        public void ShowEntity(int entityId, Type entityLogicType, string entityAssetName, string entityGroupName, int priority, object userData)
+        {
+            if (HasEntity(entityId)) throw new InvalidOperationException($"Entity id '{entityId}' is already exist.");
+            if (!m_EntityGroups.TryGetValue(entityGroupName ?? string.Empty, out var group)) throw new InvalidOperationException($"Entity group '{entityGroupName}' is not exist.");
+            var gameObject = new UnityEngine.GameObject(entityAssetName);
+            gameObject.transform.SetParent(group);
+            var entity = gameObject.AddComponent<Entity>();
+            entity.Id = entityId;
+            entity.EntityAssetName = entityAssetName;
+            entity.EntityGroupName = entityGroupName;
+            entity.Logic = (EntityLogic)gameObject.AddComponent(entityLogicType);
+            m_Entities.Add(entityId, entity);
+            var data = userData as Il2CppSystem.Object;
+            entity.Logic.OnInit(data);
+            entity.Logic.Available = true;
+            entity.Logic.Visible = true;
+            entity.Logic.OnShow(data);
+        }
+
+        public void HideEntity(Entity entity, object userData = null) => HideEntity(entity.Id, userData);
+
+        public void HideEntity(int entityId, object userData = null)
+        {
+            var entity = GetEntity(entityId) ?? throw new InvalidOperationException($"Can not find entity '{entityId}'.");
+            foreach (var child in GetChildEntities(entityId)) HideEntity(child.Id, userData);
+            if (m_ParentIds.ContainsKey(entityId)) DetachEntity(entityId, userData);
+            m_Entities.Remove(entityId);
+            entity.Logic.Visible = false;
+            entity.Logic.Available = false;
+            entity.Logic.OnHide(false, userData as Il2CppSystem.Object);
+            entity.Logic.OnRecycle();
+        }
+
+        public Entity GetParentEntity(int childEntityId) => m_ParentIds.TryGetValue(childEntityId, out var parentId) ? GetEntity(parentId) : null;
+
+        public Entity[] GetChildEntities(int parentEntityId)
+        {
+            var children = new System.Collections.Generic.List<Entity>();
+            foreach (var pair in m_ParentIds)
+                if (pair.Value == parentEntityId) children.Add(m_Entities[pair.Key]);
+            return children.ToArray();
+        }
+
+        public void AttachEntity(int childEntityId, int parentEntityId, UnityEngine.Transform parentTransform = null, object userData = null)
+        {
+            var child = GetEntity(childEntityId) ?? throw new InvalidOperationException($"Can not find child entity '{childEntityId}'.");
+            var parent = GetEntity(parentEntityId) ?? throw new InvalidOperationException($"Can not find parent entity '{parentEntityId}'.");
+            if (childEntityId == parentEntityId) throw new InvalidOperationException($"Can not attach entity when child entity id equals to parent entity id '{parentEntityId}'.");
+            if (m_ParentIds.ContainsKey(childEntityId)) DetachEntity(childEntityId, userData);
+            m_ParentIds[childEntityId] = parentEntityId;
+            parentTransform ??= parent.Logic.transform;
+            child.Logic.transform.SetParent(parentTransform);
+            var data = userData as Il2CppSystem.Object;
+            child.Logic.OnAttachTo(parent.Logic, parentTransform, data);
+            parent.Logic.OnAttached(child.Logic, parentTransform, data);
+        }
+
+        public void DetachEntity(int childEntityId, object userData = null)
+        {
+            var parent = GetParentEntity(childEntityId);
+            if (parent == null) return;
+            var child = GetEntity(childEntityId);
+            m_ParentIds.Remove(childEntityId);
+            child.Logic.transform.SetParent(m_EntityGroups[child.EntityGroupName]);
+            var data = userData as Il2CppSystem.Object;
+            child.Logic.OnDetachFrom(parent.Logic, data);
+            parent.Logic.OnDetached(child.Logic, data);
+        }
+
+        /// <summary>One frame of the entity manager: every shown entity's logic gets OnUpdate.</summary>
+        public void Update(float elapseSeconds, float realElapseSeconds)
+        {
+            foreach (var entity in GetAllLoadedEntities())
+                if (entity.Logic.Available) entity.Logic.OnUpdate(elapseSeconds, realElapseSeconds);
+        }
     }
 
     public class UIComponent : GameFrameworkComponent

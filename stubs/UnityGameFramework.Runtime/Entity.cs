@@ -12,5 +12,14 @@ namespace UnityGameFramework.Runtime
         public Entity(IntPtr pointer) : base(pointer) { }
 
         public Entity() { }
+
+        // Entities (issue 8): what UGF's entity holds: its id, asset, group and logic.
+        public int Id { get; internal set; }
+
+        public string EntityAssetName { get; internal set; }
+
+        public string EntityGroupName { get; internal set; }
+
+        public EntityLogic Logic { get; internal set; }
     }
 }

@@ -26,5 +26,20 @@ namespace UnityGameFramework.Runtime
         public virtual void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData) { }
 
         public virtual void OnDetachFrom(EntityLogic parentEntity, Il2CppSystem.Object userData) { }
+
+        // Entities (issue 8): the rest of the lifecycle the EntityComponent stand-in calls, and the entity it belongs to.
+        public Entity Entity => gameObject?.GetComponent<Entity>();
+
+        public string Name { get => gameObject?.name; set { if (gameObject != null) gameObject.name = value; } }
+
+        public bool Available { get; internal set; }
+
+        public bool Visible { get; set; }
+
+        public Transform CachedTransform => transform;
+
+        public virtual void OnHide(bool isShutdown, Il2CppSystem.Object userData) { }
+
+        public virtual void OnUpdate(float elapseSeconds, float realElapseSeconds) { }
     }
 }

@@ -1,0 +1,48 @@
+// The start of the entities group: two card entities shown through UGF's EntityComponent (their logic
+// created and run through its lifecycle), the second put on the first, and some frames of the entity
+// manager run. The built entity logic is the EntityLogicWithData proxy, so the host's part (its native
+// OnInit/OnShow/OnAttached bodies) is registered here and the calls that reached the host are printed.
+using System;
+using System.Linq;
+using Il2CppInterop.Host;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityGameFramework.Runtime;
+using UnityGameFramework.Scripts;
+
+namespace Example
+{
+    public static class EntitiesStart
+    {
+        public static void Run()
+        {
+            // The host's part: OnInit keeps the entity's data, as the game's native body does.
+            NativeHost.Register<EntityLogicWithData>(100673473, (self, args) =>
+            {
+                Il2CppObjectPool.Get<EntityLogicWithData>(self).m_EntityData = args.Object<EntityData>(0);
+                return IntPtr.Zero;
+            });
+            int before = NativeHost.Calls.Count;
+
+            var entityComponent = new UnityEngine.GameObject("Entity").AddComponent<EntityComponent>();
+            entityComponent.AddEntityGroup("Card", 60f, 16, 60f, 0);
+            var firstData = new CardBagEntityData { BagCardIdList = new System.Collections.Generic.List<int> { 1001 } };
+            entityComponent.ShowEntity<EntityLogicWithData>(1, "Card_1001", "Card", firstData);
+            entityComponent.ShowEntity<EntityLogicWithData>(2, "Card_1002", "Card", new CardBagEntityData());
+            entityComponent.AttachEntity(2, 1);
+            for (int frame = 0; frame < 5; frame++) entityComponent.Update(0.2f, 0.2f);
+
+            var first = entityComponent.GetEntity(1);
+            var second = entityComponent.GetEntity(2);
+            var data = (CardBagEntityData)((EntityLogicWithData)first.Logic).m_EntityData;
+            Console.WriteLine("Entities: shown " + entityComponent.EntityCount + " (" + first.EntityAssetName + ", " + second.EntityAssetName + ")"
+                + ", first card's data bag=[" + string.Join(",", data.BagCardIdList) + "]");
+            Console.WriteLine("Entities: stack " + first.EntityAssetName + " <- " + string.Join(",", entityComponent.GetChildEntities(1).Select(e => e.EntityAssetName))
+                + ", second's parent=" + entityComponent.GetParentEntity(2).EntityAssetName
+                + ", transform parent=" + second.Logic.transform.parent.gameObject.name);
+            entityComponent.HideEntity(1);
+            Console.WriteLine("Entities: after hiding the first, shown " + entityComponent.EntityCount);
+            Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2))));
+        }
+    }
+}
