@@ -51,6 +51,12 @@ namespace Example
             // 001 proxies.
             GameProxiesStart.Run();
 
+            // 001 entities.
+            EntitiesStart.Run();
+
+            // 001 fights.
+            FightsStart.Run();
+
             Console.WriteLine("host calls: " + string.Join(", ", NativeHost.Calls));
             return 0;
         }
