@@ -11,7 +11,9 @@ namespace TMPro
         public TMP_Text(IntPtr pointer) : base(pointer) { }
 
         public TMP_Text() { }
-    }
+    
+        public virtual string text { get; set; }
+}
 
     public class TextMeshProUGUI : TMP_Text
     {

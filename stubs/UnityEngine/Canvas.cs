@@ -11,7 +11,11 @@ namespace UnityEngine
         public Canvas(IntPtr pointer) : base(pointer) { }
 
         public Canvas() { }
-    }
+    
+        public bool overrideSorting { get; set; }
+
+        public int sortingOrder { get; set; }
+}
 
     public class CanvasGroup : Behaviour
     {

@@ -11,5 +11,14 @@ namespace UnityEngine
         public Component(IntPtr pointer) : base(pointer) { }
 
         public Component() { }
-    }
+    
+        internal GameObject m_GameObject;
+
+        public GameObject gameObject => m_GameObject;
+
+        public T GetComponent<T>() where T : Component => m_GameObject?.GetComponent<T>();
+
+        // No transform hierarchy is kept here, so the search covers this object only.
+        public T GetComponentInParent<T>() where T : Component => GetComponent<T>();
+}
 }

@@ -11,5 +11,24 @@ namespace UnityEngine
         public GameObject(IntPtr pointer) : base(pointer) { }
 
         public GameObject() { }
-    }
+    
+        private readonly System.Collections.Generic.List<Component> m_Components = new System.Collections.Generic.List<Component>();
+
+        // Adds a new component of type T to this object and runs its Awake, as the engine does.
+        public T AddComponent<T>() where T : Component, new()
+        {
+            T component = new T();
+            component.m_GameObject = this;
+            m_Components.Add(component);
+            typeof(T).GetMethod("Awake", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null)?.Invoke(component, null);
+            return component;
+        }
+
+        public T GetComponent<T>() where T : Component
+        {
+            foreach (Component component in m_Components)
+                if (component is T found) return found;
+            return null;
+        }
+}
 }

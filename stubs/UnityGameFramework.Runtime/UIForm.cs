@@ -12,5 +12,13 @@ namespace UnityGameFramework.Runtime
         public UIForm(IntPtr pointer) : base(pointer) { }
 
         public UIForm() { }
-    }
+    
+        public int SerialId { get; internal set; }
+
+        public string UIFormAssetName { get; internal set; }
+
+        public string UIGroupName { get; internal set; }
+
+        public UIFormLogic Logic => GetComponent<UIFormLogic>();
+}
 }

@@ -28,5 +28,9 @@ namespace UnityGameFramework.Runtime
         public virtual void OnReveal() { }
 
         public virtual void OnRefocus(Il2CppSystem.Object userData) { }
-    }
+    
+        public virtual void OnClose(bool isShutdown, Il2CppSystem.Object userData) { }
+
+        public virtual void OnUpdate(float elapseSeconds, float realElapseSeconds) { }
+}
 }

@@ -11,5 +11,11 @@ namespace UnityEngine.EventSystems
         public EventTrigger(IntPtr pointer) : base(pointer) { }
 
         public EventTrigger() { }
-    }
+    
+        public virtual void OnPointerEnter(PointerEventData eventData) { }
+        public virtual void OnPointerExit(PointerEventData eventData) { }
+        public virtual void OnPointerClick(PointerEventData eventData) { }
+        public virtual void OnPointerDown(PointerEventData eventData) { }
+        public virtual void OnPointerUp(PointerEventData eventData) { }
+}
 }

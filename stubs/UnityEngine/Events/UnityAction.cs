@@ -13,4 +13,7 @@ namespace UnityEngine.Events
 
         public static implicit operator UnityAction(System.Action a) => DelegateSupport.ConvertDelegate<UnityAction>(a);
     }
+
+    // The one-argument callback of UnityEvent<T0>; a managed delegate here.
+    public delegate void UnityAction<T0>(T0 arg0);
 }

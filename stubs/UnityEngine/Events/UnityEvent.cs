@@ -20,5 +20,20 @@ namespace UnityEngine.Events
         public UnityEvent(IntPtr pointer) : base(pointer) { }
 
         public UnityEvent() { }
+    
+        private readonly System.Collections.Generic.List<UnityAction> m_Calls = new System.Collections.Generic.List<UnityAction>();
+        public void AddListener(UnityAction call) => m_Calls.Add(call);
+        public void RemoveAllListeners() => m_Calls.Clear();
+        public void Invoke() { foreach (var call in m_Calls.ToArray()) call.Invoke(); }
+}
+
+    public class UnityEvent<T0> : UnityEventBase
+    {
+        public UnityEvent(IntPtr pointer) : base(pointer) { }
+        public UnityEvent() { }
+        private readonly System.Collections.Generic.List<UnityAction<T0>> m_Calls = new System.Collections.Generic.List<UnityAction<T0>>();
+        public void AddListener(UnityAction<T0> call) => m_Calls.Add(call);
+        public void RemoveAllListeners() => m_Calls.Clear();
+        public void Invoke(T0 arg0) { foreach (var call in m_Calls.ToArray()) call(arg0); }
     }
 }

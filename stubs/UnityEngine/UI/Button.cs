@@ -11,5 +11,13 @@ namespace UnityEngine.UI
         public Button(IntPtr pointer) : base(pointer) { }
 
         public Button() { }
-    }
+    
+        public class ButtonClickedEvent : UnityEngine.Events.UnityEvent
+        {
+            public ButtonClickedEvent(IntPtr pointer) : base(pointer) { }
+            public ButtonClickedEvent() { }
+        }
+        private ButtonClickedEvent m_OnClick;
+        public ButtonClickedEvent onClick { get => m_OnClick ??= new ButtonClickedEvent(); set => m_OnClick = value; }
+}
 }

@@ -11,7 +11,18 @@ namespace UnityEngine.UI
         public Toggle(IntPtr pointer) : base(pointer) { }
 
         public Toggle() { }
-    }
+    
+        public class ToggleEvent : UnityEngine.Events.UnityEvent<bool>
+        {
+            public ToggleEvent(IntPtr pointer) : base(pointer) { }
+            public ToggleEvent() { }
+        }
+        private ToggleEvent m_OnValueChanged;
+        public ToggleEvent onValueChanged { get => m_OnValueChanged ??= new ToggleEvent(); set => m_OnValueChanged = value; }
+        private bool m_IsOn;
+        // Setting isOn to a new value fires onValueChanged, as Unity's Toggle does.
+        public bool isOn { get => m_IsOn; set { if (m_IsOn == value) return; m_IsOn = value; onValueChanged.Invoke(value); } }
+}
 
     public class ToggleGroup : UnityEngine.EventSystems.UIBehaviour
     {

@@ -37,11 +37,11 @@ namespace UnityGameFramework.Scripts
         /// 显示时长
         /// </summary>
         public float lifeTime;
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
-        protected override void OnOpen(object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
             // Resize the portrait to its sprite's pixel size so each tip shows its image at that
@@ -49,7 +49,7 @@ namespace UnityGameFramework.Scripts
             headImage.SetNativeSize();
         }
         
-        protected override void OnUpdate(float elapseSeconds, float realElapseSeconds)
+        public override void OnUpdate(float elapseSeconds, float realElapseSeconds)
         {
             base.OnUpdate(elapseSeconds, realElapseSeconds);
             lifeTime -= elapseSeconds;

@@ -264,7 +264,7 @@ namespace UnityGameFramework.Scripts
             base.OnClose(isShutdown, userData);
         }
 
-        protected override void OnUpdate(float elapseSeconds, float realElapseSeconds)
+        public override void OnUpdate(float elapseSeconds, float realElapseSeconds)
         {
             base.OnUpdate(elapseSeconds, realElapseSeconds);
             if (cdTime > 0f)

@@ -26,12 +26,12 @@ namespace UnityGameFramework.Scripts
         public int? uiSerialId;
         public int openUiFormId;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
         
-        protected override void OnOpen(object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
         }
@@ -55,7 +55,7 @@ namespace UnityGameFramework.Scripts
         }
 
 
-        protected override void OnClose(bool isShutdown, object userData)
+        public override void OnClose(bool isShutdown, Il2CppSystem.Object userData)
         {
         }
 

@@ -50,7 +50,7 @@ namespace UnityGameFramework.Scripts
         private Level2Name curLevel2Name;
 
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
         }
 
@@ -141,7 +141,7 @@ namespace UnityGameFramework.Scripts
         {
         }
 
-        protected override void OnOpen(object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
         }
     }

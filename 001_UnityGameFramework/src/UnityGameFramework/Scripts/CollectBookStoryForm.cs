@@ -29,7 +29,7 @@ namespace UnityGameFramework.Scripts
         public Dictionary<int, List<Storyline>> index2StorylineListMap = new();
         public int curIndex;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
@@ -115,7 +115,7 @@ namespace UnityGameFramework.Scripts
         }
 
 
-        protected override void OnOpen(object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
         }

@@ -24,11 +24,11 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         EffectAnimationEvent effectAnimationEvent;
 
-        protected override void OnInit(Il2CppSystem.Object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
         }
 
-        protected override void OnOpen(Il2CppSystem.Object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
         }
 

@@ -28,13 +28,13 @@ namespace UnityGameFramework.Scripts
         
         public BaseAnimationEvent baseAnimationEvent;
 
-        protected override void OnInit(Il2CppSystem.Object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             
             
         }
 
-        protected override void OnOpen(Il2CppSystem.Object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             
         }

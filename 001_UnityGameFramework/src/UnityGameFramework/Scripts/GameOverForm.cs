@@ -14,13 +14,13 @@ namespace UnityGameFramework.Scripts
 
         public TextMeshProUGUI mainTime;
             
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
 
         //打开面板时
-        protected override void OnOpen(object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
         }
@@ -41,7 +41,7 @@ namespace UnityGameFramework.Scripts
         }
             
 
-        protected override void OnClose(bool isShutdown, object userData)
+        public override void OnClose(bool isShutdown, Il2CppSystem.Object userData)
         {
             base.OnClose(isShutdown, userData);
 

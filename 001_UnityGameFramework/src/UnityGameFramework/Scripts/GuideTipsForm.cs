@@ -29,12 +29,12 @@ namespace UnityGameFramework.Scripts
             Close();
         }
 
-        public override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
 
-        public override void OnOpen(object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
         }

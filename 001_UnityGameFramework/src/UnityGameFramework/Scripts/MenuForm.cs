@@ -7,13 +7,12 @@ using GameFramework.ObjectPool;
 using GameFramework.Fsm;
 using GameFramework.Procedure;
 using DG.Tweening;
-using UnityGameFramework.Scripts.Game;
+
 
 namespace UnityGameFramework.Scripts
 {
     /// <summary>
-    /// Main menu form. Every button handler only writes a debug log, and none of them is subscribed
-    /// to its button here.
+    /// Main menu form. Every button handler only writes a debug log; OnInit subscribes them to their buttons.
     /// </summary>
     public class MenuForm : UGuiForm
     {
@@ -26,16 +25,21 @@ namespace UnityGameFramework.Scripts
         public Button noticeBtn;
         public TextMeshProUGUI versionText;
         
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
+            starBtn.onClick.AddListener(new System.Action(OnStartButtonClick));
+            recordBtn.onClick.AddListener(new System.Action(OnRecordButtonClick));
+            optionsBtn.onClick.AddListener(new System.Action(OnSettingButtonClick));
+            aboutBtn.onClick.AddListener(new System.Action(OnAoutButtonClick));
+            exitBtn.onClick.AddListener(new System.Action(OnQuitButtonClick));
+            noticeBtn.onClick.AddListener(new System.Action(OnNoticeButtonClick));
         }
 
         // 关于按钮
         private void OnAoutButtonClick()
         {
-            // Logs "Start" although this is the about handler.
-            Log.Debug("Start");
+            Log.Debug("OnAoutButtonClick");
         }
 
 
@@ -69,7 +73,7 @@ namespace UnityGameFramework.Scripts
             Log.Debug("OnNoticeButtonClick");
         }
 
-        protected override void OnOpen(object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
             // Turning on override sorting makes this canvas use its own sorting order instead of

@@ -28,7 +28,7 @@ namespace UnityGameFramework.Scripts
         public EventTriggerControl cardTypeEventTriggerControl;
         public EventTriggerControl[] eventTriggerControlList;
         
-        public override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
 
@@ -44,7 +44,7 @@ namespace UnityGameFramework.Scripts
         }
 
 
-        public override void OnOpen(object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
         }

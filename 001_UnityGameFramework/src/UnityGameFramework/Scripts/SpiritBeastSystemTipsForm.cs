@@ -9,7 +9,7 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// Opening defers entirely to the base tips form's open behavior.
         /// </summary>
-        public override void OnOpen(object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
         }

@@ -13,11 +13,11 @@ namespace UnityGameFramework.Scripts
         public EventTriggerControl eatCoreEventTriggerControl;
 
 
-        protected override void OnInit(object userData){
+        public override void OnInit(Il2CppSystem.Object userData){
 
         }
 
-        protected override void OnOpen(object userData){
+        public override void OnOpen(Il2CppSystem.Object userData){
 
         }
 

@@ -17,11 +17,11 @@ namespace UnityGameFramework.Scripts
         public EventTriggerControl[] eventTriggerControlList;
 
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
         }
 
-        protected override void OnOpen(object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             
         }

@@ -36,7 +36,7 @@ namespace UnityGameFramework.Scripts
         public bool isPrizeClose = false;
         public bool isPrizeShow = false;
         public int gateId = -1;
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
             prizeBtn.onClick.AddListener(() =>{
@@ -85,7 +85,7 @@ namespace UnityGameFramework.Scripts
             });
         }
         
-        protected override void OnOpen(object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
             EnableInputAction();

@@ -34,13 +34,13 @@ namespace UnityGameFramework.Scripts
 
         public float tweenTime; // 动画播放结束回调的时间
 
-        protected override void OnInit(Il2CppSystem.Object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
 
 
-        protected override void OnOpen(Il2CppSystem.Object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
         }

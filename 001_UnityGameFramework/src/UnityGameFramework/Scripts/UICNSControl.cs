@@ -2,6 +2,7 @@ namespace UnityGameFramework.Scripts
 {
     using GameFramework;
     using UnityEngine;
+    using UnityGameFramework.Runtime;
 
     public class UICNSControl : MonoBehaviour
     {

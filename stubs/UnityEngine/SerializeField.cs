@@ -1,0 +1,16 @@
+// Stand-in for UnityEngine.SerializeField and HeaderAttribute (UnityEngine.CoreModule): inspector attributes, no behaviour.
+using System;
+
+namespace UnityEngine
+{
+    [AttributeUsage(AttributeTargets.Field)]
+    public sealed class SerializeField : Attribute { }
+
+    [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
+    public class HeaderAttribute : Attribute
+    {
+        public readonly string header;
+
+        public HeaderAttribute(string header) { this.header = header; }
+    }
+}

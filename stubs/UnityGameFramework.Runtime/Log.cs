@@ -1,0 +1,25 @@
+// Stand-in for UnityGameFramework.Runtime.Log (UGF): the game's log; writes each line to the console and keeps it in Lines.
+using System.Collections.Generic;
+
+namespace UnityGameFramework.Runtime
+{
+    public static class Log
+    {
+        public static readonly List<string> Lines = new List<string>();
+
+        private static void Write(string level, object message)
+        {
+            string line = level + ": " + message;
+            lock (Lines) Lines.Add(line);
+            System.Console.WriteLine("[Log] " + line);
+        }
+
+        public static void Debug(object message) => Write("Debug", message);
+
+        public static void Info(object message) => Write("Info", message);
+
+        public static void Warning(object message) => Write("Warning", message);
+
+        public static void Error(object message) => Write("Error", message);
+    }
+}
