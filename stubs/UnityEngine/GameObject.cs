@@ -14,13 +14,12 @@ namespace UnityEngine
     
         private readonly System.Collections.Generic.List<Component> m_Components = new System.Collections.Generic.List<Component>();
 
-        // Adds a new component of type T to this object and runs its Awake, as the engine does.
+        // Adds a new component of type T to this object (its Awake is left to the caller, who fills its fields first, as a prefab does).
         public T AddComponent<T>() where T : Component, new()
         {
             T component = new T();
             component.m_GameObject = this;
             m_Components.Add(component);
-            typeof(T).GetMethod("Awake", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null)?.Invoke(component, null);
             return component;
         }
 
