@@ -57,6 +57,9 @@ namespace Example
             // 001 fights.
             FightsStart.Run();
 
+            // 001 UI forms and controls.
+            UiStart.Run();
+
             Console.WriteLine("host calls: " + string.Join(", ", NativeHost.Calls));
             return 0;
         }

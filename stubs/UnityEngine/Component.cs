@@ -16,5 +16,11 @@ namespace UnityEngine
         public GameObject gameObject { get; internal set; }
 
         public Transform transform => gameObject?.transform;
+
+        // UI (issue 10): component lookup on the same game object.
+        public T GetComponent<T>() where T : Component => gameObject?.GetComponent<T>();
+
+        // No transform hierarchy is searched here, so the search covers this object only.
+        public T GetComponentInParent<T>() where T : Component => GetComponent<T>();
     }
 }
