@@ -8,7 +8,6 @@ using UnityEngine.InputSystem.Controls;
 using UnityEngine.InputSystem.LowLevel;
 using UnityEngine.InputSystem.Utilities;
 using UnityEngine.Scripting;
-using UnityEngine.InputSystem.Users;
 using InputControl = UnityEngine.InputSystem.InputControl;
 
 namespace UnityGameFramework.Scripts

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class Dictionary<TKey, TValue> : Object, IEnumerable<KeyValuePair<TKey, TValue>>
+    public class Dictionary<TKey, TValue> : Object, System.Collections.Generic.IEnumerable<KeyValuePair<TKey, TValue>>
     {
         private readonly System.Collections.Generic.Dictionary<TKey, TValue> entries;
 

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class HashSet<T> : Object, IEnumerable<T>
+    public class HashSet<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
         private readonly System.Collections.Generic.HashSet<T> items = new System.Collections.Generic.HashSet<T>();
 

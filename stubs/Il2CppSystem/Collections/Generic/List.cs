@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class List<T> : Object, IEnumerable<T>
+    public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
         private readonly System.Collections.Generic.List<T> items;
 
