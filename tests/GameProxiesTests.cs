@@ -62,5 +62,15 @@ namespace Game.Tests
             var error = Assert.Throws<Il2CppInterop.Runtime.Il2CppException>(() => new EntityData().Release());
             Assert.Contains("released twice", error.Message);
         }
+
+        [Fact]
+        public void InputControls_joined_bag_actions_bind_by_name_and_pass_the_callback_receiver()
+        {
+            IntPtr seen = IntPtr.Zero;
+            NativeHost.Register<InputControls.GameBagFormKeyboardActions>("AddCallbacks", (self, args) => { seen = args.Object<InputControls.IGameBagFormKeyboardActions>(0).Pointer; return IntPtr.Zero; });
+            var receiver = new InputControls.IGameBagFormKeyboardActions(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputControls.IGameBagFormKeyboardActions>.NativeClassPtr));
+            new InputControls.GameBagFormKeyboardActions().AddCallbacks(receiver);
+            Assert.Equal(receiver.Pointer, seen);
+        }
     }
 }
