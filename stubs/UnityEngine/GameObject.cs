@@ -11,5 +11,32 @@ namespace UnityEngine
         public GameObject(IntPtr pointer) : base(pointer) { }
 
         public GameObject() { }
-    }
+    
+        public GameObject(string name) : this() { this.name = name; EngineLoop.Objects.Add(this); }
+
+        public readonly System.Collections.Generic.List<Component> Components = new System.Collections.Generic.List<Component>();
+
+        public bool activeSelf { get; private set; } = true;
+
+        public T AddComponent<T>() where T : Component, new()
+        {
+            var component = new T { gameObject = this };
+            Components.Add(component);
+            if (activeSelf && component is MonoBehaviour behaviour) EngineLoop.Awake(behaviour);
+            return component;
+        }
+
+        public T GetComponent<T>() where T : class
+        {
+            foreach (Component component in Components) if (component is T found) return found;
+            return null;
+        }
+
+        public void SetActive(bool value)
+        {
+            bool wasActive = activeSelf;
+            activeSelf = value;
+            if (!wasActive && value) foreach (Component component in Components.ToArray()) if (component is MonoBehaviour behaviour) EngineLoop.Awake(behaviour);
+        }
+}
 }

@@ -1,7 +1,6 @@
 using Cysharp.Threading.Tasks;
 using GameFramework;
 using GameFramework.Event;
-using Luban;
 using Steamworks;
 using System.Collections.Generic;
 using UnityEngine;

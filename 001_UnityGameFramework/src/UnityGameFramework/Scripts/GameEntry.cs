@@ -2,8 +2,7 @@ namespace UnityGameFramework.Scripts
 {
     /// <summary>
     /// Static access point for the framework's components and the game's own managers. Every
-    /// property has a private setter and no member here assigns one, so each stays null until code
-    /// elsewhere in this class fills it; reading one earlier gives null.
+    /// property has a private setter; Start fills them, so reading one earlier gives null.
     /// </summary>
     public class GameEntry : UnityEngine.MonoBehaviour
     {
@@ -77,5 +76,40 @@ namespace UnityGameFramework.Scripts
         /// manager of interface instances.
         /// </summary>
         public static UIInstanceMgrComponent UIInstanceMgr { get; private set; }
+
+        /// <summary>
+        /// Fills the properties from UGF's component registry, which every component joined in its Awake.
+        /// </summary>
+        private void Start()
+        {
+            Base = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.BaseComponent>();
+            Config = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.ConfigComponent>();
+            DataNode = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.DataNodeComponent>();
+            DataTable = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.DataTableComponent>();
+            Debugger = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.DebuggerComponent>();
+            Download = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.DownloadComponent>();
+            Entity = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.EntityComponent>();
+            Event = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.EventComponent>();
+            FileSystem = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.FileSystemComponent>();
+            Fsm = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.FsmComponent>();
+            Localization = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.LocalizationComponent>();
+            Network = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.NetworkComponent>();
+            ObjectPool = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.ObjectPoolComponent>();
+            Procedure = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.ProcedureComponent>();
+            Resource = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.ResourceComponent>();
+            Scene = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.SceneComponent>();
+            Setting = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.SettingComponent>();
+            Sound = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.SoundComponent>();
+            UI = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.UIComponent>();
+            WebRequest = UnityGameFramework.Runtime.GameEntry.GetComponent<UnityGameFramework.Runtime.WebRequestComponent>();
+            BuiltinData = UnityGameFramework.Runtime.GameEntry.GetComponent<BuiltinDataComponent>();
+            LubanTable = UnityGameFramework.Runtime.GameEntry.GetComponent<LubanTableComponent>();
+            InputMgr = UnityGameFramework.Runtime.GameEntry.GetComponent<InputMgrComponent>();
+            GameMgr = UnityGameFramework.Runtime.GameEntry.GetComponent<GameMgrComponent>();
+            RecordMgr = UnityGameFramework.Runtime.GameEntry.GetComponent<RecordMgrComponent>();
+            AchievementMgr = UnityGameFramework.Runtime.GameEntry.GetComponent<AchievementMgrComponent>();
+            CameraAction = UnityGameFramework.Runtime.GameEntry.GetComponent<CameraActionComponent>();
+            UIInstanceMgr = UnityGameFramework.Runtime.GameEntry.GetComponent<UIInstanceMgrComponent>();
+        }
     }
 }

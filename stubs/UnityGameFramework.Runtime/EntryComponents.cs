@@ -1,0 +1,132 @@
+// Stand-in for the UGF scene components that GameEntry names and the start group does not drive (UnityGameFramework.Runtime.*Component): they join the component registry in Awake.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityGameFramework.Runtime
+{
+    public class BaseComponent : GameFrameworkComponent
+    {
+        static BaseComponent() => Il2CppClassPointerStore<BaseComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "BaseComponent");
+
+        public BaseComponent(IntPtr pointer) : base(pointer) { }
+
+        public BaseComponent() { }
+    }
+
+    public class ConfigComponent : GameFrameworkComponent
+    {
+        static ConfigComponent() => Il2CppClassPointerStore<ConfigComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "ConfigComponent");
+
+        public ConfigComponent(IntPtr pointer) : base(pointer) { }
+
+        public ConfigComponent() { }
+    }
+
+    public class DataNodeComponent : GameFrameworkComponent
+    {
+        static DataNodeComponent() => Il2CppClassPointerStore<DataNodeComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "DataNodeComponent");
+
+        public DataNodeComponent(IntPtr pointer) : base(pointer) { }
+
+        public DataNodeComponent() { }
+    }
+
+    public class DataTableComponent : GameFrameworkComponent
+    {
+        static DataTableComponent() => Il2CppClassPointerStore<DataTableComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "DataTableComponent");
+
+        public DataTableComponent(IntPtr pointer) : base(pointer) { }
+
+        public DataTableComponent() { }
+    }
+
+    public class DebuggerComponent : GameFrameworkComponent
+    {
+        static DebuggerComponent() => Il2CppClassPointerStore<DebuggerComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "DebuggerComponent");
+
+        public DebuggerComponent(IntPtr pointer) : base(pointer) { }
+
+        public DebuggerComponent() { }
+    }
+
+    public class DownloadComponent : GameFrameworkComponent
+    {
+        static DownloadComponent() => Il2CppClassPointerStore<DownloadComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "DownloadComponent");
+
+        public DownloadComponent(IntPtr pointer) : base(pointer) { }
+
+        public DownloadComponent() { }
+    }
+
+    public class FileSystemComponent : GameFrameworkComponent
+    {
+        static FileSystemComponent() => Il2CppClassPointerStore<FileSystemComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "FileSystemComponent");
+
+        public FileSystemComponent(IntPtr pointer) : base(pointer) { }
+
+        public FileSystemComponent() { }
+    }
+
+    public class LocalizationComponent : GameFrameworkComponent
+    {
+        static LocalizationComponent() => Il2CppClassPointerStore<LocalizationComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "LocalizationComponent");
+
+        public LocalizationComponent(IntPtr pointer) : base(pointer) { }
+
+        public LocalizationComponent() { }
+    }
+
+    public class NetworkComponent : GameFrameworkComponent
+    {
+        static NetworkComponent() => Il2CppClassPointerStore<NetworkComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "NetworkComponent");
+
+        public NetworkComponent(IntPtr pointer) : base(pointer) { }
+
+        public NetworkComponent() { }
+    }
+
+    public class ObjectPoolComponent : GameFrameworkComponent
+    {
+        static ObjectPoolComponent() => Il2CppClassPointerStore<ObjectPoolComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "ObjectPoolComponent");
+
+        public ObjectPoolComponent(IntPtr pointer) : base(pointer) { }
+
+        public ObjectPoolComponent() { }
+    }
+
+    public class ResourceComponent : GameFrameworkComponent
+    {
+        static ResourceComponent() => Il2CppClassPointerStore<ResourceComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "ResourceComponent");
+
+        public ResourceComponent(IntPtr pointer) : base(pointer) { }
+
+        public ResourceComponent() { }
+    }
+
+    public class SceneComponent : GameFrameworkComponent
+    {
+        static SceneComponent() => Il2CppClassPointerStore<SceneComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "SceneComponent");
+
+        public SceneComponent(IntPtr pointer) : base(pointer) { }
+
+        public SceneComponent() { }
+    }
+
+    public class SettingComponent : GameFrameworkComponent
+    {
+        static SettingComponent() => Il2CppClassPointerStore<SettingComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "SettingComponent");
+
+        public SettingComponent(IntPtr pointer) : base(pointer) { }
+
+        public SettingComponent() { }
+    }
+
+    public class WebRequestComponent : GameFrameworkComponent
+    {
+        static WebRequestComponent() => Il2CppClassPointerStore<WebRequestComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "WebRequestComponent");
+
+        public WebRequestComponent(IntPtr pointer) : base(pointer) { }
+
+        public WebRequestComponent() { }
+    }
+}

@@ -1,0 +1,113 @@
+// Stand-in for UnityGameFramework.Runtime.ProcedureComponent (UGF): runs the scene's procedures as an FSM over
+// GameFramework's procedure types (part 005): creates the available procedures by type name, calls their OnInit,
+// enters the entrance procedure, calls the current one's OnUpdate each frame, and changes state when a procedure asks.
+using System;
+using System.Collections.Generic;
+using GameFramework.Fsm;
+using GameFramework.Procedure;
+using Il2CppInterop.Host;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace UnityGameFramework.Runtime
+{
+    public class ProcedureComponent : GameFrameworkComponent
+    {
+        static ProcedureComponent() => Il2CppClassPointerStore<ProcedureComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "ProcedureComponent");
+
+        public ProcedureComponent(IntPtr pointer) : base(pointer) { }
+
+        public ProcedureComponent() { }
+
+        // GameFramework's FsmState<T> methods the FSM calls, by token, as the proxy does.
+        private const int OnUpdateToken = 100666716, OnLeaveToken = 100666717;
+
+        private static readonly Dictionary<IntPtr, ProcedureComponent> byFsm = new Dictionary<IntPtr, ProcedureComponent>();
+
+        /// <summary>Set in the scene (the inspector): the procedures' full type names and the entrance's.</summary>
+        public string[] m_AvailableProcedureTypeNames = Array.Empty<string>();
+
+        public string m_EntranceProcedureTypeName;
+
+        private readonly List<ProcedureBase> procedures = new List<ProcedureBase>();
+
+        public IFsm<IProcedureManager> Fsm { get; private set; }
+
+        public ProcedureBase CurrentProcedure { get; private set; }
+
+        public float CurrentProcedureTime { get; private set; }
+
+        public ProcedureBase GetProcedure(Type type) => procedures.Find(type.IsInstanceOfType);
+
+        public T GetProcedure<T>() where T : ProcedureBase => (T)GetProcedure(typeof(T));
+
+        public bool HasProcedure<T>() where T : ProcedureBase => GetProcedure(typeof(T)) != null;
+
+        /// <summary>The FSM whose native handle the game's FsmState.ChangeState received.</summary>
+        public static ProcedureComponent FromFsm(IFsm<IProcedureManager> fsm) => fsm != null && byFsm.TryGetValue(fsm.Pointer, out ProcedureComponent component) ? component : null;
+
+        private void Start()
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(IFsm<IProcedureManager>).TypeHandle);
+            Fsm = new IFsm<IProcedureManager>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IFsm<IProcedureManager>>.NativeClassPtr));
+            byFsm[Fsm.Pointer] = this;
+            foreach (string typeName in m_AvailableProcedureTypeNames)
+            {
+                Type type = typeof(ProcedureComponent).Assembly.GetType(typeName);
+                if (type == null)
+                {
+                    Console.Error.WriteLine("Can not find procedure type '" + typeName + "'.");
+                    return;
+                }
+                procedures.Add((ProcedureBase)Activator.CreateInstance(type));
+            }
+            ProcedureBase entrance = procedures.Find(p => p.GetType().FullName == m_EntranceProcedureTypeName);
+            if (entrance == null)
+            {
+                Console.Error.WriteLine("Entrance procedure is invalid.");
+                return;
+            }
+            foreach (ProcedureBase procedure in procedures) procedure.OnInit(Fsm);
+            Enter(entrance);
+        }
+
+        private void Update()
+        {
+            if (CurrentProcedure == null) return;
+            CurrentProcedureTime += 1f / 60f;
+            CallState(CurrentProcedure, OnUpdateToken, Fsm, 1f / 60f, 1f / 60f);
+        }
+
+        /// <summary>Leaves the current procedure and enters the one of the native type given (FsmState.ChangeState's job).</summary>
+        public void ChangeState(Il2CppSystem.Type stateType)
+        {
+            IntPtr stateClass = IL2CPP.il2cpp_class_from_type(stateType.TypeHandle.value);
+            ProcedureBase next = procedures.Find(p => NativeHost.IsSubclass(NativeHost.ClassOfObject(p.Pointer), NativeHost.Class(stateClass)));
+            if (next == null) throw new InvalidOperationException("FSM can not change state to '" + stateType + "' which is not exist.");
+            CallState(CurrentProcedure, OnLeaveToken, Fsm, false);
+            Enter(next);
+        }
+
+        private void Enter(ProcedureBase procedure)
+        {
+            CurrentProcedure = procedure;
+            CurrentProcedureTime = 0f;
+            procedure.OnEnter(Fsm);
+        }
+
+        private static void CallState(ProcedureBase state, int token, params object[] arguments)
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FsmState<IProcedureManager>>.NativeClassPtr, token);
+            NativeHost.Call(IL2CPP.il2cpp_object_get_virtual_method(state.Pointer, method), state.Pointer, typeof(void), arguments);
+        }
+    }
+
+    public class FsmComponent : GameFrameworkComponent
+    {
+        static FsmComponent() => Il2CppClassPointerStore<FsmComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "FsmComponent");
+
+        public FsmComponent(IntPtr pointer) : base(pointer) { }
+
+        public FsmComponent() { }
+    }
+}
