@@ -53,7 +53,8 @@ namespace UnityGameFramework.Runtime
             byFsm[Fsm.Pointer] = this;
             foreach (string typeName in m_AvailableProcedureTypeNames)
             {
-                Type type = typeof(ProcedureComponent).Assembly.GetType(typeName);
+                Type type = null;
+                foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies()) type ??= assembly.GetType(typeName);
                 if (type == null)
                 {
                     Console.Error.WriteLine("Can not find procedure type '" + typeName + "'.");
@@ -82,7 +83,7 @@ namespace UnityGameFramework.Runtime
         public void ChangeState(Il2CppSystem.Type stateType)
         {
             IntPtr stateClass = IL2CPP.il2cpp_class_from_type(stateType.TypeHandle.value);
-            ProcedureBase next = procedures.Find(p => NativeHost.IsSubclass(NativeHost.ClassOfObject(p.Pointer), NativeHost.Class(stateClass)));
+            ProcedureBase next = procedures.Find(p => NativeHost.ClassOfObject(p.Pointer).Handle == stateClass);
             if (next == null) throw new InvalidOperationException("FSM can not change state to '" + stateType + "' which is not exist.");
             CallState(CurrentProcedure, OnLeaveToken, Fsm, false);
             Enter(next);

@@ -1,6 +1,5 @@
 using GameFramework;
 using GameFramework.Event;
-using HotFix;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 
