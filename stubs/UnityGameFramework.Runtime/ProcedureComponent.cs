@@ -19,8 +19,8 @@ namespace UnityGameFramework.Runtime
 
         public ProcedureComponent() { }
 
-        // GameFramework's FsmState<T> methods the FSM calls, by token, as the proxy does.
-        private const int OnUpdateToken = 100666716, OnLeaveToken = 100666717;
+        // GameFramework ProcedureBase's OnUpdate and OnLeave, which its proxy binds but does not expose: the FSM calls them by token.
+        private const int OnUpdateToken = 100666038, OnLeaveToken = 100666039;
 
         private static readonly Dictionary<IntPtr, ProcedureComponent> byFsm = new Dictionary<IntPtr, ProcedureComponent>();
 
@@ -98,7 +98,7 @@ namespace UnityGameFramework.Runtime
 
         private static void CallState(ProcedureBase state, int token, params object[] arguments)
         {
-            IntPtr method = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FsmState<IProcedureManager>>.NativeClassPtr, token);
+            IntPtr method = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProcedureBase>.NativeClassPtr, token);
             NativeHost.Call(IL2CPP.il2cpp_object_get_virtual_method(state.Pointer, method), state.Pointer, typeof(void), arguments);
         }
     }

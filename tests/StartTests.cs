@@ -1,0 +1,102 @@
+// Tests of the start: the launch scene's components joining UGF's registry in Awake (what GameEntry.Start reads)
+// and the procedure FSM over GameFramework's procedure proxies (part 005), on the stand-in host.
+using System;
+using System.Collections.Generic;
+using GameFramework.Fsm;
+using GameFramework.Procedure;
+using Il2CppInterop.Host;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using UnityGameFramework.Runtime;
+using UnityGameFramework.Scripts;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class StartTestLaunch : ProcedureBase
+    {
+        static StartTestLaunch() => Il2CppClassPointerStore<StartTestLaunch>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Tests.dll", "Game.Tests", "StartTestLaunch");
+
+        public StartTestLaunch() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StartTestLaunch>.NativeClassPtr)) { }
+
+        public StartTestLaunch(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class StartTestMain : ProcedureBase
+    {
+        static StartTestMain() => Il2CppClassPointerStore<StartTestMain>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Tests.dll", "Game.Tests", "StartTestMain");
+
+        public StartTestMain() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StartTestMain>.NativeClassPtr)) { }
+
+        public StartTestMain(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class StartTests
+    {
+        private static readonly IntPtr OnEnter = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProcedureBase>.NativeClassPtr, 100666037);
+        private static readonly IntPtr OnUpdate = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProcedureBase>.NativeClassPtr, 100666038);
+
+        static StartTests()
+        {
+            // The host's part: FsmState.ChangeState(fsm, type) hands the change to the FSM that owns fsm.
+            NativeHost.Register<FsmState<IProcedureManager>>(100666720, (self, args) =>
+            {
+                ProcedureComponent.FromFsm(args.Object<IFsm<IProcedureManager>>(0)).ChangeState(args.Object<Il2CppSystem.Type>(1));
+                return IntPtr.Zero;
+            });
+        }
+
+        private static Il2CppSystem.Type TypeOf<T>() => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        private static ProcedureComponent Procedures(params Type[] available)
+        {
+            var scene = new GameObject("GameFramework");
+            ProcedureComponent component = scene.AddComponent<ProcedureComponent>();
+            component.m_AvailableProcedureTypeNames = Array.ConvertAll(available, t => t.FullName);
+            component.m_EntranceProcedureTypeName = available[0].FullName;
+            EngineLoop.Frame(scene);
+            return component;
+        }
+
+        [Fact]
+        public void GameComponentsJoinTheRegistryInAwakeForGameEntryToFind()
+        {
+            UnityGameFramework.Runtime.GameEntry.Shutdown();
+            var scene = new GameObject("GameFramework");
+            AchievementMgrComponent achievements = scene.AddComponent<AchievementMgrComponent>();
+            scene.AddComponent<BuiltinDataComponent>();
+
+            Assert.Same(achievements, UnityGameFramework.Runtime.GameEntry.GetComponent<AchievementMgrComponent>());
+            Assert.NotNull(UnityGameFramework.Runtime.GameEntry.GetComponent<BuiltinDataComponent>());
+        }
+
+        [Fact]
+        public void ProcedureFsmEntersTheEntranceAndChangesStateWhenTheProcedureAsks()
+        {
+            var entered = new List<string>();
+            NativeHost.Override(Il2CppClassPointerStore<StartTestLaunch>.NativeClassPtr, OnEnter, (self, args) => { entered.Add("launch"); return IntPtr.Zero; });
+            NativeHost.Override(Il2CppClassPointerStore<StartTestMain>.NativeClassPtr, OnEnter, (self, args) => { entered.Add("main"); return IntPtr.Zero; });
+            // The launch procedure's native OnUpdate asks for the main procedure, as the game's launch does when it is done.
+            NativeHost.Override(Il2CppClassPointerStore<StartTestLaunch>.NativeClassPtr, OnUpdate, (self, args) =>
+            {
+                new StartTestLaunch(self).ChangeState(args.Object<IFsm<IProcedureManager>>(0), TypeOf<StartTestMain>());
+                return IntPtr.Zero;
+            });
+
+            ProcedureComponent component = Procedures(typeof(StartTestLaunch), typeof(StartTestMain));
+
+            Assert.Equal(new[] { "launch", "main" }, entered);
+            Assert.IsType<StartTestMain>(component.CurrentProcedure);
+        }
+
+        [Fact]
+        public void ChangingToAProcedureTheFsmDoesNotHoldComesBackAsIl2CppException()
+        {
+            ProcedureComponent component = Procedures(typeof(StartTestMain));
+
+            var thrown = Assert.Throws<Il2CppException>(() => component.CurrentProcedure.ChangeState(component.Fsm, TypeOf<StartTestLaunch>()));
+            Assert.Contains("not exist", thrown.Message);
+            Assert.IsType<StartTestMain>(component.CurrentProcedure);
+        }
+    }
+}
