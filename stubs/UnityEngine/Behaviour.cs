@@ -11,7 +11,7 @@ namespace UnityEngine
         public Behaviour(IntPtr pointer) : base(pointer) { }
 
         public Behaviour() { }
-    
+
         public bool enabled { get; set; } = true;
-}
+    }
 }

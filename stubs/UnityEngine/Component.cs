@@ -11,9 +11,9 @@ namespace UnityEngine
         public Component(IntPtr pointer) : base(pointer) { }
 
         public Component() { }
-    
+
         public GameObject gameObject { get; internal set; }
 
-        public T GetComponent<T>() where T : class => gameObject?.GetComponent<T>();
-}
+        public T GetComponent<T>() => gameObject == null ? default : gameObject.GetComponent<T>();
+    }
 }

@@ -9,19 +9,19 @@ namespace UnityEngine
 {
     public static class EngineLoop
     {
-        public static readonly List<GameObject> Objects = new List<GameObject>();
-
         private static readonly HashSet<MonoBehaviour> awoken = new HashSet<MonoBehaviour>();
 
         private static readonly HashSet<MonoBehaviour> started = new HashSet<MonoBehaviour>();
 
         public static int FrameCount { get; private set; }
 
-        public static void Awake(MonoBehaviour behaviour)
+        /// <summary>Awake, then OnEnable if enabled, the first time only; false when it was already awake.</summary>
+        public static bool Awake(MonoBehaviour behaviour)
         {
-            if (!awoken.Add(behaviour)) return;
+            if (!awoken.Add(behaviour)) return false;
             Message(behaviour, "Awake");
             if (behaviour.enabled) Message(behaviour, "OnEnable");
+            return true;
         }
 
         /// <summary>Runs one frame over the given objects: Start for components not started yet, then Update.</summary>

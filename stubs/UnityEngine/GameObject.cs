@@ -11,32 +11,39 @@ namespace UnityEngine
         public GameObject(IntPtr pointer) : base(pointer) { }
 
         public GameObject() { }
-    
-        public GameObject(string name) : this() { this.name = name; EngineLoop.Objects.Add(this); }
+
+        public GameObject(string name) : this() { this.name = name; }
 
         public readonly System.Collections.Generic.List<Component> Components = new System.Collections.Generic.List<Component>();
 
         public bool activeSelf { get; private set; } = true;
 
-        public T AddComponent<T>() where T : Component, new()
+        public T AddComponent<T>() where T : Component
         {
-            var component = new T { gameObject = this };
+            T component = Activator.CreateInstance<T>();
+            component.gameObject = this;
             Components.Add(component);
             if (activeSelf && component is MonoBehaviour behaviour) EngineLoop.Awake(behaviour);
             return component;
         }
 
-        public T GetComponent<T>() where T : class
+        public T GetComponent<T>()
         {
             foreach (Component component in Components) if (component is T found) return found;
-            return null;
+            return default;
         }
 
         public void SetActive(bool value)
         {
             bool wasActive = activeSelf;
             activeSelf = value;
-            if (!wasActive && value) foreach (Component component in Components.ToArray()) if (component is MonoBehaviour behaviour) EngineLoop.Awake(behaviour);
+            if (wasActive == value) return;
+            foreach (Component component in Components.ToArray())
+                if (component is MonoBehaviour behaviour)
+                {
+                    if (!value) { if (behaviour.enabled) EngineLoop.Message(behaviour, "OnDisable"); }
+                    else if (!EngineLoop.Awake(behaviour) && behaviour.enabled) EngineLoop.Message(behaviour, "OnEnable");
+                }
         }
-}
+    }
 }

@@ -11,7 +11,7 @@ namespace UnityEngine
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() { }
-    
+
         public string name { get; set; }
-}
+    }
 }

@@ -11,8 +11,8 @@ namespace UnityGameFramework.Runtime
         public GameFrameworkComponent(IntPtr pointer) : base(pointer) { }
 
         public GameFrameworkComponent() { }
-    
+
         /// <summary>Every framework component joins UGF's component registry when it wakes, as UGF's does.</summary>
         protected virtual void Awake() => GameEntry.RegisterComponent(this);
-}
+    }
 }
