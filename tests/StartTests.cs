@@ -1,12 +1,14 @@
-// Tests of the start: the launch scene's components joining UGF's registry in Awake (what GameEntry.Start reads)
-// and the procedure FSM over GameFramework's procedure proxies (part 005), on the stand-in host.
+// Tests of the start: the launch scene's components joining UGF's registry in Awake (what GameEntry.Start reads),
+// the procedure FSM over GameFramework's procedure proxies (part 005), and the setting form's head toggle control.
 using System;
 using System.Collections.Generic;
 using GameFramework.Fsm;
 using GameFramework.Procedure;
 using Il2CppInterop.Host;
 using Il2CppInterop.Runtime;
+using TMPro;
 using UnityEngine;
+using UnityEngine.UI;
 using UnityGameFramework.Runtime;
 using UnityGameFramework.Scripts;
 using Xunit;
@@ -97,6 +99,46 @@ namespace Game.Tests
             var thrown = Assert.Throws<Il2CppException>(() => component.CurrentProcedure.ChangeState(component.Fsm, TypeOf<StartTestLaunch>()));
             Assert.Contains("not exist", thrown.Message);
             Assert.IsType<StartTestMain>(component.CurrentProcedure);
+        }
+
+        [Fact]
+        public void HeadToggleSavesTheChosenHeadAndShowsItsColour()
+        {
+            var control = new GameObject("HeadSetting");
+            control.SetActive(false);
+            SettingToggleHeadControl head = control.AddComponent<SettingToggleHeadControl>();
+            ToggleGroup group = control.AddComponent<ToggleGroup>();
+            head.colorList = new[] { new Color(1, 0, 0, 1), new Color(0, 1, 0, 1), new Color(0, 0, 1, 1), new Color(1, 1, 0, 1) };
+            for (int i = 1; i <= 4; i++)
+            {
+                var item = new GameObject("Head" + i);
+                item.transform.SetParent(control.transform);
+                Toggle toggle = item.AddComponent<Toggle>();
+                toggle.image = item.AddComponent<Image>();
+                toggle.group = group;
+            }
+            var show = new GameObject("HeadShow");
+            show.AddComponent<Animator>();
+            foreach (string part in new[] { "Image", "lowGround" })
+            {
+                var child = new GameObject(part);
+                child.transform.SetParent(show.transform);
+                child.AddComponent<Image>();
+            }
+            head.headShow = show.transform;
+            head.headToggle = new GameObject("HeadTab").AddComponent<Toggle>();
+            head.showName = new GameObject("Name").AddComponent<TextMeshProUGUI>();
+
+            control.SetActive(true);
+            Assert.Equal(head.colorList[3], head.showName.color);
+
+            control.transform.Find("Head2").GetComponent<Toggle>().isOn = true;
+            head.headToggle.isOn = true;
+
+            Assert.Equal(1, SavedData.GetInt("HeadIdx", 3));
+            Assert.Equal(head.colorList[1], head.showName.color);
+            Assert.Equal(new Color(0, 1, 0, 0.53f), show.transform.Find("lowGround").GetComponent<Image>().color);
+            Assert.Equal(1, show.GetComponent<Animator>().GetInteger("Idx"));
         }
     }
 }

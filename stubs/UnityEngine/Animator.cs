@@ -11,5 +11,11 @@ namespace UnityEngine
         public Animator(IntPtr pointer) : base(pointer) { }
 
         public Animator() { }
+
+        private readonly System.Collections.Generic.Dictionary<string, int> integers = new System.Collections.Generic.Dictionary<string, int>();
+
+        public void SetInteger(string name, int value) => integers[name] = value;
+
+        public int GetInteger(string name) => integers.TryGetValue(name, out int value) ? value : 0;
     }
 }

@@ -15,5 +15,19 @@ namespace UnityEngine
         public GameObject gameObject { get; internal set; }
 
         public T GetComponent<T>() => gameObject == null ? default : gameObject.GetComponent<T>();
+
+        public Transform transform => gameObject?.transform;
+
+        public new string name { get => gameObject?.name; set { if (gameObject != null) gameObject.name = value; } }
+
+        /// <summary>This object's component, else the first one found depth-first among its active children.</summary>
+        public T GetComponentInChildren<T>()
+        {
+            T found = GetComponent<T>();
+            if (found != null) return found;
+            foreach (Transform child in transform.Children)
+                if (child.gameObject.activeSelf && (found = child.GetComponentInChildren<T>()) != null) return found;
+            return default;
+        }
     }
 }

@@ -45,5 +45,9 @@ namespace UnityEngine
                     else if (!EngineLoop.Awake(behaviour) && behaviour.enabled) EngineLoop.Message(behaviour, "OnEnable");
                 }
         }
+
+        private Transform m_Transform;
+
+        public Transform transform => m_Transform ??= AddComponent<Transform>();
     }
 }

@@ -11,5 +11,28 @@ namespace UnityEngine
         public Transform(IntPtr pointer) : base(pointer) { }
 
         public Transform() { }
+
+        public Transform parent { get; private set; }
+
+        internal readonly System.Collections.Generic.List<Transform> Children = new System.Collections.Generic.List<Transform>();
+
+        public void SetParent(Transform p)
+        {
+            parent?.Children.Remove(this);
+            parent = p;
+            p?.Children.Add(this);
+        }
+
+        /// <summary>The child of that name (a path "a/b" goes down level by level), else null.</summary>
+        public Transform Find(string n)
+        {
+            Transform current = this;
+            foreach (string part in n.Split('/'))
+            {
+                current = current.Children.Find(child => child.name == part);
+                if (current == null) return null;
+            }
+            return current;
+        }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Events.UnityEventBase and UnityEvent (UnityEngine.CoreModule): persistent event lists of UI controls.
+// Stand-in for UnityEngine.Events.UnityEventBase, UnityEvent and UnityEvent<T0> (UnityEngine.CoreModule): event lists of UI controls.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -20,5 +20,24 @@ namespace UnityEngine.Events
         public UnityEvent(IntPtr pointer) : base(pointer) { }
 
         public UnityEvent() { }
+    }
+
+    /// <summary>An event with one argument: listeners are called in the order they were added.</summary>
+    public class UnityEvent<T0> : UnityEventBase
+    {
+        public UnityEvent(IntPtr pointer) : base(pointer) { }
+
+        public UnityEvent() { }
+
+        private readonly System.Collections.Generic.List<System.Action<T0>> listeners = new System.Collections.Generic.List<System.Action<T0>>();
+
+        public void AddListener(System.Action<T0> call) => listeners.Add(call);
+
+        public void RemoveAllListeners() => listeners.Clear();
+
+        public void Invoke(T0 arg0)
+        {
+            foreach (System.Action<T0> call in listeners.ToArray()) call(arg0);
+        }
     }
 }

@@ -11,6 +11,8 @@ namespace UnityEngine.UI
         public Graphic(IntPtr pointer) : base(pointer) { }
 
         public Graphic() { }
+
+        public virtual Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
     }
 
     public class MaskableGraphic : Graphic

@@ -15,5 +15,8 @@ namespace UnityEngine.UI
         public virtual void OnPointerUp(UnityEngine.EventSystems.PointerEventData eventData) { }
 
         public virtual void OnPointerEnter(UnityEngine.EventSystems.PointerEventData eventData) { }
+
+        /// <summary>The control's target graphic when it is an Image (set in the scene).</summary>
+        public Image image { get; set; }
     }
 }
