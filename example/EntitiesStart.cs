@@ -24,7 +24,8 @@ namespace Example
             });
             int before = NativeHost.Calls.Count;
 
-            var entityComponent = new UnityEngine.GameObject("Entity").AddComponent<EntityComponent>();
+            // The started scene's entity component (GameStart), as the game's code finds it.
+            var entityComponent = UnityGameFramework.Runtime.GameEntry.GetComponent<EntityComponent>() ?? new UnityEngine.GameObject("Entity").AddComponent<EntityComponent>();
             entityComponent.AddEntityGroup("Card", 60f, 16, 60f, 0);
             var firstData = new CardBagEntityData { BagCardIdList = new System.Collections.Generic.List<int> { 1001 } };
             entityComponent.ShowEntity<EntityLogicWithData>(1, "Card_1001", "Card", firstData);

@@ -45,6 +45,9 @@ namespace Example
             // 002 URP, 003 InputSystem, 008 UniTask.
             InputUniTaskStart.Run();
 
+            // 001 the game's start: the launch scene with UGF's and the game's components.
+            GameStart.Run();
+
             // 001 config tables (Luban) read through ByteBuf.
             ConfigTablesStart.Run();
 

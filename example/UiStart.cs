@@ -20,7 +20,8 @@ namespace Example
                 menu.starBtn = new Button(); menu.recordBtn = new Button(); menu.optionsBtn = new Button();
                 menu.aboutBtn = new Button(); menu.exitBtn = new Button(); menu.noticeBtn = new Button();
             });
-            var ui = new GameObject().AddComponent<UIComponent>();
+            // The started scene's UI component (GameStart), as the game's code finds it.
+            var ui = UnityGameFramework.Runtime.GameEntry.GetComponent<UIComponent>() ?? new GameObject().AddComponent<UIComponent>();
             ui.AddUIGroup("Default");
 
             int serialId = ui.OpenUIForm("MenuForm", "Default");
@@ -32,11 +33,13 @@ namespace Example
             menuForm.starBtn.onClick.Invoke();
             Console.WriteLine("UI: start button click ran: " + string.Join(", ", Log.Lines.GetRange(logged, Log.Lines.Count - logged)));
 
+            // As a prefab is instantiated: its fields are filled before the object becomes active and Awake runs.
             var toggleObject = new GameObject();
+            toggleObject.SetActive(false);
             var toggle = toggleObject.AddComponent<Toggle>();
             PlayToggleControl control = toggleObject.AddComponent<PlayToggleControl>();
             control.showToggle = toggle;
-            typeof(PlayToggleControl).GetMethod("Awake", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, null);
+            toggleObject.SetActive(true);
             control.onClickCallback = index => Console.WriteLine("UI: play toggle reported index " + index);
             control.OnClickBagToggle();
 

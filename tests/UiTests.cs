@@ -51,9 +51,10 @@ namespace Game.Tests
         public void ToggleValueChangeReachesTheOwner()
         {
             var owner = new GameObject();
+            owner.SetActive(false);
             var control = owner.AddComponent<PlayToggleControl>();
             control.showToggle = owner.AddComponent<Toggle>();
-            typeof(PlayToggleControl).GetMethod("Awake", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, null);
+            owner.SetActive(true);
             int reported = -1;
             control.onClickCallback = index => reported = index;
             control.showToggle.isOn = true;

@@ -12,15 +12,33 @@ namespace UnityEngine
 
         public Component() { }
 
-        // Entities (issue 8): the game object this component is attached to.
         public GameObject gameObject { get; internal set; }
 
         public Transform transform => gameObject?.transform;
 
-        // UI (issue 10): component lookup on the same game object.
-        public T GetComponent<T>() where T : Component => gameObject?.GetComponent<T>();
+        public new string name { get => gameObject?.name; set { if (gameObject != null) gameObject.name = value; } }
 
-        // No transform hierarchy is searched here, so the search covers this object only.
-        public T GetComponentInParent<T>() where T : Component => GetComponent<T>();
+        public T GetComponent<T>() => gameObject == null ? default : gameObject.GetComponent<T>();
+
+        /// <summary>This object's component, else the first one found depth-first among its active children.</summary>
+        public T GetComponentInChildren<T>()
+        {
+            T found = GetComponent<T>();
+            if (found != null) return found;
+            foreach (Transform child in transform.Children)
+                if (child.gameObject.activeSelf && (found = child.GetComponentInChildren<T>()) != null) return found;
+            return default;
+        }
+
+        /// <summary>This object's component, else the nearest parent's.</summary>
+        public T GetComponentInParent<T>()
+        {
+            for (Transform t = transform; t != null; t = t.parent)
+            {
+                T found = t.GetComponent<T>();
+                if (found != null) return found;
+            }
+            return default;
+        }
     }
 }

@@ -12,35 +12,44 @@ namespace UnityEngine
 
         public GameObject() { }
 
-        // Entities (issue 8): the components a game object holds, its transform and active flag.
-        private readonly System.Collections.Generic.List<Component> m_Components = new System.Collections.Generic.List<Component>();
-        private Transform m_Transform;
+        public GameObject(string name) : this() { this.name = name; }
 
-        public string name { get; set; }
-
-        public GameObject(string name) { this.name = name; }
-
-        public Transform transform => m_Transform ??= AddComponent<Transform>();
+        public readonly System.Collections.Generic.List<Component> Components = new System.Collections.Generic.List<Component>();
 
         public bool activeSelf { get; private set; } = true;
 
-        public void SetActive(bool value) => activeSelf = value;
-
-        public T AddComponent<T>() where T : Component, new() => (T)AddComponent(typeof(T));
+        public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
 
         public Component AddComponent(Type componentType)
         {
             var component = (Component)Activator.CreateInstance(componentType);
             component.gameObject = this;
-            m_Components.Add(component);
+            Components.Add(component);
+            if (activeSelf && component is MonoBehaviour behaviour) EngineLoop.Awake(behaviour);
             return component;
         }
 
-        public T GetComponent<T>() where T : Component
+        public T GetComponent<T>()
         {
-            foreach (var component in m_Components)
-                if (component is T found) return found;
-            return null;
+            foreach (Component component in Components) if (component is T found) return found;
+            return default;
         }
+
+        public void SetActive(bool value)
+        {
+            bool wasActive = activeSelf;
+            activeSelf = value;
+            if (wasActive == value) return;
+            foreach (Component component in Components.ToArray())
+                if (component is MonoBehaviour behaviour)
+                {
+                    if (!value) { if (behaviour.enabled) EngineLoop.Message(behaviour, "OnDisable"); }
+                    else if (!EngineLoop.Awake(behaviour) && behaviour.enabled) EngineLoop.Message(behaviour, "OnEnable");
+                }
+        }
+
+        private Transform m_Transform;
+
+        public Transform transform => m_Transform ??= AddComponent<Transform>();
     }
 }

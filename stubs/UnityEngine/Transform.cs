@@ -12,9 +12,9 @@ namespace UnityEngine
 
         public Transform() { }
 
-        // Entities (issue 8): the hierarchy (parent and children) and position.
         private Transform m_Parent;
-        private readonly System.Collections.Generic.List<Transform> m_Children = new System.Collections.Generic.List<Transform>();
+
+        internal readonly System.Collections.Generic.List<Transform> Children = new System.Collections.Generic.List<Transform>();
 
         public Vector3 position { get; set; }
 
@@ -24,15 +24,27 @@ namespace UnityEngine
             set => SetParent(value);
         }
 
-        public void SetParent(Transform parent)
+        public void SetParent(Transform p)
         {
-            m_Parent?.m_Children.Remove(this);
-            m_Parent = parent;
-            parent?.m_Children.Add(this);
+            m_Parent?.Children.Remove(this);
+            m_Parent = p;
+            p?.Children.Add(this);
         }
 
-        public int childCount => m_Children.Count;
+        public int childCount => Children.Count;
 
-        public Transform GetChild(int index) => m_Children[index];
+        public Transform GetChild(int index) => Children[index];
+
+        /// <summary>The child of that name (a path "a/b" goes down level by level), else null.</summary>
+        public Transform Find(string n)
+        {
+            Transform current = this;
+            foreach (string part in n.Split('/'))
+            {
+                current = current.Children.Find(child => child.name == part);
+                if (current == null) return null;
+            }
+            return current;
+        }
     }
 }

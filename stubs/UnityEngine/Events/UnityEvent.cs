@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Events.UnityEventBase and UnityEvent (UnityEngine.CoreModule): persistent event lists of UI controls.
+// Stand-in for UnityEngine.Events.UnityEventBase, UnityEvent and UnityEvent<T0> (UnityEngine.CoreModule): event lists of UI controls.
 using System;
 using Il2CppInterop.Runtime;
 
