@@ -61,9 +61,9 @@ public sealed class Timer2Form :  Bright.Config.BeanBase
     /// </summary>
     public  void Resolve(Dictionary<string, object> _tables)
     {
-        this.Id_Ref = (_tables["cfg.card.CardTable"] as cfg.card.CardTable).GetOrDefault(Id);
-        this.SoundId_Ref = (_tables["cfg.sound.SoundTable"] as cfg.sound.SoundTable).GetOrDefault(SoundId);
-        this.EntityId_Ref = (_tables["cfg.entity.EntityTable"] as cfg.entity.EntityTable).GetOrDefault(EntityId);
+        this.Id_Ref = (_tables["cfg.card.CardTable"] as cfg.card.TbCardInfo).GetOrDefault(Id);
+        this.SoundId_Ref = (_tables["cfg.sound.SoundTable"] as cfg.sound.TbSoundInfo).GetOrDefault(SoundId);
+        this.EntityId_Ref = (_tables["cfg.entity.EntityTable"] as cfg.entity.TbEntityInfo).GetOrDefault(EntityId);
     }
 
     /// <summary>

@@ -2,6 +2,7 @@ namespace cfg.baseConf {
    
 public sealed partial class Achievement2Name :  Bright.Config.BeanBase 
 {
+    partial void OnResolveFinished();
     public static readonly int __ID__;
     public Achievement2Name(Bright.Serialization.ByteBuf _buf) 
     {

@@ -17,7 +17,7 @@ public sealed partial class BagFormCardType :  Bright.Config.BeanBase
         // Fields are read in fixed order: id, the card kinds, name, then the localization key.
         // Reordering these reads shifts every later value, since the table is positional.
         CardTypeList = new Il2CppSystem.Collections.Generic.List<cfg.entity.CardType>();
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);for(var i = 0 ; i < n ; i++) { cfg.entity.CardType _e_macro;  _e_macro = (cfg.entity.CardType.DeserializeMacro(_buf)); CardTypeList.Add(_e_macro);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);for(var i = 0 ; i < n ; i++) { cfg.entity.CardType _e_macro;  _e_macro = (cfg.entity.CardType)_buf.ReadInt(); CardTypeList.Add(_e_macro);}}
         Name = _buf.ReadString();
         Name_l10n_key = _buf.ReadString();
     }
@@ -37,15 +37,11 @@ public sealed partial class BagFormCardType :  Bright.Config.BeanBase
 
     public  void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
-        // Null entries are skipped.
-        foreach(var _e in CardTypeList) { _e?.Resolve(_tables); }
-        // Runs only after all card kinds are resolved.
         PostResolve();
     }
 
     public  void TranslateText(Il2CppSystem.Func<string, string, string> translator)
     {
-        foreach(var _e in CardTypeList) { _e?.TranslateText(translator); }
     }
 
     public override string ToString()

@@ -8,7 +8,7 @@ public sealed class BagFormElem : Bright.Config.BeanBase
 	/// </summary>
 	public BagFormElem(Bright.Serialization.ByteBuf _buf) 
 	{
-		{ var _elem_Object = new cfg.entity.Elem(_buf); Id = _elem_Object; }
+		{ var _elem_Object = (cfg.entity.Elem)_buf.ReadInt(); Id = _elem_Object; }
 		Icon = _buf.ReadString();
 		Name = _buf.ReadString();
 		Name_l10n_key = _buf.ReadString();

@@ -12,7 +12,7 @@ public sealed class Level2Name : Bright.Config.BeanBase
         Id = _buf.ReadInt();
         Name_l10n_key = _buf.ReadString();
         Name = _buf.ReadString();
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);LevelList = new Il2CppSystem.Collections.Generic.List<cfg.entity.Lv>(n);for(var i = 0 ; i < n ; i++) { cfg.entity.Lv _e;  _e = cfg.entity.Lv.DeserializeLv(_buf);  LevelList.Add(_e);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);LevelList = new Il2CppSystem.Collections.Generic.List<cfg.entity.Lv>(n);for(var i = 0 ; i < n ; i++) { cfg.entity.Lv _e;  _e = (cfg.entity.Lv)_buf.ReadInt();  LevelList.Add(_e);}}
     }
 
     public static Level2Name DeserializeLevel2Name(Bright.Serialization.ByteBuf _buf)
@@ -27,13 +27,8 @@ public sealed class Level2Name : Bright.Config.BeanBase
 
     public override int GetTypeId() => __ID__;
 
-    /// <summary>
-    /// Each level resolves its own references against the shared tables; call this after all tables
-    /// are loaded.
-    /// </summary>
     public void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
-        {foreach(var _e0 in LevelList) { _e0.Resolve(_tables); }}
     }
 
     public void TranslateText(Il2CppSystem.Func<string, string, string> translator)
@@ -41,7 +36,6 @@ public sealed class Level2Name : Bright.Config.BeanBase
         // The key selects the translation and the current Name is passed as the fallback, so Name
         // must already hold the default text from the buffer.
         Name = translator.Invoke(Name_l10n_key, Name);
-        {foreach(var _e0 in LevelList) { _e0.TranslateText(translator); }}
     }
 
     public override string ToString()

@@ -2,6 +2,16 @@ namespace cfg.baseConf
 {
 public sealed partial class RoleInfo :  Bright.Config.BeanBase 
 {
+    public RoleInfo(Bright.Serialization.ByteBuf _buf) {
+        Id = _buf.ReadInt(); Name = _buf.ReadString(); Name_l10n_key = _buf.ReadString(); ModeType = _buf.ReadInt();
+        HeadIcon = _buf.ReadString(); AgeTime = _buf.ReadInt(); AgeMaxTime = _buf.ReadInt(); Gender = _buf.ReadByte();
+        MapId = _buf.ReadInt(); Desc = _buf.ReadString(); Desc_l10n_key = _buf.ReadString();
+    }
+    public static RoleInfo DeserializeRoleInfo(Bright.Serialization.ByteBuf _buf) => new RoleInfo(_buf);
+    public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables) { }
+    public void TranslateText(System.Func<string, string, string> translator) {
+        Name = translator(Name_l10n_key, Name); Desc = translator(Desc_l10n_key, Desc);
+    }
     public static readonly int __ID__;
     public int Id { get; private set; }
     public string Name { get; private set; }

@@ -13,10 +13,11 @@ public class TbAchievement2Name : Il2CppSystem.Object
     /// Dictionary.Add throws on a repeated id, so two rows sharing an id fail the whole load; a
     /// count of zero or less gives empty tables.
     /// </summary>
-    public TbAchievement2Name(Bright.Serialization.ByteBuf _buf) { _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int,cfg.baseConf.Achievement2Name>(); _dataList = new Il2CppSystem.Collections.Generic.List<cfg.baseConf.Achievement2Name>();for(int n = _buf.ReadSize() ; n > 0 ; --n) { cfg.baseConf.Achievement2Name _v;  _v = cfg.baseConf.Achievement2Name.DeserializeAchievement2Name(_buf);  _dataList.Add(_v); _dataMap.Add(_v.id, _v); }
+    public TbAchievement2Name(Bright.Serialization.ByteBuf _buf) { _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int,cfg.baseConf.Achievement2Name>(); _dataList = new Il2CppSystem.Collections.Generic.List<cfg.baseConf.Achievement2Name>();for(int n = _buf.ReadSize() ; n > 0 ; --n) { cfg.baseConf.Achievement2Name _v;  _v = cfg.baseConf.Achievement2Name.DeserializeAchievement2Name(_buf);  _dataList.Add(_v); _dataMap.Add(_v.Id, _v); }
     }
 
     public Il2CppSystem.Collections.Generic.Dictionary<int,cfg.baseConf.Achievement2Name> DataMap => _dataMap;
+    public cfg.baseConf.Achievement2Name GetOrDefault(int key) => _dataMap.TryGetValue(key, out var v) ? v : null;
     public Il2CppSystem.Collections.Generic.List<cfg.baseConf.Achievement2Name> DataList => _dataList;
 
     /// <summary>

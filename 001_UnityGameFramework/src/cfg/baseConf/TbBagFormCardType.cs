@@ -11,7 +11,7 @@ public class TbBagFormCardType : Il2CppSystem.Object
     /// <summary>
     /// A duplicate id makes Dictionary.Add throw mid-load; rows read before it stay in the list.
     /// </summary>
-    public TbBagFormCardType(Bright.Serialization.ByteBuf _buf) { _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int,cfg.baseConf.BagFormCardType>(); _dataList = new Il2CppSystem.Collections.Generic.List<cfg.baseConf.BagFormCardType>();for(int n = _buf.ReadSize() ; n > 0 ; --n) { cfg.baseConf.BagFormCardType _v;  _v = cfg.baseConf.BagFormCardType.DeserializeBagFormCardType(_buf);  _dataList.Add(_v); _dataMap.Add(_v.id, _v); }
+    public TbBagFormCardType(Bright.Serialization.ByteBuf _buf) { _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int,cfg.baseConf.BagFormCardType>(); _dataList = new Il2CppSystem.Collections.Generic.List<cfg.baseConf.BagFormCardType>();for(int n = _buf.ReadSize() ; n > 0 ; --n) { cfg.baseConf.BagFormCardType _v;  _v = cfg.baseConf.BagFormCardType.DeserializeBagFormCardType(_buf);  _dataList.Add(_v); _dataMap.Add(_v.Id, _v); }
     }
 
     public Il2CppSystem.Collections.Generic.Dictionary<int,cfg.baseConf.BagFormCardType> DataMap => _dataMap;

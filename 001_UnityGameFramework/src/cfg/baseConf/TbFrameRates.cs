@@ -18,7 +18,7 @@ public sealed partial class TbFrameRates : Il2CppSystem.Object
         // The size is taken as absolute, so a negative count still reads that many rows.
         int n = System.Math.Abs(_buf.ReadSize());
         // A repeated nonzero Id makes Dictionary.Add throw and stops loading the table.
-        for(int i = 0 ; i < n ; i++) { FrameRates _v;  _v = FrameRates.DeserializeFrameRates(_buf);  _dataList.Add(_v); if(_v.Id != 0) _dataMap.Add(_v.Id, _v); }
+        for(int i = 0 ; i < n ; i++) { FrameRates _v;  _v = FrameRates.DeserializeFrameRates(_buf);  _dataList.Add(_v); if(_v.Rate != 0) _dataMap.Add(_v.Rate, _v); }
     }
 
     public Il2CppSystem.Collections.Generic.Dictionary<int, FrameRates> DataMap => _dataMap;

@@ -23,7 +23,7 @@ public partial class TbLevel2Name
             Level2Name _v;
             _v = Level2Name.DeserializeLevel2Name(_buf);
             _dataList.Add(_v);
-            _dataMap[_v._ID] = _v;
+            _dataMap[_v.Id] = _v;
         }
     }
 

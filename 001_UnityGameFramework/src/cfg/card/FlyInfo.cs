@@ -6,8 +6,9 @@ namespace cfg.card {
 public sealed class FlyInfo :  Bright.Config.BeanBase 
 {
 
-public FlyInfo(Bright.Serialization.ByteBuf _buf) : base(_buf)
+public FlyInfo(Bright.Serialization.ByteBuf _buf)
 {
+	CardId = _buf.ReadInt(); Name = _buf.ReadString(); Name_l10n_key = _buf.ReadString();
 }
 
 public static FlyInfo DeserializeFlyInfo(Bright.Serialization.ByteBuf _buf)
@@ -29,7 +30,7 @@ public override int GetTypeId() => __ID__;
 		// Replaces CardId_Ref on every call; GetOrDefault gives null when CardId has no row in
 		// TbCard, so callers must null-check it. The cast throws if the
 		// "Assembly-CSharp.cfg.TbCard" entry holds another table type.
-		this.CardId_Ref = ((cfg.TbCard)_tables["Assembly-CSharp.cfg.TbCard"]).GetOrDefault(CardId);
+		this.CardId_Ref = ((cfg.card.TbCardInfo)_tables["Assembly-CSharp.cfg.TbCard"]).GetOrDefault(CardId);
 	}
 
 	public  void TranslateText(Il2CppSystem.Func<string, string, string> translator)

@@ -87,11 +87,11 @@ public sealed partial class ItemEffectInfo :  Bright.Config.BeanBase
         + "BaseNum:" + BaseNum + ","
         + "BaseFix:" + BaseFix + ","
         + "Desc:" + Desc + ","
-        + "Desc_l10n_key:" + (Desc_l10n_key != null ? '"' + (Desc_l10n_key.EscapeString()) + '"' : "null") + ","
-        + "ItemDesc:" + (ItemDesc != null ? '"' + (ItemDesc.EscapeString()) + '"' : "null") + ","
-        + "ItemDesc_l10n_key:" + (ItemDesc_l10n_key != null ? '"' + (ItemDesc_l10n_key.EscapeString()) + '"' : "null") + ","
-        + "HerbDesc:" + (HerbDesc != null ? '"' + (HerbDesc.EscapeString()) + '"' : "null") + ","
-        + "HerbDesc_l10n_key:" + (HerbDesc_l10n_key != null ? '"' + (HerbDesc_l10n_key.EscapeString()) + '"' : "null") + ","
+        + "Desc_l10n_key:" + (Desc_l10n_key != null ? '"' + (Desc_l10n_key) + '"' : "null") + ","
+        + "ItemDesc:" + (ItemDesc != null ? '"' + (ItemDesc) + '"' : "null") + ","
+        + "ItemDesc_l10n_key:" + (ItemDesc_l10n_key != null ? '"' + (ItemDesc_l10n_key) + '"' : "null") + ","
+        + "HerbDesc:" + (HerbDesc != null ? '"' + (HerbDesc) + '"' : "null") + ","
+        + "HerbDesc_l10n_key:" + (HerbDesc_l10n_key != null ? '"' + (HerbDesc_l10n_key) + '"' : "null") + ","
         + "}";
     }
 }

@@ -42,6 +42,11 @@ public sealed partial class LifeDeathPrize :  Bright.Config.BeanBase
     public static readonly int __ID__;
     public override int GetTypeId() => __ID__;
 
+    public void Resolve(Dictionary<string, object> _tables) {
+        foreach (var _e in PrizeR) { _e?.Resolve(_tables); }
+        foreach (var _e in PrizeE) { _e?.Resolve(_tables); }
+    }
+    public void TranslateText(System.Func<string, string, string> translator) { }
     /// <summary>
     /// Id itself is left out of this text; only Id_Ref is printed.
     /// </summary>

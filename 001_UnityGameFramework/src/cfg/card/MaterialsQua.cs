@@ -50,9 +50,9 @@ public sealed partial class MaterialsQua : Bright.Config.BeanBase
 
     public  void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
-        cfg.card.CardInfoConfig __card_cardInfo;
+        cfg.card.TbCardInfo __card_cardInfo;
         // A missing CardInfo table fails the whole load rather than leaving Id_Ref unset.
-        if (!_tables.ContainsKey("cfg.card.CardInfo")) throw new SerializationException("table not found: card.CardInfo"); else __card_cardInfo = _tables["cfg.card.CardInfo"].TryCast<cfg.card.CardInfoConfig>();
+        if (!_tables.ContainsKey("cfg.card.CardInfo")) throw new SerializationException("table not found: card.CardInfo"); else __card_cardInfo = _tables["cfg.card.CardInfo"].TryCast<cfg.card.TbCardInfo>();
         // GetOrDefault leaves Id_Ref as the default when no card has this Id, so callers must
         // allow for that.
         Id_Ref = __card_cardInfo.GetOrDefault(Id);

@@ -9,6 +9,11 @@ public sealed partial class NewbieInit :  Bright.Config.BeanBase
     {
         return new cfg.card.NewbieInit(_buf); 
     }
+    public NewbieInit(Bright.Serialization.ByteBuf _buf)
+    {
+        Args = new Il2CppSystem.Collections.Generic.List<int>();
+        for (int __n = _buf.ReadSize(), __i = 0; __i < __n; ++__i) { Args.Add(_buf.ReadInt()); }
+    }
     public  Il2CppSystem.Collections.Generic.List<int> Args { get; private set; }
 
     public override int GetTypeId() => __ID__;

@@ -30,7 +30,7 @@ public sealed partial class PriceInfo :  Bright.Config.BeanBase
     {
         // GetOrDefault leaves PriceId_Ref null when no card has this PriceId. The cast also gives
         // null if the table entry is another type, so the call would throw.
-        this.PriceId_Ref = (_tables["cfg.card.TbCard"] as cfg.card.TbCard).GetOrDefault(PriceId);
+        this.PriceId_Ref = (_tables["cfg.card.TbCard"] as cfg.card.TbCardInfo).GetOrDefault(PriceId);
         PostResolve();
     }
 

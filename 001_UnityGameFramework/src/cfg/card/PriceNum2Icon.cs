@@ -5,6 +5,7 @@ using System.Collections.Generic;
                 
 public sealed partial class PriceNum2Icon : Bright.Config.BeanBase 
 {
+    partial void OnResolveFinish();
     public PriceNum2Icon(ByteBuf _buf) 
     {
         // Fields are read in the exact order the binary buffer stores them; reordering or

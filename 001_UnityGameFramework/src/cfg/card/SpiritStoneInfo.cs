@@ -40,7 +40,7 @@ public sealed partial class SpiritStoneInfo :  Bright.Config.BeanBase
     {
         // Throws if "card.CardTable" is absent. A missing card Id leaves Id_Ref null instead of
         // failing.
-        Id_Ref = _tables["card.CardTable"].Cast<cfg.card.CardTable>().GetOrDefault(Id);
+        Id_Ref = _tables["card.CardTable"].Cast<cfg.card.TbCardInfo>().GetOrDefault(Id);
         // Nested resolve lets the linked card fill its own references. It is skipped when the card
         // was not found.
         Id_Ref?.Resolve(_tables);

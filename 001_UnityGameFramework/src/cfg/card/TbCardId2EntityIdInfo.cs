@@ -21,7 +21,7 @@ for(var n = _buf.ReadSize() ; n > 0 ; --n)
  var _v = cfg.card.CardId2EntityIdInfo.DeserializeCardId2EntityIdInfo(_buf);
  // The list keeps buffer order, while the map gives lookup by ID over the same row objects.
  _dataList.Add(_v);
- _dataMap.Add(_v.ID, _v);
+ _dataMap.Add(_v.Id, _v);
 }
 }
 

@@ -20,7 +20,7 @@ for(var n = _buf.ReadSize() ; n > 0 ; --n)
 {
  var _v = cfg.card.CardId2UIForm.DeserializeCardId2UIForm(_buf);
  _dataList.Add(_v);
- _dataMap.Add(_v.ID, _v);
+ _dataMap.Add(_v.Id, _v);
 }
 }
 

@@ -23,7 +23,7 @@ public class TbCardRangedInfo : Il2CppSystem.Object
             int n = _buf.ReadSize();
             for (int i = 0; i < n; i++)
             {
-                var _v = CardRangedInfo.Deserializecard_CardRangedInfo(_buf);
+                var _v = CardRangedInfo.DeserializeCardRangedInfo(_buf);
                 _dataList.Add(_v);
                 // Dictionary.Add throws on a repeated Id, so a duplicate row aborts loading the
                 // whole table.

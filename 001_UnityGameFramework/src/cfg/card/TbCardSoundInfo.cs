@@ -22,7 +22,7 @@ public class TbCardSoundInfo : Il2CppSystem.Object
             int n = _buf.ReadSize();
             for (int i = 0; i < n; i++)
             {
-                var _v = CardSoundInfo.Deserializecard_CardSoundInfo(_buf);
+                var _v = CardSoundInfo.DeserializeCardSoundInfo(_buf);
                 _dataList.Add(_v);
                 // A repeated Id makes Dictionary.Add throw, failing construction of the table.
                 _dataMap.Add(_v.Id, _v);

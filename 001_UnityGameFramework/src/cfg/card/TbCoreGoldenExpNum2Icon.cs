@@ -26,7 +26,7 @@ public class TbCoreGoldenExpNum2Icon
             _dataList.Add(_v);
             // Dictionary.Add throws on a repeated Lv, so two entries with the same level make
             // construction fail instead of one silently replacing the other.
-            _dataMap.Add(_v.Lv, _v);
+            _dataMap.Add(_v.Id, _v);
         }
     }
 

@@ -25,7 +25,7 @@ public partial class TbEventNpc2Prize
         for(int n = _buf.ReadSize() ; n > 0 ; --n)
         {
             cfg.card.EventNpc2Prize _v;
-            _v = cfg.card.EventNpc2Prize.Deserializeevent_npc2_prize(_buf);
+            _v = cfg.card.EventNpc2Prize.DeserializeEventNpc2Prize(_buf);
             _dataList.Add(_v);
             // Dictionary.Add throws on a repeated Id, so duplicate Ids stop the load, after the
             // row has already been added to the list.

@@ -23,10 +23,10 @@ public partial class TbExpInfo
         for(int n = _buf.ReadSize() ; n > 0 ; --n)
         {
             cfg.card.ExpInfo _v;
-            _v = cfg.card.ExpInfo.Deserializeexpinfo(_buf);
+            _v = cfg.card.ExpInfo.DeserializeExpInfo(_buf);
             _dataList.Add(_v);
-            // Dictionary.Add throws if two rows share a Lv, after the row is already in the list.
-            _dataMap.Add(_v.Lv, _v);
+            // Dictionary.Add throws if two rows share a Level, after the row is already in the list.
+            _dataMap.Add(_v.Level, _v);
         }
     }
 

@@ -20,7 +20,7 @@ public class TbItemEffectInfo
             _dataList.Add(_v);
             // Add throws if two entries share a Type, so each impact type may appear only once in
             // the buffer.
-            _dataMap.Add(_v.Type, _v);
+            _dataMap.Add(_v.Id, _v);
         }
     }
 

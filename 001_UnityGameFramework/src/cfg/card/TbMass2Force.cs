@@ -20,7 +20,7 @@ public class TbMass2Force
             _dataList.Add(_v);
             // Keyed by UIItemId rather than an Id field; a repeated UIItemId throws here and
             // aborts loading.
-            _dataMap.Add(_v.UIItemId, _v);
+            _dataMap.Add(_v.Id, _v);
         }
     }
 

@@ -26,7 +26,7 @@ public class TbQuaFixInfo
             _dataList.Add(_v);
             // Dictionary.Add throws on a repeated Id, so duplicate keys in the buffer abort
             // loading.
-            _dataMap.Add(_v.Id, _v);
+            _dataMap.Add(_v.Qua, _v);
         }
     }
 

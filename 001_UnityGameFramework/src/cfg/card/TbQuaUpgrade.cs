@@ -26,7 +26,7 @@ public class TbQuaUpgrade
             _dataList.Add(_v);
             // Dictionary.Add throws on a repeated Quality, so each quality must appear once in the
             // buffer.
-            _dataMap.Add(_v.Quality, _v);
+            _dataMap.Add(_v.Qua, _v);
         }
     }
 

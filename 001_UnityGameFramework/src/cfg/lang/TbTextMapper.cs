@@ -24,7 +24,7 @@ public partial class TbTextMapper
             { if(!_buf.ReadBool()){ _v = null;} else { _v = TextMapper.DeserializeTextMapper(_buf);} }
             // A duplicate Id makes Add throw. A null entry also fails here, when Id is read from
             // it.
-            _dataMap.Add(_v.Id, _v);
+            _dataMap.Add(_v.Key, _v);
             _dataList.Add(_v);
         }
         // PostInit runs only after every entry is loaded.

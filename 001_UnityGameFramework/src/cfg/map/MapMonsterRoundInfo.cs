@@ -4,6 +4,7 @@ namespace cfg.map
 {
 public sealed partial class MapMonsterRoundInfo :  Bright.Config.BeanBase 
 {
+    partial void OnTranslateText(Il2CppSystem.Func<string, string, string> translator);
     partial void PostInit();
     partial void PostResolve();
     public MapMonsterRoundInfo(ByteBuf _buf) 

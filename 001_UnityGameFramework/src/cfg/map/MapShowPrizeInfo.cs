@@ -45,9 +45,9 @@ public sealed class MapShowPrizeInfo : Bright.Config.BeanBase
     {
         // Resolve must run after the card table is loaded into _tables.
         var cardTable = _tables["cfg.card.TbCardInfo"] as cfg.card.TbCardInfo;
-        this.ShowId_Ref = cardTable.GetCardInfoById(ShowId);
+        this.ShowId_Ref = cardTable.GetOrDefault(ShowId);
         this.ShowPrize_Ref = new Il2CppSystem.Collections.Generic.List<cfg.card.CardInfo>();
-        {int _index = 0; while(_index < ShowPrize.Count) { this.ShowPrize_Ref.Add(cardTable.GetCardInfoById(this.ShowPrize[_index])); _index++; }}
+        {int _index = 0; while(_index < ShowPrize.Count) { this.ShowPrize_Ref.Add(cardTable.GetOrDefault(this.ShowPrize[_index])); _index++; }}
     }
 
     public void TranslateText(Il2CppSystem.Func<string, string, string> translator)

@@ -44,8 +44,8 @@ public sealed partial class NpcTalkInfo :  Bright.Config.BeanBase
     public override string ToString()
     {
         return "{ "
-        + "Id:" + FormatField(Id) + ","
-        + "Desc:" + FormatField(Desc)
+        + "Id:" + Id + ","
+        + "Desc:" + Desc
         + "}";
     }
 }

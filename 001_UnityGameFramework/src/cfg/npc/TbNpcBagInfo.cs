@@ -4,12 +4,18 @@ public partial class TbNpcBagInfo :  Il2CppSystem.Object
 {
 
 /// <summary>
-/// Fills both the id map and the list from the buffer through __assign, whose body is not in this
-/// file.
+/// Fills both the id map and the list from the buffer through __assign.
 /// </summary>
 public TbNpcBagInfo(Bright.Serialization.ByteBuf _buf)
 {
     __assign(_buf);
+}
+
+private void __assign(Bright.Serialization.ByteBuf _buf)
+{
+    _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int, cfg.npc.NpcBagInfo>();
+    _dataList = new Il2CppSystem.Collections.Generic.List<cfg.npc.NpcBagInfo>();
+    for (int __n = _buf.ReadSize(), __i = 0; __i < __n; ++__i) { var _v = cfg.npc.NpcBagInfo.DeserializeNpcBagInfo(_buf); _dataList.Add(_v); _dataMap.Add(_v.Id, _v); }
 }
 
 public Il2CppSystem.Collections.Generic.Dictionary<int, cfg.npc.NpcBagInfo> _dataMap { get; set; }

@@ -11,6 +11,13 @@ public TbNpcCardInfo(Bright.Serialization.ByteBuf _buf)
     __assign(_buf);
 }
 
+private void __assign(Bright.Serialization.ByteBuf _buf)
+{
+    _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int, cfg.npc.NpcCardInfo>();
+    _dataList = new Il2CppSystem.Collections.Generic.List<cfg.npc.NpcCardInfo>();
+    for (int __n = _buf.ReadSize(), __i = 0; __i < __n; ++__i) { var _v = cfg.npc.NpcCardInfo.DeserializeNpcCardInfo(_buf); _dataList.Add(_v); _dataMap.Add(_v.Id, _v); }
+}
+
 public Il2CppSystem.Collections.Generic.Dictionary<int, cfg.npc.NpcCardInfo> _dataMap { get; set; }
 public Il2CppSystem.Collections.Generic.List<cfg.npc.NpcCardInfo> _dataList { get; set; }
 

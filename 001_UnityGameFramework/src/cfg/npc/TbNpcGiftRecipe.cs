@@ -25,7 +25,7 @@ public class TbNpcGiftRecipe
             { var __bean = new npc.NpcGiftRecipe(_buf); __v_npcgiftrecipe = __bean; }
             // A repeated ToId replaces the earlier map entry, but the list still holds both, so
             // map and list counts can differ.
-            __tmp_map[__v_npcgiftrecipe.ToId] = __v_npcgiftrecipe;
+            __tmp_map[__v_npcgiftrecipe.Id] = __v_npcgiftrecipe;
             __tmp_list.Add(__v_npcgiftrecipe);
         }
     }

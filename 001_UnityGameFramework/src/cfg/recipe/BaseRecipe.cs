@@ -1,6 +1,27 @@
 namespace cfg.recipe {
     public sealed partial class BaseRecipe : Bright.Config.BeanBase {
         public static readonly int __ID__;
+        public BaseRecipe(Bright.Serialization.ByteBuf _buf) {
+            Title = _buf.ReadString(); Title_l10n_key = _buf.ReadString();
+            Desc = _buf.ReadString(); Desc_l10n_key = _buf.ReadString();
+            Name = _buf.ReadString(); Name_l10n_key = _buf.ReadString();
+            SubName1 = _buf.ReadString(); SubName1_l10n_key = _buf.ReadString();
+            SubName2 = _buf.ReadString(); SubName2_l10n_key = _buf.ReadString();
+            SubName3 = _buf.ReadString(); SubName3_l10n_key = _buf.ReadString();
+            SubName4 = _buf.ReadString(); SubName4_l10n_key = _buf.ReadString();
+            LockSub = _buf.ReadBool();
+            Slots = new System.Collections.Generic.List<SlotInfo>();
+            for (int __n = _buf.ReadSize(), __i = 0; __i < __n; ++__i) { Slots.Add(SlotInfo.DeserializeSlotInfo(_buf)); }
+        }
+        public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables) {
+            foreach (var _e in Slots) { _e?.Resolve(_tables); }
+        }
+        public void TranslateText(System.Func<string, string, string> translator) {
+            Title = translator(Title_l10n_key, Title); Desc = translator(Desc_l10n_key, Desc); Name = translator(Name_l10n_key, Name);
+            SubName1 = translator(SubName1_l10n_key, SubName1); SubName2 = translator(SubName2_l10n_key, SubName2);
+            SubName3 = translator(SubName3_l10n_key, SubName3); SubName4 = translator(SubName4_l10n_key, SubName4);
+            foreach (var _e in Slots) { _e?.TranslateText(translator); }
+        }
         /// <summary>
         /// Factory over the ByteBuf constructor; reads consume the buffer in order, so the buffer's
         /// position moves past this recipe.

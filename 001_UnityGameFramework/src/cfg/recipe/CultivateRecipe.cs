@@ -5,8 +5,9 @@ using cfg.recipe;
 
 namespace cfg.recipe
 {
-public sealed class CultivateRecipe : Bright.Config.BeanBase 
+public sealed partial class CultivateRecipe : Bright.Config.BeanBase 
 {
+    partial void OnResolveFinish(Dictionary<string, object> _tables);
     public CultivateRecipe(ByteBuf _buf) 
     {
         // Fields are read in declaration order from the packed buffer, so Id must come before
@@ -31,7 +32,7 @@ public sealed class CultivateRecipe : Bright.Config.BeanBase
     
         // Resolve must run after all tables are loaded, because Id is looked up in the card table
         // keyed by that exact name.
-        Id_Ref = _tables["cfg.card.CardInfoTable"]._LookUpValue<cfg.card.CardInfo, cfg.card.CardInfoTable>(Id);
+        Id_Ref = (_tables["cfg.card.CardInfoTable"] as cfg.card.TbCardInfo).GetOrDefault(Id);
         // RecipeInfo may be null, so its references are resolved only when present.
         RecipeInfo?.Resolve(_tables);
         

@@ -35,7 +35,7 @@ public sealed partial class DungeonRecoverRecipe :  Bright.Config.BeanBase
         RecipeInfo = null;
         // Both links are cleared first, so a missing table leaves them null instead of keeping
         // values read from the buffer; the recipe is looked up by the card Id too.
-        if (_tables["cfg.card.CardInfoTable"] is cfg.card.CardInfoTable __tableId_Ref)
+        if (_tables["cfg.card.CardInfoTable"] is cfg.card.TbCardInfo __tableId_Ref)
         {
             Id_Ref = __tableId_Ref.GetOrDefault(Id);
         }

@@ -12,8 +12,8 @@ public sealed class DungeonWorkRecipe : Bright.Config.BeanBase
         // Field order must match the binary layout: id, then a size-prefixed card entry, then a
         // size-prefixed recipe; a size of zero means the part is absent and stays null.
         Id = _buf.ReadInt();
-        {int __var_9_size = _buf.ReadSize(); Id_Ref = __var_9_size == 0 ? null : cfg.card.CardInfo.DeserializeCardInfo(_buf, __var_9_size);}
-        {int __var_10_size = _buf.ReadSize(); RecipeInfo = __var_10_size == 0 ? null : cfg.recipe.BaseRecipe.DeserializeBaseRecipe(_buf, __var_10_size);}
+        {int __var_9_size = _buf.ReadSize(); Id_Ref = __var_9_size == 0 ? null : cfg.card.CardInfo.DeserializeCardInfo(_buf);}
+        {int __var_10_size = _buf.ReadSize(); RecipeInfo = __var_10_size == 0 ? null : cfg.recipe.BaseRecipe.DeserializeBaseRecipe(_buf);}
     }
 
     public static DungeonWorkRecipe DeserializeDungeonWorkRecipe(Bright.Serialization.ByteBuf _buf)
@@ -32,7 +32,7 @@ public sealed class DungeonWorkRecipe : Bright.Config.BeanBase
 
     public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
-        {if (_tables.TryGetValue("TbCard", out object __var_8) && __var_8 is cfg.card.TbCard __var_8_table) Id_Ref = __var_8_table.Get(Id);}
+        {if (_tables.TryGetValue("TbCard", out object __var_8) && __var_8 is cfg.card.TbCardInfo __var_8_table) Id_Ref = __var_8_table.Get(Id);}
         // Recipe parts may hold their own references, so resolution is passed down.
         RecipeInfo?.Resolve(_tables);
     }

@@ -5,6 +5,7 @@ namespace cfg.recipe {
 
 public sealed partial class ExpLevelUpRecipe :  Bright.Config.BeanBase 
 {
+    partial void OnResolveFinish(Dictionary<string, object> _tables); partial void OnTranslateTextFinish(System.Func<string, string, string> translator);
 	public ExpLevelUpRecipe(ByteBuf _buf) 
 	{
 		// Fields are read in stream order, Id then EffectId; swapping these reads would mismatch

@@ -9,9 +9,9 @@ public sealed class OnceRecipe :  Bright.Config.BeanBase
     public OnceRecipe(ByteBuf _buf) 
     {
         Id = _buf.ReadInt();
-        // The concrete recipe type is chosen from the data, so fields must be read in this order:
+        // Fields must be read in this order:
         // Id, then the recipe.
-        RecipeInfo = Bright.Serialization.SerializationManager.DeserializeBase<cfg.recipe.BaseRecipe>(_buf);
+        RecipeInfo = cfg.recipe.BaseRecipe.DeserializeBaseRecipe(_buf);
     }
 
     public static OnceRecipe DeserializeOnceRecipe(ByteBuf _buf)
@@ -33,10 +33,9 @@ public sealed class OnceRecipe :  Bright.Config.BeanBase
 
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
-        // Id must also be a key of the "CardInfo" table, which must be present and hold a
-        // ReadOnlyDictionary<int, CardInfo>, or the cast fails. An Id with no card leaves Id_Ref
+        // Id must also be a key of the "CardInfo" table, which must be present. An Id with no card leaves Id_Ref
         // at the default from GetOrDefault.
-        Id_Ref = ((System.Collections.ObjectModel.ReadOnlyDictionary<int, cfg.card.CardInfo>)_tables["CardInfo"]).GetOrDefault(Id);
+        Id_Ref = ((cfg.card.TbCardInfo)_tables["CardInfo"]).GetOrDefault(Id);
         // RecipeInfo may be null and is then skipped.
         RecipeInfo?.Resolve(_tables);
     }

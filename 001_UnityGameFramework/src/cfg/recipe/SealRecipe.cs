@@ -44,8 +44,8 @@ public sealed partial class SealRecipe :  Bright.Config.BeanBase
     {
         return "{ "
         + "Id:" + Id + ","
-        + "Id_Ref:" + FormatUtil.Stringify(Id_Ref) + ","
-        + "RecipeInfo:" + FormatUtil.Stringify(RecipeInfo) + ","
+        + "Id_Ref:" + Id_Ref + ","
+        + "RecipeInfo:" + RecipeInfo + ","
         + "}";
     }
 

@@ -6,6 +6,7 @@ namespace cfg.recipe
 {
 public sealed partial class SlotInfo :  Bright.Config.BeanBase 
 {
+    partial void OnTranslateText(System.Func<string, string, string> translator);
     partial void PostInit();
     partial void PostResolve();
     /// <summary>

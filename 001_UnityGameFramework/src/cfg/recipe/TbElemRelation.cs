@@ -32,7 +32,7 @@ public sealed partial class TbElemRelation
             _dataList.Add(_v);
             // Keyed by Elem1 only, so two rows sharing Elem1 make Add throw and abort loading the
             // whole table.
-            _dataMap.Add(_v.Elem1, _v);
+            _dataMap.Add(_v.Element, _v);
         }
         PostInit(); 
     }

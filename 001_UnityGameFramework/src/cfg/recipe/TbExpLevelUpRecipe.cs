@@ -31,7 +31,7 @@ public sealed partial class TbExpLevelUpRecipe
             // List preserves file order; map gives lookup by Level.
             _dataList.Add(_v);
             // Duplicate Level values make Add throw during loading.
-            _dataMap.Add(_v.Level, _v);
+            _dataMap.Add(_v.Id, _v);
         }
         PostInit(); 
     }

@@ -25,7 +25,7 @@ public class TbMakeLevel : Il2CppSystem.Object
         {
             // Dictionary.Add throws on a repeated Lv id, so two rows sharing a level make
             // construction fail.
-            _dataMap.Add(_v.Id, _v);
+            _dataMap.Add(_v.Level, _v);
         }
     }
 

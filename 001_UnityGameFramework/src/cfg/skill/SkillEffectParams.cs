@@ -28,6 +28,7 @@ namespace cfg.skill
         
         public override int GetTypeId() => __ID__;
         
+        public void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables) { }
         public void TranslateText(System.Func<string, string, string> translator)
         {
         }

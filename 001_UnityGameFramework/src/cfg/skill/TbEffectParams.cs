@@ -30,7 +30,7 @@ public sealed class TbEffectParams
         {
             // Dictionary.Add throws on a repeated key, so two rows with the same Type stop loading
             // the whole table.
-            _dataMap.Add(_v.Type, _v);
+            _dataMap.Add(_v.Id, _v);
         }
     }
 

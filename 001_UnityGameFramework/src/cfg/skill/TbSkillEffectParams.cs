@@ -22,7 +22,7 @@ public sealed class TbSkillEffectParams
         // ReadSize gives the row count first. A count of zero leaves both collections empty.
         for(var n = _buf.ReadSize() ; n > 0 ; --n)
         {
-            var _e0 = SkillEffectParams.DeserializeSkillEffectParams(_buf);
+            var _e0 = new SkillEffectParams(_buf);
             _dataList.Add(_e0);
         }
         _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int, cfg.skill.SkillEffectParams>();
@@ -30,7 +30,7 @@ public sealed class TbSkillEffectParams
         {
             // Dictionary.Add throws on a repeated key, so two rows with the same ID stop loading
             // the whole table.
-            _dataMap.Add(_v.ID, _v);
+            _dataMap.Add(_v.Id, _v);
         }
     }
 

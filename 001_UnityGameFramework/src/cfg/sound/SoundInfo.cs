@@ -2,6 +2,7 @@ namespace cfg.sound
 {
 public sealed partial class SoundInfo :  Bright.Config.BeanBase 
 {
+    partial void OnResolveSucc();
     /// <summary>
     /// Fields are read from the buffer in a fixed order: Id, AssetName, GroupId, ParamId. This
     /// order must match the writer's layout, or every later field is misread.

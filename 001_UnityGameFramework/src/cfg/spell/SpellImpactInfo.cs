@@ -40,18 +40,14 @@ public sealed partial class SpellImpactInfo : Bright.Config.BeanBase
     public void Resolve(Dictionary<string, object> _tables)
     {
         foreach(var _e_ in Effect) { _e_?.Resolve(_tables); }
-        // When a key is present, Desc is replaced by the localized text, overwriting the raw
-        // string read from the buffer.
-        if (Desc_l10n_key != null) { string _desc; l10n.TbMultiLanguage.Instance.OnResolveL10nKey(_tables, Desc_l10n_key, out _desc); Desc = _desc; }
-        // Runs after effects and Desc are resolved, so partial extensions see linked data.
+        // Runs after effects are resolved, so partial extensions see linked data.
         PostResolve();
     }
 
     public void TranslateText(Func<string, string, string> translator)
     {
         foreach(var _e_ in Effect) { _e_?.TranslateText(translator); }
-        // Passes the current Desc by ref so the translator can start from it.
-        if (Desc_l10n_key != null) { string _desc = Desc; l10n.TbMultiLanguage.Instance.OnTranslateText(Desc_l10n_key, translator, ref _desc); Desc = _desc; }
+        if (Desc_l10n_key != null) { Desc = translator(Desc_l10n_key, Desc); }
     }
 
     public override string ToString()

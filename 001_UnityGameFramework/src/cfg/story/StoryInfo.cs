@@ -78,8 +78,8 @@ public sealed class StoryInfo : Bright.Config.BeanBase
         + "\"HeadId\":" + HeadId 
         + ",\"ShowId\":" + ShowId 
         + ",\"ClueId\":" + ClueId 
-        + ",\"ClueDesc\":" + ClueDesc.LogStr() 
-        + ",\"Desc\":" + Desc.LogStr() 
+        + ",\"ClueDesc\":" + ClueDesc 
+        + ",\"Desc\":" + Desc 
         + "}";
     }
 }

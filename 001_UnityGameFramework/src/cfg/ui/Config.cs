@@ -83,7 +83,7 @@ public partial class TbUILevel2Name
             _dataList.Add(_v);
             // Rows are keyed by Lv2, and a duplicate level throws here just as a duplicate Id does
             // in the icon table.
-            _dataMap.Add(_v.Lv2, _v);
+            _dataMap.Add(_v.Level, _v);
         }
     }
 

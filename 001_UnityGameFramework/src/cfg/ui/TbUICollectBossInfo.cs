@@ -43,7 +43,7 @@ public partial class TbUICollectBossInfo
     {
         foreach(var v in _dataList)
         {
-            v.ResolveRef(_tables);
+            v.Resolve(_tables);
         }
     }
 

@@ -12,15 +12,15 @@ public class TbUICollectMonsterInfo
     public TbUICollectMonsterInfo(Bright.Serialization.ByteBuf _buf) 
     {
         {int n = System.Math.Min(_buf.ReadSize(), _buf.Size); _dataList = new System.Collections.Generic.List<cfg.ui.UICollectMonsterInfo>(n);for(var i = 0 ; i < n ; i++) { cfg.ui.UICollectMonsterInfo _e;  _e = new cfg.ui.UICollectMonsterInfo(_buf); _dataList.Add(_e);}}
-        // Key is (Type, MonsterId); a repeated pair throws during loading, so each category may
+        // Key is (Id, Id2); a repeated pair throws during loading, so each category may
         // list a monster only once.
-        _dataMapUnion = new System.Collections.Generic.Dictionary<(int,int), UICollectMonsterInfo>();foreach(var _e in _dataList) { _dataMapUnion.Add((_e.Type, _e.MonsterId), _e);}
+        _dataMapUnion = new System.Collections.Generic.Dictionary<(int,int), UICollectMonsterInfo>();foreach(var _e in _dataList) { _dataMapUnion.Add((_e.Id, _e.Id2), _e);}
     }
 
     public System.Collections.Generic.List<cfg.ui.UICollectMonsterInfo> DataList => _dataList;
     
     /// <summary>
-    /// K1 is the category Type, k2 the MonsterId; a missing pair throws KeyNotFoundException, with
+    /// K1 is the Id, k2 the Id2; a missing pair throws KeyNotFoundException, with
     /// no null-returning variant.
     /// </summary>
     public cfg.ui.UICollectMonsterInfo Get(int K1, int k2) => _dataMapUnion[(K1, k2)];

@@ -18,11 +18,11 @@ public class TbUICollectWeaponInfo : Il2CppSystem.Object
     /// <summary>
     /// Reads the map section before the list section, because both come from one buffer in
     /// sequence. Each section parses its own entries, so map and list values are separate objects.
-    /// A repeated WeaponId makes Add throw.
+    /// A repeated Id makes Add throw.
     /// </summary>
     public TbUICollectWeaponInfo(ByteBuf _buf) 
     {
-        {int n0 = _buf.ReadSize();_dataMap = new Il2CppSystem.Collections.Generic.Dictionary<System.Int32,ui.UICollectWeaponInfo>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { ui.UICollectWeaponInfo _v0;  _v0 = new cfg.ui.UICollectWeaponInfo(_buf); _dataMap.Add(_v0.WeaponId, _v0);}}
+        {int n0 = _buf.ReadSize();_dataMap = new Il2CppSystem.Collections.Generic.Dictionary<System.Int32,ui.UICollectWeaponInfo>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { ui.UICollectWeaponInfo _v0;  _v0 = new cfg.ui.UICollectWeaponInfo(_buf); _dataMap.Add(_v0.Id, _v0);}}
         {int n0 = _buf.ReadSize();_dataList = new Il2CppSystem.Collections.Generic.List<ui.UICollectWeaponInfo>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { ui.UICollectWeaponInfo _v0;  _v0 = new cfg.ui.UICollectWeaponInfo(_buf); _dataList.Add(_v0);}}
     }
 

@@ -23,7 +23,7 @@ public class TbUIElement2Name
             UIElement2Name _v;
             _v = UIElement2Name.DeserializeUIElement2Name(_buf);
             _dataList.Add(_v);
-            _dataMap.Add(_v.Id, _v);
+            _dataMap.Add(_v.Element, _v);
         }
     }
 

@@ -19,7 +19,7 @@ public class TbUIOverlapTypeName {
             _dataList.Add(_v);
             // Dictionary.Add throws on a repeated ID, so a buffer with duplicate IDs fails the
             // whole table load.
-            _dataMap.Add(_v.ID, _v);
+            _dataMap.Add(_v.Id, _v);
         }
     }
 

@@ -24,7 +24,7 @@ public TbUISaveRecordType2Name(Bright.Serialization.ByteBuf _buf)
             _dataList.Add(_v);
             // Dictionary.Add throws on a repeated SaveRecordType, so each type may appear in only
             // one row.
-            _dataMap.Add(_v.SaveRecordType, _v); 
+            _dataMap.Add(_v.Id, _v); 
         }
 }
 

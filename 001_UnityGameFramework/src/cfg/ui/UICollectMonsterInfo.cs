@@ -35,14 +35,14 @@ public sealed class UICollectMonsterInfo : Bright.Config.BeanBase
     public  void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
         this.Name = ((cfg.date._TextMapTable)_tables["_TextMapTable"]).GetOrDefault(Name_l10n_key);
-        Id2_Ref = (cfg.card.CardInfo)((cfg.card._CridTable)_tables["_CridTable"]).GetOrDefault(Id2);
+        Id2_Ref = (cfg.card.CardInfo)((cfg.card.TbCardInfo)_tables["_CridTable"]).GetOrDefault(Id2);
         // If ActiveList is null the comparison is false and the loop is skipped, so ActiveList_Ref
         // stays null; an empty list also leaves it null.
         for(int i = 0; i < ActiveList?.Count; i++)
         {
             // Entries stay in ActiveList order, so ActiveList_Ref[i] pairs with ActiveList[i],
             // including whatever GetOrDefault returns for unknown ids.
-            var ActiveListList_ele_Ref = ((cfg.card._CridTable)_tables["_CridTable"]).GetOrDefault(ActiveList[i]);
+            var ActiveListList_ele_Ref = ((cfg.card.TbCardInfo)_tables["_CridTable"]).GetOrDefault(ActiveList[i]);
             if(ActiveList_Ref==null) ActiveList_Ref = new Il2CppSystem.Collections.Generic.List<cfg.card.CardInfo>(ActiveList.Count);
             ActiveList_Ref.Add(ActiveListList_ele_Ref);
         }

@@ -18,10 +18,10 @@ public sealed partial class UIIconType2Name :  Bright.Config.BeanBase
         // "ui_bag", and consumes one extra flag string; if that flag parses false, Title is
         // dropped to null.
         Title = _buf.ReadString();
-        {var __lan_key__ = Title; if(__lan_key__ == null || !__lan_key__.StartsWith("loc_")) { Title_l10n_key = null; } else { Title_l10n_key = __lan_key__.Substring(4); if(!BooleanHelper.Parse(_buf.ReadString())){Title=null;} }}
+        {var __lan_key__ = Title; if(__lan_key__ == null || !__lan_key__.StartsWith("loc_")) { Title_l10n_key = null; } else { Title_l10n_key = __lan_key__.Substring(4); if(!bool.Parse(_buf.ReadString())){Title=null;} }}
         // Description follows the same "loc_" rule as the title.
         Desc = _buf.ReadString();
-        {var __lan_key__ = Desc; if(__lan_key__ == null || !__lan_key__.StartsWith("loc_")) { Desc_l10n_key = null; } else { Desc_l10n_key = __lan_key__.Substring(4); if(!BooleanHelper.Parse(_buf.ReadString())){Desc=null;} }}
+        {var __lan_key__ = Desc; if(__lan_key__ == null || !__lan_key__.StartsWith("loc_")) { Desc_l10n_key = null; } else { Desc_l10n_key = __lan_key__.Substring(4); if(!bool.Parse(_buf.ReadString())){Desc=null;} }}
         PostInit();
     }
 

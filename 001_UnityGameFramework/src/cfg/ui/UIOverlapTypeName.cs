@@ -6,7 +6,7 @@ namespace cfg.ui {
             // Fields are read in the exact order they were written to the table: Id, card types,
             // Name, then its key. Reordering these reads misaligns every later field.
             Id = _buf.ReadInt();
-            {int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size); CardTypeList = new System.Collections.Generic.List<cfg.entity.CardType>(__n0); for(var __i0 = 0 ; __i0 < __n0 ; __i0++) { cfg.entity.CardType __e0;  __e0 = cfg.entity.CardType.DeserializeCardType(_buf);  CardTypeList.Add(__e0); }}
+            {int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size); CardTypeList = new System.Collections.Generic.List<cfg.entity.CardType>(__n0); for(var __i0 = 0 ; __i0 < __n0 ; __i0++) { cfg.entity.CardType __e0;  __e0 = (cfg.entity.CardType)_buf.ReadInt();  CardTypeList.Add(__e0); }}
             Name = _buf.ReadString();
             Name_l10n_key = _buf.ReadString();
             PostInit();
@@ -24,16 +24,13 @@ namespace cfg.ui {
         public override int GetTypeId() => Id;
 
         public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables) {
-            // Null entries are skipped, so a list holding nulls links the rest without failing.
-            foreach(var _e in CardTypeList) { _e?.Resolve(_tables); }
             PostResolve();
         }
 
         /// <summary>
-        /// Only the card type entries are passed to the translator; Name is not changed here.
+        /// Name is not changed here.
         /// </summary>
         public void TranslateText(System.Func<string, string, string> translator) {
-            foreach(var _e in CardTypeList) { _e?.TranslateText(translator); }
         }
 
         public override string ToString() {

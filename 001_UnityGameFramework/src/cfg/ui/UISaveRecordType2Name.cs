@@ -84,7 +84,7 @@ public sealed class UISaveRecordType2Name : BeanBase
 		}
 	}
 
-	public string Name_l10n_key
+	public unsafe string Name_l10n_key
 	{
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 11510, RefRangeEnd = 11512, XrefRangeStart = 11510, XrefRangeEnd = 11512, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
