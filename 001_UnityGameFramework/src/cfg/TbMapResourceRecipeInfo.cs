@@ -33,9 +33,9 @@ public sealed partial class TbMapResourceRecipeInfo
             MapResourceRecipeInfo _v;
             _v = MapResourceRecipeInfo.DeserializeMapResourceRecipeInfo(_buf);
             _dataList.Add(_v);
-            // Dictionary.Add throws on a repeated (BigPointId, SmallPointId) pair, so duplicate
+            // Dictionary.Add throws on a repeated (Id, Id2) pair, so duplicate
             // keys abort loading.
-            _dataMapUnion.Add((_v.BigPointId, _v.SmallPointId), _v);
+            _dataMapUnion.Add((_v.Id, _v.Id2), _v);
         }
         PostInit();
     }

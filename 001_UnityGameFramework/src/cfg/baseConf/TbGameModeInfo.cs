@@ -23,7 +23,7 @@ private readonly Il2CppSystem.Collections.Generic.List<cfg.baseConf.GameModeInfo
 /// </summary>
 public TbGameModeInfo(Bright.Serialization.ByteBuf _buf) 
 {
-{ int n = _buf.ReadSize(); _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int, cfg.baseConf.GameModeInfo>(n); for(var i = 0 ; i < n ; i++) { Il2CppSystem.Collections.Generic.KeyValuePair<int, cfg.baseConf.GameModeInfo> _e;  _e = Bright.Serialization.GenKeyValuePairSerializeTBaseConfGameModeInfo.DeserializeGameModeInfo(_buf); _dataMap[_e.Key] = _e.Value;} }
+{ int n = _buf.ReadSize(); _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int, cfg.baseConf.GameModeInfo>(n); for(var i = 0 ; i < n ; i++) { Il2CppSystem.Collections.Generic.KeyValuePair<int, cfg.baseConf.GameModeInfo> _e;  _e = new Il2CppSystem.Collections.Generic.KeyValuePair<int, cfg.baseConf.GameModeInfo>(_buf.ReadInt(), cfg.baseConf.GameModeInfo.DeserializeGameModeInfo(_buf)); _dataMap[_e.Key] = _e.Value;} }
 {int __n0 = _buf.ReadSize(); _dataList = new Il2CppSystem.Collections.Generic.List<cfg.baseConf.GameModeInfo>(__n0); for(var __i0 = 0 ; __i0 < __n0 ; __i0++) { cfg.baseConf.GameModeInfo __v0;  __v0 = cfg.baseConf.GameModeInfo.DeserializeGameModeInfo(_buf);  _dataList.Add(__v0); }}
  // PostInit runs only after both collections are filled, so it can use either one.
  PostInit();

@@ -19,7 +19,7 @@ private readonly Il2CppSystem.Collections.Generic.List<cfg.baseConf.Level2FixNum
 /// </summary>
 public TbLevel2FixNum(Bright.Serialization.ByteBuf _buf) 
 {
-{ int n = _buf.ReadSize(); _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int, cfg.baseConf.Level2FixNum>(n); for(var i = 0 ; i < n ; i++) { Il2CppSystem.Collections.Generic.KeyValuePair<int, cfg.baseConf.Level2FixNum> _e;  _e = Bright.Serialization.GenKeyValuePairSerializeTBaseConfLevel2FixNum.DeserializeLevel2FixNum(_buf); _dataMap[_e.Key] = _e.Value;} }
+{ int n = _buf.ReadSize(); _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int, cfg.baseConf.Level2FixNum>(n); for(var i = 0 ; i < n ; i++) { Il2CppSystem.Collections.Generic.KeyValuePair<int, cfg.baseConf.Level2FixNum> _e;  _e = new Il2CppSystem.Collections.Generic.KeyValuePair<int, cfg.baseConf.Level2FixNum>(_buf.ReadInt(), cfg.baseConf.Level2FixNum.DeserializeLevel2FixNum(_buf)); _dataMap[_e.Key] = _e.Value;} }
 {int __n0 = _buf.ReadSize(); _dataList = new Il2CppSystem.Collections.Generic.List<cfg.baseConf.Level2FixNum>(__n0); for(var __i0 = 0 ; __i0 < __n0 ; __i0++) { cfg.baseConf.Level2FixNum __v0;  __v0 = cfg.baseConf.Level2FixNum.DeserializeLevel2FixNum(_buf);  _dataList.Add(__v0); }}
  // Called last, after both collections hold their data.
  PostInit();

@@ -45,9 +45,9 @@ public sealed partial class CoreSoulId2Icon :  Bright.Config.BeanBase
         // GetOrDefault leaves Id_Ref null when no card has this Id, so callers must check it
         // before use.
         Id_Ref = ((cfg.card.TbCardInfo)_tables["cfg.card.CardInfoTable"]).GetOrDefault(Id);
-        // CardPackId is looked up in CardPackInfoTable, and CardPackId_Ref stays null when that
+        // CardPackId is looked up in the card pack prize table, and CardPackId_Ref stays null when that
         // table has no matching entry.
-        CardPackId_Ref = ((cfg.card.TbCardPackInfo)_tables["cfg.card.CardPackInfoTable"]).GetOrDefault(CardPackId);
+        CardPackId_Ref = ((cfg.card.TbCardPackPrize)_tables["cfg.card.CardPackInfoTable"]).GetOrDefault(CardPackId);
     }
     #endregion //ResolveRef
     

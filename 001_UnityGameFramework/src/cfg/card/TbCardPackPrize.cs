@@ -6,6 +6,14 @@ namespace cfg.card
 /// </summary>
 public class TbCardPackPrize : Il2CppSystem.Object
 {
+    public unsafe cfg.card.CardPackPrize GetOrDefault(int key)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &key;
+        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrDefault_Public_CardPackPrize_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out global::System.IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<cfg.card.CardPackPrize>(result);
+    }
     private static readonly nint NativeFieldInfoPtr__dataMap;
     private static readonly nint NativeFieldInfoPtr__dataList;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_ByteBuf_0;

@@ -10,9 +10,7 @@ public sealed partial class BagWeightInfo :  Bright.Config.BeanBase
     {
         // Field read order must match the binary layout: Id, then Weight.
         Id = _buf.ReadInt();
-        // The lookup happens while reading, so NpcBagInfoTable must already be loaded; an unknown
-        // Id leaves Id_Ref null rather than failing.
-        Id_Ref = NpcBagInfoTable.GetOrDefault(Id);
+        // No table is at hand while reading, so Id_Ref stays null here.
         Weight = _buf.ReadInt();
     }
 

@@ -30,12 +30,9 @@ public sealed partial class TalkRecipe :  Bright.Config.BeanBase
         RandNum = _buf.ReadInt();
         {
             TalkId = _buf.ReadInt();
-            // The talk record is looked up while this record is still being constructed, so
-            // Table_NpcTalkInfo must already be loaded. A TalkId with no entry leaves TalkId_Ref
-            // null rather than failing.
-            TalkId_Ref = TablesCtrl.Table_NpcTalkInfo.GetOrDefault(TalkId);
+            // No table is at hand while reading, so TalkId_Ref stays null here.
         }
-        // PostInit runs only after every field, including TalkId_Ref, is assigned, so it may rely
+        // PostInit runs only after every field is assigned, so it may rely
         // on all of them.
         PostInit();
     }

@@ -33,7 +33,7 @@ public sealed partial class DungeonCultivateRecipe :  Bright.Config.BeanBase
         this.Id_Ref = _tables["TbCardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(Id);
         // The same Id keys both tables, so a card and its base recipe must share one identifier;
         // Convert.ToInt32 on an int returns it unchanged.
-        this.RecipeInfo = _tables["TbBaseRecipe"].Cast<cfg.TbBaseRecipe>().GetOrDefault(Convert.ToInt32(Id));
+        this.RecipeInfo = _tables["TbBaseRecipe"].Cast<cfg.recipe.TbRecipeInfo>().GetOrDefault(Convert.ToInt32(Id));
     }
 
     public  void TranslateText(Il2CppSystem.Func<string, string, string> translator)

@@ -39,7 +39,7 @@ public sealed partial class DungeonRecoverRecipe :  Bright.Config.BeanBase
         {
             Id_Ref = __tableId_Ref.GetOrDefault(Id);
         }
-        if (_tables["cfg.recipe.BaseRecipeTable"] is cfg.recipe.BaseRecipeTable __tableRecipeInfo)
+        if (_tables["cfg.recipe.BaseRecipeTable"] is cfg.recipe.TbRecipeInfo __tableRecipeInfo)
         {
             RecipeInfo = __tableRecipeInfo.GetOrDefault(Id);
         }

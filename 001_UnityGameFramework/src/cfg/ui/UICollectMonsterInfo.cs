@@ -34,7 +34,6 @@ public sealed class UICollectMonsterInfo : Bright.Config.BeanBase
 
     public  void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
-        this.Name = ((cfg.date._TextMapTable)_tables["_TextMapTable"]).GetOrDefault(Name_l10n_key);
         Id2_Ref = (cfg.card.CardInfo)((cfg.card.TbCardInfo)_tables["_CridTable"]).GetOrDefault(Id2);
         // If ActiveList is null the comparison is false and the loop is skipped, so ActiveList_Ref
         // stays null; an empty list also leaves it null.
@@ -51,7 +50,7 @@ public sealed class UICollectMonsterInfo : Bright.Config.BeanBase
     public  void TranslateText(Il2CppSystem.Func<string, string, string> translator)
     {
         // The translator gets the key and the current text and its result replaces Name.
-        Name = translator(Name_l10n_key, Name);
+        Name = translator.Invoke(Name_l10n_key, Name);
     }
 
     

@@ -302,54 +302,54 @@ public sealed partial class UIName :  Bright.Config.BeanBase
 
     /// <summary>
     /// Run this only after construction, because each _Ref is looked up from the id read in the
-    /// constructor. The _tables argument is not used here; every reference comes from
-    /// StaticUtil.GetCfgUI instead. Before this runs, every _Ref property is null.
+    /// constructor; every reference comes from the "ui.TbUIForm" table. Before this runs, every
+    /// _Ref property is null.
     /// </summary>
     public  void Resolve(Dictionary<string, object> _tables)
     {
-        // The result of GetCfgUI is cast directly, so a non-null object of another type throws
-        // InvalidCastException. A null result passes the cast and leaves that _Ref null.
-        GameDeveloperListForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameDeveloperListForm);
-DialogForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(DialogForm);
-MenuForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(MenuForm);
-SettingForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SettingForm);
-UpdateResourceForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(UpdateResourceForm);
-GameForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameForm);
-PlayerForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(PlayerForm);
-RecordLoadForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(RecordLoadForm);
-GuideForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GuideForm);
-GameOverForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameOverForm);
-GameAgeTimeEndForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameAgeTimeEndForm);
-CollectBookForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(CollectBookForm);
-NoticeForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(NoticeForm);
-GameAgeTimeStartForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameAgeTimeStartForm);
-ShortcutKeysForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(ShortcutKeysForm);
-CutSceneForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(CutSceneForm);
-GameLoadingForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameLoadingForm);
-GameTaskForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameTaskForm);
-DataTipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(DataTipsForm);
-HowToPlayForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(HowToPlayForm);
-ConfirmTipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(ConfirmTipsForm);
-RecordSaveForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(RecordSaveForm);
-WakeUpForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(WakeUpForm);
-NarrationForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(NarrationForm);
-SplashForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SplashForm);
-NewbieGameForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(NewbieGameForm);
-SettingControlForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SettingControlForm);
-FlyTipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(FlyTipsForm);
-StoryForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(StoryForm);
-RoleModeForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(RoleModeForm);
-ThunderForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(ThunderForm);
-FullScreenCrackForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(FullScreenCrackForm);
-SpawnMonsterForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SpawnMonsterForm);
-TheWayForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(TheWayForm);
-GameNoticeForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(GameNoticeForm);
-TipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(TipsForm);
-QiLevelUpPopupTipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(QiLevelUpPopupTipsForm);
-LifeLevelUpPopupTipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(LifeLevelUpPopupTipsForm);
-ShowMessageTipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(ShowMessageTipsForm);
-SaveRecordTipsForm_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(SaveRecordTipsForm);
-UIShowEffect_Ref = (cfg.ui.UIForm)GFFramework.Core.Utility.StaticUtil.GetCfgUI(UIShowEffect);
+        // Without the form table, or for an unknown id, that _Ref is left null.
+        var __forms = _tables.TryGetValue("ui.TbUIForm", out var __t) ? __t as cfg.ui.TbUIForm : null;
+        GameDeveloperListForm_Ref = __forms?.GetOrDefault(GameDeveloperListForm);
+DialogForm_Ref = __forms?.GetOrDefault(DialogForm);
+MenuForm_Ref = __forms?.GetOrDefault(MenuForm);
+SettingForm_Ref = __forms?.GetOrDefault(SettingForm);
+UpdateResourceForm_Ref = __forms?.GetOrDefault(UpdateResourceForm);
+GameForm_Ref = __forms?.GetOrDefault(GameForm);
+PlayerForm_Ref = __forms?.GetOrDefault(PlayerForm);
+RecordLoadForm_Ref = __forms?.GetOrDefault(RecordLoadForm);
+GuideForm_Ref = __forms?.GetOrDefault(GuideForm);
+GameOverForm_Ref = __forms?.GetOrDefault(GameOverForm);
+GameAgeTimeEndForm_Ref = __forms?.GetOrDefault(GameAgeTimeEndForm);
+CollectBookForm_Ref = __forms?.GetOrDefault(CollectBookForm);
+NoticeForm_Ref = __forms?.GetOrDefault(NoticeForm);
+GameAgeTimeStartForm_Ref = __forms?.GetOrDefault(GameAgeTimeStartForm);
+ShortcutKeysForm_Ref = __forms?.GetOrDefault(ShortcutKeysForm);
+CutSceneForm_Ref = __forms?.GetOrDefault(CutSceneForm);
+GameLoadingForm_Ref = __forms?.GetOrDefault(GameLoadingForm);
+GameTaskForm_Ref = __forms?.GetOrDefault(GameTaskForm);
+DataTipsForm_Ref = __forms?.GetOrDefault(DataTipsForm);
+HowToPlayForm_Ref = __forms?.GetOrDefault(HowToPlayForm);
+ConfirmTipsForm_Ref = __forms?.GetOrDefault(ConfirmTipsForm);
+RecordSaveForm_Ref = __forms?.GetOrDefault(RecordSaveForm);
+WakeUpForm_Ref = __forms?.GetOrDefault(WakeUpForm);
+NarrationForm_Ref = __forms?.GetOrDefault(NarrationForm);
+SplashForm_Ref = __forms?.GetOrDefault(SplashForm);
+NewbieGameForm_Ref = __forms?.GetOrDefault(NewbieGameForm);
+SettingControlForm_Ref = __forms?.GetOrDefault(SettingControlForm);
+FlyTipsForm_Ref = __forms?.GetOrDefault(FlyTipsForm);
+StoryForm_Ref = __forms?.GetOrDefault(StoryForm);
+RoleModeForm_Ref = __forms?.GetOrDefault(RoleModeForm);
+ThunderForm_Ref = __forms?.GetOrDefault(ThunderForm);
+FullScreenCrackForm_Ref = __forms?.GetOrDefault(FullScreenCrackForm);
+SpawnMonsterForm_Ref = __forms?.GetOrDefault(SpawnMonsterForm);
+TheWayForm_Ref = __forms?.GetOrDefault(TheWayForm);
+GameNoticeForm_Ref = __forms?.GetOrDefault(GameNoticeForm);
+TipsForm_Ref = __forms?.GetOrDefault(TipsForm);
+QiLevelUpPopupTipsForm_Ref = __forms?.GetOrDefault(QiLevelUpPopupTipsForm);
+LifeLevelUpPopupTipsForm_Ref = __forms?.GetOrDefault(LifeLevelUpPopupTipsForm);
+ShowMessageTipsForm_Ref = __forms?.GetOrDefault(ShowMessageTipsForm);
+SaveRecordTipsForm_Ref = __forms?.GetOrDefault(SaveRecordTipsForm);
+UIShowEffect_Ref = __forms?.GetOrDefault(UIShowEffect);
     
         // PostResolve runs only after all 41 references are assigned, so a partial implementation
         // sees the complete set.
