@@ -1,10 +1,12 @@
-// The start's join to the config tables (issue 5): loads the plain Luban tables that are in the build
-// from their table files in 001_UnityGameFramework/data/tables, as cfg.Tables' loader does, and prints
-// the row counts. cfg.Tables and LubanTableComponent are not in the build yet (see the report).
+// The start's join to the config tables (issue 5): the scene object's UGF ResourceComponent (reading the table
+// files from 001_UnityGameFramework/data/tables) and LubanTableComponent; Awake and Start run as Unity calls
+// them, Start loads cfg.Tables, and the example prints how many tables loaded and their row counts.
 using System;
-using System.Collections.Generic;
 using System.IO;
-using Bright.Serialization;
+using System.Linq;
+using System.Reflection;
+using UnityGameFramework.Runtime;
+using UnityGameFramework.Scripts;
 
 namespace Example
 {
@@ -12,31 +14,25 @@ namespace Example
     {
         public static void Run()
         {
-            string folder = TablesFolder();
-            Func<string, ByteBuf> loader = name => new ByteBuf(File.ReadAllBytes(Path.Combine(folder, name + ".bytes")));
-            var tables = new List<(string, Func<object>)>
-            {
-                ("TbPotionDamageNumInfo", () => new cfg.baseConf.TbPotionDamageNumInfo(loader("tbpotiondamagenuminfo"))),
-                ("TbCardAttackHealth", () => new cfg.card.TbCardAttackHealth(loader("tbcardattackhealth"))),
-                ("TbCardFSMInfo", () => new cfg.card.TbCardFSMInfo(loader("tbcardfsminfo"))),
-                ("TbNpcExpInfo", () => new cfg.npc.TbNpcExpInfo(loader("tbnpcexpinfo"))),
-                ("TbSoundGroup", () => new cfg.sound.TbSoundGroup(loader("tbsoundgroup"))),
-                ("TbUICollectCardType", () => new cfg.ui.TbUICollectCardType(loader("tbuicollectcardtype"))),
-                ("TbUIForm", () => new cfg.ui.TbUIForm(loader("tbuiform"))),
-                ("TbUINarration", () => new cfg.ui.TbUINarration(loader("tbuinarration"))),
-                ("TbUINewbieGuide", () => new cfg.ui.TbUINewbieGuide(loader("tbuinewbieguide"))),
-                ("TbUIQua2Name", () => new cfg.ui.TbUIQua2Name(loader("tbuiqua2name"))),
-                ("TbUISubType2Name", () => new cfg.ui.TbUISubType2Name(loader("tbuisubtype2name"))),
-            };
-            var counts = new List<string>();
-            foreach (var (name, load) in tables)
-            {
-                object table = load();
-                object rows = table.GetType().GetProperty("DataList").GetValue(table);
-                counts.Add(name + "=" + rows.GetType().GetProperty("Count").GetValue(rows));
-            }
-            Console.WriteLine("config tables loaded from " + folder + ": " + tables.Count);
-            Console.WriteLine("config table rows: " + string.Join(", ", counts));
+            var resource = new ResourceComponent { ReadOnlyPath = TablesFolder() };
+            var luban = new LubanTableComponent();
+            foreach (var component in new GameFrameworkComponent[] { resource, luban }) Call(component, "Awake");
+            Call(luban, "Start");
+
+            var tables = typeof(cfg.Tables).GetProperties().Select(p => (p.Name, Table: p.GetValue(luban.tables))).ToList();
+            Console.WriteLine("LubanTableComponent: " + tables.Count(t => t.Table != null) + " of " + tables.Count + " tables loaded from " + resource.ReadOnlyPath);
+            Console.WriteLine("config table rows: " + string.Join(", ", tables.Select(t => t.Name + "=" + Rows(t.Table))));
+        }
+
+        // Unity calls the lifecycle messages by name, whatever their access.
+        private static void Call(object component, string message) =>
+            component.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(component, null);
+
+        private static string Rows(object table)
+        {
+            if (table == null) return "null";
+            object rows = table.GetType().GetProperty("DataList")?.GetValue(table) ?? table.GetType().GetProperty("DataMap")?.GetValue(table);
+            return rows == null ? "n/a" : rows.GetType().GetProperty("Count").GetValue(rows).ToString();
         }
 
         private static string TablesFolder()

@@ -11,5 +11,7 @@ namespace UnityGameFramework.Runtime
         public GameFrameworkComponent(IntPtr pointer) : base(pointer) { }
 
         public GameFrameworkComponent() { }
+
+        protected virtual void Awake() => GameEntry.RegisterComponent(this);
     }
 }
