@@ -91,5 +91,59 @@ namespace Game.Tests
             Assert.Same(formTable.DataList[0], guideTable.DataList[0].UiFormId_Ref);
             Assert.Null(guideTable.DataList[1].UiFormId_Ref);
         }
+
+        [Fact]
+        public void AMakeRecipeRowReadsItsRecipeBodyInOrderAndTranslatesItsTexts()
+        {
+            var b = new List<byte>();
+            Int(b, 7);
+            foreach (var field in new[] { "Title", "Desc", "Name", "Sub1", "Sub2", "Sub3", "Sub4" }) { Str(b, field); Str(b, field.ToLowerInvariant() + "_key"); }
+            b.Add(1);
+            Int(b, 0);
+
+            var recipe = cfg.recipe.MakeRecipe.DeserializeMakeRecipe(new ByteBuf(b.ToArray()));
+            recipe.TranslateText((key, text) => key + ">" + text);
+
+            var body = recipe.RecipeInfo;
+            Assert.Equal((7, true, 0), (recipe.Id, body.LockSub, body.Slots.Count));
+            Assert.Equal(("title_key>Title", "desc_key>Desc", "sub4_key"), (body.Title, body.Desc, body.SubName4_l10n_key));
+            Assert.Equal("sub4_key>Sub4", body.SubName4);
+        }
+
+        [Fact]
+        public void LubanTableComponentStartLoadsCfgTablesFromTheShippedTableFiles()
+        {
+            var dir = new System.IO.DirectoryInfo(AppContext.BaseDirectory);
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir.FullName, "001_UnityGameFramework"))) dir = dir.Parent;
+            var resource = new UnityGameFramework.Runtime.ResourceComponent { ReadOnlyPath = System.IO.Path.Combine(dir.FullName, "001_UnityGameFramework", "data", "tables") };
+            var luban = new UnityGameFramework.Scripts.LubanTableComponent();
+            Lifecycle(resource, "Awake");
+            Lifecycle(luban, "Awake");
+
+            Lifecycle(luban, "Start");
+
+            Assert.Empty(luban.SoundGroup.DataList);
+            Assert.Empty(luban.tables.TbLevel2FixNum.DataMap);
+        }
+
+        [Fact]
+        public void LubanTableComponentStartFailsWhenATableFileIsMissing()
+        {
+            string folder = System.IO.Directory.CreateTempSubdirectory("cfg-tables-").FullName;
+            var resource = new UnityGameFramework.Runtime.ResourceComponent { ReadOnlyPath = folder };
+            var luban = new UnityGameFramework.Scripts.LubanTableComponent();
+            Lifecycle(resource, "Awake");
+            Lifecycle(luban, "Awake");
+
+            var error = Assert.Throws<System.Reflection.TargetInvocationException>(() => Lifecycle(luban, "Start"));
+
+            Assert.IsType<Il2CppException>(error.InnerException);
+            Assert.Contains("GameFrameworkException", error.InnerException.Message);
+            Assert.Null(luban.tables);
+        }
+
+        private static void Lifecycle(object component, string message) => component.GetType()
+            .GetMethod(message, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null)
+            .Invoke(component, null);
     }
 }
