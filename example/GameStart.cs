@@ -47,7 +47,8 @@ namespace Example
             ProcedureComponent procedure = Scene.AddComponent<ProcedureComponent>();
             procedure.m_AvailableProcedureTypeNames = new[] { typeof(GameFramework.Procedure.ProcedureBase).FullName };
             procedure.m_EntranceProcedureTypeName = typeof(GameFramework.Procedure.ProcedureBase).FullName;
-            Scene.AddComponent<ResourceComponent>();
+            // The scene's resource settings: the table files ship in 001_UnityGameFramework/data/tables.
+            Scene.AddComponent<ResourceComponent>().ReadOnlyPath = ConfigTablesStart.TablesFolder();
             Scene.AddComponent<SceneComponent>();
             Scene.AddComponent<SettingComponent>();
             Scene.AddComponent<SoundComponent>();
@@ -56,6 +57,7 @@ namespace Example
             // The game's own components that are in the build.
             Scene.AddComponent<BuiltinDataComponent>();
             Scene.AddComponent<AchievementMgrComponent>();
+            Scene.AddComponent<LubanTableComponent>();
             Scene.AddComponent<AOTGenericReferences>();
             Scene.AddComponent<OpenUITest>();
 

@@ -94,15 +94,6 @@ namespace UnityGameFramework.Runtime
         public ObjectPoolComponent() { }
     }
 
-    public class ResourceComponent : GameFrameworkComponent
-    {
-        static ResourceComponent() => Il2CppClassPointerStore<ResourceComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "ResourceComponent");
-
-        public ResourceComponent(IntPtr pointer) : base(pointer) { }
-
-        public ResourceComponent() { }
-    }
-
     public class SceneComponent : GameFrameworkComponent
     {
         static SceneComponent() => Il2CppClassPointerStore<SceneComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "SceneComponent");

@@ -35,11 +35,11 @@ public sealed partial class DungeonRecoverRecipe :  Bright.Config.BeanBase
         RecipeInfo = null;
         // Both links are cleared first, so a missing table leaves them null instead of keeping
         // values read from the buffer; the recipe is looked up by the card Id too.
-        if (_tables["cfg.card.CardInfoTable"] is cfg.card.CardInfoTable __tableId_Ref)
+        if (_tables["cfg.card.CardInfoTable"] is cfg.card.TbCardInfo __tableId_Ref)
         {
             Id_Ref = __tableId_Ref.GetOrDefault(Id);
         }
-        if (_tables["cfg.recipe.BaseRecipeTable"] is cfg.recipe.BaseRecipeTable __tableRecipeInfo)
+        if (_tables["cfg.recipe.BaseRecipeTable"] is cfg.recipe.TbRecipeInfo __tableRecipeInfo)
         {
             RecipeInfo = __tableRecipeInfo.GetOrDefault(Id);
         }
