@@ -4,7 +4,7 @@ using UnityGameFramework.Runtime;
 using Log = UnityGameFramework.Runtime.Log;
 using GameFramework.DataTable;
 using DG.Tweening;
-using Luban;
+using Bright.Serialization;
 
 namespace UnityGameFramework.Scripts
 {

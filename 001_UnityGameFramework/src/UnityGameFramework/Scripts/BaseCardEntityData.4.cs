@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using Luban;
+using Bright.Serialization;
 using UnityGameFramework.Runtime;
 using System.Collections.Generic;
 using System.Linq;

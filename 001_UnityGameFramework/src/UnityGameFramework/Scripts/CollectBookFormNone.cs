@@ -3,7 +3,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using Luban;
+using Bright.Serialization;
 using cfg;
 using Random = UnityEngine.Random;
 using DG.Tweening;

@@ -4,7 +4,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;
-using Luban;
+using Bright.Serialization;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.Linq;

@@ -11,7 +11,7 @@ using System;
 using DG.Tweening;
 using static UnityEngine.UI.Toggle;
 using UnityEngine.Events;
-using Luban;
+using Bright.Serialization;
 
 namespace UnityGameFramework.Scripts
 {

@@ -1,4 +1,4 @@
-using Luban;
+using Bright.Serialization;
 using UnityEngine;
 using Config;
 

@@ -1,7 +1,7 @@
 using GameFramework.Event;
 using GameFramework;
 using UnityGameFramework.Runtime;
-using Luban;
+using Bright.Serialization;
 using DG.Tweening;
 using UnityGameFramework.Runtime;
 using GameFramework.Event;

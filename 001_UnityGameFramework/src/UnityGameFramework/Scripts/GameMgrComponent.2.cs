@@ -13,7 +13,7 @@ using GameFramework.Event;
 using GameFramework.ObjectPool;
 using GameFramework.Procedure;
 using GameFramework.Resource;
-using Luban;
+using Bright.Serialization;
 using Runtime.Part.Card;
 using UnityEngine;
 using UnityEngine.SceneManagement;

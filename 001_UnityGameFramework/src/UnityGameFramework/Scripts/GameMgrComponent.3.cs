@@ -6,7 +6,7 @@ using GameFramework;
 using Cysharp.Threading.Tasks;
 using UnityEngine.UI;
 using DG.Tweening;
-using Luban;
+using Bright.Serialization;
 using System.Linq;
 using NaughtyAttributes;
 using cfg;

@@ -5,7 +5,7 @@ using cfg.card;
 using Cysharp.Threading.Tasks;
 using GameFramework.DataTable;
 using GameMain.Scripts.Entity;
-using Luban;
+using Bright.Serialization;
 
 namespace UnityGameFramework.Scripts
 {

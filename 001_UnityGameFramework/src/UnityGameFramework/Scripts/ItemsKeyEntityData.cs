@@ -2,7 +2,7 @@ using System;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using GameFramework.Resource;
-using Luban;
+using Bright.Serialization;
 using UnityEngine;
 using DG.Tweening;
 using GameFramework;

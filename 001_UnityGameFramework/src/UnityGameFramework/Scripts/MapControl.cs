@@ -11,7 +11,7 @@ using Random = UnityEngine.Random;
 using GameFramework;
 using UnityGameFramework.Runtime;
 using DG.Tweening;
-using Luban;
+using Bright.Serialization;
 
 namespace UnityGameFramework.Scripts
 {

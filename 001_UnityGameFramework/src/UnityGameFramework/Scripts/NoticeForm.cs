@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using Luban;
+using Bright.Serialization;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Scripting;

@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Luban;
+using Bright.Serialization;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Scripting;

@@ -1,5 +1,5 @@
 using System;
-using Luban;
+using Bright.Serialization;
 using UnityEngine;
 using UnityEngine.UI;
 using GameFramework.Localization;

@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Luban;
+using Bright.Serialization;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

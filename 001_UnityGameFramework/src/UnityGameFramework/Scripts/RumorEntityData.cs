@@ -20,7 +20,7 @@ using GameFramework.Procedure;
 using GameFramework.Resource;
 using GameFramework.Sound;
 using GameFramework.UI;
-using Luban;
+using Bright.Serialization;
 using UnityGameFramework.Extension;
 using UnityGameFramework.Runtime;
 

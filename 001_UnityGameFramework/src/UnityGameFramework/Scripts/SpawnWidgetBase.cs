@@ -15,7 +15,7 @@ using Spine.Unity;
 using Spine;
 using cfg.entity;
 using DG.Tweening;
-using Luban;
+using Bright.Serialization;
 using Random = System.Random;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;

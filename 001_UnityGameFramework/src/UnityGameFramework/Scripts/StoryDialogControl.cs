@@ -13,7 +13,7 @@ using TMPro;
 using Spine.Unity;
 using Spine;
 using DG.Tweening;
-using Luban;
+using Bright.Serialization;
 using Random = System.Random;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;

@@ -3,7 +3,7 @@ using cfg.card;
 using cfg.enumData;
 using Core;
 using DG.Tweening;
-using Luban;
+using Bright.Serialization;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

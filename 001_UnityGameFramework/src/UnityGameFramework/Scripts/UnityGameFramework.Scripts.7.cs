@@ -11,7 +11,7 @@ using GameFramework.Procedure;
 using GameFramework.ObjectPool;
 using GameFramework.Localization;
 using UnityGameFramework.Runtime;
-using Luban;
+using Bright.Serialization;
 
 namespace UnityGameFramework.Scripts
 {

@@ -12,7 +12,7 @@ using GameFramework.Procedure;
 using GameFramework.ObjectPool;
 using GameFramework.Localization;
 using UnityGameFramework.Runtime;
-using Luban;
+using Bright.Serialization;
 
 namespace UnityGameFramework.Scripts
 {
