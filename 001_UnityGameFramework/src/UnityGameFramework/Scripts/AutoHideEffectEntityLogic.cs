@@ -1,12 +1,10 @@
 using System;
 using Spine.Unity;
 using UnityEngine;
-using LL.Runtime;
 using UnityEngine.Rendering;
 using DG.Tweening;
 using Spine.Unity.AttachmentTools;
 using UnityEngine.U2D;
-using LLMessagePack;
 using DG.Tweening.Core;
 using Spine;
 using GameFramework;

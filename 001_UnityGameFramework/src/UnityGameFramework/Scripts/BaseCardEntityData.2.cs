@@ -6,7 +6,6 @@ using DG.Tweening;
 using GameFramework;
 using UnityGameFramework.Runtime;
 using DG.Tweening.Core;
-using UnityGameFramework.UnityExtension;
 using static Language;
 namespace UnityGameFramework.Scripts
 {

@@ -1,14 +1,10 @@
 using System;
 using System.Linq;
 using DG.Tweening;
-using GameExtension.GameFrameworkExtensions;
 using GameFramework;
-using Input;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using UnityGameFramework.GameFramework;
-using UnityGameFramework.Scripts.GameLogic.ConfigData;
 
 namespace UnityGameFramework.Scripts
 {

@@ -3,7 +3,6 @@ using DG.Tweening;
 using GameFramework;
 using GameFramework.DataTable;
 using GameFramework.Entity;
-using Il2CppScriptAlbum.Scripts;
 using UnityEngine;
 using GameEntry = Il2CppScriptAlbum.Scripts.GameEntry;
 

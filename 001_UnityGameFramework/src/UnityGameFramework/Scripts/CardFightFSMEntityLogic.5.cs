@@ -1,10 +1,7 @@
 using System;
 using System.Threading;
 using Cysharp.Threading.Tasks;
-using framework;
 using UnityGameFramework.Runtime;
-using UnityGameFramework.Scripts.GameEntity;
-using UnityGameFramework.Scripts.Tool;
 using Sequence = DG.Tweening.Sequence;
 
 namespace UnityGameFramework.Scripts

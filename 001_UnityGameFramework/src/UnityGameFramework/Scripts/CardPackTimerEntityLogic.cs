@@ -6,11 +6,9 @@ using UnityGameFramework.Runtime;
 using DG.Tweening;
 using DG.Tweening.Core;
 using DG.Tweening.Plugins.Options;
-using RegexrSystem;
 using UnityEngine.InputSystem;
 using GameFramework.Procedure;
 using UnityEngine.UI;
-using RPGPokerPlaneGameClient.PlaneData;
 
 
 namespace UnityGameFramework.Scripts {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using GameFramework.Entity;
 using System.Collections.Generic;
-using UnityGameFramework.StaticCSharpCode;
 using System;
 using UnityEngine.SceneManagement;
 

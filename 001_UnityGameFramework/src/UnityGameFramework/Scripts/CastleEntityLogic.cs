@@ -7,7 +7,6 @@ using UnityEngine.UI;
 using Debug = UnityEngine.Debug;
 using SuperScrollView;
 using LitJson;
-using HotUpdate;
 using Random = UnityEngine.Random;
 using FairyGUI;
 using DG.Tweening;

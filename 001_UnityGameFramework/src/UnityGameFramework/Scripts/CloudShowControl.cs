@@ -5,7 +5,6 @@ using GameFramework;
 using DG.Tweening;
 using UnityEngine.InputSystem;
 using Cysharp.Threading.Tasks;
-using Game;
 
 namespace UnityGameFramework.Scripts
 {

@@ -10,7 +10,6 @@ using UnityEngine.Video;
 using UnityGameFramework.Runtime;
 using DG.Tweening;
 using UnityEngine.Localization.Settings;
-using UnityGameFramework.Scripts.UtilityHelper;
 #if UNITY_EDITOR
 using UnityEditor;
 #endif

@@ -1,13 +1,9 @@
 using System;
 using Cysharp.Threading.Tasks;
-using Game.Spine;
 using GameFramework.Coroutine;
 using GameFramework.DataTable;
 using Steamworks;
 using UnityEngine;
-using Game.Module.Combat;
-using Game.Module.Config;
-using Game.Module.TaskSystem;
 
 namespace UnityGameFramework.Scripts
 {

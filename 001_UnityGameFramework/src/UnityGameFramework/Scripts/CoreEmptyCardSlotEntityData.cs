@@ -1,6 +1,5 @@
 using UnityEngine;
 using GameFramework.Entity;
-using UnityGameFramework.StaticCSharpCode;
 using System;
 using UnityEngine.SceneManagement;
 

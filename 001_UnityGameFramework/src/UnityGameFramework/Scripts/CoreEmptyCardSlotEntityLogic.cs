@@ -8,7 +8,6 @@ using UnityEngine.InputSystem;
 using UnityGameFramework.Runtime;
 using Entity = UnityGameFramework.Runtime.Entity;
 using System;
-using Bacon;
 using Cysharp.Threading.Tasks;
 using TMPro;
 using static UnityEngine.EventSystems.EventTrigger;

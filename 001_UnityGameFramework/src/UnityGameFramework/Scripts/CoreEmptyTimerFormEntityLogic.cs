@@ -15,8 +15,6 @@ using System.Timers;
 using GameFramework;
 using UnityEngine.InputSystem;
 using cfg;
-using Game;
-using InputControls;
 using UnityEngine.InputSystem.Interactions;
 using Button = UnityEngine.UI.Button;
 using Timer = UnityGameFramework.Scripts.Timer;

@@ -1,4 +1,3 @@
-using ObviLia.Network.API.Extention;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 

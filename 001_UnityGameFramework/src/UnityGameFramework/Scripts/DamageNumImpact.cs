@@ -1,6 +1,5 @@
 #region Using Directives
 
-using Cosmos;
 using GameFramework.ObjectPool;
 using GameFramework.Resource;
 using UnityGameFramework.Scripts;

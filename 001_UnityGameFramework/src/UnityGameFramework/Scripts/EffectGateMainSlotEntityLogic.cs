@@ -10,9 +10,6 @@ using DG.Tweening;
 using Spine.Unity;
 using TMPro;
 using UnityEngine.Serialization;
-using TORNELORFrameWork.DotweenSetting;
-using TORNELORFrameWork.ECS;
-using TORNELORFrameWork.Rougelike;
 
 namespace UnityGameFramework.Scripts
 {

@@ -6,12 +6,9 @@ using System.Collections.Generic;
 using SpineEventName = cfg.skill.SpineEventName;
 using OperationMode = cfg.skill.OperationMode;
 using TriggerNetworkType = cfg.skill.TriggerNetworkType;
-using UniverseGame.Skill;
 using GameFramework.Fsm;
 using GameFramework.Event;
 using UnityGameFramework.Runtime;
-using TinyHero.Data;
-using TinyHero.Event;
 using GameFramework;
 
 namespace UnityGameFramework.Scripts

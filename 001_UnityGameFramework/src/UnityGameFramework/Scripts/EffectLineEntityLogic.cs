@@ -3,8 +3,6 @@ using UnityEngine;
 using GameFramework.Fsm;
 using GameFramework.Event;
 using UnityGameFramework.Runtime;
-using TinyHero.Data;
-using TinyHero.Event;
 using GameFramework;
 
 namespace UnityGameFramework.Scripts

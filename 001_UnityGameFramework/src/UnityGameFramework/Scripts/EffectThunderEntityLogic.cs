@@ -2,7 +2,6 @@ using System;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using Utility;
 
 namespace UnityGameFramework.Scripts;
 

@@ -1,7 +1,5 @@
 using System.Security.Cryptography;
 using DG.Tweening;
-using UI;
-using UI.ViewModel;
 using UnityEngine;
 using UnityEngine.U2D;
 

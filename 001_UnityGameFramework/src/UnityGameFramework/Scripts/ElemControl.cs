@@ -1,6 +1,4 @@
 using System;
-using UI.Tool;
-using UI.ViewModel;
 using UnityEngine;
 using cfg.entity;
 using FixMath.NET;

@@ -1,10 +1,8 @@
 using System;
-using CustomDataDefine;
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.Animations;
 using UnityGameFramework.Runtime;
-using UnityGameFramework.Runtime.PackData;
 using Object = UnityEngine.Object;
 
 

@@ -1,5 +1,4 @@
 using TMPro;
-using UI.ViewModel;
 using UnityEngine;
 using UnityEngine.UI;
 

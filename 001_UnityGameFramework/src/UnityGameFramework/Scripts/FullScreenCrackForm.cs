@@ -1,12 +1,10 @@
 using System;
-using Gameboard.UI.Effects;
 using UnityEngine;
 using UnityEngine.UI;
 using GameFramework;
 using UnityGameFramework.Runtime;
 using UnityEngine.Events;
 using TMPro;
-using UniFramework.Event;
 using UnityEngine.EventSystems;
 using DG.Tweening;
 

@@ -1,7 +1,6 @@
 using System;
 using Bright.Serialization;
 using UnityEngine;
-using Config;
 
 namespace UnityGameFramework.Scripts
 {

@@ -1,6 +1,5 @@
 using Bright.Serialization;
 using UnityEngine;
-using Config;
 
 namespace UnityGameFramework.Scripts
 {

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using ET;
 using GameFramework;
 using Cysharp.Threading.Tasks;
 using UnityEngine.UI;

@@ -8,10 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityGameFramework.Runtime;
 using UnityGameFramework.Scripts;
-using UnityGameFramework.Scripts.ABTest;
-using UnityGameFramework.Scripts.Entity;
-using UnityGameFramework.Scripts.Procedure;
-using UnityGameFramework.Scripts.UIForm;
 
 namespace UnityGameFramework.Scripts;
 

@@ -1,5 +1,4 @@
 using Cysharp.Threading.Tasks;
-using Exo.Galvelix;
 using GameFramework;
 using GameFramework.ObjectPool;
 using System;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using cfg.card;
 using Cysharp.Threading.Tasks;
 using GameFramework.DataTable;
-using GameMain.Scripts.Entity;
 using Bright.Serialization;
 
 namespace UnityGameFramework.Scripts

@@ -11,7 +11,6 @@ using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using ZhengTuYuanJing.Utility;
 using Cysharp.Threading.Tasks.Linq;
 using cfg.card.cardimpactmethod;
 using DG.Tweening.Core.Easing;

@@ -11,7 +11,6 @@ using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using ZhengTuYuanJing.Utility;
 using cfg.card;
 using Cysharp.Threading.Tasks.Linq;
 using GameFramework.Event;

@@ -3,8 +3,6 @@ using GameFramework.Event;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 using UnityEngine.InputSystem;
-using ServerPacket;
-using SoulGameLogic;
 using static GameFramework.Definition;
 
 namespace UnityGameFramework.Scripts

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Battle.Entitys;
 using JetBrains.Annotations;
 using Cysharp.Threading.Tasks;
 using UnityEngine.InputSystem;

@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Cfg;
-using Cfg.map;
 using cfg.map;
-using Cfg.Utils;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using GameFramework;
 using GameFramework.Event;
-using GameMain;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 

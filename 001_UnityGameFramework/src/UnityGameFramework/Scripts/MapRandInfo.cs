@@ -12,7 +12,6 @@ using System.Runtime.CompilerServices;
 using GameFramework.Event;
 using DG.Tweening;
 using DG.Tweening.Core.Easing;
-using HotFix.Game;
 using DG.Tweening.Plugins.Core.PathCore;
 namespace UnityGameFramework.Scripts
 {

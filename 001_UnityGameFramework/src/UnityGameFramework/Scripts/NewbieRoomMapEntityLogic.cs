@@ -1,7 +1,6 @@
 using System;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
-using Framework;
 using GameFramework.Event;
 using UnityEngine;
 using GameEntry = StarForce.GameEntry;

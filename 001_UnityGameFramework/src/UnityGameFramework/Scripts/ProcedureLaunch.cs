@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppSystem.IO;
 using Il2CppSystem.Text;
 using UnityEngine;
-using UnityGameFramework.Runtime.Procedure;
 
 namespace UnityGameFramework.Scripts;
 

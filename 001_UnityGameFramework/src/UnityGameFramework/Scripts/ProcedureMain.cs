@@ -5,7 +5,6 @@ using UnityGameFramework.Runtime;
 using GameFramework.Fsm;
 using GameFramework.DataTable;
 using GameFramework.Resource;
-using ET;
 using Google.FlatBuffers;
 using GameFramework.Procedure;
 using System;

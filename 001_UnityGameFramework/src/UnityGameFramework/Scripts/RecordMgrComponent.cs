@@ -12,7 +12,6 @@ using UnityEngine;
 using UnityEngine.Assertions;
 using UnityGameFramework.Runtime;
 using UnityGameFramework.Scripts;
-using UnityGameFramework.Scripts2.DataTableCreate;
 using Object = UnityEngine.Object;
 
 namespace UnityGameFramework.Scripts

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using cfg;
 using cfg.entity;
-using TEngine;
 using UnityEngine;
 
 namespace UnityGameFramework.Scripts

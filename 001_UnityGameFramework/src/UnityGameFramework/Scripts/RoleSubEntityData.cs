@@ -1,4 +1,3 @@
-using Service;
 using Cysharp.Threading.Tasks;
 using UnityGameFramework.Runtime;
 

@@ -21,7 +21,6 @@ using GameFramework.Resource;
 using GameFramework.Sound;
 using GameFramework.UI;
 using Bright.Serialization;
-using UnityGameFramework.Extension;
 using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts;

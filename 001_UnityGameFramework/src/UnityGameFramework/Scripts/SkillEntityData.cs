@@ -16,7 +16,6 @@ using GameFramework.Procedure;
 using GameFramework.Resource;
 using GameFramework.UI;
 using UnityEngine.Scripting;
-using UnityGameFramework.Extension;
 using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts;

@@ -1,7 +1,6 @@
 using GameFramework;
 using UnityGameFramework.Runtime;
 using UnityEngine;
-using UnityGameFramework.Scripts.Entitys.EntityData;
 
 namespace UnityGameFramework.Scripts
 {

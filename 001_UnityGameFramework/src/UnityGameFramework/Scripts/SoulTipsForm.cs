@@ -7,7 +7,6 @@ using cfg.starSign;
 using cfg.elusive;
 using cfg.item;
 using cfg.card;
-using Config;
 using Cysharp.Threading.Tasks;
 using TMPro;
 using UnityEngine;

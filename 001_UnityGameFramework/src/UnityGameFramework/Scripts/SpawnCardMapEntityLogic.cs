@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using GameFramework;
 using GameFramework.Event;
-using UnityGameFramework.Extension;
 using UnityGameFramework.Runtime;
 
 using Random = System.Random;

@@ -1,7 +1,5 @@
 using UnityEngine;
-using LuBan;
 using static BattleUtil.BattleRandom;
-using UniFramework.Event;
 using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts

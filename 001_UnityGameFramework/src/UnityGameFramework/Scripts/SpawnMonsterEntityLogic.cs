@@ -4,7 +4,6 @@ using GameFramework.Event;
 using UnityGameFramework.Runtime;
 using DG.Tweening;
 using DG.Tweening.Core.Easing;
-using UnityGameFramework.Runtime.Extension;
 using Quaternion = UnityEngine.Quaternion;
 
 namespace UnityGameFramework.Scripts

@@ -8,11 +8,8 @@ using UnityEngine.UI;
 using UnityGameFramework.Runtime;
 using ProtoBuf;
 using System;
-using Proto.Map;
-using Proto.Common;
 using cfg.map;
 using GameFramework.Resource;
-using sz.game.main;
 
 namespace UnityGameFramework.Scripts
 {

@@ -1,7 +1,6 @@
 using System;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
-using DR;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 using GameFramework.Event;

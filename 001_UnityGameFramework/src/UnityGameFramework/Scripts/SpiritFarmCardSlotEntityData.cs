@@ -2,7 +2,6 @@ using System;
 using GameFramework;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using UnityGameFramework.Scripts.Entitys.EntityData;
 
 namespace UnityGameFramework.Scripts
 {

@@ -3,8 +3,6 @@ using UnityEngine.UI;
 using TMPro;
 using DG.Tweening;
 using Cysharp.Threading.Tasks;
-using PFramework;
-using Extensions;
 using Spine.Unity;
 using UnityEngine.InputSystem;
 using Spine;

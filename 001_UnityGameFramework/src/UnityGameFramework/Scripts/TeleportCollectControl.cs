@@ -1,4 +1,3 @@
-using ConfigData;
 using UnityEngine;
 using DG.Tweening;
 

@@ -1,7 +1,6 @@
 using System;
 using cfg.card;
 using cfg.enumData;
-using Core;
 using DG.Tweening;
 using Bright.Serialization;
 using TMPro;

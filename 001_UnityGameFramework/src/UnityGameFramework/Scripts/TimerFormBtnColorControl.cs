@@ -1,5 +1,3 @@
-using ConfigData;
-using ConfigData.Game;
 using UnityEngine;
 
 namespace UnityGameFramework.Scripts

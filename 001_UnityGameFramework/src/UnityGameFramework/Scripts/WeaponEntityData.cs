@@ -1,12 +1,10 @@
 using cfg;
 using DG.Tweening;
-using Framework.Script;
 using GameFramework.Event;
 using GameFramework.Fsm;
 using GameFramework.ObjectPool;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using Utility;
 using BaseEntityData = cfg.BaseEntityData;
 
 namespace UnityGameFramework.Scripts

@@ -1,6 +1,5 @@
 using cfg.card;
 using UnityEngine.EventSystems;
-using Bag.Scripts.Controller;
 using DG.Tweening;
 using GameFramework.Entity;
 using GameFramework.Fsm;

@@ -11,7 +11,6 @@ namespace UnityGameFramework.Scripts
     using cfg;
     using cfg.map;
     
-    using SpineSpace;
     
     
     public abstract class WidgetBaseFormEntityLogic : EntityLogicWithData, IFormHandler

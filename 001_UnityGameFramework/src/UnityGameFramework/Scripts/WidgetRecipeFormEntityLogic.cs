@@ -10,16 +10,12 @@ using cfg.map;
 using cfg.produce;
 using cfg.unlock;
 using cfg.buff;
-using GameExcel;
 using DG.Tweening;
 using System.Collections;
 using STEP_STATE = cfg.map.STEP_STATE;
 using cfg.item;
 using DG.Tweening.Core.Easing;
-using ProtoMsg;
-using UnityGameFramework.Extension;
 using System.Threading.Tasks;
-using InputControls;
 using UnityEngine.InputSystem;
 using UnityEngine.EventSystems;
 

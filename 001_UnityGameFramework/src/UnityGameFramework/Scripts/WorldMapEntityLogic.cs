@@ -3,7 +3,6 @@ using cfg.map;
 using Cysharp.Threading.Tasks;
 using GameFramework;
 using GameFramework.Event;
-using SOLROVIK.DataStruct;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 
