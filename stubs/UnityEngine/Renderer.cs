@@ -11,6 +11,8 @@ namespace UnityEngine
         public Renderer(IntPtr pointer) : base(pointer) { }
 
         public Renderer() { }
+
+        public Material material { get; set; }
     }
 
     public class SpriteRenderer : Renderer

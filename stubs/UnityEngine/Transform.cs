@@ -46,5 +46,9 @@ namespace UnityEngine
             }
             return current;
         }
+
+        public Vector3 localPosition { get; set; }
+
+        public Vector3 localScale { get; set; } = new Vector3(1f, 1f, 1f);
     }
 }

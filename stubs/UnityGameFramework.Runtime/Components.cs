@@ -189,6 +189,27 @@ namespace UnityGameFramework.Runtime
         public EventComponent(IntPtr pointer) : base(pointer) { }
 
         public EventComponent() { }
+
+        private readonly System.Collections.Generic.Dictionary<int, System.Action<Il2CppSystem.Object, GameFramework.Event.GameEventArgs>> m_Handlers = new System.Collections.Generic.Dictionary<int, System.Action<Il2CppSystem.Object, GameFramework.Event.GameEventArgs>>();
+
+        // Handlers of one event id, called in order by Fire; a plain (object sender, ...) handler is taken too.
+        public void Subscribe(int id, System.Action<Il2CppSystem.Object, GameFramework.Event.GameEventArgs> handler)
+        {
+            m_Handlers.TryGetValue(id, out var handlers);
+            m_Handlers[id] = handlers + handler;
+        }
+
+        public void Unsubscribe(int id, System.Action<Il2CppSystem.Object, GameFramework.Event.GameEventArgs> handler)
+        {
+            if (m_Handlers.TryGetValue(id, out var handlers)) m_Handlers[id] = handlers - handler;
+        }
+
+        public void Fire(Il2CppSystem.Object sender, GameFramework.Event.GameEventArgs e) => FireNow(sender, e);
+
+        public void FireNow(Il2CppSystem.Object sender, GameFramework.Event.GameEventArgs e)
+        {
+            if (m_Handlers.TryGetValue(e.Id, out var handlers)) handlers?.Invoke(sender, e);
+        }
     }
 
     public class SoundComponent : GameFrameworkComponent

@@ -13,6 +13,8 @@ namespace UnityEngine.UI
         public Graphic() { }
 
         public virtual Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
+
+        public bool raycastTarget { get; set; } = true;
     }
 
     public class MaskableGraphic : Graphic

@@ -11,5 +11,12 @@ namespace UnityEngine.UI
         public Image(IntPtr pointer) : base(pointer) { }
 
         public Image() { }
+
+        public float fillAmount { get; set; } = 1f;
+
+        public Sprite sprite { get; set; }
+
+        // Sizing follows the sprite in Unity; with nothing drawn there is nothing to resize.
+        public void SetNativeSize() { }
     }
 }

@@ -18,5 +18,7 @@ namespace UnityEngine.UI
 
         /// <summary>The control's target graphic when it is an Image (set in the scene).</summary>
         public Image image { get; set; }
+
+        public bool interactable { get; set; } = true;
     }
 }

@@ -45,6 +45,8 @@ namespace UnityEngine.UI
                 m_Group?.Toggles.Add(this);
             }
         }
+
+        public void SetIsOnWithoutNotify(bool value) => m_IsOn = value;
     }
 
     public class ToggleGroup : UnityEngine.EventSystems.UIBehaviour

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityGameFramework.Runtime;
 using Object = UnityEngine.Object;
 using cfg.card;
+using Qua = cfg.entity.Qua;
 using Il2CppSystem.Collections.Generic;
 
 namespace UnityGameFramework.Scripts

@@ -4,7 +4,6 @@ using TMPro;
 using cfg.card;
 using Il2CppSystem.Collections.Generic;
 using UnityGameFramework.Runtime;
-using static ConfigTable;
 
 namespace UnityGameFramework.Scripts
 {

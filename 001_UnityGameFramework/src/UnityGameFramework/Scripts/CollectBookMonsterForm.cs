@@ -6,16 +6,13 @@ using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
 using UnityEngine.EventSystems;
-using UnityEngine.Video;
 using UnityGameFramework.Runtime;
 using DG.Tweening;
-using UnityEngine.Localization.Settings;
 #if UNITY_EDITOR
 using UnityEditor;
 #endif
 using Spine.Unity;
 using cfg.ui;
-using EventTriggerControl = UnityGameFramework.Scripts.UGuiHelper.EventTriggerControl;
 
 
 namespace UnityGameFramework.Scripts

@@ -1,7 +1,6 @@
 using System.Security.Cryptography;
 using DG.Tweening;
 using UnityEngine;
-using UnityEngine.U2D;
 
 namespace UnityGameFramework.Scripts
 {

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using cfg.entity;
-using FixMath.NET;
 using Random = UnityEngine.Random;
 
 namespace UnityGameFramework.Scripts

@@ -4,7 +4,6 @@ using GameFramework;
 using UnityGameFramework.Runtime;
 using static UnityGameFramework.Scripts.Constant;
 using cfg;
-using UnityEngine.Video;
 using TMPro;
 using Spine.Unity;
 using System;

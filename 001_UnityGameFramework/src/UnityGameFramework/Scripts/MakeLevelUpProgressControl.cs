@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Linq;
 using TMPro;
 using DG.Tweening;
 using UnityEngine.UI;

@@ -8,7 +8,7 @@ namespace UnityGameFramework.Scripts
             public Image roleIcon;
             public TextMeshProUGUI roleName;
             
-            protected override void Awake()
+            public override void Awake()
             {
                 // Keeps the base class setup before anything this subclass adds.
                 base.Awake();

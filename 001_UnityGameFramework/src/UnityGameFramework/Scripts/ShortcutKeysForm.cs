@@ -12,7 +12,7 @@ namespace UnityGameFramework.Scripts
     /// Managed face of a native form: each override forwards to the native method of the same name,
     /// so the form's own logic runs on the native side.
     /// </summary>
-    public  class ShortcutKeysForm : UnityGameFramework.Runtime.UGuiForm
+    public  class ShortcutKeysForm : UGuiForm
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_Object_0;
 

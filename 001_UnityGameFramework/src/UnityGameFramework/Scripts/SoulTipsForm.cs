@@ -1,10 +1,4 @@
-using cfg.climb;
 using cfg.spell;
-using cfg.soul;
-using cfg.buff;
-using cfg.spirit;
-using cfg.starSign;
-using cfg.elusive;
 using cfg.item;
 using cfg.card;
 using Cysharp.Threading.Tasks;
@@ -12,7 +6,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using GameFramework;
-using EventTrigger = NGKit.EventTrigger;
+using EventTrigger = UnityEngine.EventSystems.EventTrigger;
 
 namespace UnityGameFramework.Scripts
 {

@@ -1,6 +1,3 @@
-using cfg.buff;
-using cfg.spirit;
-using Main = UnityGameFramework.Runtime.Main;
 
 namespace UnityGameFramework.Scripts
 {

@@ -5,16 +5,13 @@ using GameFramework;
 using GameFramework.Event;
 using cfg.story;
 using cfg;
-using EasyButtons;
 using GameFramework.DataTable;
-using UnityEngine.Diagnostics;
 using UnityGameFramework.Runtime;
-using GameEntry = Nino.Scripts.GameEntry;
+using GameEntry = UnityGameFramework.Scripts.GameEntry;
 using UnityEngine.EventSystems;
 using DG.Tweening;
 using TMPro;
 using UnityEngine.InputSystem;
-using DispatchEventArgs = Nino.Scripts.DispatchEventArgs;
 using Vector3 = UnityEngine.Vector3;
 
 namespace UnityGameFramework.Scripts

@@ -1,6 +1,5 @@
 using System;
 using cfg.card;
-using cfg.enumData;
 using DG.Tweening;
 using Bright.Serialization;
 using TMPro;

@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.EventSystems;
+using CloseUIGame = UnityGameFramework.Scripts.CloseUIGameEventArgs;
 
 namespace UnityGameFramework.Scripts
 {
@@ -13,6 +14,10 @@ namespace UnityGameFramework.Scripts
         public float duration = 10f;
         public bool isClose = false;
         public bool isHover = false; //鼠标移过按钮
+
+        public UGuiClickCloseForm() { }
+
+        public UGuiClickCloseForm(System.IntPtr pointer) : base(pointer) { }
 
         /// <summary>
         /// 窗口打开。

@@ -1,0 +1,23 @@
+// Stand-in for UnityEngine.Debug (Unity's console log): each message goes to the console and is kept in Lines.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public static class Debug
+    {
+        public static readonly List<string> Lines = new List<string>();
+
+        private static void Write(string level, object message)
+        {
+            string line = level + ": " + message;
+            lock (Lines) Lines.Add(line);
+            System.Console.WriteLine("[Unity] " + line);
+        }
+
+        public static void Log(object message) => Write("Log", message);
+
+        public static void LogWarning(object message) => Write("Warning", message);
+
+        public static void LogError(object message) => Write("Error", message);
+    }
+}
