@@ -1,8 +1,8 @@
 // The start of the game: boots the stand-in host, builds the launch scene object with UGF's components and
 // the game's components that are in the build, runs Awake/OnEnable (on AddComponent), Start and a few frames
 // of Update, and prints what UGF's component registry holds, the current procedure and the host calls made.
-// GameEntry (UnityGameFramework.Scripts) and ProcedureLaunch are not in the build yet (see Game.csproj), so
-// the registry is read as GameEntry.Start reads it and the framework's ProcedureBase is the entrance.
+// GameEntry (UnityGameFramework.Scripts) is not in the build yet (it needs GameMgrComponent, see Game.csproj), so
+// the registry is read as GameEntry.Start reads it; the game's ProcedureLaunch is the entrance procedure.
 using System;
 using System.Linq;
 using GameFramework.Fsm;
@@ -45,8 +45,9 @@ namespace Example
             Scene.AddComponent<NetworkComponent>();
             Scene.AddComponent<ObjectPoolComponent>();
             ProcedureComponent procedure = Scene.AddComponent<ProcedureComponent>();
-            procedure.m_AvailableProcedureTypeNames = new[] { typeof(GameFramework.Procedure.ProcedureBase).FullName };
-            procedure.m_EntranceProcedureTypeName = typeof(GameFramework.Procedure.ProcedureBase).FullName;
+            // As the game's scene does: the game's procedures, ProcedureLaunch (a proxy: entering it reaches the host) the entrance.
+            procedure.m_AvailableProcedureTypeNames = new[] { typeof(ProcedureLaunch).FullName, typeof(ProcedureSplash).FullName };
+            procedure.m_EntranceProcedureTypeName = typeof(ProcedureLaunch).FullName;
             // The scene's resource settings: the table files ship in 001_UnityGameFramework/data/tables.
             Scene.AddComponent<ResourceComponent>().ReadOnlyPath = ConfigTablesStart.TablesFolder();
             Scene.AddComponent<SceneComponent>();
@@ -57,6 +58,7 @@ namespace Example
             // The game's own components that are in the build.
             Scene.AddComponent<BuiltinDataComponent>();
             Scene.AddComponent<AchievementMgrComponent>();
+            RecordMgrComponent records = Scene.AddComponent<RecordMgrComponent>();
             Scene.AddComponent<LubanTableComponent>();
             Scene.AddComponent<AOTGenericReferences>();
             Scene.AddComponent<OpenUITest>();
@@ -68,6 +70,15 @@ namespace Example
                 + string.Join(", ", named.Where(t => UGF.GameEntry.GetComponent(t) != null).Select(t => t.Name)));
             Console.WriteLine("GameStart: frames=" + EngineLoop.FrameCount + " current procedure=" + procedure.CurrentProcedure?.GetType().FullName
                 + " time=" + procedure.CurrentProcedureTime.ToString("0.000"));
+            // The record manager's rule: a save exists when a listed role's settings file holds a record head.
+            string saves = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "GameStartSaves");
+            if (System.IO.Directory.Exists(saves)) System.IO.Directory.Delete(saves, true);
+            records.globalSettings = new ES3Settings(System.IO.Path.Combine(saves, "Global.es3"));
+            records.es3SettingsList = new System.Collections.Generic.List<ES3Settings> { new ES3Settings(System.IO.Path.Combine(saves, "Role0.es3")) };
+            bool before = records.HasSaveRecord();
+            ES3.Save("RoleIdList", new[] { 0 }, records.globalSettings);
+            ES3.Save("RecordHead_QuickSave_0", "quick", records.es3SettingsList[0]);
+            Console.WriteLine("GameStart: RecordMgr HasSaveRecord before saving=" + before + " after=" + records.HasSaveRecord());
             Console.WriteLine("GameStart: host calls: " + string.Join(", ", NativeHost.Calls.Skip(callsBefore).Distinct()));
         }
     }

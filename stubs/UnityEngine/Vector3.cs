@@ -13,5 +13,7 @@ namespace UnityEngine
             this.y = y;
             this.z = z;
         }
+
+        public static Vector3 zero => new Vector3(0f, 0f, 0f);
     }
 }

@@ -9,7 +9,6 @@ using GameFramework;
 using GameFramework.Event;
 using GameFramework.Localization;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityGameFramework.Runtime;
 using UnityGameFramework.Scripts;
 using Object = UnityEngine.Object;
@@ -86,7 +85,7 @@ namespace UnityGameFramework.Scripts
             {
                 // Matches a settings entry by substring of its file path, so a roleId whose digits
                 // appear inside another role's path can pick the wrong file; the first match wins.
-                var settings = es3SettingsList.FirstOrDefault(x => x.FilePath.Contains(roleData.roleId.ToString()));
+                var settings = es3SettingsList.FirstOrDefault(x => x.FilePath.Contains(roleData.RoleId.ToString()));
                 // Roles with no matching settings entry are skipped rather than treated as an
                 // error.
                 if (settings != null && ExistsSaveRecord(settings))
@@ -107,15 +106,15 @@ namespace UnityGameFramework.Scripts
         {
             // A profile counts as having a save if any one of quick, auto or the manual slot at
             // index 0 has a record head; only slot 0 of the manual saves is checked here.
-            if (ExistsRecordHead(es3Settings, SaveRecordType.Quick))
+            if (ExistsRecordHead(es3Settings, SaveRecordType.QuickSave))
             {
                 return true;
             }
-            if (ExistsRecordHead(es3Settings, SaveRecordType.Auto))
+            if (ExistsRecordHead(es3Settings, SaveRecordType.SystemSave))
             {
                 return true;
             }
-            if (ExistsRecordHead(es3Settings, SaveRecordType.Archive, 0))
+            if (ExistsRecordHead(es3Settings, SaveRecordType.ManualSave, 0))
             {
                 return true;
             }
@@ -180,5 +179,17 @@ namespace UnityGameFramework.Scripts
             // Null marks that no save prompt window is currently tracked.
             uiSerialId = null;
         }
+
+        /// <summary>
+        /// The roles that have saves: their ids are kept under "RoleIdList" in the global settings file.
+        /// </summary>
+        public List<RoleData> GetRoleDataList() =>
+            ES3.Load("RoleIdList", globalSettings, new List<int>()).Select(id => new RoleData { _RoleId_k__BackingField = id }).ToList();
+
+        /// <summary>
+        /// Whether the settings file holds the head of a record of this type (and slot).
+        /// </summary>
+        public bool ExistsRecordHead(ES3Settings es3Settings, SaveRecordType recordType, int index = 0) =>
+            ES3.KeyExists("RecordHead_" + recordType + "_" + index, es3Settings);
     }
 }

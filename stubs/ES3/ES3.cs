@@ -1,0 +1,25 @@
+// Stand-in for Easy Save 3's ES3 (global namespace): saves and loads values by key in the file that the settings name
+// (a JSON object of key -> value), for real.
+using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
+
+public static class ES3
+{
+    public static void Save<T>(string key, T value, ES3Settings settings)
+    {
+        Dictionary<string, JsonElement> file = Read(settings);
+        file[key] = JsonSerializer.SerializeToElement(value);
+        Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(settings.FilePath)));
+        File.WriteAllText(settings.FilePath, JsonSerializer.Serialize(file));
+    }
+
+    public static T Load<T>(string key, ES3Settings settings, T defaultValue) =>
+        Read(settings).TryGetValue(key, out JsonElement value) ? value.Deserialize<T>() : defaultValue;
+
+    public static bool KeyExists(string key, ES3Settings settings) => Read(settings).ContainsKey(key);
+
+    private static Dictionary<string, JsonElement> Read(ES3Settings settings) => File.Exists(settings.FilePath)
+        ? JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(File.ReadAllText(settings.FilePath))
+        : new Dictionary<string, JsonElement>();
+}
