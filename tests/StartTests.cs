@@ -1,5 +1,6 @@
 // Tests of the start: the launch scene's components joining UGF's registry in Awake (what GameEntry.Start reads),
-// the procedure FSM over GameFramework's procedure proxies (part 005), and the setting form's head toggle control.
+// the procedure FSM over GameFramework's procedure proxies (part 005), the setting form's head toggle control and
+// RecordMgrComponent's rule for whether a save exists (ES3 files in a folder the test names).
 using System;
 using System.Collections.Generic;
 using GameFramework.Fsm;
@@ -47,6 +48,17 @@ namespace Game.Tests
                 ProcedureComponent.FromFsm(args.Object<IFsm<IProcedureManager>>(0)).ChangeState(args.Object<Il2CppSystem.Type>(1));
                 return IntPtr.Zero;
             });
+            // The host's part: RoleData's RoleId getter reads its backing field.
+            NativeHost.Register<RoleData>(100674144, (self, args) => NativeHost.Box(new RoleData(self)._RoleId_k__BackingField));
+        }
+
+        private static RecordMgrComponent Records(string folder, params int[] roleIds)
+        {
+            RecordMgrComponent records = new GameObject("Records").AddComponent<RecordMgrComponent>();
+            records.globalSettings = new ES3Settings(System.IO.Path.Combine(folder, "Global.es3"));
+            records.es3SettingsList = new List<ES3Settings> { new ES3Settings(System.IO.Path.Combine(folder, "Role12.es3")) };
+            ES3.Save("RoleIdList", roleIds, records.globalSettings);
+            return records;
         }
 
         private static Il2CppSystem.Type TypeOf<T>() => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
@@ -140,6 +152,38 @@ namespace Game.Tests
             Assert.Equal(head.colorList[1], head.showName.color);
             Assert.Equal(new Color(0, 1, 0, 0.53f), show.transform.Find("lowGround").GetComponent<Image>().color);
             Assert.Equal(1, show.GetComponent<Animator>().GetInteger("Idx"));
+        }
+
+        [Fact]
+        public void RecordMgrFindsASaveWhenARolesSettingsFileHoldsARecordHead()
+        {
+            string folder = System.IO.Directory.CreateTempSubdirectory("StartTestsRecords").FullName;
+            RecordMgrComponent records = Records(folder, 12);
+            Assert.False(records.HasSaveRecord());
+
+            ES3.Save("RecordHead_ManualSave_0", "slot 0", records.es3SettingsList[0]);
+
+            Assert.True(records.HasSaveRecord());
+        }
+
+        [Fact]
+        public void RecordMgrSkipsARoleWithNoSettingsFile()
+        {
+            string folder = System.IO.Directory.CreateTempSubdirectory("StartTestsRecords").FullName;
+            RecordMgrComponent records = Records(folder, 34);
+            ES3.Save("RecordHead_QuickSave_0", "quick", records.es3SettingsList[0]);
+
+            Assert.False(records.HasSaveRecord());
+        }
+
+        [Fact]
+        public void TheGamesProcedureLaunchIsEnteredAsTheEntranceAndReachesTheHost()
+        {
+            int before = NativeHost.Calls.Count;
+            ProcedureComponent component = Procedures(typeof(ProcedureLaunch), typeof(ProcedureSplash));
+
+            Assert.IsType<ProcedureLaunch>(component.CurrentProcedure);
+            Assert.Contains(NativeHost.Calls.GetRange(before, NativeHost.Calls.Count - before), c => c.StartsWith("UnityGameFramework.Scripts.ProcedureLaunch::"));
         }
     }
 }
