@@ -3,8 +3,6 @@ using Spine.Unity;
 using UnityEngine;
 using UnityEngine.Rendering;
 using DG.Tweening;
-using Spine.Unity.AttachmentTools;
-using UnityEngine.U2D;
 using DG.Tweening.Core;
 using Spine;
 using GameFramework;

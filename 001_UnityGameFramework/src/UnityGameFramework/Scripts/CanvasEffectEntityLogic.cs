@@ -12,11 +12,11 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// Does not call base, so the base init step never runs for this type.
         /// </summary>
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
         }
 

@@ -6,7 +6,6 @@ using System.Diagnostics.CodeAnalysis;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using GameFramework.Fsm;
-using GameFramework.Pool;
 using GameFramework.Procedure;
 using GameFramework.Resource;
 using UnityEngine;

@@ -4,11 +4,8 @@ using GameFramework.Fsm;
 using GameFramework.Procedure;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using static UnityGameFramework.Scripts.GameDefine;
-using static UnityGameFramework.Scripts.ConflictDefine;
 using System.Threading;
 using System.Runtime.CompilerServices;
-using Cysharp.Threading.Tasks.Linq;
 
 namespace UnityGameFramework.Scripts
 {

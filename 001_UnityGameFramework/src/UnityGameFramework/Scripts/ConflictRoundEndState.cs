@@ -1,6 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using GameFramework.Coroutine;
 using GameFramework.DataTable;
 using Steamworks;
 using UnityEngine;

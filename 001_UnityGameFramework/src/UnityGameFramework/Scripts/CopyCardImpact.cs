@@ -11,7 +11,7 @@ using UnityEngine.UI;
 using UnityGameFramework.Runtime;
 using Random = UnityEngine.Random;
 
-using GameEntry = Cosmos.GameEntry;
+using GameEntry = UnityGameFramework.Scripts.GameEntry;
 
 #endregion
 

@@ -3,7 +3,7 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
-using GameEntry = Cosmos.GameEntry;
+using GameEntry = UnityGameFramework.Scripts.GameEntry;
 
 #endregion
 

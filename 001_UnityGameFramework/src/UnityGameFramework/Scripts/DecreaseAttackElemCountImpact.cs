@@ -1,4 +1,3 @@
-using cfg.battle;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 

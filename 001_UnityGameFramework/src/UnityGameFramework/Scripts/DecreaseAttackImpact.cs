@@ -1,4 +1,3 @@
-using cfg.battle;
 using UnityEngine;
 
 namespace UnityGameFramework.Scripts

@@ -12,12 +12,12 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// Only logs and does not call base, so CanvasEffectEntityLogic.OnInit is skipped.
         /// </summary>
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             Log.Info("实体Init 伤害");
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             Log.Info("实体Show 伤害");
         }
@@ -26,14 +26,14 @@ namespace UnityGameFramework.Scripts
         /// Empty override without base call, so any attach handling in the parent classes never
         /// runs here.
         /// </summary>
-        protected override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, object userData)
+        public override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
         }
 
         /// <summary>
         /// Likewise, the base detach handling is suppressed.
         /// </summary>
-        protected override void OnDetachFrom(EntityLogic parentEntity, object userData)
+        public override void OnDetachFrom(EntityLogic parentEntity, Il2CppSystem.Object userData)
         {
         }
     }

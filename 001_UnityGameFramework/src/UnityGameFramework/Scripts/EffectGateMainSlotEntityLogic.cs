@@ -59,12 +59,12 @@ namespace UnityGameFramework.Scripts
             return false;
         }
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
 
@@ -96,7 +96,7 @@ namespace UnityGameFramework.Scripts
             colliderInfos = new Collider[15];
         }
 
-        protected override void OnUpdate(float elapseSeconds, float realElapseSeconds)
+        public override void OnUpdate(float elapseSeconds, float realElapseSeconds)
         {
             base.OnUpdate(elapseSeconds, realElapseSeconds);
         }
@@ -244,7 +244,7 @@ namespace UnityGameFramework.Scripts
                 .Get("50000119").Icon2;
         }
         
-        protected override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, object userData)
+        public override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttachTo(parentEntity, parentTransform, userData);
             
@@ -279,7 +279,7 @@ namespace UnityGameFramework.Scripts
             (parentEntity as ParentDataCombineComponent)?.OnItemLogicChange();
         }
         
-        protected override void OnAttached(EntityLogic childEntity, Transform parentTransform, object userData)
+        public override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             // Children other than slot cards are ignored, and base is not called for them.
             if (childEntity is not EffectGateSlotFormEntityLogic)
@@ -300,7 +300,7 @@ namespace UnityGameFramework.Scripts
             SoundKit.Instance.Play(3002);
         }
         
-        protected override void OnDetached(EntityLogic childEntity, object userData)
+        public override void OnDetached(EntityLogic childEntity, Il2CppSystem.Object userData)
         {
             base.OnDetached(childEntity, userData);
             (parentEntity as ParentDataCombineComponent)?.OnItemLogicChange();

@@ -1,11 +1,6 @@
 using Cysharp.Threading.Tasks;
 using UnityEngine;
-using TriggerMethodName = cfg.skill.TriggerMethodName;
-using SpineAnimationName = cfg.skill.SpineAnimationName;
 using System.Collections.Generic;
-using SpineEventName = cfg.skill.SpineEventName;
-using OperationMode = cfg.skill.OperationMode;
-using TriggerNetworkType = cfg.skill.TriggerNetworkType;
 using GameFramework.Fsm;
 using GameFramework.Event;
 using UnityGameFramework.Runtime;
@@ -20,18 +15,18 @@ namespace UnityGameFramework.Scripts
     {
         public EffectIconControl[] effectIconControlList;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
         
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
 
         }
         
-        protected override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, object userData)
+        public override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             if (parentEntity is ImpactHeroUnit heroUnit)
             {

@@ -14,12 +14,12 @@ namespace UnityGameFramework.Scripts
         public Transform targetTo;
 
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
         
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
 
@@ -54,7 +54,7 @@ namespace UnityGameFramework.Scripts
         }
 
         
-        protected override void OnUpdate(float elapseSeconds, float realElapseSeconds)
+        public override void OnUpdate(float elapseSeconds, float realElapseSeconds)
         {
             // Skips the update until both ends are set, and when either end's object has been
             // destroyed, so the line keeps its last drawn points.
@@ -66,7 +66,7 @@ namespace UnityGameFramework.Scripts
             lineRenderer.SetPosition(1, targetTo.transform.position);
         }
         
-        protected override void OnHide(bool isShutdown, object userData)
+        public override void OnHide(bool isShutdown, Il2CppSystem.Object userData)
         {
             base.OnHide(isShutdown, userData);
 

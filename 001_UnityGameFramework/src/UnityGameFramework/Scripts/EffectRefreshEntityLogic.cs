@@ -15,14 +15,14 @@ public class EffectRefreshEntityLogic : BaseEffectEntityLogic
     public EffectAnimationEvent effectAnimationEvent;
     private Transform followTarget;
 
-    protected override void OnInit(object userData)
+    public override void OnInit(Il2CppSystem.Object userData)
     {
         base.OnInit(userData);
         // Deactivated right after init so the effect is not visible until it is shown.
         gameObject.SetActive(false);
     }
 
-    protected override void OnShow(object userData)
+    public override void OnShow(Il2CppSystem.Object userData)
     {
         base.OnShow(userData);
     }
@@ -32,7 +32,7 @@ public class EffectRefreshEntityLogic : BaseEffectEntityLogic
         GameEntry.Effect.HideEffect(Entity as EntityEffect);
     }
 
-    protected override void OnUpdate(float elapseSeconds, float realElapseSeconds)
+    public override void OnUpdate(float elapseSeconds, float realElapseSeconds)
     {
         // With no target set the effect keeps its own position and rotation; the target stays set
         // until SetFollowTarget is called again, including with null.
@@ -43,7 +43,7 @@ public class EffectRefreshEntityLogic : BaseEffectEntityLogic
         }
     }
 
-    protected override void OnHide(bool isShutdown, object userData)
+    public override void OnHide(bool isShutdown, Il2CppSystem.Object userData)
     {
         base.OnHide(isShutdown, userData);
     }

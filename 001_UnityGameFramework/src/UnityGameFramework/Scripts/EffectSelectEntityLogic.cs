@@ -9,7 +9,7 @@ public class EffectSelectEntityLogic : BaseEffectEntityLogic
 {
     public Renderer[] renderers;
 
-    protected override void OnInit(object userData)
+    public override void OnInit(Il2CppSystem.Object userData)
     {
         base.OnInit(userData);
         // Kept inactive after init until shown.
@@ -17,7 +17,7 @@ public class EffectSelectEntityLogic : BaseEffectEntityLogic
     }
 
 
-    protected override void OnShow(object userData)
+    public override void OnShow(Il2CppSystem.Object userData)
     {
         base.OnShow(userData);
         // Applied on every show, so each showing puts the renderers back on the default sorting

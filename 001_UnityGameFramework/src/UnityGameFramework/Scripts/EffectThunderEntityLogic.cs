@@ -23,17 +23,17 @@ public partial class EffectThunderEntityLogic : EntityLogicWithData
 
 	public HashSet<ThunderCardSlotEntityLogic> thunderCardSlotEntityLogicSet;
 
-	public override void OnInit(object userData)
+	public override void OnInit(Il2CppSystem.Object userData)
 	{
 		base.OnInit(userData);
 	}
 
-	public override void OnShow(object userData)
+	public override void OnShow(Il2CppSystem.Object userData)
 	{
 		base.OnShow(userData);
 	}
 
-	public override void OnAttached(EntityLogic childEntity, Transform parentTransform, object userData)
+	public override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
 	{
 		base.transform.SetLocalPositionAndRotation(parentTransform.position, Quaternion.identity);
 		// Multiplies the current scale, so each attach enlarges it by another 30%.

@@ -1,4 +1,3 @@
-using cfg.battle;
 
 namespace UnityGameFramework.Scripts
 {

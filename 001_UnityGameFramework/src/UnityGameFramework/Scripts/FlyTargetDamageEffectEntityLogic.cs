@@ -19,7 +19,7 @@ namespace UnityGameFramework.Scripts
         public float speed;
         public CardType damageCardType;
         
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
         }

@@ -5,14 +5,10 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using cfg.card.cardimpactitem;
-using cfg.card.cardimpacttarget;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using Cysharp.Threading.Tasks.Linq;
-using cfg.card.cardimpactmethod;
 using DG.Tweening.Core.Easing;
 
 namespace UnityGameFramework.Scripts;

@@ -5,14 +5,11 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using cfg.card.cardimpactitem;
-using cfg.card.cardimpacttarget;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 using cfg.card;
-using Cysharp.Threading.Tasks.Linq;
 using GameFramework.Event;
 using System.Collections.Generic;
 

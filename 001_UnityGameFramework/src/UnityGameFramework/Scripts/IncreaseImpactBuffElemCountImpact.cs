@@ -1,7 +1,5 @@
-using cfg.condition;
 using cfg.entity;
 using UnityEngine;
-using cfg.effect;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 

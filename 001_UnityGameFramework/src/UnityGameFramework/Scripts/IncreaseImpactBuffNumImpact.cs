@@ -1,7 +1,4 @@
-using cfg.condition;
-using cfg.effect;
 using cfg.entity;
-using cfg.stats;
 using UnityEngine;
 
 namespace UnityGameFramework.Scripts

@@ -1,5 +1,3 @@
-using cfg.effect;
-using cfg.condition;
 using cfg.entity;
 using UnityEngine;
 using Cysharp.Threading.Tasks;

@@ -1,5 +1,3 @@
-using cfg.effect;
-using cfg.condition;
 
 namespace UnityGameFramework.Scripts
 {

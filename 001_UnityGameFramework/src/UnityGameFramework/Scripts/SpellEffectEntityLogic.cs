@@ -62,7 +62,7 @@ namespace UnityGameFramework.Scripts
             IsPause = false;
         }
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
 
@@ -71,7 +71,7 @@ namespace UnityGameFramework.Scripts
             boxCollider.enabled = false;
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
             InitSpellEffect();
@@ -90,13 +90,13 @@ namespace UnityGameFramework.Scripts
         
 
 
-        protected override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, object userData)
+        public override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttachTo(parentEntity, parentTransform, userData);
             Log.Debug($"{name}加入{parentEntity.name}");
         }
 
-        protected override void OnDetachFrom(EntityLogic parentEntity, object userData)
+        public override void OnDetachFrom(EntityLogic parentEntity, Il2CppSystem.Object userData)
         {
             Log.Debug($"{name}脱离{parentEntity.name}");
             base.OnDetachFrom(parentEntity, userData);
