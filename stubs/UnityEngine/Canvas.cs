@@ -15,6 +15,8 @@ namespace UnityEngine
         public bool overrideSorting { get; set; }
 
         public int sortingOrder { get; set; }
+
+        public string sortingLayerName { get; set; }
 }
 
     public class CanvasGroup : Behaviour

@@ -40,5 +40,15 @@ namespace UnityEngine
             }
             return default;
         }
+
+        /// <summary>This object's components of type T, then those of its active children, depth-first.</summary>
+        public T[] GetComponentsInChildren<T>()
+        {
+            var found = new System.Collections.Generic.List<T>();
+            if (gameObject != null) foreach (Component c in gameObject.Components) if (c is T t) found.Add(t);
+            if (transform != null) foreach (Transform child in transform.Children)
+                if (child.gameObject.activeSelf) found.AddRange(child.GetComponentsInChildren<T>());
+            return found.ToArray();
+        }
     }
 }

@@ -11,6 +11,10 @@ namespace UnityEngine
         public Renderer(IntPtr pointer) : base(pointer) { }
 
         public Renderer() { }
+
+        public int sortingOrder { get; set; }
+
+        public string sortingLayerName { get; set; }
     }
 
     public class SpriteRenderer : Renderer

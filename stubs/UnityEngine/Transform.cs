@@ -46,5 +46,12 @@ namespace UnityEngine
             }
             return current;
         }
+
+        /// <summary>The position relative to the parent (no rotation or scale is kept).</summary>
+        public Vector3 localPosition
+        {
+            get => m_Parent == null ? position : position - m_Parent.position;
+            set => position = m_Parent == null ? value : m_Parent.position + value;
+        }
     }
 }

@@ -4,7 +4,6 @@ using GameFramework;
 using GameFramework.DataTable;
 using GameFramework.Entity;
 using UnityEngine;
-using GameEntry = Il2CppScriptAlbum.Scripts.GameEntry;
 
 namespace UnityGameFramework.Scripts
 {
