@@ -44,6 +44,23 @@ namespace Example
             entityComponent.HideEntity(1);
             Console.WriteLine("Entities: after hiding the first, shown " + entityComponent.EntityCount);
             Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2))));
+
+            // The game's card logic (BaseEntityLogic: proxy copy): two cards shown, the second stacked on the
+            // first through its Parent, which the host keeps (the host's part, registered here).
+            var parents = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
+            NativeHost.Register<BaseEntityLogic>("set_Parent", (self, args) => { parents[self] = args.Object<BaseEntityLogic>(0)?.Pointer ?? IntPtr.Zero; return IntPtr.Zero; });
+            NativeHost.Register<BaseEntityLogic>("get_Parent", (self, args) => parents.TryGetValue(self, out var p) ? p : IntPtr.Zero);
+            before = NativeHost.Calls.Count;
+            entityComponent.ShowEntity<GuideEntityLogic>(3, "Card_Guide", "Card", new CardBagEntityData());
+            entityComponent.ShowEntity<GuideEntityLogic>(4, "Card_Guide_2", "Card", new CardBagEntityData());
+            entityComponent.AttachEntity(4, 3);
+            var bottom = (BaseEntityLogic)entityComponent.GetEntity(3).Logic;
+            var top = (BaseEntityLogic)entityComponent.GetEntity(4).Logic;
+            top.Parent = bottom;
+            for (int frame = 0; frame < 3; frame++) entityComponent.Update(0.2f, 0.2f);
+            Console.WriteLine("Entities: card stack " + entityComponent.GetEntity(3).EntityAssetName + " <- " + entityComponent.GetEntity(4).EntityAssetName
+                + ", top's Parent is the bottom card: " + (top.Parent?.Pointer == bottom.Pointer) + ", level " + top.GetLevelNum());
+            Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2))));
         }
     }
 }

@@ -83,5 +83,50 @@ namespace Game.Tests
             var error = Assert.Throws<Il2CppException>(() => entities.ShowEntity<EntityLogicWithData>(32, "Card_32", "Card", bad));
             Assert.Contains("bad entity data", error.Message);
         }
+            // The host's part for BaseEntityLogic's Parent (a proxy property): a card refuses a parent it was marked against.
+        private static readonly Dictionary<IntPtr, IntPtr> Parents = new Dictionary<IntPtr, IntPtr>();
+        private static readonly HashSet<IntPtr> Refusing = new HashSet<IntPtr>();
+
+        static void RegisterParentBodies()
+        {
+            NativeHost.Register<BaseEntityLogic>("set_Parent", (self, args) =>
+            {
+                IntPtr parent = args.Object<BaseEntityLogic>(0)?.Pointer ?? IntPtr.Zero;
+                lock (Parents) { if (Refusing.Contains(parent)) throw new InvalidOperationException("card can't hold a card on top"); Parents[self] = parent; }
+                return IntPtr.Zero;
+            });
+            NativeHost.Register<BaseEntityLogic>("get_Parent", (self, args) => { lock (Parents) return Parents.TryGetValue(self, out var p) ? p : IntPtr.Zero; });
+        }
+
+        [Fact]
+        public void Stacking_ACardOnAnother_SetsItsParentOnTheHost()
+        {
+            RegisterParentBodies();
+            var entities = NewEntityComponent();
+            entities.ShowEntity<GuideEntityLogic>(31, "Card_31", "Card", new CardBagEntityData());
+            entities.ShowEntity<GuideEntityLogic>(32, "Card_32", "Card", new CardBagEntityData());
+            entities.AttachEntity(32, 31);
+            var bottom = (BaseEntityLogic)entities.GetEntity(31).Logic;
+            var top = (BaseEntityLogic)entities.GetEntity(32).Logic;
+            top.Parent = bottom;
+            Assert.Equal(bottom.Pointer, top.Parent.Pointer);
+            Assert.Null(bottom.Parent);
+            Assert.Equal(31, entities.GetParentEntity(32).Id);
+        }
+
+        [Fact]
+        public void Stacking_OnACardThatRefuses_ComesBackAsIl2CppException()
+        {
+            RegisterParentBodies();
+            var entities = NewEntityComponent();
+            entities.ShowEntity<GuideEntityLogic>(41, "Card_41", "Card", new CardBagEntityData());
+            entities.ShowEntity<GuideEntityLogic>(42, "Card_42", "Card", new CardBagEntityData());
+            var bottom = (BaseEntityLogic)entities.GetEntity(41).Logic;
+            var top = (BaseEntityLogic)entities.GetEntity(42).Logic;
+            lock (Parents) Refusing.Add(bottom.Pointer);
+            var e = Assert.Throws<Il2CppInterop.Runtime.Il2CppException>(() => top.Parent = bottom);
+            Assert.Contains("can't hold a card on top", e.Message);
+            Assert.Null(top.Parent);
+        }
     }
 }

@@ -4,6 +4,8 @@ using System.Linq;
 
 using UnityEngine;
 using UnityGameFramework.Runtime;
+using cfg.card;
+using cfg.entity;
 
 namespace UnityGameFramework.Scripts
 {

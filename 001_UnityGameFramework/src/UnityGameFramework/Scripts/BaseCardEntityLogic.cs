@@ -5,18 +5,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using cfg.settlementbonus;
 using cfg.map;
 using cfg.skill;
-using cfg.settlement;
 using cfg.task;
 using TMPro;
 using cfg;
-using cfg.grid;
-using cfg.ins;
-using cfg.logicskill;
-using cfg.buildinglevelreward;
-using cfg.achievement;
 
 namespace UnityGameFramework.Scripts
 {

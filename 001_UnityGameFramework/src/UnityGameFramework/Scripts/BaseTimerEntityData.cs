@@ -9,8 +9,6 @@ using cfg.item;
 using cfg.recipe;
 using cfg.entity;
 using cfg.card;
-using cfg.affix;
-using Effect = cfg.effect.Effect;
 
 namespace UnityGameFramework.Scripts {
     public class BaseTimerEntityData : BaseEntityData {

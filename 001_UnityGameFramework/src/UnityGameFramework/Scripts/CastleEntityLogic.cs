@@ -17,8 +17,6 @@ using Vector2 = UnityEngine.Vector2;
 using UnityEngine.InputSystem;
 using cfg;
 using cfg.map;
-using cfg.level;
-using cfg.other;
 
 namespace UnityGameFramework.Scripts
 {

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.Linq;
 using System;
-using cfg.boardround;
 using cfg.card;
 using System.Timers;
 using GameFramework;

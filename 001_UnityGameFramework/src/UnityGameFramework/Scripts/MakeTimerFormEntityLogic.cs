@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using cfg.magicnum;
 using cfg.entity;
 using cfg.item;
 using cfg.recipe;

@@ -7,7 +7,6 @@ using cfg.item;
 using cfg.map;
 using cfg.entity;
 using cfg.task;
-using cfg.task.pre;
 using System.Runtime.CompilerServices;
 using GameFramework.Event;
 using DG.Tweening;

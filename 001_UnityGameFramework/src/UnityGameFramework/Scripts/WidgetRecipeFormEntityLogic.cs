@@ -7,9 +7,6 @@ using UnityGameFramework.Runtime;
 using TMPro;
 
 using cfg.map;
-using cfg.produce;
-using cfg.unlock;
-using cfg.buff;
 using DG.Tweening;
 using System.Collections;
 using STEP_STATE = cfg.map.STEP_STATE;
