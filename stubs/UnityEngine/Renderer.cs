@@ -13,6 +13,10 @@ namespace UnityEngine
         public Renderer() { }
 
         public Material material { get; set; }
+
+        public int sortingOrder { get; set; }
+
+        public string sortingLayerName { get; set; }
     }
 
     public class SpriteRenderer : Renderer

@@ -47,7 +47,12 @@ namespace UnityEngine
             return current;
         }
 
-        public Vector3 localPosition { get; set; }
+        /// <summary>The position relative to the parent (no rotation or scale is kept).</summary>
+        public Vector3 localPosition
+        {
+            get => m_Parent == null ? position : position - m_Parent.position;
+            set => position = m_Parent == null ? value : m_Parent.position + value;
+        }
 
         public Vector3 localScale { get; set; } = new Vector3(1f, 1f, 1f);
     }
