@@ -10,6 +10,13 @@ namespace UnityEngine
 
         public Camera(IntPtr pointer) : base(pointer) { }
 
-        public Camera() { }
+        public Camera() { s_Cameras.Add(this); }
+
+        private static readonly System.Collections.Generic.List<Camera> s_Cameras = new System.Collections.Generic.List<Camera>();
+
+        /// <summary>The first camera added to an object that is active (Unity: the first enabled camera tagged MainCamera).</summary>
+        public static Camera main => s_Cameras.Find(c => c.gameObject != null && c.gameObject.activeSelf);
+
+        public float fieldOfView { get; set; } = 60f;
     }
 }

@@ -55,5 +55,8 @@ namespace UnityEngine
         }
 
         public Vector3 localScale { get; set; } = new Vector3(1f, 1f, 1f);
+
+        /// <summary>The rotation is kept as set; it does not turn the children.</summary>
+        public Quaternion rotation { get; set; } = Quaternion.identity;
     }
 }

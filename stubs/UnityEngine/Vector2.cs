@@ -11,5 +11,7 @@ namespace UnityEngine
             this.x = x;
             this.y = y;
         }
+
+        public static Vector2 zero => new Vector2(0f, 0f);
     }
 }

@@ -11,6 +11,9 @@ namespace UnityGameFramework.Runtime
         public BaseComponent(IntPtr pointer) : base(pointer) { }
 
         public BaseComponent() { }
+
+        /// <summary>Whether assets load from the editor's folders rather than from bundles (a launch setting; off by default).</summary>
+        public bool EditorResourceMode { get; set; }
     }
 
     public class ConfigComponent : GameFrameworkComponent

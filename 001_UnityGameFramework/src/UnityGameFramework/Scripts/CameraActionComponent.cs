@@ -107,10 +107,10 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public void MoveToRolePos()
         {
-            if (GameEntryMono.Base.EditorResourceMode)
+            if (GameEntry.Base.EditorResourceMode)
                 return;
             // GetResult blocks this call until the player entity has been built.
-            DoMovePositionAsync(GameEntry.Entity.BuildPlayerEntity().GetAwaiter().GetResult().GameObject
+            DoMovePositionAsync(GameEntry.Entity.BuildPlayerEntity().GetAwaiter().GetResult().gameObject
                 .transform.position).Forget();
         }
 
