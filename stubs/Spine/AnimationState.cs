@@ -11,5 +11,10 @@ namespace Spine
         public AnimationState(IntPtr pointer) : base(pointer) { }
 
         public AnimationState() { }
+
+        private readonly System.Collections.Generic.Dictionary<int, string> m_Tracks = new System.Collections.Generic.Dictionary<int, string>();
+
+        /// <summary>Sets the animation a track plays (nothing is animated here); the last call on a track wins.</summary>
+        public void SetAnimation(int trackIndex, string animationName, bool loop) => m_Tracks[trackIndex] = animationName;
     }
 }

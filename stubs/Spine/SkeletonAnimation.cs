@@ -20,5 +20,7 @@ namespace Spine.Unity
         public SkeletonAnimation(IntPtr pointer) : base(pointer) { }
 
         public SkeletonAnimation() { }
+
+        public Spine.AnimationState state { get; } = new Spine.AnimationState();
     }
 }

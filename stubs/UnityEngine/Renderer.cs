@@ -26,6 +26,10 @@ namespace UnityEngine
         public SpriteRenderer(IntPtr pointer) : base(pointer) { }
 
         public SpriteRenderer() { }
+
+        public Sprite sprite { get; set; }
+
+        public Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
     }
 
     public class MeshRenderer : Renderer

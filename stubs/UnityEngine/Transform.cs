@@ -55,5 +55,7 @@ namespace UnityEngine
         }
 
         public Vector3 localScale { get; set; } = new Vector3(1f, 1f, 1f);
+
+        public Quaternion localRotation { get; set; } = new Quaternion(0f, 0f, 0f, 1f);
     }
 }

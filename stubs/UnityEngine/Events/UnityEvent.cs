@@ -25,6 +25,8 @@ namespace UnityEngine.Events
         public void AddListener(UnityAction call) => m_Calls.Add(call);
         public void RemoveAllListeners() => m_Calls.Clear();
         public void Invoke() { foreach (var call in m_Calls.ToArray()) call.Invoke(); }
+        // A method group or lambda reaches the native UnityAction through its conversion from System.Action.
+        public void AddListener(System.Action call) => AddListener((UnityAction)call);
 }
 
     public class UnityEvent<T0> : UnityEventBase

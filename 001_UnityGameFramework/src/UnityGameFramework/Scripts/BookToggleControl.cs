@@ -39,6 +39,12 @@ namespace UnityGameFramework.Scripts
             bookFormCallback.Invoke(uiFormId);
         }
 
+        // Only switching on opens the book, as the other toggle controls report.
+        private void OnBagToggleValueChanged(bool isOn)
+        {
+            if (isOn) OnClickBagToggle();
+        }
+
         public void Clear()
         {
             bookFormCallback = null;

@@ -28,9 +28,8 @@ namespace UnityGameFramework.Scripts
         //重新游戏
         private void OnRestartGame()
         {
-            // Close(true) skips any close animation; only this form closes, and nothing shown here
-            // starts the new run.
-            Close(true);
+            // Only this form closes, and nothing shown here starts the new run.
+            Close();
         }
             
         //退出游戏

@@ -19,7 +19,7 @@ namespace UnityGameFramework.Scripts
                 // The listener is added once in Awake and never removed, so a card reused across
                 // enable cycles keeps a single subscription.
                 roleToggle.onValueChanged.AddListener(
-                    (System.Action<bool>)OnToggleValueChanged
+                    (UnityEngine.Events.UnityAction<bool>)OnToggleValueChanged
                 );
             }
 
@@ -29,6 +29,12 @@ namespace UnityGameFramework.Scripts
 
             private void OnDisable()
             {
+            }
+
+            // Switching a card on reports its role to the owner.
+            private void OnToggleValueChanged(bool isOn)
+            {
+                if (isOn && OnClickCallback != null) OnClickCallback.Invoke(roleInfo);
             }
 
             public void Clear()

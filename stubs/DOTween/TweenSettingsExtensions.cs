@@ -1,0 +1,12 @@
+// Stand-in for DOTween's DG.Tweening.TweenSettingsExtensions (DOTween): tween settings; a tween has already reached its end here, so OnComplete calls its callback at once.
+namespace DG.Tweening
+{
+    public static class TweenSettingsExtensions
+    {
+        public static T SetEase<T>(this T t, Ease ease) where T : Tween => t;
+
+        public static T SetDelay<T>(this T t, float delay) where T : Tween => t;
+
+        public static T OnComplete<T>(this T t, System.Action action) where T : Tween { action?.Invoke(); return t; }
+    }
+}
