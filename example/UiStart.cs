@@ -1,6 +1,7 @@
 // The UI's join to the start: the UI component opens the menu form by its asset name, a click on its
-// start button runs the form's handler, a toggle control reports to its owner, and the form closes.
+// start button runs the form's handler, a tips form opens beside it, toggle controls report to their owners, and the forms close.
 using System;
+using Il2CppInterop.Host;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;
@@ -43,9 +44,26 @@ namespace Example
             control.onClickCallback = index => Console.WriteLine("UI: play toggle reported index " + index);
             control.OnClickBagToggle();
 
+            // A tips form beside the menu: its OnOpen is the game's native code, answered here by the host's body.
+            UIComponent.RegisterUIForm("TipsForm", prefab => prefab.AddComponent<TipsForm>());
+            NativeHost.Register<TipsForm>(100676983, (self, args) => { Console.WriteLine("UI: host ran TipsForm.OnOpen"); return IntPtr.Zero; });
+            int tipsId = ui.OpenUIForm("TipsForm", "Default");
+            Console.WriteLine($"UI: opened {ui.GetUIForm(tipsId).UIFormAssetName} (serial {tipsId})");
+
+            // The collect book's toggle: switching it on asks its owner to open the book form it names.
+            var bookObject = new GameObject();
+            bookObject.SetActive(false);
+            BookToggleControl book = bookObject.AddComponent<BookToggleControl>();
+            book.bookToggle = bookObject.AddComponent<Toggle>();
+            bookObject.SetActive(true);
+            book.uiFormId = 7;
+            book.bookFormCallback = id => Console.WriteLine("UI: book toggle asked for form " + id);
+            book.bookToggle.isOn = true;
+
             ui.Update(0.016f, 0.016f);
+            ui.CloseUIForm(tipsId);
             ui.CloseUIForm(serialId);
-            Console.WriteLine("UI: closed; menu form still open: " + ui.HasUIForm(serialId));
+            Console.WriteLine("UI: closed; menu form still open: " + ui.HasUIForm(serialId) + ", tips form still open: " + ui.HasUIForm(tipsId));
         }
     }
 }

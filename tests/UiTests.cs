@@ -71,5 +71,21 @@ namespace Game.Tests
             var e = Assert.Throws<InvalidOperationException>(() => ui.OpenUIForm("Test/NoSuchForm", "Default"));
             Assert.Contains("Test/NoSuchForm", e.Message);
         }
+
+        [Fact]
+        public void BookToggleOpensItsFormOnlyWhenSwitchedOn()
+        {
+            var owner = new GameObject();
+            owner.SetActive(false);
+            var book = owner.AddComponent<BookToggleControl>();
+            book.bookToggle = owner.AddComponent<Toggle>();
+            owner.SetActive(true);
+            var asked = new System.Collections.Generic.List<int>();
+            book.uiFormId = 5;
+            book.bookFormCallback = asked.Add;
+            book.bookToggle.isOn = true;
+            book.bookToggle.isOn = false;
+            Assert.Equal(new[] { 5 }, asked);
+        }
     }
 }
