@@ -1,4 +1,4 @@
-// Stand-in for DOTween's DG.Tweening.ShortcutExtensions and TweenSettingsExtensions (DOTween): tweens of Unity objects (here the tween jumps to its end value).
+// Stand-in for DOTween's DG.Tweening.ShortcutExtensions and DOTweenModuleSprite (DOTween): tween shortcuts on Transform and SpriteRenderer; with no time here a tween jumps to its end value.
 using UnityEngine;
 
 namespace DG.Tweening
@@ -11,11 +11,24 @@ namespace DG.Tweening
             target.position = endValue;
             return new Tweener();
         }
+
+        public static Tweener DOScale(this Transform target, Vector3 endValue, float duration) { target.localScale = endValue; return new Tweener(); }
+
+        public static Tweener DOScale(this Transform target, float endValue, float duration) => target.DOScale(new Vector3(endValue, endValue, endValue), duration);
+
+        public static Tweener DOLocalMove(this Transform target, Vector3 endValue, float duration, bool snapping = false) { target.localPosition = endValue; return new Tweener(); }
+
+        // Tweens end as they start here, so none is left running to kill.
+        public static int DOKill(this Component target, bool complete = false) => 0;
     }
 
-    public static class TweenSettingsExtensions
+    public static class DOTweenModuleSprite
     {
-        /// <summary>A finished tween has no curve left to run: the ease is accepted and the tween returned.</summary>
-        public static T SetEase<T>(this T t, Ease ease) where T : Tween => t;
+        public static Tweener DOFade(this SpriteRenderer target, float endValue, float duration)
+        {
+            Color c = target.color;
+            target.color = new Color(c.r, c.g, c.b, endValue);
+            return new Tweener();
+        }
     }
 }

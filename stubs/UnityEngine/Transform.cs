@@ -58,5 +58,7 @@ namespace UnityEngine
 
         /// <summary>The rotation is kept as set; it does not turn the children.</summary>
         public Quaternion rotation { get; set; } = Quaternion.identity;
+
+        public Quaternion localRotation { get; set; } = new Quaternion(0f, 0f, 0f, 1f);
     }
 }

@@ -32,5 +32,7 @@ namespace UnityEngine
             t = Math.Clamp(t, 0f, 1f);
             return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
         }
+
+        public static Vector3 one => new Vector3(1f, 1f, 1f);
     }
 }
