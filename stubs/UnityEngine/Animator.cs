@@ -17,5 +17,12 @@ namespace UnityEngine
         public void SetInteger(string name, int value) => integers[name] = value;
 
         public int GetInteger(string name) => integers.TryGetValue(name, out int value) ? value : 0;
+
+        /// <summary>The state last asked for by Play (no animation runs here).</summary>
+        public string playingState { get; private set; }
+
+        public void Play(string stateName) => playingState = stateName;
+
+        public void Rebind() => playingState = null;
     }
 }

@@ -13,5 +13,7 @@ namespace UnityEngine
         public Object() { }
 
         public string name { get; set; }
+
+        public static implicit operator bool(Object exists) => exists != null;
     }
 }

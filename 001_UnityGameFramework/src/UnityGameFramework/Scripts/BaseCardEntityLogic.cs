@@ -27,14 +27,14 @@ namespace UnityGameFramework.Scripts
         protected event Action RepairEndCallback;
         public BaseCardEntityData baseCardEntityData;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
 
             baseCardEntityData = userData as BaseCardEntityData;
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
         }
@@ -119,12 +119,12 @@ namespace UnityGameFramework.Scripts
             qiNum.text = curNum.ToString();
         }
 
-        protected override void OnHide(bool isShutdown, object userData)
+        public override void OnHide(bool isShutdown, Il2CppSystem.Object userData)
         {
             base.OnHide(isShutdown, userData);
         }
 
-        protected override void OnAttached(EntityLogic childEntity, Transform parentTransform, object userData)
+        public override void OnAttached(UnityGameFramework.Runtime.EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttached(childEntity, parentTransform, userData);
         }
@@ -134,7 +134,7 @@ namespace UnityGameFramework.Scripts
             return baseCardEntityData.CardFightData.GetHealth() == 0;
         }
 
-        public override bool IsHealthLose()
+        public virtual bool IsHealthLose()
         {
             return baseCardEntityData.CardData.GetHealth() < baseCardEntityData.CardData.GetHealthMax();
         }
@@ -317,7 +317,7 @@ namespace UnityGameFramework.Scripts
             return baseCardEntityData.CardContent.ResetDeathNum();
         }
 
-        public override bool IsFullDeathNum()
+        public virtual bool IsFullDeathNum()
         {
             return false;
         }

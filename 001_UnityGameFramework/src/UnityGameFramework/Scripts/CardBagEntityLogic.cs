@@ -64,13 +64,13 @@ namespace UnityGameFramework.Scripts
         {
         }
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
          
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
             // The config TableZoom replaces the 0.35 default, so spacing follows the table scale
@@ -79,13 +79,13 @@ namespace UnityGameFramework.Scripts
  
         }
 
-        protected override void OnAttached(EntityLogic childEntity, Transform parentTransform, object userData)
+        public override void OnAttached(UnityGameFramework.Runtime.EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttached(childEntity, parentTransform, userData);
    
         }
 
-        protected override void OnDetached(EntityLogic childEntity, object userData)
+        public override void OnDetached(UnityGameFramework.Runtime.EntityLogic childEntity, Il2CppSystem.Object userData)
         {
             base.OnDetached(childEntity, userData);
             
@@ -94,7 +94,7 @@ namespace UnityGameFramework.Scripts
             this.ResetGridPos();
         }
 
-        protected override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, object userData)
+        public override void OnAttachTo(UnityGameFramework.Runtime.EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttachTo(parentEntity, parentTransform, userData);
         }
