@@ -16,7 +16,7 @@ namespace UnityGameFramework.Scripts
     {
         public ArenaPrizeControl arenaPrizeControl;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }

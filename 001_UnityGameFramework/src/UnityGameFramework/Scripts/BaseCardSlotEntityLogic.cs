@@ -38,17 +38,17 @@ namespace UnityGameFramework.Scripts
             return false;
         }
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
         }
 
-        protected override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, object userData)
+        public override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttachTo(parentEntity, parentTransform, userData);
         }

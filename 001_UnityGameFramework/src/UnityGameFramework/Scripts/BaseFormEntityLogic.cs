@@ -105,7 +105,7 @@ namespace UnityGameFramework.Scripts
         /// userData must be a string-keyed dictionary with a "timer2Form" entry holding a
         /// Timer2Form. The code goes straight on to read timeLimit from it.
         /// </summary>
-        protected override void OnInit(Il2CppSystem.Object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             (userData as Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>).TryGetValue("timer2Form", out Il2CppSystem.Object uuid);
             this.timer2Form = uuid.TryCast<cfg.card.Timer2Form>();
@@ -415,7 +415,7 @@ namespace UnityGameFramework.Scripts
             });
         }
 
-        protected override void OnUpdate(float elapseSeconds, float realElapseSeconds)
+        public override void OnUpdate(float elapseSeconds, float realElapseSeconds)
         {
             base.OnUpdate(elapseSeconds, realElapseSeconds);
 
@@ -424,7 +424,7 @@ namespace UnityGameFramework.Scripts
             this.UpdatePosition(realElapseSeconds);
         }
 
-        protected override void OnHide(bool isShutdown, Il2CppSystem.Object userData)
+        public override void OnHide(bool isShutdown, Il2CppSystem.Object userData)
         {
             // The slot array may never have been assigned, so clearing is skipped when it is null.
             if (this.baseCardSlotEntityLogics != null)
@@ -460,12 +460,12 @@ namespace UnityGameFramework.Scripts
             return cardGrid;
         }
 
-        protected override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
+        public override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttached(childEntity, parentTransform, userData);
         }
 
-        protected override void OnDetached(EntityLogic childEntity, Il2CppSystem.Object userData)
+        public override void OnDetached(EntityLogic childEntity, Il2CppSystem.Object userData)
         {
             base.OnDetached(childEntity, userData);
         }
@@ -908,7 +908,7 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// 应该放到子form中
         /// </summary>
-        protected abstract void InitBaseRecipeInfoList();
+        public abstract void InitBaseRecipeInfoList();
 
         /// <summary>
         /// * 配方匹配

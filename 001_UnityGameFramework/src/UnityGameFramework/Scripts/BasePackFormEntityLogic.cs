@@ -76,7 +76,7 @@ namespace UnityGameFramework.Scripts
             return base.Entity == null;
         }
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
             GameEntry.Event.CommonRegisterForm<OnChangeSortingLayerOrderArgs>(this,OnChangeSortingLayerOrder);
@@ -86,7 +86,7 @@ namespace UnityGameFramework.Scripts
 
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
             // The pack is its own fly handler; FlyBaseEntityLogicList needs packHandler to be set.
@@ -100,12 +100,12 @@ namespace UnityGameFramework.Scripts
 
         }
 
-        protected override void OnAttached(EntityLogic childEntity, Transform parentTransform, object userData)
+        public override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttached(childEntity, parentTransform, userData);
         }
 
-        protected override void OnDetached(EntityLogic childEntity, object userData)
+        public override void OnDetached(EntityLogic childEntity, Il2CppSystem.Object userData)
         {
             base.OnDetached(childEntity, userData);
 

@@ -86,7 +86,7 @@ public class CardPackFormEntityLogic : EntityLogicWithData, IFormHandler
         return remove;
     }
 
-    protected override void OnInit(object userData)
+    public override void OnInit(Il2CppSystem.Object userData)
     {
         base.OnInit(userData);
         //获取节点
@@ -159,7 +159,7 @@ public class CardPackFormEntityLogic : EntityLogicWithData, IFormHandler
         };
     }
 
-    protected override void OnShow(object userData)
+    public override void OnShow(Il2CppSystem.Object userData)
     {
         base.OnShow(userData);
         OnOpen();
@@ -171,12 +171,12 @@ public class CardPackFormEntityLogic : EntityLogicWithData, IFormHandler
     /// <param name="childEntity"></param>
     /// <param name="parentTransform"></param>
     /// <param name="userData"></param>
-    protected override void OnAttached(EntityLogic childEntity, Transform parentTransform, object userData)
+    public override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
     {
         base.OnAttached(childEntity, parentTransform, userData);
     }
 
-    protected override void OnDetached(EntityLogic childEntity, object userData)
+    public override void OnDetached(EntityLogic childEntity, Il2CppSystem.Object userData)
     {
         base.OnDetached(childEntity, userData);
     }

@@ -23,18 +23,18 @@ namespace UnityGameFramework.Scripts {
         public TimerProgressControl timerProgresControl;
         public CardPackTimerEntityData cardPackTimerEntityData;
         public CardPackTimerFormEntityLogic cardPackTimerFormEntityLogic;
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
         }
 
 
-        protected override void OnAttached(EntityLogic childEntity, Transform parentTransform, object userData)
+        public override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttached(childEntity, parentTransform, userData);
         }

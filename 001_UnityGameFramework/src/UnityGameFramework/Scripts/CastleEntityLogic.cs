@@ -28,13 +28,13 @@ namespace UnityGameFramework.Scripts
         public int? fromSerialId;
         public MapMonsterRoundInfo mapMonsterRoundInfo;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
            
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
          

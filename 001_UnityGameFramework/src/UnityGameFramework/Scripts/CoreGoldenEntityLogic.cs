@@ -20,12 +20,12 @@ namespace UnityGameFramework.Scripts
         public CoreGoldenEntityData coreGoldenEntityData;
         private float totalTime;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
             // 添加对暴击经验清除的监听

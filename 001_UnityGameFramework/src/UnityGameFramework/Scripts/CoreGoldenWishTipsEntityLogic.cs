@@ -21,7 +21,7 @@ public partial class CoreGoldenWishTipsEntityLogic : EntityLogicWithData
     /// 初始化控制实体。
     /// </summary>
     /// <param name="userData">用户自定义数据。</param>
-    protected override void OnInit(object userData)
+    public override void OnInit(Il2CppSystem.Object userData)
     {
         base.OnInit(userData);
     }
@@ -30,7 +30,7 @@ public partial class CoreGoldenWishTipsEntityLogic : EntityLogicWithData
     /// 显示控制实体。
     /// </summary>
     /// <param name="userData">用户自定义数据。</param>
-    protected override void OnShow(object userData)
+    public override void OnShow(Il2CppSystem.Object userData)
     {
         base.OnShow(userData);
     }
@@ -41,7 +41,7 @@ public partial class CoreGoldenWishTipsEntityLogic : EntityLogicWithData
     /// <param name="parentEntity">被附加的父实体。</param>
     /// <param name="parentTransform">被附加父实体的挂接点。</param>
     /// <param name="userData">用户自定义数据。</param>
-    protected override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, object userData)
+    public override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData)
     {
         base.OnAttachTo(parentEntity, parentTransform, userData);
 

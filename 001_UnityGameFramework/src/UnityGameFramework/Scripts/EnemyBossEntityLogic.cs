@@ -18,7 +18,7 @@ namespace UnityGameFramework.Scripts
 
         public float heightY { get; set; }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
         }

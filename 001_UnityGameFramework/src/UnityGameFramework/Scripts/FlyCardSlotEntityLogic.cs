@@ -27,7 +27,7 @@ namespace UnityGameFramework.Scripts
                    flyCardSlotEntityData.parentFormData != null;
         }
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             // With any other userData, cardId, the name and both looks keep their current values.
             if (userData is FlyCardSlotEntityData flyCardSlotEntityData)
@@ -41,7 +41,7 @@ namespace UnityGameFramework.Scripts
             base.OnInit(userData);
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             // Paired with the unsubscribe in OnHide.
             GameEntry.Event.Subscribe(FlyDragEntityShowSelectEventArgs.EventId, OnDragEntityShowSelect);
@@ -64,7 +64,7 @@ namespace UnityGameFramework.Scripts
             }
         }
 
-        protected override void OnHide(bool isShutdown, object userData)
+        public override void OnHide(bool isShutdown, Il2CppSystem.Object userData)
         {
             // Hiding, attaching and detaching all turn the hit area off and drop the drag-select
             // handler, so a slot in any of those states is not hit.
@@ -74,7 +74,7 @@ namespace UnityGameFramework.Scripts
             base.OnHide(isShutdown, userData);
         }
 
-        protected override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, object userData)
+        public override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             boxCollider.enabled = false;
             GameEntry.Event.Unsubscribe(FlyDragEntityShowSelectEventArgs.EventId, OnDragEntityShowSelect);
@@ -82,14 +82,14 @@ namespace UnityGameFramework.Scripts
             base.OnAttachTo(parentEntity, parentTransform, userData);
         }
 
-        protected override void OnAttached(EntityLogic childEntity, Transform parentTransform, object userData)
+        public override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             boxCollider.enabled = false;
             GameEntry.Event.Unsubscribe(FlyDragEntityShowSelectEventArgs.EventId, OnDragEntityShowSelect);
             base.OnAttached(childEntity, parentTransform, userData);
         }
 
-        protected override void OnDetached(EntityLogic childEntity, object userData)
+        public override void OnDetached(EntityLogic childEntity, Il2CppSystem.Object userData)
         {
             boxCollider.enabled = false;
             GameEntry.Event.Unsubscribe(FlyDragEntityShowSelectEventArgs.EventId, OnDragEntityShowSelect);

@@ -45,11 +45,11 @@ namespace UnityGameFramework.Scripts
             return true;
         }
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
 
@@ -92,24 +92,24 @@ namespace UnityGameFramework.Scripts
             // handler.
             GameComponentEntryCustom.Event.Subscribe(DragEntityEventArgs.EventId, OnDragEntityShowSelect);
         }
-        protected override void OnHide(bool isShutdown, object userData)
+        public override void OnHide(bool isShutdown, Il2CppSystem.Object userData)
         {
             base.OnHide(isShutdown, userData);
 
             GameComponentEntryCustom.Event.Unsubscribe(DragEntityEventArgs.EventId, OnDragEntityShowSelect);
         }
-        protected override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, object userData)
+        public override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttachTo(parentEntity, parentTransform, userData);
             // The parent must be a TowerTrayEntityLogic. Any other parent makes the cast null, and
             // this line throws.
             Log.Info("[Success] Show CardSlot {0} {1}. Owned Infomation {2}.", (parentEntity as TowerTrayEntityLogic).cardSequenceManager.root_combinator.grid_coords, name, gameEndingCardSlotEntityData.IndexSlot);
         }
-        protected override void OnAttached(EntityLogic childEntity, Transform parentTransform, object userData)
+        public override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttached(childEntity, parentTransform, userData);
         }
-        protected override void OnDetached(EntityLogic childEntity, object userData)
+        public override void OnDetached(EntityLogic childEntity, Il2CppSystem.Object userData)
         {
             base.OnDetached(childEntity, userData);
         }

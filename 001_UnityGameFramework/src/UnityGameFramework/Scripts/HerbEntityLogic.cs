@@ -7,13 +7,13 @@ namespace UnityGameFramework.Scripts
     {
         public Transform costTF;
         public TextMeshPro costNumText;
-        public override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             Debug.LogError("初始化炼丹");
             base.OnInit(userData);
         }
 
-        public override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             // The prefab must keep the text on the first child of the first child, or this lookup
             // fails.
@@ -42,7 +42,7 @@ namespace UnityGameFramework.Scripts
             costNumText.text = $"{num}/5";
         }
 
-        public override void OnHide(bool isShutdown, object userData)
+        public override void OnHide(bool isShutdown, Il2CppSystem.Object userData)
         {
             BagLogicComponent.GetItemNumCallback -= BagNumCallback;
             ExpLogicComponent.OnExpEnoughTodoSomething -= BagLogicComponent.OnExpEnough;

@@ -8,12 +8,12 @@ namespace UnityGameFramework.Scripts
         public Transform costTF;
         public TextMeshPro costNumText;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
 
@@ -36,7 +36,7 @@ namespace UnityGameFramework.Scripts
             // The cost marker stays visible only while the key is not yet owned.
             costTF.gameObject.SetActive(!isHad);
         }
-        protected override void OnHide(bool isShutdown, object userData)
+        public override void OnHide(bool isShutdown, Il2CppSystem.Object userData)
         {
             base.OnHide(isShutdown, userData);
             // Hidden pieces move to reserved layer 31.

@@ -8,12 +8,12 @@ namespace UnityGameFramework.Scripts
         public Transform costTF;
         public TextMeshPro costNumText;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
 
@@ -38,7 +38,7 @@ namespace UnityGameFramework.Scripts
             costNumText.text = $"<color=#{colorFlag}>{ num }</color>/6";
         }
 
-        protected override void OnHide(bool isShutdown, object userData)
+        public override void OnHide(bool isShutdown, Il2CppSystem.Object userData)
         {
             base.OnHide(isShutdown, userData);
             gameObject.layer = 31;

@@ -12,11 +12,11 @@ namespace UnityGameFramework.Scripts {
     /// </summary>
     public class LookIntoEntityLogic : BaseEntityLogic {
         public Transform cardLookHead;
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
         }

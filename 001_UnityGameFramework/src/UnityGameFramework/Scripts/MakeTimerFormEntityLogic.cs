@@ -59,7 +59,7 @@ namespace UnityGameFramework.Scripts
         }
 
 
-        protected override void InitBaseRecipeInfoList()
+        public override void InitBaseRecipeInfoList()
         {
             MakeTimerForm.InitBaseRecipeInfoList(makeTimerEntityLogic.entityData);
         }
@@ -74,7 +74,7 @@ namespace UnityGameFramework.Scripts
             MakeTimerForm.UnregisterMakeTimerFormEntityLogic();
         }
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
             MakeTimerForm.FormStateCheck(this);

@@ -39,12 +39,12 @@ namespace UnityGameFramework.Scripts
             IsPause = false;
         }
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
             m_CachedCanvasGroup = GetComponent<CanvasGroup>();

@@ -12,12 +12,12 @@ public class NewbieRoomMapEntityLogic : GateMapEntityLogic
     public bool isFirstAttach;
     public Transform bedTF;
 
-    protected override void OnInit(object userData)
+    public override void OnInit(Il2CppSystem.Object userData)
     {
         base.OnInit(userData);
     }
 
-    protected override void OnShow(object userData)
+    public override void OnShow(Il2CppSystem.Object userData)
     {
         base.OnShow(userData);
     }

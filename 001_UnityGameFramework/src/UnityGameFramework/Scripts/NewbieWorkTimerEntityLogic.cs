@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UGFExtensions.Entity;
 using Il2CppInterop.Runtime.Injection;
 
 namespace UnityGameFramework.Scripts
@@ -29,7 +28,7 @@ namespace UnityGameFramework.Scripts
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(userData);
             // The method is looked up on the object's own native class, so an override in a native
             // subclass runs instead of this class's body.
-            IntPtr num2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), global::UnityGameFramework.Scripts.NewbieWorkTimerEntityLogic.NativeMethodInfoPtr_OnShow_Protected_Virtual_Void_Object_0), (void*)num, (void**)ptr, out var ___e);
+            IntPtr num2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), global::UnityGameFramework.Scripts.NewbieWorkTimerEntityLogic.NativeMethodInfoPtr_OnShow_Protected_Virtual_Void_Object_0), num, (void**)ptr, out var ___e);
             // A native exception comes back through ___e and is rethrown here as a managed
             // exception.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___e);
@@ -41,7 +40,7 @@ namespace UnityGameFramework.Scripts
             IntPtr* intPtr = null;
             // Called directly, not through the virtual lookup, because the native method is
             // private and non-virtual.
-            IntPtr num2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::UnityGameFramework.Scripts.NewbieWorkTimerEntityLogic.NativeMethodInfoPtr_NewbieWorkTimerEntityLogic_OnTimerStart_Private_Void_0, (void*)num, (void**)intPtr, out var ___e);
+            IntPtr num2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::UnityGameFramework.Scripts.NewbieWorkTimerEntityLogic.NativeMethodInfoPtr_NewbieWorkTimerEntityLogic_OnTimerStart_Private_Void_0, num, (void**)intPtr, out var ___e);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___e);
         }
         /// <summary>
@@ -53,7 +52,7 @@ namespace UnityGameFramework.Scripts
             // Throws if the allocation gave no object, before any native call is made.
             IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             IntPtr* intPtr = null;
-            IntPtr num2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::UnityGameFramework.Scripts.NewbieWorkTimerEntityLogic.NativeMethodInfoPtr__ctor_Public_Void_0, (void*)num, (void**)intPtr, out var ___e);
+            IntPtr num2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::UnityGameFramework.Scripts.NewbieWorkTimerEntityLogic.NativeMethodInfoPtr__ctor_Public_Void_0, num, (void**)intPtr, out var ___e);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___e);
         }
 

@@ -18,7 +18,7 @@ namespace UnityGameFramework.Scripts
         private NpcGiftTimerFormEntityLogic npcGiftTimerFormEntityLogic;
 
         // 显示时
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             // 基类处理
             base.OnShow(userData);

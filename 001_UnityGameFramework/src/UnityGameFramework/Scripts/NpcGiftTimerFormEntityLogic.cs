@@ -38,7 +38,7 @@ namespace UnityGameFramework.Scripts
         InputControls.GameFormKeyboardActions gameFormKeyboard;
         public bool isInitKey = false;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
 
@@ -59,7 +59,7 @@ namespace UnityGameFramework.Scripts
             });
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
         }
@@ -91,7 +91,7 @@ namespace UnityGameFramework.Scripts
             sortingLayerOrderControl.isImageCard = isImageCard;
         }
 
-        protected override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, object userData)
+        public override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttachTo(parentEntity, parentTransform, userData);
             // The subscription made on attach is removed in OnClose. A panel that is attached but
@@ -99,12 +99,12 @@ namespace UnityGameFramework.Scripts
             UnityGameFramework.Scripts.GameEntry.Event.CheckSubscribe(GFEventId.OnFPSAddListen, OnFPSAddListen);
         }
 
-        protected override void OnAttached(EntityLogic childEntity, Transform parentTransform, object userData)
+        public override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttached(childEntity, parentTransform, userData);
         }
 
-        protected override void OnDetached(EntityLogic childEntity, object userData)
+        public override void OnDetached(EntityLogic childEntity, Il2CppSystem.Object userData)
         {
             base.OnDetached(childEntity, userData);
         }

@@ -25,7 +25,7 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// The base OnShow is not called here, so its show logic never runs for this type.
         /// </summary>
-        protected override void OnShow(Il2CppSystem.Object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             
         }

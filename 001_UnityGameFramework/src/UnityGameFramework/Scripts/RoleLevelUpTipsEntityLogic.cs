@@ -27,20 +27,20 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public BaseEntityLogic baseEntityLogic;
         
-		protected override void OnInit(object userData)
+		public override void OnInit(Il2CppSystem.Object userData)
 		{
 			base.OnInit(userData);
 		}
 
 		
-		protected override void OnShow(object userData)
+		public override void OnShow(Il2CppSystem.Object userData)
 		{
 			base.OnShow(userData);
 
 		}
 		
 		
-	    protected override void OnAttachTo(UnityGameFramework.Runtime.EntityLogic parentEntity, Transform parentTransform, object userData)
+	    public override void OnAttachTo(UnityGameFramework.Runtime.EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData)
 		{
 
 			

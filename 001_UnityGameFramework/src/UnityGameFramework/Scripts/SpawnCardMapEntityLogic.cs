@@ -21,7 +21,7 @@ namespace UnityGameFramework.Scripts
 
         public List<CardInfo> cardInfoList;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
             // The lifetime starts at the configured card time and is reset to the same value each

@@ -61,7 +61,7 @@ namespace UnityGameFramework.Scripts
         /// 实体初始化
         /// </summary>
         /// <param name="userData"></param>
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
@@ -70,7 +70,7 @@ namespace UnityGameFramework.Scripts
         /// 实体显示时触发（创建时也会触发）
         /// </summary>
         /// <param name="userData"></param>
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
         }

@@ -25,12 +25,12 @@ namespace UnityGameFramework.Scripts
         
         SpiritBeastEntityData spiritBeastEntityData;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
         }

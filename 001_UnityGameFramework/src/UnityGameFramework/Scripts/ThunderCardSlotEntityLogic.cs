@@ -67,7 +67,7 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// 界面初始化。
         /// </summary>
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             //基类的内容不能少
             base.OnInit(userData);
@@ -111,7 +111,7 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// 界面显示。
         /// </summary>
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             //基类的内容不能少
             base.OnShow(userData);
@@ -123,7 +123,7 @@ namespace UnityGameFramework.Scripts
         /// <param name="childEntity">附加的子实体。</param>
         /// <param name="parentTransform">父实体的位置。</param>
         /// <param name="userData">用户自定义数据。</param>
-        protected override void OnAttached(EntityLogic childEntity, Transform parentTransform, object userData)
+        public override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             //基类的内容不能少
             base.OnAttached(childEntity, parentTransform, userData);
@@ -136,7 +136,7 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         /// <param name="childEntity">脱离的子实体。</param>
         /// <param name="userData">用户自定义数据。</param> 
-        protected override void OnDetached(EntityLogic childEntity, object userData)
+        public override void OnDetached(EntityLogic childEntity, Il2CppSystem.Object userData)
         {
             Log.Info("脱离子实体卡槽。");
             //基类的内容不能少
@@ -148,7 +148,7 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         /// <param name="isShutdown">是否是关闭界面引起的隐藏。</param>
         /// <param name="userData">用户自定义数据。</param>
-        protected override void OnHide(bool isShutdown, object userData)
+        public override void OnHide(bool isShutdown, Il2CppSystem.Object userData)
         {
             //基类的内容不能少
             base.OnHide(isShutdown, userData);

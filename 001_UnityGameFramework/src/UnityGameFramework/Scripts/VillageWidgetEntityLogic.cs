@@ -8,7 +8,6 @@ public class VillageWidgetEntityLogic : WidgetBaseEntityLogic
 {
     public override void CreateWidgetForm()
     {
-        base.CreateWidgetForm();
         
         // Reuse an existing EventTrigger, and add one only when none is attached.
         EventTrigger = GetComponent<EventTrigger>();

@@ -24,7 +24,7 @@ namespace UnityGameFramework.Scripts
         public WeaponEntityData weaponEntityData;
         public bool canMove = false;
         public BasePackFormEntityLogic basePackFormEntityLogic;
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
             beCheckCrackEnum = BECheckCrackEnum.Format;
@@ -34,7 +34,7 @@ namespace UnityGameFramework.Scripts
             haveCrackType = CrackType.Sword;
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
             // Reset on every show because GameFramework reuses entity instances.

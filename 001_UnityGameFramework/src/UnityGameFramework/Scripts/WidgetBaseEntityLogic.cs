@@ -53,7 +53,7 @@ namespace UnityGameFramework.Scripts
             GameEntry.WidgetMapDataComponent.StartCount();
         }
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
             entityData = userData as WidgetBaseEntityData;
@@ -61,7 +61,7 @@ namespace UnityGameFramework.Scripts
             transform.localScale = Vector3.one;
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
             GameEntry.Event.Subscribe(CardSlotWeekChangeArgs.EventId, OnWidgetUnlock);
@@ -122,7 +122,7 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// 创建Widget界面
         /// </summary>
-        protected abstract void CreateWidgetForm();
+        public abstract void CreateWidgetForm();
 
         /// <summary>
         /// 只有显示出来才能注册
@@ -138,7 +138,7 @@ namespace UnityGameFramework.Scripts
         {
         }
 
-        protected override void OnUpdate(float elapseSeconds, float realElapseSeconds)
+        public override void OnUpdate(float elapseSeconds, float realElapseSeconds)
         {
             if (DataCenter.Instance.GameMode.GetCurState() is GameMode.LevelState.Ending or GameMode.LevelState.Settlement && (widgetFormEntityLogic.typeEntityLogicType
                 is not (TypeEntityLogic.NormalDescent1 or TypeEntityLogic.NormalDescent2 or TypeEntityLogic.NormalDescent3))) return;

@@ -70,7 +70,7 @@ namespace UnityGameFramework.Scripts
         }
 
         public MapWidgetInfo mapWidgetInfo;
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
 
@@ -78,12 +78,12 @@ namespace UnityGameFramework.Scripts
             mapWidgetInfo = (MapWidgetInfo) userData;
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
         }
 
-        protected virtual void InitTitleDesc()
+        public virtual void InitTitleDesc()
         {
             
         }

@@ -26,7 +26,7 @@ namespace UnityGameFramework.Scripts
             return false;
         }
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
             // Removing the handler before adding it means a slot that is initialised again still
@@ -35,22 +35,22 @@ namespace UnityGameFramework.Scripts
             GameEntry.Event.Subscribe(EnterDragEntityEventArgs.EventId, OnDragEntityShowSelect);
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
         }
 
-        protected override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, object userData)
+        public override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttachTo(parentEntity, parentTransform, userData);
         }
 
-        protected override void OnAttached(EntityLogic childEntity, Transform parentTransform, object userData)
+        public override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttached(childEntity, parentTransform, userData);
         }
         
-        protected override void OnDetached(EntityLogic childEntity, object userData)
+        public override void OnDetached(EntityLogic childEntity, Il2CppSystem.Object userData)
         {
             base.OnDetached(childEntity, userData);
         }

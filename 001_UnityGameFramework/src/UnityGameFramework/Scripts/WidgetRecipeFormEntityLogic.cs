@@ -38,7 +38,7 @@ namespace UnityGameFramework.Scripts
         public float resetTime;
         public GameFormKeyboardActions gameFormKeyboard;
         public bool isInitKey = false;
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
 
@@ -75,7 +75,7 @@ namespace UnityGameFramework.Scripts
             }
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
 

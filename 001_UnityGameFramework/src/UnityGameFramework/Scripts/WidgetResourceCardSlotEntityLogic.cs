@@ -25,17 +25,17 @@ namespace UnityGameFramework.Scripts
         {
             return false;
         }
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             // A direct cast, so userData of another type throws; null is stored as null.
             widgetResourceCardSlotEntityData = (WidgetResourceCardSlotEntityData)userData;
         }
         
-        protected override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, object userData)
+        public override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             // The parent must be a WidgetResourceFormEntityLogic; any other type throws
             // InvalidCastException.
@@ -45,12 +45,12 @@ namespace UnityGameFramework.Scripts
             sortingLayerOrderControl = transform.Find("Lan/SortingLayerOrderControl").GetComponent<SortingLayerOrderControl>();
         }
 
-        protected override void OnAttached(EntityLogic childEntity, Transform parentTransform, object userData)
+        public override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             this.WidgetResourceFormEntityLogic = (WidgetResourceFormEntityLogic)childEntity;
         }
 
-        protected override void OnDetached(EntityLogic childEntity, object userData)
+        public override void OnDetached(EntityLogic childEntity, Il2CppSystem.Object userData)
         {
             // Clears the panel reference so a detached slot holds no stale parent.
             this.WidgetResourceFormEntityLogic = null;

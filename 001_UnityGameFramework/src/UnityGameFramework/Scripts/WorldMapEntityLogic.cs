@@ -18,12 +18,12 @@ namespace UnityGameFramework.Scripts
         public FogControl fogControl;
         public float posXSpace;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
 
-        protected override void OnShow(object userData)
+        public override void OnShow(Il2CppSystem.Object userData)
         {
             base.OnShow(userData);
         }
