@@ -61,6 +61,23 @@ namespace Example
             Console.WriteLine("Entities: card stack " + entityComponent.GetEntity(3).EntityAssetName + " <- " + entityComponent.GetEntity(4).EntityAssetName
                 + ", top's Parent is the bottom card: " + (top.Parent?.Pointer == bottom.Pointer) + ", level " + top.GetLevelNum());
             Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2))));
+
+            // A timer card (OnceTimerEntityLogic over BaseTimerEntityLogic: proxies) shown and run for some frames;
+            // its time is the host's, kept from the frames the entity manager gives it (the host's part, here).
+            var elapsed = new System.Collections.Generic.Dictionary<IntPtr, float>();
+            IntPtr onUpdate = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityLogicWithData>.NativeClassPtr, 100673481);
+            NativeHost.Override(Il2CppClassPointerStore<OnceTimerEntityLogic>.NativeClassPtr, onUpdate, (self, args) =>
+            {
+                elapsed[self] = (elapsed.TryGetValue(self, out float t) ? t : 0f) + args.Value<float>(0);
+                return IntPtr.Zero;
+            });
+            before = NativeHost.Calls.Count;
+            entityComponent.ShowEntity<OnceTimerEntityLogic>(5, "Timer_Once", "Card", new CardBagEntityData());
+            var timer = (OnceTimerEntityLogic)entityComponent.GetEntity(5).Logic;
+            for (int frame = 0; frame < 6; frame++) entityComponent.Update(0.25f, 0.25f);
+            timer.GetTimerPrize();
+            Console.WriteLine("Entities: timer " + entityComponent.GetEntity(5).EntityAssetName + " ran 6 frames, host's elapsed time " + elapsed[timer.Pointer] + "s");
+            Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2)).Distinct()));
         }
     }
 }

@@ -128,5 +128,46 @@ namespace Game.Tests
             Assert.Contains("can't hold a card on top", e.Message);
             Assert.Null(top.Parent);
         }
+
+        // A timer card (OnceTimerEntityLogic over BaseTimerEntityLogic, proxies): its time is the host's, kept
+        // from the frames the entity manager gives it through EntityLogicWithData.OnUpdate.
+        private static readonly Dictionary<IntPtr, float> TimerElapsed = new Dictionary<IntPtr, float>();
+
+        private static OnceTimerEntityLogic ShowTimer(EntityComponent entities, int id)
+        {
+            IntPtr onUpdate = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityLogicWithData>.NativeClassPtr, 100673481);
+            NativeHost.Override(Il2CppClassPointerStore<OnceTimerEntityLogic>.NativeClassPtr, onUpdate, (self, args) =>
+            {
+                lock (TimerElapsed) TimerElapsed[self] = (TimerElapsed.TryGetValue(self, out float t) ? t : 0f) + args.Value<float>(0);
+                return IntPtr.Zero;
+            });
+            entities.ShowEntity<OnceTimerEntityLogic>(id, "Timer_" + id, "Card", new CardBagEntityData());
+            return (OnceTimerEntityLogic)entities.GetEntity(id).Logic;
+        }
+
+        [Fact]
+        public void Timer_RunsOverUpdate_OnTheHost()
+        {
+            var entities = NewEntityComponent();
+            var timer = ShowTimer(entities, 51);
+            for (int frame = 0; frame < 5; frame++) entities.Update(0.2f, 0.2f);
+            lock (TimerElapsed) Assert.Equal(1f, TimerElapsed[timer.Pointer], 3);
+            entities.HideEntity(51);
+            entities.Update(0.2f, 0.2f);
+            lock (TimerElapsed) Assert.Equal(1f, TimerElapsed[timer.Pointer], 3);
+        }
+
+        [Fact]
+        public void TimerPrize_ReachesTheHost_AndAFailingPrizeEndComesBack()
+        {
+            var prized = new List<IntPtr>();
+            NativeHost.Register<BaseTimerEntityLogic>("GetTimerPrize", (self, args) => { lock (prized) prized.Add(self); return IntPtr.Zero; });
+            NativeHost.Register<BaseTimerEntityLogic>("GetTimerPrizeEnd", (self, args) => throw new InvalidOperationException("no prize left"));
+            var timer = ShowTimer(NewEntityComponent(), 52);
+            timer.GetTimerPrize();
+            Assert.Equal(new[] { timer.Pointer }, prized);
+            var e = Assert.Throws<Il2CppInterop.Runtime.Il2CppException>(() => timer.GetTimerPrizeEnd());
+            Assert.Contains("no prize left", e.Message);
+        }
     }
 }

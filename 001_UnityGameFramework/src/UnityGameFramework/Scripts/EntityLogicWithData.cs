@@ -220,6 +220,17 @@ namespace UnityGameFramework.Scripts
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
+        // Bound in the static constructor with no method to call it: the entity manager's frame reaches the host here.
+        public override unsafe void OnUpdate(float elapseSeconds, float realElapseSeconds)
+        {
+            var il2cppException = default(IntPtr);
+            var __params = stackalloc IntPtr[2];
+            __params[0] = (IntPtr)(&elapseSeconds);
+            __params[1] = (IntPtr)(&realElapseSeconds);
+            var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_Single_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out il2cppException);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
+        }
+
         [Il2CppInterop.Common.Attributes.CallerCount(83)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 88419, RefRangeEnd = 88502, XrefRangeStart = 88419, XrefRangeEnd = 88502, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe EntityLogicWithData() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<EntityLogicWithData>.NativeClassPtr))
