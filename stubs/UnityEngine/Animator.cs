@@ -17,5 +17,12 @@ namespace UnityEngine
         public void SetInteger(string name, int value) => integers[name] = value;
 
         public int GetInteger(string name) => integers.TryGetValue(name, out int value) ? value : 0;
+
+        // The state last asked for; no clip is evaluated. Rebind goes back to the entry state.
+        public string playingState { get; private set; }
+
+        public void Play(string stateName) => playingState = stateName;
+
+        public void Rebind() => playingState = null;
     }
 }

@@ -13,5 +13,8 @@ namespace UnityEngine
         public Object() { }
 
         public string name { get; set; }
+
+        // Unity's bool test: an unassigned object is false.
+        public static implicit operator bool(Object exists) => !ReferenceEquals(exists, null);
     }
 }

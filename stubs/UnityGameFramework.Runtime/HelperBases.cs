@@ -40,5 +40,7 @@ namespace UnityGameFramework.Runtime
         public DefaultLocalizationHelper(IntPtr pointer) : base(pointer) { }
 
         public DefaultLocalizationHelper() { }
+
+        public virtual bool ParseData(GameFramework.Localization.ILocalizationManager localizationManager, string dictionaryString, Il2CppSystem.Object userData) => false;
     }
 }

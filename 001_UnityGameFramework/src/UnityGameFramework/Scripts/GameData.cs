@@ -1,16 +1,8 @@
 using System;
 using cfg.map;
-using cfg.spirit;
 using cfg.card;
-using cfg.common;
-using cfg.audio;
-using cfg.book;
 using cfg.task;
-using cfg.info;
-using cfg.adventure;
 using cfg.entity;
-using cfg.widget;
-using cfg.clue;
 using cfg.skill;
 using System.Collections.Generic;
 using DG.Tweening;
