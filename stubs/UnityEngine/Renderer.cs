@@ -17,6 +17,8 @@ namespace UnityEngine
         public int sortingOrder { get; set; }
 
         public string sortingLayerName { get; set; }
+
+        public bool enabled { get; set; } = true;
     }
 
     public class SpriteRenderer : Renderer
@@ -44,5 +46,11 @@ namespace UnityEngine
         public LineRenderer(IntPtr pointer) : base(pointer) { }
 
         public LineRenderer() { }
+
+        private readonly System.Collections.Generic.Dictionary<int, Vector3> positions = new System.Collections.Generic.Dictionary<int, Vector3>();
+
+        public void SetPosition(int index, Vector3 position) => positions[index] = position;
+
+        public Vector3 GetPosition(int index) => positions.TryGetValue(index, out Vector3 position) ? position : default;
     }
 }

@@ -35,6 +35,7 @@ namespace UnityGameFramework.Scripts
         private static readonly IntPtr NativeMethodInfoPtr_OnDetachFrom_Protected_Virtual_Void_EntityLogic_Object_0;
         private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_Single_Single_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Hide_Public_Void_0;
         static EntityLogicWithData()
         {
             // The native class must be resolved before any field or method lookup below. Every
@@ -68,6 +69,8 @@ namespace UnityGameFramework.Scripts
             NativeMethodInfoPtr_OnDetachFrom_Protected_Virtual_Void_EntityLogic_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<EntityLogicWithData>.NativeClassPtr, 100673480);
             NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<EntityLogicWithData>.NativeClassPtr, 100673481);
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<EntityLogicWithData>.NativeClassPtr, 100673482);
+            // Hide has no token here (EffectLineEntityLogic and SpellEffectEntityLogic call it): bound by name.
+            NativeMethodInfoPtr_Hide_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<EntityLogicWithData>.NativeClassPtr, false, "Hide", "System.Void");
         }
 
         /// <summary>
@@ -352,6 +355,13 @@ namespace UnityGameFramework.Scripts
                 var address = (IntPtr)((Byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isInit));
                 *(bool*)(void*)address = value;
             }
+        }
+
+        public unsafe void Hide()
+        {
+            var il2cppException = default(IntPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hide_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
     }
 }
