@@ -1,0 +1,5 @@
+// Stand-in for the NaughtyAttributes namespace (NaughtyAttributes, editor attributes): GameMgrComponent.3 imports it
+// and uses none of its attributes yet.
+namespace NaughtyAttributes
+{
+}
