@@ -63,6 +63,9 @@ namespace Example
             // 001 UI forms and controls.
             UiStart.Run();
 
+            // 001 other scripts (animation events, event args, localization helper).
+            OtherScriptsStart.Run();
+
             Console.WriteLine("host calls: " + string.Join(", ", NativeHost.Calls));
             return 0;
         }

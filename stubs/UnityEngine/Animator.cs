@@ -18,7 +18,7 @@ namespace UnityEngine
 
         public int GetInteger(string name) => integers.TryGetValue(name, out int value) ? value : 0;
 
-        /// <summary>The state last asked for by Play (no animation runs here).</summary>
+        // The state last asked for; no clip is evaluated. Rebind goes back to the entry state.
         public string playingState { get; private set; }
 
         public void Play(string stateName) => playingState = stateName;

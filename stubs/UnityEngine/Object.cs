@@ -14,6 +14,7 @@ namespace UnityEngine
 
         public string name { get; set; }
 
-        public static implicit operator bool(Object exists) => exists != null;
+        // Unity's bool test: an unassigned object is false.
+        public static implicit operator bool(Object exists) => !ReferenceEquals(exists, null);
     }
 }
