@@ -13,6 +13,8 @@ namespace TMPro
         public TMP_Text() { }
     
         public virtual string text { get; set; }
+
+        public TMP_TextInfo textInfo { get; } = new TMP_TextInfo();
 }
 
     public class TextMeshProUGUI : TMP_Text

@@ -20,5 +20,9 @@ namespace UnityEngine
         public BoxCollider(IntPtr pointer) : base(pointer) { }
 
         public BoxCollider() { }
+
+        public Vector3 center { get; set; }
+
+        public Vector3 size { get; set; }
     }
 }

@@ -35,6 +35,8 @@ namespace UnityEngine
                 foreach (Component component in gameObject.Components.ToArray())
                     if (gameObject.activeSelf && component is MonoBehaviour behaviour && behaviour.enabled)
                         Message(behaviour, "Update");
+            foreach (Routine routine in routines.ToArray())
+                if (routine.StartFrame != FrameCount && Array.IndexOf(objects, routine.Owner.gameObject) >= 0 && routine.Owner.gameObject.activeSelf) Step(routine);
             FrameCount++;
         }
 
@@ -49,6 +51,29 @@ namespace UnityEngine
                 catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
                 return;
             }
+        }
+
+        // Coroutines (MonoBehaviour.StartCoroutine): run to the first yield at once, then one step a frame after
+        // Update on the owner's frames; a WaitForSeconds holds the routine until that much scaled time has passed.
+        private sealed class Routine { public MonoBehaviour Owner; public System.Collections.IEnumerator Body; public Coroutine Handle; public float WaitUntil; public int StartFrame; }
+
+        private static readonly List<Routine> routines = new List<Routine>();
+
+        public static Coroutine StartCoroutine(MonoBehaviour owner, System.Collections.IEnumerator body)
+        {
+            var routine = new Routine { Owner = owner, Body = body, Handle = new Coroutine(), StartFrame = FrameCount };
+            routines.Add(routine);
+            Step(routine);
+            return routine.Handle;
+        }
+
+        public static void StopCoroutine(Coroutine handle) => routines.RemoveAll(routine => routine.Handle == handle);
+
+        private static void Step(Routine routine)
+        {
+            if (Time.time < routine.WaitUntil) return;
+            if (!routine.Body.MoveNext()) { routines.Remove(routine); return; }
+            routine.WaitUntil = routine.Body.Current is WaitForSeconds wait ? Time.time + wait.m_Seconds : 0f;
         }
     }
 }

@@ -11,5 +11,9 @@ namespace UnityEngine
         public MonoBehaviour(IntPtr pointer) : base(pointer) { }
 
         public MonoBehaviour() { }
+
+        public Coroutine StartCoroutine(System.Collections.IEnumerator routine) => EngineLoop.StartCoroutine(this, routine);
+
+        public void StopCoroutine(Coroutine routine) => EngineLoop.StopCoroutine(routine);
     }
 }

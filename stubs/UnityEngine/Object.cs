@@ -16,5 +16,11 @@ namespace UnityEngine
 
         // Unity's bool test: an unassigned object is false.
         public static implicit operator bool(Object exists) => !ReferenceEquals(exists, null);
+
+        // A destroyed game object leaves its parent and stops (no engine frees it here).
+        public static void Destroy(Object obj)
+        {
+            if (obj is GameObject gameObject) { gameObject.SetActive(false); gameObject.transform.SetParent(null); }
+        }
     }
 }

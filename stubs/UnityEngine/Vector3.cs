@@ -34,5 +34,7 @@ namespace UnityEngine
         }
 
         public static Vector3 one => new Vector3(1f, 1f, 1f);
+
+        public static Vector3 operator /(Vector3 a, float d) => new Vector3(a.x / d, a.y / d, a.z / d);
     }
 }

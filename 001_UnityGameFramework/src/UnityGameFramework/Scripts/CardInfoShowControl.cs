@@ -31,9 +31,9 @@ namespace UnityGameFramework.Scripts
         public void InitCardInfo(CardInfo cardInfo)
         {
             // cardInfo must not be null; both fields come from the same card table row.
-            itemName.text = cardInfo.name;
+            itemName.text = cardInfo.Name;
             // The sprite is looked up again on every call.
-            itemIcon.sprite = Utility.SpriteUtil.GetCardSprite(cardInfo.image);
+            itemIcon.LoadUISpriteAsset(cardInfo.Icon);
         }
 
         public void Clear()

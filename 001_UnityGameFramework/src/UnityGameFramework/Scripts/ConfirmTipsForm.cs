@@ -211,6 +211,12 @@ namespace UnityGameFramework.Scripts
             }
         }
 
+        // Hides every button; OnOpen then shows the flagged ones (no file held this member).
+        void CloseAll()
+        {
+            for (int i = 0; i < buttonShowList.Length; i++) buttonShowList[i].gameObject.SetActive(false);
+        }
+
         void OnDataClickConfirm(Il2CppSystem.Object obj)
         {
             var data = obj.Cast<ConfirmTipsFormUserData>();
@@ -218,7 +224,7 @@ namespace UnityGameFramework.Scripts
             // Clear runs after the callback so the callback still sees the filled-in data. After
             // RecycleReference, the instance must not be kept or read by the caller.
             data.Clear();
-            RecycleReference(data);
+            ReferencePool.Release(data);
         }
 
         void OnDataClickCancel(Il2CppSystem.Object obj)
@@ -226,7 +232,7 @@ namespace UnityGameFramework.Scripts
             var data = obj.Cast<ConfirmTipsFormUserData>();
             data.onClickCancel?.Invoke(data);
             data.Clear();
-            RecycleReference(data);
+            ReferencePool.Release(data);
         }
 
         void OnDataClickOther(Il2CppSystem.Object obj)
@@ -234,7 +240,7 @@ namespace UnityGameFramework.Scripts
             var data = obj.Cast<ConfirmTipsFormUserData>();
             data.onClickOther?.Invoke(data);
             data.Clear();
-            RecycleReference(data);
+            ReferencePool.Release(data);
         }
     }
 }

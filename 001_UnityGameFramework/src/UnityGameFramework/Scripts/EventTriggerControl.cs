@@ -46,7 +46,7 @@ namespace UnityGameFramework.Scripts
 
         public override void OnPointerEnter(PointerEventData eventData)
         {
-            if (iconType == IconType.Hero)
+            if (iconType == IconType.None)
             {
                 if(cardInfo !=null && uiSerialId == null)
                     uiSerialId = Tips.OpenCardTipsForm(cardInfo).SerialId;

@@ -30,8 +30,8 @@ namespace UnityGameFramework.Scripts
 
         public void Init(string path)
         {
-            baseIconBg.SetSprite(path +2);
-            baseIconFill.SetSprite(path +0);
+            baseIconBg.LoadUISpriteAsset(path +2);
+            baseIconFill.LoadUISpriteAsset(path +0);
         }
 
         public void Clear()
