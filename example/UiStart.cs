@@ -1,5 +1,6 @@
 // The UI's join to the start: the UI component opens the menu form by its asset name, a click on its
-// start button runs the form's handler, a tips form opens beside it, toggle controls report to their owners, and the forms close.
+// start button runs the form's handler, a tips form opens beside it, toggle controls report to their owners, a hover opens and closes
+// a card tips form, a confirm tips form shows its flagged buttons and closes on a click, a highlight fades over frames, and the forms close.
 using System;
 using Il2CppInterop.Host;
 using UnityEngine;
@@ -59,6 +60,51 @@ namespace Example
             book.uiFormId = 7;
             book.bookFormCallback = id => Console.WriteLine("UI: book toggle asked for form " + id);
             book.bookToggle.isOn = true;
+
+            // Hovering a card icon: the game's EventTriggerControl opens one tips form in the Tips group; leaving closes it.
+            ui.AddUIGroup("Tips");
+            var trigger = new GameObject().AddComponent<EventTriggerControl>();
+            trigger.InitIconType(null, cfg.ui.IconType.Level, default);
+            trigger.OnPointerEnter(null);
+            trigger.OnPointerEnter(null);
+            int hoverId = trigger.uiSerialId.Value;
+            Console.WriteLine($"UI: hover opened {ui.GetUIForm(hoverId).UIFormAssetName} (serial {hoverId}) once for two enters");
+            trigger.OnPointerExit(null);
+            Console.WriteLine("UI: pointer exit closed it: " + !ui.HasUIForm(hoverId));
+
+            // A confirm dialog: only the flagged buttons show, and its confirm click runs the caller's callback.
+            UIComponent.RegisterUIForm("ConfirmTipsForm", prefab =>
+            {
+                ConfirmTipsForm confirm = prefab.AddComponent<ConfirmTipsForm>();
+                confirm.titleText = prefab.AddComponent<TMPro.TextMeshProUGUI>();
+                confirm.descText = new TMPro.TextMeshProUGUI();
+                var buttons = new Button[3];
+                for (int i = 0; i < 3; i++) { buttons[i] = new GameObject().AddComponent<Button>(); buttons[i].gameObject.AddComponent<TMPro.TextMeshProUGUI>(); }
+                confirm.buttonShowList = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Button>(buttons);
+            });
+            var confirmData = new ConfirmTipsFormUserData { titleText = "Quit the game?", confirmButtonVisable = true, confirmButtonString = "Quit", cancelButtonVisable = true, cancelButtonString = "Stay" };
+            confirmData.onClickCancel = d => Console.WriteLine("UI: confirm tips cancel callback ran");
+            int confirmId = ui.OpenUIForm("ConfirmTipsForm", "Default", confirmData);
+            var confirmForm = (ConfirmTipsForm)ui.GetUIForm(confirmId).Logic;
+            Console.WriteLine($"UI: opened ConfirmTipsForm '{confirmForm.titleText.text}', buttons shown: {confirmForm.buttonShowList[0].gameObject.activeSelf}/{confirmForm.buttonShowList[1].gameObject.activeSelf}/{confirmForm.buttonShowList[2].gameObject.activeSelf}");
+            // UGuiForm.Close is the game's native code: the host's body closes the form through the UI component, as UGF does.
+            NativeHost.Register<UGuiForm>(100676466, (self, args) =>
+            {
+                UIForm uiForm = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UGuiForm>(self).gameObject.GetComponent<UIForm>();
+                if (uiForm != null && ui.HasUIForm(uiForm.SerialId)) ui.CloseUIForm(uiForm);
+                return IntPtr.Zero;
+            });
+            confirmForm.buttonShowList[1].onClick.Invoke();
+            Console.WriteLine("UI: the cancel click closed the confirm tips form: " + !ui.HasUIForm(confirmId));
+
+            // A selection highlight: shown at once, held 3 seconds, faded over the next second, over engine frames.
+            var highlight = new GameObject();
+            var canvasShow = highlight.AddComponent<CanvasShowControl>();
+            canvasShow.selectImage = highlight.AddComponent<Image>();
+            canvasShow.colorList = new[] { new Color(1f, 1f, 0f, 1f) };
+            canvasShow.SetSelectShowAutoHide();
+            for (int i = 0; i < 210; i++) EngineLoop.Frame(highlight);
+            Console.WriteLine($"UI: highlight alpha after 3.5 s: {canvasShow.selectImage.color.a:0.00}");
 
             ui.Update(0.016f, 0.016f);
             ui.CloseUIForm(tipsId);

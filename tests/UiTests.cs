@@ -87,5 +87,78 @@ namespace Game.Tests
             book.bookToggle.isOn = false;
             Assert.Equal(new[] { 5 }, asked);
         }
+
+        private static Button LabelledButton()
+        {
+            var button = new GameObject().AddComponent<Button>();
+            button.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            return button;
+        }
+
+        [Fact]
+        public void ConfirmTipsShowsOnlyTheFlaggedButtonsAndItsClickRunsTheCallback()
+        {
+            UIComponent.RegisterUIForm("Test/ConfirmTips", prefab =>
+            {
+                ConfirmTipsForm form = prefab.AddComponent<ConfirmTipsForm>();
+                form.titleText = prefab.AddComponent<TMPro.TextMeshProUGUI>();
+                form.descText = new TMPro.TextMeshProUGUI();
+                form.buttonShowList = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Button>(new[] { LabelledButton(), LabelledButton(), LabelledButton() });
+            });
+            var ui = new GameObject().AddComponent<UIComponent>();
+            ui.AddUIGroup("Default");
+            int confirmed = 0;
+            var data = new ConfirmTipsFormUserData { titleText = "Quit?", confirmButtonVisable = true, confirmButtonString = "Yes", onClickConfirm = d => confirmed++ };
+            var form = (ConfirmTipsForm)ui.GetUIForm(ui.OpenUIForm("Test/ConfirmTips", "Default", data)).Logic;
+            Assert.Equal("Quit?", form.titleText.text);
+            Assert.Equal(new[] { true, false, false }, Enumerable.Range(0, 3).Select(i => form.buttonShowList[i].gameObject.activeSelf));
+            Assert.Equal("Yes", form.buttonShowList[0].GetComponentInChildren<TMPro.TextMeshProUGUI>().text);
+            form.buttonShowList[0].onClick.Invoke();
+            Assert.Equal(1, confirmed);
+        }
+
+        [Fact]
+        public void CanvasHighlightHoldsThreeSecondsThenFades()
+        {
+            var owner = new GameObject();
+            var control = owner.AddComponent<CanvasShowControl>();
+            control.selectImage = owner.AddComponent<Image>();
+            control.colorList = new[] { new Color(1f, 0f, 0f, 1f) };
+            control.SetSelectShowAutoHide();
+            Assert.Equal(1f, control.selectImage.color.a);
+            for (int i = 0; i < 3 * 60; i++) EngineLoop.Frame(owner);
+            Assert.Equal(1f, control.selectImage.color.a);
+            for (int i = 0; i < 30; i++) EngineLoop.Frame(owner);
+            Assert.InRange(control.selectImage.color.a, 0.4f, 0.6f);
+            for (int i = 0; i < 60; i++) EngineLoop.Frame(owner);
+            Assert.InRange(control.selectImage.color.a, 0f, 0.05f);
+            Assert.Equal(1f, control.selectImage.color.r);
+        }
+
+        [Fact]
+        public void HoverOpensOneTipsFormAndExitClosesIt()
+        {
+            UIComponent.RegisterUIForm("TipsForm", prefab => prefab.AddComponent<TipsForm>());
+            var ui = UnityGameFramework.Runtime.GameEntry.GetComponent<UIComponent>() ?? new GameObject().AddComponent<UIComponent>();
+            ui.AddUIGroup("Tips");
+            var trigger = new GameObject().AddComponent<EventTriggerControl>();
+            trigger.InitIconType(null, cfg.ui.IconType.Level, default);
+            trigger.OnPointerEnter(null);
+            int serialId = trigger.uiSerialId.Value;
+            trigger.OnPointerEnter(null);
+            Assert.Equal(serialId, trigger.uiSerialId);
+            Assert.True(ui.HasUIForm(serialId));
+            trigger.OnPointerExit(null);
+            Assert.False(ui.HasUIForm(serialId));
+            Assert.Null(trigger.uiSerialId);
+        }
+
+        [Fact]
+        public void HoverWithNoCardAndNoIconTypeOpensNothing()
+        {
+            var trigger = new GameObject().AddComponent<EventTriggerControl>();
+            trigger.OnPointerEnter(null);
+            Assert.Null(trigger.uiSerialId);
+        }
     }
 }
