@@ -19,6 +19,10 @@ namespace UnityEngine.InputSystem
         private static readonly IntPtr NativeMethodInfoPtr_remove_performed_Public_rem_Void_Action_1_CallbackContext_0;
         private static readonly IntPtr NativeMethodInfoPtr_add_canceled_Public_add_Void_Action_1_CallbackContext_0;
         private static readonly IntPtr NativeMethodInfoPtr_remove_canceled_Public_rem_Void_Action_1_CallbackContext_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Enable_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_phase_Public_get_InputActionPhase_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ReadValue_Public_TValue_0;
         private static readonly Dictionary<Delegate, Il2CppSystem.Action<CallbackContext>> nativeHandlers = new Dictionary<Delegate, Il2CppSystem.Action<CallbackContext>>();
 
         static InputAction()
@@ -33,6 +37,10 @@ namespace UnityEngine.InputSystem
             NativeMethodInfoPtr_remove_performed_Public_rem_Void_Action_1_CallbackContext_0 = IL2CPP.GetIl2CppMethod(klass, false, "remove_performed", "System.Void", handler);
             NativeMethodInfoPtr_add_canceled_Public_add_Void_Action_1_CallbackContext_0 = IL2CPP.GetIl2CppMethod(klass, false, "add_canceled", "System.Void", handler);
             NativeMethodInfoPtr_remove_canceled_Public_rem_Void_Action_1_CallbackContext_0 = IL2CPP.GetIl2CppMethod(klass, false, "remove_canceled", "System.Void", handler);
+            NativeMethodInfoPtr_Enable_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "Enable", "System.Void");
+            NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_enabled", "System.Boolean");
+            NativeMethodInfoPtr_get_phase_Public_get_InputActionPhase_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_phase", "UnityEngine.InputSystem.InputActionPhase");
+            NativeMethodInfoPtr_ReadValue_Public_TValue_0 = IL2CPP.GetIl2CppMethod(klass, true, "ReadValue", "TValue");
         }
 
         public InputAction(IntPtr pointer) : base(pointer)
@@ -129,6 +137,48 @@ namespace UnityEngine.InputSystem
             {
                 internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ReadValue_Public_TValue_0, Il2CppClassPointerStore<CallbackContext>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
             }
+        }
+
+        public unsafe void Enable()
+        {
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public unsafe bool enabled
+        {
+            get
+            {
+                IntPtr exception;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        public unsafe InputActionPhase phase
+        {
+            get
+            {
+                IntPtr exception;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_phase_Public_get_InputActionPhase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(InputActionPhase*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        public unsafe TValue ReadValue<TValue>() where TValue : unmanaged
+        {
+            IntPtr exception;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ReadValue_Public_TValue_0<TValue>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(TValue*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        private sealed class MethodInfoStoreGeneric_ReadValue_Public_TValue_0<TValue>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ReadValue_Public_TValue_0, Il2CppClassPointerStore<InputAction>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
         }
     }
 }

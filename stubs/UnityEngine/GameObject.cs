@@ -51,5 +51,7 @@ namespace UnityEngine
         private Transform m_Transform;
 
         public Transform transform => m_Transform ??= AddComponent<Transform>();
+
+        public int layer { get; set; }
     }
 }

@@ -12,5 +12,23 @@ namespace UnityEngine
         };
 
         public static int NameToLayer(string layerName) => layerName != null && builtInLayers.TryGetValue(layerName, out int layer) ? layer : -1;
+
+        public int value { get => m_Mask; set => m_Mask = value; }
+
+        public static implicit operator int(LayerMask mask) => mask.m_Mask;
+
+        public static implicit operator LayerMask(int intVal) => new LayerMask { m_Mask = intVal };
+
+        /// <summary>The mask of the named layers; a name with no layer adds nothing, as in Unity.</summary>
+        public static int GetMask(params string[] layerNames)
+        {
+            int mask = 0;
+            foreach (string layerName in layerNames)
+            {
+                int layer = NameToLayer(layerName);
+                if (layer != -1) mask |= 1 << layer;
+            }
+            return mask;
+        }
     }
 }

@@ -5,5 +5,12 @@ namespace UnityEngine
     {
         private Vector3 m_Normal;
         private float m_Distance;
+
+        public Plane(Vector3 inNormal, Vector3 inPoint)
+        {
+            float length = (float)System.Math.Sqrt(inNormal.x * inNormal.x + inNormal.y * inNormal.y + inNormal.z * inNormal.z);
+            m_Normal = length > 0f ? inNormal * (1f / length) : Vector3.zero;
+            m_Distance = -(m_Normal.x * inPoint.x + m_Normal.y * inPoint.y + m_Normal.z * inPoint.z);
+        }
     }
 }

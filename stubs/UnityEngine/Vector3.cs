@@ -34,5 +34,7 @@ namespace UnityEngine
         }
 
         public static Vector3 one => new Vector3(1f, 1f, 1f);
+
+        public static Vector3 up => new Vector3(0f, 1f, 0f);
     }
 }

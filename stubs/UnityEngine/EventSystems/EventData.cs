@@ -29,6 +29,8 @@ namespace UnityEngine.EventSystems
         public PointerEventData(IntPtr pointer) : base(pointer) { }
 
         public PointerEventData() { }
+
+        public Vector2 position { get; set; }
     }
 
     public class AxisEventData : BaseEventData

@@ -27,6 +27,17 @@ public class IPointerHandler : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBa
 
 	private static readonly nint NativeMethodInfoPtr_OnDrop_Public_Abstract_Virtual_New_Void_CallbackContext_0;
 
+	// Members the game's InputMgrComponent calls, bound by name (their tokens are unknown).
+	private static readonly nint NativeMethodInfoPtr_OnPointerMove_Public_Abstract_Virtual_New_Void_GameObject_Int32_Vector2_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnDragEnd_Public_Abstract_Virtual_New_Void_GameObject_Int32_Vector2_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnPointerDown_Public_Abstract_Virtual_New_Void_GameObject_Vector2_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnPointerUp_Public_Abstract_Virtual_New_Void_GameObject_Int32_Vector2_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnDrag_Public_Abstract_Virtual_New_Void_GameObject_Int32_Vector2_0;
+
 	static IPointerHandler()
 	{
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<IPointerHandler>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UnityGameFramework.Scripts", "IPointerHandler");
@@ -40,6 +51,11 @@ public class IPointerHandler : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBa
 		NativeMethodInfoPtr_OnDrag_Public_Abstract_Virtual_New_Void_CallbackContext_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IPointerHandler>.NativeClassPtr, 100674355);
 		NativeMethodInfoPtr_OnEndDrag_Public_Abstract_Virtual_New_Void_CallbackContext_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IPointerHandler>.NativeClassPtr, 100674356);
 		NativeMethodInfoPtr_OnDrop_Public_Abstract_Virtual_New_Void_CallbackContext_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IPointerHandler>.NativeClassPtr, 100674357);
+		NativeMethodInfoPtr_OnPointerMove_Public_Abstract_Virtual_New_Void_GameObject_Int32_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IPointerHandler>.NativeClassPtr, false, "OnPointerMove", "System.Void", "UnityEngine.GameObject", "System.Int32", "UnityEngine.Vector2");
+		NativeMethodInfoPtr_OnDragEnd_Public_Abstract_Virtual_New_Void_GameObject_Int32_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IPointerHandler>.NativeClassPtr, false, "OnDragEnd", "System.Void", "UnityEngine.GameObject", "System.Int32", "UnityEngine.Vector2");
+		NativeMethodInfoPtr_OnPointerDown_Public_Abstract_Virtual_New_Void_GameObject_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IPointerHandler>.NativeClassPtr, false, "OnPointerDown", "System.Void", "UnityEngine.GameObject", "UnityEngine.Vector2");
+		NativeMethodInfoPtr_OnPointerUp_Public_Abstract_Virtual_New_Void_GameObject_Int32_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IPointerHandler>.NativeClassPtr, false, "OnPointerUp", "System.Void", "UnityEngine.GameObject", "System.Int32", "UnityEngine.Vector2");
+		NativeMethodInfoPtr_OnDrag_Public_Abstract_Virtual_New_Void_GameObject_Int32_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<IPointerHandler>.NativeClassPtr, false, "OnDrag", "System.Void", "UnityEngine.GameObject", "System.Int32", "UnityEngine.Vector2");
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -148,6 +164,44 @@ public class IPointerHandler : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBa
 	public IPointerHandler(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	/// <summary>Calls the object's own override of a method bound by name, with one slot per argument.</summary>
+	private unsafe void InvokeVirtual(nint method, IntPtr* args)
+	{
+		IntPtr val;
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), method), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out val);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
+	}
+
+	public unsafe virtual void OnPointerMove(UnityEngine.GameObject gameObject, int eventType, Vector2 position)
+	{
+		IntPtr* args = stackalloc IntPtr[3] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameObject), (IntPtr)(&eventType), (IntPtr)(&position) };
+		InvokeVirtual(NativeMethodInfoPtr_OnPointerMove_Public_Abstract_Virtual_New_Void_GameObject_Int32_Vector2_0, args);
+	}
+
+	public unsafe virtual void OnDragEnd(UnityEngine.GameObject gameObject, int eventType, Vector2 position)
+	{
+		IntPtr* args = stackalloc IntPtr[3] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameObject), (IntPtr)(&eventType), (IntPtr)(&position) };
+		InvokeVirtual(NativeMethodInfoPtr_OnDragEnd_Public_Abstract_Virtual_New_Void_GameObject_Int32_Vector2_0, args);
+	}
+
+	public unsafe virtual void OnPointerDown(UnityEngine.GameObject gameObject, Vector2 position)
+	{
+		IntPtr* args = stackalloc IntPtr[2] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameObject), (IntPtr)(&position) };
+		InvokeVirtual(NativeMethodInfoPtr_OnPointerDown_Public_Abstract_Virtual_New_Void_GameObject_Vector2_0, args);
+	}
+
+	public unsafe virtual void OnPointerUp(UnityEngine.GameObject gameObject, int eventType, Vector2 position)
+	{
+		IntPtr* args = stackalloc IntPtr[3] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameObject), (IntPtr)(&eventType), (IntPtr)(&position) };
+		InvokeVirtual(NativeMethodInfoPtr_OnPointerUp_Public_Abstract_Virtual_New_Void_GameObject_Int32_Vector2_0, args);
+	}
+
+	public unsafe virtual void OnDrag(UnityEngine.GameObject gameObject, int eventType, Vector2 position)
+	{
+		IntPtr* args = stackalloc IntPtr[3] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameObject), (IntPtr)(&eventType), (IntPtr)(&position) };
+		InvokeVirtual(NativeMethodInfoPtr_OnDrag_Public_Abstract_Virtual_New_Void_GameObject_Int32_Vector2_0, args);
 	}
 }
 }

@@ -95,15 +95,20 @@ namespace UnityGameFramework.Scripts
             {
                 m_InputControls = new InputControls();
                 m_InputControls.Enable();
-                gameplay.Get().performed += OnPointerPosPerformed;
+                gameplay = m_InputControls.gameplay;
+                gameplay.PointerPos.performed += OnPointerPosPerformed;
+                gameplay.AltBtn.performed += AltBtn_performed;
+                gameplay.AltBtn.canceled += AltBtn_canceled;
+                gameplay.CtrlBtn.performed += CtrlBtn_performed;
+                gameplay.CtrlBtn.canceled += CtrlBtn_canceled;
 
-                gameplay.RMB_Scroll.performed += OnScrollPerformed;
-                gameplay.LMB_Scroll.performed += OnScrollNegPosPerformed;
-                gameplay.LMB_Scroll.canceled += OnScrollNegPosCanceled;
-                gameplay.LMB_Click.performed+= OnPointerRightPerformed;
-                gameplay.LMB_Click.performed += OnPointerPerformed;
-                gameplay.LMB_Click.canceled += OnPointerCanceled;
-                gameplay.LMB_Click.started += (context) =>
+                gameplay.Scroll.performed += OnScrollPerformed;
+                gameplay.ScrollNegPos.performed += OnScrollNegPosPerformed;
+                gameplay.ScrollNegPos.canceled += OnScrollNegPosCanceled;
+                gameplay.PointerLeft.performed+= OnPointerRightPerformed;
+                gameplay.PointerLeft.performed += OnPointerPerformed;
+                gameplay.PointerLeft.canceled += OnPointerCanceled;
+                gameplay.PointerLeft.started += (context) =>
                 {
                     if(context.control == null)
                         return;
@@ -112,7 +117,7 @@ namespace UnityGameFramework.Scripts
                     // release; only a press outside the UI ends the earlier press.
                     if (EventSystem.current.IsPointerOverGameObject())
                     {
-                        eventDataCurrentPosition.position = gameplay.Get().ReadValue<Vector2>();
+                        eventDataCurrentPosition.position = gameplay.PointerPos.ReadValue<Vector2>();
                         raycastResults.Clear();
                         EventSystem.current.RaycastAll(eventDataCurrentPosition, raycastResults);
                         if (raycastResults.Count > 0)
@@ -176,7 +181,7 @@ namespace UnityGameFramework.Scripts
             m_pointerPosHandler?.OnPointerPosition(mousePos);
             if (EventSystem.current.IsPointerOverGameObject())
             {
-                eventDataCurrentPosition.position = gameplay.Get().ReadValue<Vector2>();
+                eventDataCurrentPosition.position = gameplay.PointerPos.ReadValue<Vector2>();
                 raycastResults.Clear();
                 EventSystem.current.RaycastAll(eventDataCurrentPosition, raycastResults);
                 if (raycastResults.Count > 0)
@@ -269,7 +274,7 @@ namespace UnityGameFramework.Scripts
         {
             if (EventSystem.current.IsPointerOverGameObject())
             {
-                eventDataCurrentPosition.position = gameplay.Get().ReadValue<Vector2>();
+                eventDataCurrentPosition.position = gameplay.PointerPos.ReadValue<Vector2>();
                 raycastResults.Clear();
                 EventSystem.current.RaycastAll(eventDataCurrentPosition, raycastResults);
                 if (raycastResults.Count > 0)
@@ -277,7 +282,7 @@ namespace UnityGameFramework.Scripts
                     // This reports the topmost UI hit, using the live pointer position rather than
                     // the cached mousePos.
                     m_pointerHandler?.OnDragEnd(raycastResults[0].gameObject,
-                        (int)context.control.EventTypeMapping(), gameplay.Get().ReadValue<Vector2>());
+                        (int)context.control.EventTypeMapping(), gameplay.PointerPos.ReadValue<Vector2>());
                 }
             }
         }
@@ -287,7 +292,7 @@ namespace UnityGameFramework.Scripts
         {
             if (EventSystem.current.IsPointerOverGameObject())
             {
-                eventDataCurrentPosition.position = gameplay.Get().ReadValue<Vector2>();
+                eventDataCurrentPosition.position = gameplay.PointerPos.ReadValue<Vector2>();
                 raycastResults.Clear();
                 EventSystem.current.RaycastAll(eventDataCurrentPosition, raycastResults);
                 if (raycastResults.Count > 0)
@@ -325,7 +330,7 @@ namespace UnityGameFramework.Scripts
         {
             if (EventSystem.current.IsPointerOverGameObject())
             {
-                eventDataCurrentPosition.position = gameplay.Get().ReadValue<Vector2>();
+                eventDataCurrentPosition.position = gameplay.PointerPos.ReadValue<Vector2>();
                 raycastResults.Clear();
                 EventSystem.current.RaycastAll(eventDataCurrentPosition, raycastResults);
                 if (raycastResults.Count > 0)
@@ -370,7 +375,7 @@ namespace UnityGameFramework.Scripts
         {
             if (EventSystem.current.IsPointerOverGameObject())
             {
-                eventDataCurrentPosition.position = gameplay.Get().ReadValue<Vector2>();
+                eventDataCurrentPosition.position = gameplay.PointerPos.ReadValue<Vector2>();
                 raycastResults.Clear();
                 EventSystem.current.RaycastAll(eventDataCurrentPosition, raycastResults);
                 //有碰到UI的RayCast
@@ -405,7 +410,7 @@ namespace UnityGameFramework.Scripts
                     if (isDrag)
                     {
                         m_pointerHandler?.OnDrag(null, (int)context.control.EventTypeMapping(),
-                            gameplay.Get().ReadValue<Vector2>());
+                            gameplay.PointerPos.ReadValue<Vector2>());
                     }
                     else
                     {
@@ -418,7 +423,7 @@ namespace UnityGameFramework.Scripts
                 if (isDrag)
                 {
                     m_pointerHandler?.OnDrag(null, (int)context.control.EventTypeMapping(),
-                        gameplay.Get().ReadValue<Vector2>());
+                        gameplay.PointerPos.ReadValue<Vector2>());
                 }
                 else
                 {
@@ -429,11 +434,11 @@ namespace UnityGameFramework.Scripts
 
         public void MoveMainCameraOnDrag()
         {
-            // Panning happens only while m_Camera_Scroll is enabled and in the Performed phase. A
+            // Panning happens only while DragDrop is enabled and in the Performed phase. A
             // call made in any other phase does nothing.
-            if (gameplay.m_Camera_Scroll.enabled)
+            if (gameplay.DragDrop.enabled)
             {
-                if (gameplay.m_Camera_Scroll.phase == InputActionPhase.Performed)
+                if (gameplay.DragDrop.phase == InputActionPhase.Performed)
                 {
                     m_pointerPosHandler?.OnDragScroll();
                 }
@@ -493,7 +498,7 @@ namespace UnityGameFramework.Scripts
         {
             // Clamps to the inclusive range [0, Screen.width] by [0, Screen.height]. On a
             // 1920×1080 screen, (-15, 1200) becomes (0, 1080).
-            var mousePos = gameplay.Get().ReadValue<Vector2>();
+            var mousePos = gameplay.PointerPos.ReadValue<Vector2>();
             float x = mousePos.x;
             float y = mousePos.y;
             if (x < 0)
