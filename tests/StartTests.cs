@@ -1,6 +1,7 @@
 // Tests of the start: the launch scene's components joining UGF's registry in Awake (what GameEntry.Start reads),
 // the procedure FSM over GameFramework's procedure proxies (part 005), the setting form's head toggle control and
-// RecordMgrComponent's rule for whether a save exists (ES3 files in a folder the test names).
+// RecordMgrComponent's rule for whether a save exists (ES3 files in a folder the test names), GameEntry.Start filling
+// its properties from the scene's components, and InputMgrComponent turning an input action into its handler's event.
 using System;
 using System.Collections.Generic;
 using GameFramework.Fsm;
@@ -9,6 +10,7 @@ using Il2CppInterop.Host;
 using Il2CppInterop.Runtime;
 using TMPro;
 using UnityEngine;
+using UnityEngine.InputSystem;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;
 using UnityGameFramework.Scripts;
@@ -50,6 +52,49 @@ namespace Game.Tests
             });
             // The host's part: RoleData's RoleId getter reads its backing field.
             NativeHost.Register<RoleData>(100674144, (self, args) => NativeHost.Box(new RoleData(self)._RoleId_k__BackingField));
+            // The host's part for the input controls: InputControls.gameplay gives the action map, whose getters
+            // (PointerLeft..CtrlBtn) give one action each; an action keeps the handlers subscribed to its phases.
+            NativeHost.Register<InputControls>(100675162, (self, args) => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputControls.GameplayActions>.NativeClassPtr));
+            for (int token = 100675172; token <= 100675179; token++)
+            {
+                IntPtr action = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputAction>.NativeClassPtr);
+                Actions[token] = action;
+                NativeHost.Register<InputControls.GameplayActions>(token, (self, args) => action);
+            }
+            foreach (string phase in new[] { "started", "performed", "canceled" })
+                NativeHost.Register<InputAction>("add_" + phase, (self, args) =>
+                {
+                    Subscribed.Add((self, phase, args.Object<Il2CppSystem.Action<InputAction.CallbackContext>>(0)));
+                    return IntPtr.Zero;
+                });
+            NativeHost.Register<InputAction.CallbackContext>("ReadValue", (self, args) => NativeHost.Box(120f));
+        }
+
+        private static readonly Dictionary<int, IntPtr> Actions = new Dictionary<int, IntPtr>();
+
+        private static readonly List<(IntPtr action, string phase, Il2CppSystem.Action<InputAction.CallbackContext> handler)> Subscribed = new List<(IntPtr, string, Il2CppSystem.Action<InputAction.CallbackContext>)>();
+
+        /// <summary>The host's side of an input: runs the handlers subscribed to the phase of the action with this getter token.</summary>
+        private static void Fire(int getterToken, string phase)
+        {
+            var context = new InputAction.CallbackContext(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputAction.CallbackContext>.NativeClassPtr));
+            foreach (var subscription in Subscribed.ToArray())
+                if (subscription.action == Actions[getterToken] && subscription.phase == phase) subscription.handler.Invoke(context);
+        }
+
+        /// <summary>A new InputMgrComponent: its Awake subscribes to the actions (earlier ones' subscriptions are forgotten).</summary>
+        private static InputMgrComponent Input()
+        {
+            Subscribed.Clear();
+            return new GameObject("Input").AddComponent<InputMgrComponent>();
+        }
+
+        private static IPointerPosHandler PosHandler(List<string> events)
+        {
+            NativeHost.Register<IPointerPosHandler>("OnScroll", (self, args) => { events.Add("OnScroll " + args.Value<float>(0)); return IntPtr.Zero; });
+            NativeHost.Register<IPointerPosHandler>("OnAltMouseLeftDown", (self, args) => { events.Add("OnAltMouseLeftDown"); return IntPtr.Zero; });
+            NativeHost.Register<IPointerPosHandler>("OnNegPosEnter", (self, args) => { events.Add("OnNegPosEnter"); return IntPtr.Zero; });
+            return new IPointerPosHandler(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IPointerPosHandler>.NativeClassPtr));
         }
 
         private static RecordMgrComponent Records(string folder, params int[] roleIds)
@@ -184,6 +229,65 @@ namespace Game.Tests
 
             Assert.IsType<ProcedureLaunch>(component.CurrentProcedure);
             Assert.Contains(NativeHost.Calls.GetRange(before, NativeHost.Calls.Count - before), c => c.StartsWith("UnityGameFramework.Scripts.ProcedureLaunch::"));
+        }
+
+        [Fact]
+        public void GameEntryStartFillsEveryPropertyFromTheScenesComponents()
+        {
+            UnityGameFramework.Runtime.GameEntry.Shutdown();
+            var scene = new GameObject("GameFramework");
+            foreach (var property in typeof(UnityGameFramework.Scripts.GameEntry).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+                scene.AddComponent(property.PropertyType);
+            scene.AddComponent<UnityGameFramework.Scripts.GameEntry>();
+            var dir = new System.IO.DirectoryInfo(AppContext.BaseDirectory);
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir.FullName, "001_UnityGameFramework"))) dir = dir.Parent;
+            scene.GetComponent<ResourceComponent>().ReadOnlyPath = System.IO.Path.Combine(dir.FullName, "001_UnityGameFramework", "data", "tables");
+
+            EngineLoop.Frame(scene);
+
+            foreach (var property in typeof(UnityGameFramework.Scripts.GameEntry).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+                Assert.Same(scene.Components.Find(c => c.GetType() == property.PropertyType), property.GetValue(null));
+        }
+
+        [Fact]
+        public void InputMgrTurnsAScrollOfTheWheelIntoTheSceneHandlersScaledScroll()
+        {
+            var events = new List<string>();
+            InputMgrComponent input = Input();
+            input.OnPointerPosHide(PosHandler(events));
+
+            Fire(100675174, "performed");
+
+            Assert.Equal(new[] { "OnScroll -180" }, events);
+        }
+
+        [Fact]
+        public void InputMgrDropsAScrollWhenNoSceneHandlerIsRegistered()
+        {
+            var events = new List<string>();
+            PosHandler(events);
+            InputMgrComponent input = Input();
+            input.OnPointerPosHide(null);
+
+            Fire(100675174, "performed");
+
+            Assert.Empty(events);
+        }
+
+        [Fact]
+        public void InputMgrSendsALeftPressWithAltHeldToTheAltHandlerAndKeepsTheCursor()
+        {
+            var events = new List<string>();
+            InputMgrComponent input = Input();
+            input.OnPointerPosHide(PosHandler(events));
+            Cursor.SetCursor(null, Vector2.zero, CursorMode.Auto);
+
+            Fire(100675178, "performed");
+            Fire(100675175, "performed");
+
+            Assert.True(input.IsAltPress());
+            Assert.Equal(new[] { "OnAltMouseLeftDown" }, events);
+            Assert.Null(Cursor.texture);
         }
     }
 }
