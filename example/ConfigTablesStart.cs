@@ -15,8 +15,8 @@ namespace Example
         public static void Run()
         {
             // The started scene's components (GameStart): LubanTableComponent's Start has loaded the tables.
-            var resource = GameEntry.GetComponent<ResourceComponent>();
-            var luban = GameEntry.GetComponent<LubanTableComponent>();
+            var resource = UnityGameFramework.Runtime.GameEntry.GetComponent<ResourceComponent>();
+            var luban = UnityGameFramework.Runtime.GameEntry.GetComponent<LubanTableComponent>();
 
             var tables = typeof(cfg.Tables).GetProperties().Select(p => (p.Name, Table: p.GetValue(luban.tables))).ToList();
             Console.WriteLine("LubanTableComponent: " + tables.Count(t => t.Table != null) + " of " + tables.Count + " tables loaded from " + resource.ReadOnlyPath);

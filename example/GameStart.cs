@@ -1,14 +1,16 @@
 // The start of the game: boots the stand-in host, builds the launch scene object with UGF's components and
 // the game's components that are in the build, runs Awake/OnEnable (on AddComponent), Start and a few frames
-// of Update, and prints what UGF's component registry holds, the current procedure and the host calls made.
-// GameEntry (UnityGameFramework.Scripts) is not in the build yet (it needs GameMgrComponent, see Game.csproj), so
-// the registry is read as GameEntry.Start reads it; the game's ProcedureLaunch is the entrance procedure.
+// of Update, and prints what UGF's component registry holds, the GameEntry properties its Start filled, the current
+// procedure, an input action turned into its handler's event and the host calls made. The game's ProcedureLaunch is
+// the entrance procedure.
 using System;
 using System.Linq;
 using GameFramework.Fsm;
 using GameFramework.Procedure;
 using Il2CppInterop.Host;
+using Il2CppInterop.Runtime;
 using UnityEngine;
+using UnityEngine.InputSystem;
 using UnityGameFramework.Runtime;
 using UnityGameFramework.Scripts;
 using UGF = UnityGameFramework.Runtime;
@@ -28,6 +30,20 @@ namespace Example
                 ProcedureComponent.FromFsm(args.Object<IFsm<IProcedureManager>>(0)).ChangeState(args.Object<Il2CppSystem.Type>(1));
                 return IntPtr.Zero;
             });
+            // The host's part for the input controls: InputControls.gameplay gives the action map, whose getters
+            // (PointerLeft..CtrlBtn) give one action each; an action keeps the handlers subscribed to its phases.
+            NativeHost.Register<InputControls>(100675162, (self, args) => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputControls.GameplayActions>.NativeClassPtr));
+            var actions = new System.Collections.Generic.Dictionary<int, IntPtr>();
+            for (int token = 100675172; token <= 100675179; token++)
+            {
+                IntPtr action = actions[token] = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputAction>.NativeClassPtr);
+                NativeHost.Register<InputControls.GameplayActions>(token, (self, args) => action);
+            }
+            var performed = new System.Collections.Generic.List<(IntPtr action, Il2CppSystem.Action<InputAction.CallbackContext> handler)>();
+            NativeHost.Register<InputAction>("add_performed", (self, args) => { performed.Add((self, args.Object<Il2CppSystem.Action<InputAction.CallbackContext>>(0))); return IntPtr.Zero; });
+            // The wheel turned one notch (120); the scene's pointer handler reports the scroll it gets.
+            NativeHost.Register<InputAction.CallbackContext>("ReadValue", (self, args) => NativeHost.Box(120f));
+            NativeHost.Register<IPointerPosHandler>("OnScroll", (self, args) => { Console.WriteLine("GameStart: scene pointer handler OnScroll(" + args.Value<float>(0) + ")"); return IntPtr.Zero; });
             int callsBefore = NativeHost.Calls.Count;
 
             Scene = new GameObject("GameFramework");
@@ -62,12 +78,24 @@ namespace Example
             Scene.AddComponent<LubanTableComponent>();
             Scene.AddComponent<AOTGenericReferences>();
             Scene.AddComponent<OpenUITest>();
+            Scene.AddComponent<InputMgrComponent>();
+            Scene.AddComponent<GameMgrComponent>();
+            Scene.AddComponent<CameraActionComponent>();
+            Scene.AddComponent<UIInstanceMgrComponent>();
+            Scene.AddComponent<UnityGameFramework.Scripts.GameEntry>();
 
             for (int frame = 0; frame < 3; frame++) EngineLoop.Frame(Scene);
 
             Type[] named = Scene.Components.OfType<GameFrameworkComponent>().Select(c => c.GetType()).ToArray();
             Console.WriteLine("GameStart: registry holds " + named.Count(t => UGF.GameEntry.GetComponent(t) != null) + "/" + named.Length + " components: "
                 + string.Join(", ", named.Where(t => UGF.GameEntry.GetComponent(t) != null).Select(t => t.Name)));
+            var entries = typeof(UnityGameFramework.Scripts.GameEntry).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
+            Console.WriteLine("GameStart: GameEntry filled " + entries.Count(p => p.GetValue(null) != null) + "/" + entries.Length + " properties: "
+                + string.Join(", ", entries.Where(p => p.GetValue(null) != null).Select(p => p.Name)));
+            // An input action turned into its game event: the wheel's Scroll action performed reaches the scene handler.
+            UnityGameFramework.Scripts.GameEntry.InputMgr.OnPointerPosHide(new IPointerPosHandler(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IPointerPosHandler>.NativeClassPtr)));
+            var wheel = new InputAction.CallbackContext(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputAction.CallbackContext>.NativeClassPtr));
+            foreach (var subscription in performed.Where(p => p.action == actions[100675174]).ToArray()) subscription.handler.Invoke(wheel);
             Console.WriteLine("GameStart: frames=" + EngineLoop.FrameCount + " current procedure=" + procedure.CurrentProcedure?.GetType().FullName
                 + " time=" + procedure.CurrentProcedureTime.ToString("0.000"));
             // The record manager's rule: a save exists when a listed role's settings file holds a record head.
