@@ -36,5 +36,7 @@ namespace UnityEngine
         public static Vector3 one => new Vector3(1f, 1f, 1f);
 
         public static Vector3 operator /(Vector3 a, float d) => new Vector3(a.x / d, a.y / d, a.z / d);
+
+        public static Vector3 up => new Vector3(0f, 1f, 0f);
     }
 }
