@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.SerializeField and HeaderAttribute (UnityEngine.CoreModule): inspector attributes, no behaviour.
+// Stand-in for UnityEngine.SerializeField, HeaderAttribute and HideInInspector (UnityEngine.CoreModule): inspector attributes, no behaviour.
 using System;
 
 namespace UnityEngine
@@ -13,4 +13,7 @@ namespace UnityEngine
 
         public HeaderAttribute(string header) { this.header = header; }
     }
+
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)]
+    public sealed class HideInInspector : Attribute { }
 }

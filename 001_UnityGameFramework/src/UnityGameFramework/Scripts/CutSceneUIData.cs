@@ -8,8 +8,10 @@ using UnityEngine;
 
 namespace UnityGameFramework.Scripts
 {
-    public class CutSceneUIData
+    public class CutSceneUIData : Il2CppSystem.Object
     {
+        public CutSceneUIData(IntPtr pointer) : base(pointer) { }
+
         public CutSceneUIData(bool isReset, int gateMapId, int exitMapId, Vector3 exitWorldPos,
             List<BaseEntityLogic> enterEntityLogicList, List<int> costCardIdList, Action onShowSuccess)
         {

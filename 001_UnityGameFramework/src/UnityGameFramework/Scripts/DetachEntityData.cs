@@ -11,7 +11,7 @@ public partial class DetachEntityData : IReference
 
     public bool IsCtrl { get; private set; }
 
-    public DetachEntityData()
+    public DetachEntityData() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<IReference>.NativeClassPtr))
     {
     }
     
@@ -19,9 +19,9 @@ public partial class DetachEntityData : IReference
     /// Runs on return to the pool, so a reused record starts with the default type, zero position
     /// and not controlled.
     /// </summary>
-    public virtual void Clear()
+    public override void Clear()
     {
-        DType = DetachType.Default;
+        DType = DetachType.None;
         DPos = Vector3.zero;
         IsCtrl = false;
     }

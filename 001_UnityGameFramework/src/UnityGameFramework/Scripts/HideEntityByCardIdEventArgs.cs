@@ -4,7 +4,6 @@ using GameFramework.Event;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 using UnityEngine.InputSystem;
-using static GameFramework.Definition;
 
 namespace UnityGameFramework.Scripts
 {

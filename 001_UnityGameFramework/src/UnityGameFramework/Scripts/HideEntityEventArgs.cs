@@ -3,7 +3,6 @@ using GameFramework.Event;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 using UnityEngine.InputSystem;
-using static GameFramework.Definition;
 
 namespace UnityGameFramework.Scripts
 {

@@ -1,0 +1,14 @@
+using UnityGameFramework.Runtime;
+
+namespace UnityGameFramework.Scripts
+{
+    /// <summary>
+    /// Missing class of the project: the base of the tip entities shown beside a card
+    /// (NewWidgetTipsEntityLogic, MapAreaExpandTipsEntityLogic, RoleLevelUpTipsEntityLogic...).
+    /// Its built users are plain subclasses that call no member of it, so it adds none: the
+    /// lifecycle comes from EntityLogicWithData, as for the game's other tips (NpcTalkTipsEntityLogic).
+    /// </summary>
+    public class BaseTipsEntityLogic : EntityLogicWithData
+    {
+    }
+}
