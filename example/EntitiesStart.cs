@@ -78,6 +78,19 @@ namespace Example
             timer.GetTimerPrize();
             Console.WriteLine("Entities: timer " + entityComponent.GetEntity(5).EntityAssetName + " ran 6 frames, host's elapsed time " + elapsed[timer.Pointer] + "s");
             Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2)).Distinct()));
+
+            // A gate map (DungeonClearMapEntityLogic over GateMapEntityLogic/BaseMapEntityLogic: proxies) shown, an
+            // entity hidden on it and the map entered with a cut scene; the host's part keeps what reached it.
+            var mapCalls = new System.Collections.Generic.List<string>();
+            NativeHost.Register<BaseMapEntityLogic>("HideEntity", (self, args) => { mapCalls.Add("HideEntity(" + args.Value<int>(0) + ")"); return IntPtr.Zero; });
+            NativeHost.Register<DungeonClearMapEntityLogic>(100671885, (self, args) => { mapCalls.Add("EnterMapAsync(gate " + args.Object<CutSceneUIData>(0).GateMapId + ")"); return IntPtr.Zero; });
+            before = NativeHost.Calls.Count;
+            entityComponent.ShowEntity<DungeonClearMapEntityLogic>(6, "Map_DungeonClear", "Card", new CardBagEntityData());
+            var gateMap = (DungeonClearMapEntityLogic)entityComponent.GetEntity(6).Logic;
+            gateMap.HideEntity(5);
+            gateMap.EnterMapAsync(new CutSceneUIData(false, 6, 1, UnityEngine.Vector3.zero, new System.Collections.Generic.List<BaseEntityLogic>(), new System.Collections.Generic.List<int>(), null));
+            Console.WriteLine("Entities: gate map " + entityComponent.GetEntity(6).EntityAssetName + " got " + string.Join(", ", mapCalls));
+            Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2)).Distinct()));
         }
     }
 }

@@ -169,5 +169,39 @@ namespace Game.Tests
             var e = Assert.Throws<Il2CppInterop.Runtime.Il2CppException>(() => timer.GetTimerPrizeEnd());
             Assert.Contains("no prize left", e.Message);
         }
+            // A gate map (DungeonClearMapEntityLogic over GateMapEntityLogic and BaseMapEntityLogic, proxies; the two
+        // bases bound by name): hiding an entity on it reaches the host with the id, and a failing EnterMapAsync
+        // (its own token) comes back with the cut scene it was given.
+        [Fact]
+        public void GateMap_HideEntityReachesTheHostWithItsId_AndAFailingEnterMapComesBack()
+        {
+            var hidden = new List<int>();
+            CutSceneUIData received = null;
+            NativeHost.Register<BaseMapEntityLogic>("HideEntity", (self, args) => { lock (hidden) hidden.Add(args.Value<int>(0)); return IntPtr.Zero; });
+            NativeHost.Register<DungeonClearMapEntityLogic>(100671885, (self, args) => { received = args.Object<CutSceneUIData>(0); throw new InvalidOperationException("gate closed"); });
+            var entities = NewEntityComponent();
+            entities.ShowEntity<DungeonClearMapEntityLogic>(61, "Map_61", "Card", new CardBagEntityData());
+            var map = (DungeonClearMapEntityLogic)entities.GetEntity(61).Logic;
+            map.HideEntity(7);
+            Assert.Equal(new[] { 7 }, hidden);
+            var cutScene = new CutSceneUIData(false, 3, 4, UnityEngine.Vector3.zero, new List<BaseEntityLogic>(), new List<int>(), null);
+            var e = Assert.Throws<Il2CppInterop.Runtime.Il2CppException>(() => map.EnterMapAsync(cutScene));
+            Assert.Contains("gate closed", e.Message);
+            Assert.Equal(3, received.GateMapId);
+        }
+
+        // DetachEntityData comes from the reference pool: a released record comes back cleared (no type, zero
+        // position, not controlled) before the new type is set.
+        [Fact]
+        public void DetachData_ReleasedToThePool_ComesBackCleared()
+        {
+            var first = DetachEntityData.Create(DetachType.Drag, new UnityEngine.Vector3(1f, 2f, 3f));
+            first.Release();
+            var second = DetachEntityData.Create(DetachType.Pop);
+            Assert.Same(first, second);
+            Assert.Equal(DetachType.Pop, second.DType);
+            Assert.Equal(0f, second.DPos.x);
+            Assert.False(second.IsCtrl);
+        }
     }
 }
