@@ -90,6 +90,12 @@ namespace Example
             gateMap.HideEntity(5);
             gateMap.EnterMapAsync(new CutSceneUIData(false, 6, 1, UnityEngine.Vector3.zero, new System.Collections.Generic.List<BaseEntityLogic>(), new System.Collections.Generic.List<int>(), null));
             Console.WriteLine("Entities: gate map " + entityComponent.GetEntity(6).EntityAssetName + " got " + string.Join(", ", mapCalls));
+
+            // A dungeon explore timer (DungeonExploreTimerEntityLogic over ExploreTimerEntityLogic: proxies) answers
+            // whether it is a dungeon's from the host (the host's part: its native IsDungeon body, here).
+            NativeHost.Register<DungeonExploreTimerEntityLogic>(100672567, (self, args) => NativeHost.Box(true));
+            entityComponent.ShowEntity<DungeonExploreTimerEntityLogic>(7, "Timer_DungeonExplore", "Card", new CardBagEntityData());
+            Console.WriteLine("Entities: explore timer " + entityComponent.GetEntity(7).EntityAssetName + " is a dungeon's: " + ((ExploreTimerEntityLogic)entityComponent.GetEntity(7).Logic).IsDungeon());
             Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2)).Distinct()));
         }
     }
