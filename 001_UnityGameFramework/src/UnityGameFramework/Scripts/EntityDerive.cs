@@ -1,5 +1,5 @@
 using UnityEngine;
-using BaseEntityData = cfg.BaseEntityData;
+using BaseEntityData = UnityGameFramework.Scripts.BaseEntityData;
 
 namespace UnityGameFramework.Scripts
 {

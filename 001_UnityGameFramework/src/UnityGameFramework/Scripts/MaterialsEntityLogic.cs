@@ -16,5 +16,9 @@ namespace UnityGameFramework.Scripts
         public TMPro.TextMeshPro costNumText;
 
         public UnityEngine.SpriteRenderer attributeRenderer;
+
+        public MaterialsEntityLogic() { }
+
+        public MaterialsEntityLogic(System.IntPtr pointer) : base(pointer) { }
     }
 }

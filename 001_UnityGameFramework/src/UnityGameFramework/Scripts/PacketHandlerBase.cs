@@ -6,6 +6,8 @@ namespace UnityGameFramework.Scripts
 {
     public abstract class PacketHandlerBase : GameFramework.Network.IPacketHandler
     {
+        protected PacketHandlerBase() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameFramework.Network.IPacketHandler>.NativeClassPtr)) { }
+
         /// <summary>
         /// Protocol number this handler registers under; match the packet's Id.
         /// </summary>

@@ -5,7 +5,7 @@ using GameFramework.Fsm;
 using GameFramework.ObjectPool;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using BaseEntityData = cfg.BaseEntityData;
+using BaseEntityData = UnityGameFramework.Scripts.BaseEntityData;
 
 namespace UnityGameFramework.Scripts
 {
