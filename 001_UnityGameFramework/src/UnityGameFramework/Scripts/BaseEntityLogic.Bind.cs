@@ -104,9 +104,38 @@ public partial class BaseEntityLogic
 		NativeMethodInfoPtr__ShowNpcTalkTips_b__281_0_Private_Void_Entity_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseEntityLogic>.NativeClassPtr, false, "_ShowNpcTalkTips_b__281_0", "System.Void", "UnityGameFramework.Runtime.Entity");
 		NativeMethodInfoPtr_get_Parent_Public_get_BaseEntityLogic_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseEntityLogic>.NativeClassPtr, false, "get_Parent", "UnityGameFramework.Scripts.BaseEntityLogic");
 		NativeMethodInfoPtr_set_Parent_Private_set_Void_BaseEntityLogic_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseEntityLogic>.NativeClassPtr, false, "set_Parent", "System.Void", "UnityGameFramework.Scripts.BaseEntityLogic");
+		NativeMethodInfoPtr_OnMoveDropOverlappingBehavior_Public_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseEntityLogic>.NativeClassPtr, false, "OnMoveDropOverlappingBehavior", "System.Void");
+		NativeMethodInfoPtr_OnBeginDrag_Public_Virtual_New_Void_CallbackContext_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseEntityLogic>.NativeClassPtr, false, "OnBeginDrag", "System.Void", "UnityEngine.InputSystem.InputAction.CallbackContext");
+		NativeMethodInfoPtr_OnDrag_Public_Virtual_New_Void_CallbackContext_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseEntityLogic>.NativeClassPtr, false, "OnDrag", "System.Void", "UnityEngine.InputSystem.InputAction.CallbackContext");
 	}
 
 	public BaseEntityLogic() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseEntityLogic>.NativeClassPtr))
 	{
+	}
+
+	// The virtuals of the proxy copy (handles in BaseEntityLogic.cs) that the kinds override and no built piece holds.
+	public virtual unsafe void OnMoveDropOverlappingBehavior()
+	{
+		System.IntPtr exc = System.IntPtr.Zero;
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMoveDropOverlappingBehavior_Public_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void OnBeginDrag(UnityEngine.InputSystem.InputAction.CallbackContext context)
+	{
+		System.IntPtr exc = System.IntPtr.Zero;
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		*args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBeginDrag_Public_Virtual_New_Void_CallbackContext_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void OnDrag(UnityEngine.InputSystem.InputAction.CallbackContext context)
+	{
+		System.IntPtr exc = System.IntPtr.Zero;
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		*args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDrag_Public_Virtual_New_Void_CallbackContext_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }
