@@ -26,15 +26,17 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public NpcDataInfo(cfg.npc.NpcStoryInfo npcStoryInfo)
         {
-            ExpNum = npcStoryInfo.gainexp;
-            LoveNum = npcStoryInfo.lovenum;
-            LovePrizeNum = npcStoryInfo.LovePrize;
+            // cfg.npc.NpcStoryInfo holds no gainexp, lovenum, LovePrize, RandExpMin or RandExpMax:
+            // ExpNum, LoveNum, LovePrizeNum, RandExpMin and RandExpMax are not copied.
+            // ExpNum = npcStoryInfo.gainexp;
+            // LoveNum = npcStoryInfo.lovenum;
+            // LovePrizeNum = npcStoryInfo.LovePrize;
 
-            AgeYear = npcStoryInfo.Rage;
-            Level = npcStoryInfo.exprank;
+            AgeYear = npcStoryInfo.AgeYear;
+            Level = npcStoryInfo.Level;
 
-            RandExpMin = npcStoryInfo.RandExpMin;
-            RandExpMax = npcStoryInfo.RandExpMax;
+            // RandExpMin = npcStoryInfo.RandExpMin;
+            // RandExpMax = npcStoryInfo.RandExpMax;
         }
 
         /// <summary>
@@ -45,39 +47,40 @@ namespace UnityGameFramework.Scripts
         {
             switch (Level)
             {
+                // cfg.entity.Lv has no W..SE ranks: their cases are left out, so every rank scores 300.
                 // Any Lv value without its own case, including unlisted or future ranks, falls
                 // back to the lowest score of 300.
                 default:
-                case Lv.W:
+                // case Lv.W:
                     return 300;
-                case Lv.WP:
-                    return 600;
-                case Lv.WE:
-                    return 1000;
-                case Lv.WEP:
-                    return 2000;
-                case Lv.J:
-                    return 4000;
-                case Lv.JP:
-                    return 6000;
-                case Lv.JE:
-                    return 10000;
-                case Lv.JEP:
-                    return 20000;
-                case Lv.Z:
-                    return 40000;
-                case Lv.ZP:
-                    return 60000;
-                case Lv.ZE:
-                    return 100000;
-                case Lv.ZEP:
-                    return 200000;
-                case Lv.S:
-                    return 400000;
-                case Lv.SP:
-                    return 600000;
-                case Lv.SE:
-                    return 999999999;
+                // case Lv.WP:
+                    // return 600;
+                // case Lv.WE:
+                    // return 1000;
+                // case Lv.WEP:
+                    // return 2000;
+                // case Lv.J:
+                    // return 4000;
+                // case Lv.JP:
+                    // return 6000;
+                // case Lv.JE:
+                    // return 10000;
+                // case Lv.JEP:
+                    // return 20000;
+                // case Lv.Z:
+                    // return 40000;
+                // case Lv.ZP:
+                    // return 60000;
+                // case Lv.ZE:
+                    // return 100000;
+                // case Lv.ZEP:
+                    // return 200000;
+                // case Lv.S:
+                    // return 400000;
+                // case Lv.SP:
+                    // return 600000;
+                // case Lv.SE:
+                    // return 999999999;
             }
         }
     }

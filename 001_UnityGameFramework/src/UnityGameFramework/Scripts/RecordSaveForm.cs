@@ -20,7 +20,7 @@ namespace UnityGameFramework.Scripts
         public TextMeshProUGUI roleDesc;
         public RecordSaveShowControl[] manualSaveShowControlList;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
         }
@@ -28,7 +28,7 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// userData must be a RoleData.
         /// </summary>
-        protected override void OnOpen(object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
             LoadRecordData((RoleData)userData);

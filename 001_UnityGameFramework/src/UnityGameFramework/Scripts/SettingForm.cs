@@ -46,7 +46,7 @@ namespace UnityGameFramework.Scripts
         [SerializeField] private bool isMenu;
         [SerializeField]private GameForm gameForm;
 
-        protected override void OnInit(object userData)
+        public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
             backBtn.onClick.AddListener(OnWindowOrFullscreen);
@@ -236,7 +236,7 @@ namespace UnityGameFramework.Scripts
                     LocalizationExtension.GetString("StringName.LoadSuccessfullyStoredData")));
         }
 
-        protected override void OnOpen(object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
 
