@@ -93,5 +93,18 @@ namespace Game.Tests
             effect.RemoveLineTarget();
             Assert.Equal(1, Count("Hide:" + effect.Pointer));
         }
+        [Fact]
+        public void GameData_TaskNodeChecks_NeedOneAndTwoAndThrowWithoutTheMap()
+        {
+            var data = new GameData { TaskNode2StatusNumMap = new Il2CppSystem.Collections.Generic.Dictionary<int, int>() };
+            data.TaskNode2StatusNumMap.Add(7, 1);
+            var nodes = new Il2CppSystem.Collections.Generic.List<int>();
+            nodes.Add(7);
+            Assert.True(data.IsTaskNodeNum(nodes));
+            Assert.False(data.GETaskNodeNum(nodes));
+            nodes.Add(8);
+            Assert.False(data.IsTaskNodeNum(nodes));
+            Assert.ThrowsAny<Exception>(() => new GameData().IsTaskNodeNum(nodes));
+        }
     }
 }
