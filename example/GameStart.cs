@@ -107,6 +107,11 @@ namespace Example
             ES3.Save("RoleIdList", new[] { 0 }, records.globalSettings);
             ES3.Save("RecordHead_QuickSave_0", "quick", records.es3SettingsList[0]);
             Console.WriteLine("GameStart: RecordMgr HasSaveRecord before saving=" + before + " after=" + records.HasSaveRecord());
+            // The network's heartbeat: the handler registered under the server reply's Id handles the reply.
+            var heartBeat = new SCHeartBeat();
+            var heartBeatHandler = new SCHeartBeatHandler();
+            heartBeatHandler.Handle(null, heartBeat);
+            Console.WriteLine("GameStart: heartbeat reply " + heartBeat.Id + " handled by handler " + heartBeatHandler.Id + ": " + UnityEngine.Debug.Lines[UnityEngine.Debug.Lines.Count - 1]);
             Console.WriteLine("GameStart: host calls: " + string.Join(", ", NativeHost.Calls.Skip(callsBefore).Distinct()));
         }
     }

@@ -106,5 +106,14 @@ namespace Game.Tests
             Assert.False(data.IsTaskNodeNum(nodes));
             Assert.ThrowsAny<Exception>(() => new GameData().IsTaskNodeNum(nodes));
         }
+
+        [Fact]
+        public void SCHeartBeatHandler_Handle_LogsTheReplyAndRejectsAnotherPacket()
+        {
+            var handler = new SCHeartBeatHandler();
+            handler.Handle(null, new SCHeartBeat());
+            Assert.Contains(UnityEngine.Debug.Lines, line => line.Contains("11001||"));
+            Assert.Throws<InvalidCastException>(() => handler.Handle(null, new CSHeartBeat()));
+        }
     }
 }
