@@ -93,5 +93,13 @@ namespace Game.Tests
             effect.RemoveLineTarget();
             Assert.Equal(1, Count("Hide:" + effect.Pointer));
         }
+        [Fact]
+        public void SCHeartBeatHandler_Handle_LogsTheReplyAndRejectsAnotherPacket()
+        {
+            var handler = new SCHeartBeatHandler();
+            handler.Handle(null, new SCHeartBeat());
+            Assert.Contains(UnityEngine.Debug.Lines, line => line.Contains("11001||"));
+            Assert.Throws<InvalidCastException>(() => handler.Handle(null, new CSHeartBeat()));
+        }
     }
 }
