@@ -56,7 +56,7 @@ namespace UnityGameFramework.Scripts
             // A lifeTime of zero or less closes the form on its first update.
             if (lifeTime <= 0)
             {
-                UIModule.Instance.CloseForm(EnumUIFormId.AdverseTipsForm);
+                Close();
                 return;
             }
         }

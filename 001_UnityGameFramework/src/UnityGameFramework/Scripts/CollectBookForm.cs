@@ -42,7 +42,7 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         private void CheckUIFormAndClose()
         {
-            if (ConvertHelper.IsEqual(uiSerialId, openUiFormId))
+            if (uiSerialId == openUiFormId)
             {
                 CloseForm();
             }
@@ -50,8 +50,7 @@ namespace UnityGameFramework.Scripts
 
         public void CloseForm()
         {
-            // Closes by the CollectBookForm form id, not by this instance's serial id.
-            GameEntry.UI.CloseUIForm(UIFormId.CollectBookForm);
+            Close();
         }
 
 
