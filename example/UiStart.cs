@@ -1,6 +1,7 @@
 // The UI's join to the start: the UI component opens the menu form by its asset name, a click on its
 // start button runs the form's handler, a tips form opens beside it, toggle controls report to their owners, a hover opens and closes
-// a card tips form, a confirm tips form shows its flagged buttons and closes on a click, a highlight fades over frames, and the forms close.
+// a card tips form, a confirm tips form shows its flagged buttons and closes on a click, an adverse tips form closes itself when its
+// time runs out, the collect book closes, a highlight fades over frames, and the forms close.
 using System;
 using Il2CppInterop.Host;
 using UnityEngine;
@@ -96,6 +97,24 @@ namespace Example
             });
             confirmForm.buttonShowList[1].onClick.Invoke();
             Console.WriteLine("UI: the cancel click closed the confirm tips form: " + !ui.HasUIForm(confirmId));
+
+            // An adverse tips form of the game's own classes: shown for its lifeTime, it closes itself on the update that runs it out.
+            UIComponent.RegisterUIForm("AdverseTipsForm", prefab =>
+            {
+                AdverseTipsForm adverse = prefab.AddComponent<AdverseTipsForm>();
+                adverse.headImage = prefab.AddComponent<Image>();
+                adverse.lifeTime = 0.05f;
+            });
+            int adverseId = ui.OpenUIForm("AdverseTipsForm", "Tips");
+            int adverseFrames = 0;
+            while (ui.HasUIForm(adverseId) && adverseFrames < 10) { ui.Update(0.016f, 0.016f); adverseFrames++; }
+            Console.WriteLine($"UI: opened AdverseTipsForm (serial {adverseId}); it closed itself after {adverseFrames} updates: {!ui.HasUIForm(adverseId)}");
+
+            // The collect book form: its CloseForm closes it.
+            UIComponent.RegisterUIForm("CollectBookForm", prefab => prefab.AddComponent<CollectBookForm>());
+            int bookId = ui.OpenUIForm("CollectBookForm", "Default");
+            ((CollectBookForm)ui.GetUIForm(bookId).Logic).CloseForm();
+            Console.WriteLine($"UI: opened CollectBookForm (serial {bookId}); CloseForm closed it: {!ui.HasUIForm(bookId)}");
 
             // A selection highlight: shown at once, held 3 seconds, faded over the next second, over engine frames.
             var highlight = new GameObject();

@@ -160,5 +160,28 @@ namespace Game.Tests
             trigger.OnPointerEnter(null);
             Assert.Null(trigger.uiSerialId);
         }
+
+        [Fact]
+        public void AdverseTipsClosesItselfOnTheUpdateThatRunsOutItsLifeTime()
+        {
+            // UGuiClickCloseForm.OnOpen subscribes through the game's GameEntry.Event (set by GameEntry.Start when the start ran).
+            if (UnityGameFramework.Scripts.GameEntry.Event == null)
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("Event").SetValue(null, new GameObject().AddComponent<EventComponent>());
+            var closed = new System.Collections.Concurrent.ConcurrentBag<IntPtr>();
+            NativeHost.Register<UGuiForm>(100676466, (self, args) => { closed.Add(self); return IntPtr.Zero; });
+            UIComponent.RegisterUIForm("Test/AdverseTips", prefab =>
+            {
+                AdverseTipsForm f = prefab.AddComponent<AdverseTipsForm>();
+                f.headImage = prefab.AddComponent<Image>();
+                f.lifeTime = 1f;
+            });
+            var ui = new GameObject().AddComponent<UIComponent>();
+            ui.AddUIGroup("Tips");
+            var form = (AdverseTipsForm)ui.GetUIForm(ui.OpenUIForm("Test/AdverseTips", "Tips")).Logic;
+            ui.Update(0.6f, 0.6f);
+            Assert.DoesNotContain(form.Pointer, closed);
+            ui.Update(0.6f, 0.6f);
+            Assert.Contains(form.Pointer, closed);
+        }
     }
 }
