@@ -372,11 +372,6 @@ namespace Il2CppInterop.Host
             return obj;
         }
 
-        public static bool IsObject(IntPtr ptr)
-        {
-            lock (Sync) return objects.Contains(ptr);
-        }
-
         public static IntPtr Unbox(IntPtr obj) => obj == IntPtr.Zero ? zeroes : obj + HeaderSize;
 
         public static IntPtr Box(IntPtr classHandle, void* data)
