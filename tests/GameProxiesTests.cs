@@ -55,6 +55,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void Injected_user_data_gets_a_native_object_of_its_own_class_and_casts_back_to_itself()
+        {
+            var data = new ConfirmTipsFormUserData { titleText = "Quit the game?" };
+
+            NativeClass klass = NativeHost.ClassOfObject(data.Pointer);
+            Assert.Same(NativeHost.Class(Il2CppClassPointerStore<ConfirmTipsFormUserData>.NativeClassPtr), klass);
+            Assert.Equal("System.Object", klass.Parent.ToString());
+            // As the form reads its user data: a native object handed back as Il2CppSystem.Object.
+            Il2CppSystem.Object userData = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(data.Pointer);
+            Assert.Same(data, userData.Cast<ConfirmTipsFormUserData>());
+            Assert.Equal("Quit the game?", userData.Cast<ConfirmTipsFormUserData>().titleText);
+        }
+
+        [Fact]
         public void A_native_exception_comes_back_from_the_proxy()
         {
             NativeHost.Register<EntityData>(EntityDataRelease, (self, args) => throw new InvalidOperationException("released twice"));

@@ -181,10 +181,10 @@ namespace Il2CppInterop.Host
             }
             if (!type.IsGenericParameter && !type.ContainsGenericParameters)
                 RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+            NativeClass klass;
             lock (Sync)
             {
                 if (classesByManaged.TryGetValue(type, out NativeClass known)) return known.Handle;
-                NativeClass klass;
                 if (type.IsConstructedGenericType)
                 {
                     NativeClass definition = Class(ClassOf(type.GetGenericTypeDefinition()));
@@ -202,8 +202,9 @@ namespace Il2CppInterop.Host
                     klass = ClassNamed(system ? "mscorlib" : "", ns, type.Name);
                 }
                 TieLocked(type, klass);
-                return klass.Handle;
             }
+            SetParent(type, klass);
+            return klass.Handle;
         }
 
         /// <summary>Ties a class to its managed type, so that the class's parent is the type's base.</summary>
@@ -211,6 +212,11 @@ namespace Il2CppInterop.Host
         {
             NativeClass klass = Class(handle);
             lock (Sync) TieLocked(type, klass);
+            SetParent(type, klass);
+        }
+
+        private static void SetParent(Type type, NativeClass klass)
+        {
             Type parent = type.BaseType;
             if (klass.Parent == null && parent != null && parent != typeof(object) && parent != typeof(Il2CppObjectBase) && typeof(Il2CppObjectBase).IsAssignableFrom(parent))
             {
