@@ -16,12 +16,7 @@ namespace UnityEngine
 
         public static void Log(object message) => Write("Log", message);
 
-        public static void LogWarning(object message) => Write("Warning", message);
-
         public static void LogError(object message) => Write("Error", message);
     
-        public static void LogFormat(string format, params object[] args) => Write("Log", string.Format(format, args));
-
-        public static void LogErrorFormat(string format, params object[] args) => Write("Error", string.Format(format, args));
     }
 }

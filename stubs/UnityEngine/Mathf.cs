@@ -5,12 +5,6 @@ namespace UnityEngine
     {
         public const float PI = (float)System.Math.PI;
 
-        public const float Infinity = float.PositiveInfinity;
-
-        public const float Rad2Deg = 360f / (PI * 2f);
-
-        public const float Deg2Rad = PI * 2f / 360f;
-
         public static float Abs(float f) => System.Math.Abs(f);
 
         public static int Abs(int value) => System.Math.Abs(value);
@@ -36,8 +30,5 @@ namespace UnityEngine
 
         public static int RoundToInt(float f) => (int)System.Math.Round(f);
 
-        public static int FloorToInt(float f) => (int)System.Math.Floor(f);
-
-        public static bool Approximately(float a, float b) => Abs(b - a) < Max(1E-06f * Max(Abs(a), Abs(b)), float.Epsilon * 8f);
     }
 }

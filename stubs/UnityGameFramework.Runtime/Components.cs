@@ -159,8 +159,6 @@ namespace UnityGameFramework.Runtime
 
         public UIForm GetUIForm(int serialId) => m_Forms.Find(f => f.SerialId == serialId);
 
-        public UIForm[] GetAllLoadedUIForms() => m_Forms.ToArray();
-
         public void CloseUIForm(int serialId) => CloseUIForm(serialId, null);
 
         public void CloseUIForm(int serialId, Il2CppSystem.Object userData)
@@ -197,11 +195,6 @@ namespace UnityGameFramework.Runtime
         {
             m_Handlers.TryGetValue(id, out var handlers);
             m_Handlers[id] = handlers + handler;
-        }
-
-        public void Unsubscribe(int id, System.Action<Il2CppSystem.Object, GameFramework.Event.GameEventArgs> handler)
-        {
-            if (m_Handlers.TryGetValue(id, out var handlers)) m_Handlers[id] = handlers - handler;
         }
 
         public void Fire(Il2CppSystem.Object sender, GameFramework.Event.GameEventArgs e) => FireNow(sender, e);
