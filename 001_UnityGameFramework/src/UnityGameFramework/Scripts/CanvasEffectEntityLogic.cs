@@ -9,6 +9,18 @@ namespace UnityGameFramework.Scripts
         public CanvasShowControl canvasShowControl { get; set; }
         public EffectAnimationEvent effectAnimationEvent { get; set; }
 
+        public CanvasEffectEntityLogic()
+        {
+        }
+
+        /// <summary>
+        /// Wraps an existing native object; subclasses such as IncreaseEffectEntityLogic pass their
+        /// pointer through here.
+        /// </summary>
+        public CanvasEffectEntityLogic(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Does not call base, so the base init step never runs for this type.
         /// </summary>

@@ -2,6 +2,7 @@ using System;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityGameFramework.Runtime;
+using cfg.card;
 
 namespace UnityGameFramework.Scripts;
 

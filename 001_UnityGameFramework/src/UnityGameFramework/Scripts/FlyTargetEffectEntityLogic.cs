@@ -42,6 +42,27 @@ namespace UnityGameFramework.Scripts
                 PoolHideAndPushCache(()=> { EffectPoolPushCache();});
             });
         }
+
+        /// <summary>
+        /// Hides this effect, then runs onHidden (the pool push); the entity is hidden before it is
+        /// handed back.
+        /// </summary>
+        private void PoolHideAndPushCache(Action onHidden)
+        {
+            Hide();
+            if (onHidden != null)
+            {
+                onHidden();
+            }
+        }
+
+        /// <summary>
+        /// Returns this effect to the effect cache: once hidden, the entity component keeps the
+        /// hidden instance in its pool for the next show, so nothing more is held here.
+        /// </summary>
+        private void EffectPoolPushCache()
+        {
+        }
         
         
     }

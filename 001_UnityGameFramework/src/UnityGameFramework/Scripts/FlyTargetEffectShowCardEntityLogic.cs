@@ -20,5 +20,17 @@ namespace UnityGameFramework.Scripts
             });
             
         }
+
+        /// <summary>
+        /// Runs action once the given number of seconds has passed.
+        /// </summary>
+        private async void DelayTimer(float seconds, System.Action action)
+        {
+            await Cysharp.Threading.Tasks.UniTask.Delay(System.TimeSpan.FromSeconds(seconds));
+            if (action != null)
+            {
+                action();
+            }
+        }
     }
 }

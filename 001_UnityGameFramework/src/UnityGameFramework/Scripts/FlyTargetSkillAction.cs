@@ -22,7 +22,7 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// 获取技能施放节点的时间
         /// </summary>
-        public override float ShowActionTime(CardFightFSMEntityLogic owner, cfg.card.CardRangedInfo cardRangedInfo, List<CardFightFSMEntityLogic> targetList)
+        public override float ShowActionTime(CardFightFSMEntityLogic owner, cfg.card.CardRangedInfo cardRangedInfo, Il2CppSystem.Collections.Generic.List<CardFightFSMEntityLogic> targetList)
         {
             // Fixed half second, independent of the flight time ShowActionEffect computes.
             return 0.5f;

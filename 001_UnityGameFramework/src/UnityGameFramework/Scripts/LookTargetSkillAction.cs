@@ -14,7 +14,7 @@ namespace UnityGameFramework.Scripts
             return ShowActionTime(skillData.Owner, skillData.Card.Card, targetList);
         }
         
-        public override float ShowActionTime(CardFightFSMEntityLogic owner, cfg.card.CardRangedInfo cardRangedInfo, List<CardFightFSMEntityLogic> targetList)
+        public override float ShowActionTime(CardFightFSMEntityLogic owner, cfg.card.CardRangedInfo cardRangedInfo, Il2CppSystem.Collections.Generic.List<CardFightFSMEntityLogic> targetList)
         {
             // Only the first target is faced; an empty list leaves the caster's rotation
             // unchanged. Calling this time query turns the caster.

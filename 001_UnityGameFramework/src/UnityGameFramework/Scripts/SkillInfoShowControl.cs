@@ -7,6 +7,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Object = UnityEngine.Object;
+using cfg.skill;
+using cfg.spell;
 
 namespace UnityGameFramework.Scripts
 {

@@ -4,7 +4,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using GameFramework;
-using Main = UnityGameFramework.Runtime.Main;
+using Main = UnityGameFramework.Scripts.GameEntry;
 
 namespace UnityGameFramework.Scripts
 {
@@ -13,7 +13,7 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// Opening adds nothing beyond the base tips form's own open behavior.
         /// </summary>
-        public override void OnOpen(object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
         }
