@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using PerformanceEntity = UnityGameFramework.Scripts.CardFightFSMEntityLogic;
 
 namespace UnityGameFramework.Scripts;
 
@@ -11,7 +12,7 @@ public class EnemySelector : BaseSelector
         EnemySelector enemySelector = this;
         // Copies the owner's enemies so removing the acting unit leaves the owner's list
         // unchanged.
-        List<CardFightFSMEntityLogic> removingMyself = data.entityData.owner.enemys.ToList();
+        List<CardFightFSMEntityLogic> removingMyself = data.Owner.enemys.ToList();
         // Remove drops only the first match and does nothing if the runner is absent.
         removingMyself.Remove(enemySelector.runner);
         enemySelector.Targets.AddRange(new List<PerformanceEntity>(removingMyself.Where(delegate(CardFightFSMEntityLogic item)

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using PerformanceEntity = UnityGameFramework.Scripts.CardFightFSMEntityLogic;
 
 namespace UnityGameFramework.Scripts;
 
@@ -10,7 +11,7 @@ public class EnemySelfSelector : BaseSelector
     {
         EnemySelfSelector enemySelfSelector = this;
         // Works on a copy so the owner's enemy collection is never modified here.
-        List<CardFightFSMEntityLogic> removingMyself = data.entityData.owner.enemys.ToList();
+        List<CardFightFSMEntityLogic> removingMyself = data.Owner.enemys.ToList();
         // Only the first occurrence of the runner is removed; absence is ignored.
         removingMyself.Remove(enemySelfSelector.runner);
         enemySelfSelector.Targets.AddRange(new List<PerformanceEntity>(removingMyself.Where(delegate(CardFightFSMEntityLogic item)

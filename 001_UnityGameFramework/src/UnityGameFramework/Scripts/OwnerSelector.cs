@@ -7,6 +7,6 @@ public class OwnerSelector : BaseSelector
     public override void SelectTargetList(SkillData data)
     {
         // Adds every owner enemy unfiltered, including the runner if present.
-        Targets.AddRange(data.entityData.owner.enemys);
+        Targets.AddRange(data.Owner.enemys);
     }
 }

@@ -14,7 +14,7 @@ namespace UnityGameFramework.Scripts;
 /// Managed view of a native skill object in a fight. Every member forwards to the native instance
 /// behind the pointer held by the base object.
 /// </summary>
-public class SkillData : Il2CppSystem.Object
+public partial class SkillData : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Config row for this skill. The setter is private on the native side but is still reachable

@@ -7,6 +7,6 @@ public class TargetNearSelector : BaseSelector
     public override void SelectTargetList(SkillData data)
     {
         // Nearness and the buff filter are applied by GetNearEnemy, not here.
-        Targets.AddRange(data.entityData.owner.GetNearEnemy(data.buffFilter));
+        Targets.AddRange(data.Owner.GetNearEnemy(data.buffFilter));
     }
 }
