@@ -4,6 +4,8 @@ using GameFramework;
 using GameFramework.Event;
 using UnityGameFramework.Runtime;
 using cfg.entity;
+using HeroEntityLogic = UnityGameFramework.Scripts.RoleEntityLogic;
+using MonsterEntityLogic = UnityGameFramework.Scripts.EnemyMonsterEntityLogic;
 
 namespace UnityGameFramework.Scripts
 {
