@@ -13,7 +13,7 @@ namespace UnityGameFramework.Scripts;
 /// here reads it or calls into it through the cached field and method pointers set up in the static
 /// constructor.
 /// </summary>
-public class EffectAnimationEvent : MonoBehaviour
+public partial class EffectAnimationEvent : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_animator;
 	private static readonly IntPtr NativeFieldInfoPtr_OnAnimationStart;

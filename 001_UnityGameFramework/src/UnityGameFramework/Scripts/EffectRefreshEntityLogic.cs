@@ -15,6 +15,11 @@ public class EffectRefreshEntityLogic : BaseEffectEntityLogic
     public EffectAnimationEvent effectAnimationEvent;
     private Transform followTarget;
 
+    /// <summary>
+    /// The effect's own transform, which follows followTarget.
+    /// </summary>
+    private Transform ThisTransform => transform;
+
     public override void OnInit(Il2CppSystem.Object userData)
     {
         base.OnInit(userData);
@@ -29,7 +34,7 @@ public class EffectRefreshEntityLogic : BaseEffectEntityLogic
 
     private void EffectAnimationEvent_OnEffectEnd()
     {
-        GameEntry.Effect.HideEffect(Entity as EntityEffect);
+        GameEntry.Entity.HideEntity(Entity);
     }
 
     public override void OnUpdate(float elapseSeconds, float realElapseSeconds)
