@@ -4,7 +4,7 @@ using UnityEngine;
 /// The constraint makes T the derived component itself, so each subclass gets its own static
 /// instance.
 /// </summary>
-public class Singleton<T> : MonoBehaviour where T : Singleton<T> {
+public partial class Singleton<T> : MonoBehaviour where T : Singleton<T> {
 	// Fields
 	private static T _instance;
 	/// <summary>

@@ -20,6 +20,9 @@ namespace DG.Tweening
 
         // Tweens end as they start here, so none is left running to kill.
         public static int DOKill(this Component target, bool complete = false) => 0;
+
+        // Tweens have already reached their end here, so there is nothing left to complete.
+        public static int DOComplete(this Component target, bool withCallbacks = false) => 0;
     }
 
     public static class DOTweenModuleSprite

@@ -15,6 +15,8 @@ namespace TMPro
         public virtual string text { get; set; }
 
         public TMP_TextInfo textInfo { get; } = new TMP_TextInfo();
+
+        public UnityEngine.Vector4 margin { get; set; }
 }
 
     public class TextMeshProUGUI : TMP_Text

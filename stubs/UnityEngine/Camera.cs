@@ -18,5 +18,8 @@ namespace UnityEngine
         public static Camera main => s_Cameras.Find(c => c.gameObject != null && c.gameObject.activeSelf);
 
         public float fieldOfView { get; set; } = 60f;
+
+        /// <summary>No screen exists here: a world point is taken as its own screen point.</summary>
+        public Vector3 WorldToScreenPoint(Vector3 position) => position;
     }
 }

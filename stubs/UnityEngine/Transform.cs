@@ -58,5 +58,8 @@ namespace UnityEngine
         public Quaternion rotation { get; set; } = Quaternion.identity;
 
         public Quaternion localRotation { get; set; } = new Quaternion(0f, 0f, 0f, 1f);
+
+        /// <summary>A local point in world space; as with localPosition, no rotation or scale applies.</summary>
+        public Vector3 TransformPoint(Vector3 position) => this.position + position;
     }
 }

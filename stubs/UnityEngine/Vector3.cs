@@ -24,6 +24,8 @@ namespace UnityEngine
 
         public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
 
+        public static Vector3 operator *(float d, Vector3 a) => new Vector3(a.x * d, a.y * d, a.z * d);
+
         public static float Distance(Vector3 a, Vector3 b) => (float)Math.Sqrt((a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y) + (a.z - b.z) * (a.z - b.z));
 
         /// <summary>Linear interpolation, t clamped to 0..1.</summary>
@@ -38,5 +40,23 @@ namespace UnityEngine
         public static Vector3 operator /(Vector3 a, float d) => new Vector3(a.x / d, a.y / d, a.z / d);
 
         public static Vector3 up => new Vector3(0f, 1f, 0f);
+
+        public static Vector3 down => new Vector3(0f, -1f, 0f);
+
+        public static Vector3 left => new Vector3(-1f, 0f, 0f);
+
+        public static Vector3 right => new Vector3(1f, 0f, 0f);
+
+        public float magnitude => (float)Math.Sqrt(x * x + y * y + z * z);
+
+        /// <summary>The vector scaled to length 1; zero when it is too short to scale, as Unity.</summary>
+        public Vector3 normalized
+        {
+            get
+            {
+                float length = magnitude;
+                return length > 1E-05f ? this / length : zero;
+            }
+        }
     }
 }

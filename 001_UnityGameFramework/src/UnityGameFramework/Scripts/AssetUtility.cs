@@ -4,7 +4,7 @@ namespace UnityGameFramework.Scripts;
 /// Managed view of a native class. Every lookup runs in the game's native runtime, and this type
 /// only marshals strings across.
 /// </summary>
-public abstract class AssetUtility : Il2CppSystem.Object
+public abstract partial class AssetUtility : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Each field holds the native method handle resolved once in the static constructor. Wrappers

@@ -6,6 +6,7 @@ using UnityEngine;
 using UnityGameFramework.Runtime;
 using cfg.card;
 using cfg.entity;
+using Game = UnityGameFramework.Scripts.GameEntry;
 
 namespace UnityGameFramework.Scripts
 {
@@ -445,9 +446,9 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         ///  只有修改的时候才会增加
         /// </summary>
-        public void AddArmor(int armorAdd)
+        public bool AddArmor(int armorAdd)
         {
-            if (armorAdd == 0) return;
+            if (armorAdd == 0) return false;
             var oldArmor = Armor;
             this.Armor += armorAdd;
             // Armor is floored at 0. The owner's armor-gain handling runs only for positive
@@ -456,6 +457,7 @@ namespace UnityGameFramework.Scripts
             OnArmorNumCallback?.Invoke(oldArmor, Armor, armorAdd > 0);
             if (armorAdd > 0)
                 this.OwnerEntityLogic.ProcessReceiveArmorBuffAddEvent(armorAdd);
+            return true;
         }
 
         public void DecArmor(int armorAdd)

@@ -10,10 +10,12 @@ using cfg.skill;
 using cfg.task;
 using TMPro;
 using cfg;
+using GameFramework;
+using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts
 {
-    public class BaseCardEntityLogic : BaseEntityLogic
+    public partial class BaseCardEntityLogic : BaseEntityLogic
     {
         public CardBagEntityLogic cardBagEntityLogic;
         public Transform hpTF;
@@ -257,12 +259,12 @@ namespace UnityGameFramework.Scripts
             {
                 if(CardBagMgr.Instance && !CardBagMgr.Instance.processingData)
                 {
-                    baseCardEntityData.CardData.OnArmorNumCallback();
+                    baseCardEntityData.CardData.RefreshArmorNum();
                 }
             }
             else
             {
-                baseCardEntityData.CardData.OnArmorNumCallback();
+                baseCardEntityData.CardData.RefreshArmorNum();
             }
             
             if(vfx)
@@ -643,10 +645,10 @@ namespace UnityGameFramework.Scripts
                                 num = GameEntry.Global.curEquipmentNum;
                                 break;
                             // Monster conditions are checked against curResourceNum.
-                            case cfg.entity.CardType.Monster:
+                            case cfg.entity.CardType.EnemyMonster:
                                 num = GameEntry.Global.curResourceNum;
                                 break;
-                            case cfg.entity.CardType.Blueprint:
+                            case cfg.entity.CardType.Blueprints:
                                 num = GameEntry.Global.curBlueprintNum;
                                 break;
 

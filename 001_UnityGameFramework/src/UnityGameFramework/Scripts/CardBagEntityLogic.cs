@@ -14,7 +14,7 @@ using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts
 {
-    public class CardBagEntityLogic : EntityLogicWithData
+    public partial class CardBagEntityLogic : EntityLogicWithData
     {
         public BoxCollider boxCollider;
         public float spaceX = 0.35f;

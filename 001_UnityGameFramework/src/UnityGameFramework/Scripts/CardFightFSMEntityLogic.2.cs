@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityGameFramework.Scripts;
 
-public partial class CardFightFSMEntityLogic : BaseCardEntityLogic
+public unsafe partial class CardFightFSMEntityLogic : BaseCardEntityLogic
 {
     public void ResetIncreaseNum()
     {

@@ -5,6 +5,7 @@ using GameFramework.Fsm;
 using GameFramework.Event;
 using UnityGameFramework.Runtime;
 using GameFramework;
+using ImpactHeroUnit = UnityGameFramework.Scripts.CardFightFSMEntityLogic;
 
 namespace UnityGameFramework.Scripts
 {
@@ -47,7 +48,7 @@ namespace UnityGameFramework.Scripts
             for (int i = 0; i < effectIconControlList.Length; i++)
             {
                 var impactType = (cfg.skill.ImpactBuffType) i;
-                effectIconControlList[i].schedule.value = impactType2NumMap.TryGetValue(impactType, out int value) ? value : 0;
+                effectIconControlList[i].InitEffectIcon(impactType, impactType2NumMap.TryGetValue(impactType, out int value) ? value : 0);
             }
         }
     }

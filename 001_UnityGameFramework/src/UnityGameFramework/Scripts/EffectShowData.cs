@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using AppEntry = UnityGameFramework.Scripts.GameEntry;
 
 namespace UnityGameFramework.Scripts
 {

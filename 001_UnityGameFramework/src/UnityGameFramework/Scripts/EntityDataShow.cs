@@ -5,6 +5,7 @@ using Cysharp.Threading.Tasks;
 using GameFramework;
 using UnityEngine;
 using UnityGameFramework.Runtime;
+using EntityWithStateMachine = UnityGameFramework.Runtime.Entity;
 
 #endregion
 
@@ -16,7 +17,7 @@ namespace UnityGameFramework.Scripts;
 ///     之后打开: 会在对应的 UI 层级尝试找到该界面 gameObject 并打开
 ///     关闭对象: 会关闭对应的界面
 /// </summary>
-public class EntityDataShow
+public partial class EntityDataShow : Il2CppSystem.Object
 {
     /// <summary>
     /// Bit flags, so Loading, Close and Hide can be combined in one byte.

@@ -6,7 +6,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// Plain holder of one fighter's combat stats; no range or sign checks on either value.
     /// </summary>
-    public class FighterInfo
+    public partial class FighterInfo
     {
         public int Health { get; set; }
         

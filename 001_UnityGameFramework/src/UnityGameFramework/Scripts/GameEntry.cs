@@ -4,7 +4,7 @@ namespace UnityGameFramework.Scripts
     /// Static access point for the framework's components and the game's own managers. Every
     /// property has a private setter; Start fills them, so reading one earlier gives null.
     /// </summary>
-    public class GameEntry : UnityEngine.MonoBehaviour
+    public partial class GameEntry : UnityEngine.MonoBehaviour
     {
         /// <summary>
         /// Static, so one instance at a time backs these properties; a second GameEntry filling
@@ -78,6 +78,11 @@ namespace UnityGameFramework.Scripts
         public static UIInstanceMgrComponent UIInstanceMgr { get; private set; }
 
         /// <summary>
+        /// The game's global run state: card counts by kind, rewards, talents and luck.
+        /// </summary>
+        public static GlobalComponent Global { get; private set; }
+
+        /// <summary>
         /// Fills the properties from UGF's component registry, which every component joined in its Awake.
         /// </summary>
         private void Start()
@@ -110,6 +115,7 @@ namespace UnityGameFramework.Scripts
             AchievementMgr = UnityGameFramework.Runtime.GameEntry.GetComponent<AchievementMgrComponent>();
             CameraAction = UnityGameFramework.Runtime.GameEntry.GetComponent<CameraActionComponent>();
             UIInstanceMgr = UnityGameFramework.Runtime.GameEntry.GetComponent<UIInstanceMgrComponent>();
+            Global = UnityGameFramework.Runtime.GameEntry.GetComponent<GlobalComponent>();
         }
     }
 }

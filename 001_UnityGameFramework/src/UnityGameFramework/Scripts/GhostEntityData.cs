@@ -6,7 +6,7 @@ namespace UnityGameFramework.Scripts
 	/// Fight state-machine data tied to a non-player card; callers can read NpcCardId but never set
 	/// it.
 	/// </summary>
-	public class GhostEntityData : CardFightFSMEntityData
+	public partial class GhostEntityData : CardFightFSMEntityData
 	{
 		public int NpcCardId { get; private set; }
 

@@ -8,7 +8,7 @@ namespace UnityGameFramework.Scripts
     /// Managed proxy for a native object. Field reads, writes and method calls all go through the
     /// native pointer this instance wraps, so no state is kept on the managed side.
     /// </summary>
-    public class EffectIconControl : MonoBehaviour
+    public partial class EffectIconControl : MonoBehaviour
     {
         private static readonly nint NativeFieldInfoPtr_showIcon;
         private static readonly nint NativeFieldInfoPtr_showNum;

@@ -136,7 +136,24 @@ namespace cfg.entity
         /// 998 and 999 sit apart from every block above.
         /// </summary>
         Functions = 998,
-        Special = 999
+        Special = 999,
+        /// <summary>
+        /// Land, hero and item kinds that the fights' damage-type rewards count, from 1000 on.
+        /// </summary>
+        Village = 1000,
+        Grassland,
+        Swamp,
+        Cave,
+        Hero,
+        Equip,
+        Resource,
+        Consumable,
+        Equipment,
+        Card,
+        Sword,
+        Scroll,
+        Assassin,
+        Grass
     }
 
     /// <summary>
