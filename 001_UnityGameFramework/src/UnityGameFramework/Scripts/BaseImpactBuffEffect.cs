@@ -52,6 +52,21 @@ public class BaseImpactBuffEffect : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	/// <summary>
+	/// Applies the buff to target (isBuffApplier: target is the unit that applied it). The native
+	/// method is abstract, so it is resolved on the object's runtime class.
+	/// </summary>
+	public unsafe virtual void Execute(CardFightFSMEntityLogic target, bool isBuffApplier)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(target);
+		*(nint*)((nuint)(nint)ptr + (nuint)1u * (nuint)sizeof(nint)) = (nint)(&isBuffApplier);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_Void_CardFightFSMEntityLogic_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual void Clear()

@@ -60,8 +60,8 @@ public class BuffData : Object
 			{
 			case "Lancelot":
 			{
-				int num = NSSingleton<NSCardFightRMSystem>.Instance.pZombieCoreInformation.Light.Item1;
-				NSCardFightRMSystem instance = NSSingleton<NSCardFightRMSystem>.Instance;
+				int num = Singleton<NSCardFightRMSystem>.Instance.pZombieCoreInformation.Light.Item1;
+				NSCardFightRMSystem instance = Singleton<NSCardFightRMSystem>.Instance;
 				// A null instance or a null Result both count as false, giving DataNum 0 rather
 				// than throwing.
 				bool? flag = instance?.pZombieCoreInformation.Light.LightFlag.Result(num, instance.pZombieCoreInformation.Light.Item2);
@@ -77,8 +77,8 @@ public class BuffData : Object
 			}
 			case "Tristan":
 			{
-				int num2 = NSSingleton<NSCardFightRMSystem>.Instance.pZombieCoreInformation.Liveness.Item1;
-				NSCardFightRMSystem instance2 = NSSingleton<NSCardFightRMSystem>.Instance;
+				int num2 = Singleton<NSCardFightRMSystem>.Instance.pZombieCoreInformation.Liveness.Item1;
+				NSCardFightRMSystem instance2 = Singleton<NSCardFightRMSystem>.Instance;
 				bool? flag2 = instance2?.pZombieCoreInformation.Liveness.livenssFlag.Result(num2, instance2.pZombieCoreInformation.Liveness.Item2);
 				if (flag2 != null && flag2.GetValueOrDefault())
 				{
@@ -92,8 +92,8 @@ public class BuffData : Object
 			}
 			case "Morgan":
 			{
-				int num3 = NSSingleton<NSCardFightRMSystem>.Instance.pZombieCoreInformation.Recovery.Item1;
-				NSCardFightRMSystem instance3 = NSSingleton<NSCardFightRMSystem>.Instance;
+				int num3 = Singleton<NSCardFightRMSystem>.Instance.pZombieCoreInformation.Recovery.Item1;
+				NSCardFightRMSystem instance3 = Singleton<NSCardFightRMSystem>.Instance;
 				bool? flag3 = instance3?.pZombieCoreInformation.Recovery.RecoveryFlag.Result(num3, instance3.pZombieCoreInformation.Recovery.Item2);
 				if (flag3 != null && flag3.GetValueOrDefault())
 				{

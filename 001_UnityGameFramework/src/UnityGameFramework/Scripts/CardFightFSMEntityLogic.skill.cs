@@ -1,4 +1,4 @@
-// Piece of CardFightFSMEntityLogic: members the skill selectors call, written from its callers.
+// Piece of CardFightFSMEntityLogic: members the skill selectors and BuffData call, written from their callers.
 using System.Collections.Generic;
 using cfg.skill;
 
@@ -6,6 +6,11 @@ namespace UnityGameFramework.Scripts
 {
     public partial class CardFightFSMEntityLogic
     {
+        /// <summary>
+        /// This card's fixed identity (its player key), read by BuffData.
+        /// </summary>
+        public CardFixInfo cardFixInfo = new CardFixInfo();
+
         /// <summary>
         /// This fighter's enemies in its conflict, as a new list (empty outside a conflict).
         /// </summary>

@@ -7,7 +7,7 @@ using cfg.skill;
 
 namespace cfg.skill { 
 
-public sealed class BuffInfo :  Bright.Config.BeanBase  
+public sealed partial class BuffInfo :  Bright.Config.BeanBase  
 {
    public BuffInfo(System.IntPtr pointer) : base(pointer) { }
    public unsafe int _Id_k__BackingField
