@@ -18,6 +18,19 @@ namespace UnityEngine
 
         public new string name { get => gameObject?.name; set { if (gameObject != null) gameObject.name = value; } }
 
+        /// <summary>Calls the parameterless method of that name on every script of this game object; with RequireReceiver, none having it is an error (logged).</summary>
+        public void SendMessage(string methodName, SendMessageOptions options = SendMessageOptions.RequireReceiver)
+        {
+            if (gameObject == null) return;
+            bool received = false;
+            foreach (Component component in gameObject.Components.ToArray())
+            {
+                if (component is not MonoBehaviour behaviour) continue;
+                if (EngineLoop.HasMessage(behaviour, methodName)) { EngineLoop.Message(behaviour, methodName); received = true; }
+            }
+            if (!received && options == SendMessageOptions.RequireReceiver) Debug.LogError($"SendMessage {methodName} has no receiver!");
+        }
+
         public T GetComponent<T>() => gameObject == null ? default : gameObject.GetComponent<T>();
 
         /// <summary>This object's component, else the first one found depth-first among its active children.</summary>

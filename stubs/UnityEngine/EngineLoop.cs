@@ -53,6 +53,14 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>True when the component has a parameterless method of that name (what Message would call).</summary>
+        public static bool HasMessage(MonoBehaviour behaviour, string name)
+        {
+            for (Type type = behaviour.GetType(); type != null && type != typeof(MonoBehaviour); type = type.BaseType)
+                if (type.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null) != null) return true;
+            return false;
+        }
+
         // Coroutines (MonoBehaviour.StartCoroutine): run to the first yield at once, then one step a frame after
         // Update on the owner's frames; a WaitForSeconds holds the routine until that much scaled time has passed.
         private sealed class Routine { public MonoBehaviour Owner; public System.Collections.IEnumerator Body; public Coroutine Handle; public float WaitUntil; public int StartFrame; }
@@ -68,6 +76,8 @@ namespace UnityEngine
         }
 
         public static void StopCoroutine(Coroutine handle) => routines.RemoveAll(routine => routine.Handle == handle);
+
+        public static void StopAllCoroutines(MonoBehaviour owner) => routines.RemoveAll(routine => routine.Owner == owner);
 
         private static void Step(Routine routine)
         {

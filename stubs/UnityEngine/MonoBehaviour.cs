@@ -15,5 +15,7 @@ namespace UnityEngine
         public Coroutine StartCoroutine(System.Collections.IEnumerator routine) => EngineLoop.StartCoroutine(this, routine);
 
         public void StopCoroutine(Coroutine routine) => EngineLoop.StopCoroutine(routine);
+
+        public void StopAllCoroutines() => EngineLoop.StopAllCoroutines(this);
     }
 }

@@ -10,6 +10,11 @@ namespace UnityGameFramework.Scripts
 	/// </summary>
 	public class BaseSkillAction : Il2CppSystem.Object
 	{
+		/// <summary>
+		/// The skill this action shows, set when CardSkillSystem puts the action in its slot.
+		/// </summary>
+		public SkillData skillData;
+
 		private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_ShowActionTime_Public_Abstract_Virtual_New_Single_SkillData_0;

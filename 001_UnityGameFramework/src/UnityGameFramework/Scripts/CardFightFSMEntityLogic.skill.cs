@@ -12,6 +12,74 @@ namespace UnityGameFramework.Scripts
         public CardFixInfo cardFixInfo = new CardFixInfo();
 
         /// <summary>
+        /// What this card is doing when a skill fires (CardSkillSystem builds message names from it).
+        /// </summary>
+        public EndEnum.ActionParam actionParam = EndEnum.ActionParam.Idle;
+
+        /// <summary>
+        /// This card's slot in its camp of the conflict (0 outside a conflict).
+        /// </summary>
+        public int uiFightArrayPos
+        {
+            get
+            {
+                Conflict conflict = MyConflict;
+                return conflict == null ? 0 : conflict.GetIndexByCamp(this);
+            }
+        }
+
+        /// <summary>
+        /// The side this card fights on: the attacker's side, or the defender's.
+        /// </summary>
+        public CardFightCamp attackCamp
+        {
+            get
+            {
+                Conflict conflict = MyConflict;
+                if (conflict == null)
+                {
+                    return CardFightCamp.Att;
+                }
+
+                CardFightFSMEntityLogic attacker = conflict.GetAttFighter();
+                if (attacker == null || attacker == this || conflict.IsFriend(this, attacker))
+                {
+                    return CardFightCamp.Att;
+                }
+
+                return CardFightCamp.Def;
+            }
+        }
+
+        /// <summary>
+        /// The skill ids of this card's data (empty when it has none).
+        /// </summary>
+        public List<int> skillIdList
+        {
+            get
+            {
+                List<int> idList = baseCardEntityData == null ? null : baseCardEntityData.GetSkillIdList();
+                return idList ?? new List<int>();
+            }
+        }
+
+        /// <summary>
+        /// True once the card's fight health is down to zero.
+        /// </summary>
+        public bool isDeath
+        {
+            get { return IsFightHealthZero(); }
+        }
+
+        /// <summary>
+        /// The fight attributes skills read (health ratio, card key).
+        /// </summary>
+        public FightAttr attr
+        {
+            get { return new FightAttr(this); }
+        }
+
+        /// <summary>
         /// This fighter's enemies in its conflict, as a new list (empty outside a conflict).
         /// </summary>
         public List<CardFightFSMEntityLogic> enemys

@@ -450,7 +450,7 @@ namespace UnityGameFramework.Scripts
                 {
                     var skillAction = (BaseSkillAction)value.action;
                     var skillData = skillAction.skillData;
-                    if (skillData.Trigger != TriggerType.Defense)
+                    if (skillData.SkillInfo.TriggerType != TriggerType.Defense)
                     {
                         continue;
                     }
@@ -563,7 +563,7 @@ namespace UnityGameFramework.Scripts
                     return;
                 }
                 //受伤
-                else if (triggerTiming == TriggerTiming.Injured)
+                else if (triggerTiming == TriggerTiming.DamageHit)
                 {
 
                 }

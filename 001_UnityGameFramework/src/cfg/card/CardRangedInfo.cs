@@ -4,7 +4,7 @@ namespace cfg.card
     /// This is a managed wrapper over a native IL2CPP config bean. Every public member forwards to
     /// the native method or the field memory, and no state is kept in managed fields.
     /// </summary>
-    public sealed class CardRangedInfo : Bright.Config.BeanBase
+    public sealed partial class CardRangedInfo : Bright.Config.BeanBase
     {
         private static readonly nint NativeFieldInfoPtr__Id_k__BackingField;
         private static readonly nint NativeFieldInfoPtr__Id_Ref_k__BackingField;

@@ -116,6 +116,39 @@ public enum TriggerTiming
     /// </summary>
     PoisonRemove = 22,
     
+    /// <summary>
+    /// Passive skills, fired once (CardSkillSystem.TriggerPassiveSkill).
+    /// </summary>
+    TriggerPassive = 23,
+    
+    /// <summary>
+    /// Active skills: plain, first-hand, second-hand, and on others.
+    /// </summary>
+    Active = 24,
+    
+    ActiveFirst = 25,
+    
+    ActiveBehind = 26,
+    
+    ActiveOthers = 27,
+    
+    /// <summary>
+    /// Hunting: the target is dead.
+    /// </summary>
+    IfBodyDie = 28,
+    
+    /// <summary>
+    /// The target's health is at most 20%.
+    /// </summary>
+    IfLifeBelow20 = 29,
+    
+    IfLife = 30,
+    
+    /// <summary>
+    /// A defence hit.
+    /// </summary>
+    Defense = 31,
+    
 }
 
 }

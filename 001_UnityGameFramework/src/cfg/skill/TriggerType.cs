@@ -26,6 +26,11 @@ public enum TriggerType
     /// </summary>
     Listen = 3,
     
+    /// <summary>
+    /// Skills fired by a defence hit.
+    /// </summary>
+    Defense = 4,
+    
 }
 
 }
