@@ -23,6 +23,9 @@ namespace DG.Tweening
 
         // Tweens have already reached their end here, so there is nothing left to complete.
         public static int DOComplete(this Component target, bool withCallbacks = false) => 0;
+
+        /// <summary>A punch ends where it started, so the scale is left as it is.</summary>
+        public static Tweener DOPunchScale(this Transform target, Vector3 punch, float duration, int vibrato = 10, float elasticity = 1f) => new Tweener();
     }
 
     public static class DOTweenModuleSprite

@@ -7,6 +7,10 @@ namespace DG.Tweening
 
         public static T SetDelay<T>(this T t, float delay) where T : Tween => t;
 
+        public static T SetUpdate<T>(this T t, bool isIndependentUpdate) where T : Tween => t;
+
+        public static T SetAutoKill<T>(this T t, bool autoKillOnCompletion) where T : Tween => t;
+
         public static T OnComplete<T>(this T t, System.Action action) where T : Tween { action?.Invoke(); return t; }
     }
 }

@@ -49,6 +49,19 @@ namespace UnityEngine
 
         public float magnitude => (float)Math.Sqrt(x * x + y * y + z * z);
 
+        /// <summary>Equal when closer than 1e-5, as Unity compares vectors.</summary>
+        public static bool operator ==(Vector3 a, Vector3 b)
+        {
+            float dx = a.x - b.x, dy = a.y - b.y, dz = a.z - b.z;
+            return dx * dx + dy * dy + dz * dz < 9.99999944E-11f;
+        }
+
+        public static bool operator !=(Vector3 a, Vector3 b) => !(a == b);
+
+        public override bool Equals(object other) => other is Vector3 v && x.Equals(v.x) && y.Equals(v.y) && z.Equals(v.z);
+
+        public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2);
+
         /// <summary>The vector scaled to length 1; zero when it is too short to scale, as Unity.</summary>
         public Vector3 normalized
         {

@@ -36,6 +36,8 @@ namespace UnityGameFramework.Runtime
 
         public bool Visible { get; set; }
 
+        public Transform CachedTransform => transform;
+
         public virtual void OnHide(bool isShutdown, Il2CppSystem.Object userData) { }
 
         public virtual void OnUpdate(float elapseSeconds, float realElapseSeconds) { }

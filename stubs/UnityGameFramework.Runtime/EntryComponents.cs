@@ -32,6 +32,13 @@ namespace UnityGameFramework.Runtime
         public DataNodeComponent(IntPtr pointer) : base(pointer) { }
 
         public DataNodeComponent() { }
+
+        private readonly System.Collections.Generic.Dictionary<string, GameFramework.Variable> m_Data = new System.Collections.Generic.Dictionary<string, GameFramework.Variable>();
+
+        /// <summary>The data kept at the path; null when none was set.</summary>
+        public T GetData<T>(string path) where T : GameFramework.Variable => m_Data.TryGetValue(path, out var data) ? data as T : null;
+
+        public void SetData<T>(string path, T data) where T : GameFramework.Variable => m_Data[path] = data;
     }
 
     public class DataTableComponent : GameFrameworkComponent

@@ -142,5 +142,43 @@ namespace UnityGameFramework.Scripts
         {
             return Vector3.zero;
         }
+
+        /// <summary>
+        /// True when the card is the local player's.
+        /// </summary>
+        public bool isMy;
+
+        /// <summary>
+        /// True while the card is picked up by the player.
+        /// </summary>
+        public bool isSelect;
+
+        /// <summary>
+        /// The bag the card lies in; null when it lies in none.
+        /// </summary>
+        public CardBagEntityLogic FoundCardBagEntityLogic { get; set; }
+
+        /// <summary>
+        /// The fight logic of the card; null while it does not fight.
+        /// </summary>
+        public CardFightFSMEntityLogic FoundCardFightFSMEntityLogic { get; set; }
+
+        /// <summary>
+        /// The card's saved record.
+        /// </summary>
+        public ArchivePOD ArchivePOD { get; set; } = new ArchivePOD();
+
+        /// <summary>
+        /// The card's view on the board.
+        /// </summary>
+        public BoardCardView boardCardView = new BoardCardView();
+
+        /// <summary>
+        /// Shows the name of the player the card belongs to.
+        /// </summary>
+        public void SetChangeUserName(string userName)
+        {
+            boardCardView.cardViewHead.userName = userName;
+        }
     }
 }

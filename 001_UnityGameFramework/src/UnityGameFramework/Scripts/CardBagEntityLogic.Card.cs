@@ -1,5 +1,6 @@
 // Members of CardBagEntityLogic that BaseCardEntityLogic calls but no file held, written from their callers.
 using System;
+using System.Collections.Generic;
 
 namespace UnityGameFramework.Scripts
 {
@@ -9,5 +10,25 @@ namespace UnityGameFramework.Scripts
         /// Run when a card of the bag starts its repair.
         /// </summary>
         public Action RepairStartCallback;
+
+        /// <summary>
+        /// The cards among the entities of the bag, in bag order.
+        /// </summary>
+        public List<BaseCardEntityLogic> GetAllBaseCardEntityLogic()
+        {
+            var result = new List<BaseCardEntityLogic>();
+            if (baseEntityLogicBagList == null)
+            {
+                return result;
+            }
+            foreach (var baseEntityLogic in baseEntityLogicBagList)
+            {
+                if (baseEntityLogic is BaseCardEntityLogic baseCardEntityLogic)
+                {
+                    result.Add(baseCardEntityLogic);
+                }
+            }
+            return result;
+        }
     }
 }

@@ -185,7 +185,7 @@ namespace UnityGameFramework.Scripts
                         var endValue = Vector3.right * baseEntityLogic.IndexLayer * spaceX;
                         // When the table Forward is up, cards stack downward instead of rightward.
                         // Non-card entries always go left.
-                        if (UnityGameFramework.Runtime.GameEntry.Data.GetData<VarVector3>("Forward").Value == Vector3.up)
+                        if (GameEntry.DataNode.GetData<VarVector3>("Forward").Value == Vector3.up)
                         {
                             endValue = Vector3.down * baseEntityLogic.IndexLayer * spaceX;
                         }
@@ -213,7 +213,7 @@ namespace UnityGameFramework.Scripts
                     // The direction here is the Forward vector itself, shifted by index slots. For
                     // example, IndexLayer 1, index 2, Forward (1,0,0) and spaceX 0.35 give (1.05,
                     // 0, 0).
-                    var endValue =(baseEntityLogic.IndexLayer + index) * UnityGameFramework.Runtime.GameEntry.Data.GetData<VarVector3>("Forward").Value *
+                    var endValue =(baseEntityLogic.IndexLayer + index) * GameEntry.DataNode.GetData<VarVector3>("Forward").Value *
                                   spaceX;
 
                     if (baseEntityLogic.CachedTransform.localPosition != endValue)

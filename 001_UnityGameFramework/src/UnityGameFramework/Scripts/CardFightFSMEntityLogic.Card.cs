@@ -90,5 +90,40 @@ namespace UnityGameFramework.Scripts
         {
             fightCardDataList.Remove(cardData);
         }
+
+        /// <summary>
+        /// True while the card shows its front.
+        /// </summary>
+        public bool isFlip;
+
+        /// <summary>
+        /// Turns the card to its front (true) or its back (false).
+        /// </summary>
+        public void SetFlip(bool flip)
+        {
+            isFlip = flip;
+        }
+
+        /// <summary>
+        /// Takes the card out of the bag it lies in.
+        /// </summary>
+        public void RemoveBagEntity()
+        {
+            var bag = FoundCardBagEntityLogic;
+            if (bag != null && bag.baseEntityLogicBagList != null)
+            {
+                bag.baseEntityLogicBagList.Remove(this);
+            }
+            FoundCardBagEntityLogic = null;
+        }
+
+        /// <summary>
+        /// Clears the card's place in a bag once it has left it.
+        /// </summary>
+        public void ReSetBagView()
+        {
+            IndexLayer = 0;
+            SetCurrentUsePos(UnityEngine.Vector3.zero);
+        }
     }
 }
