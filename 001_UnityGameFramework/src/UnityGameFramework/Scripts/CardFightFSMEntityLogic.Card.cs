@@ -125,5 +125,10 @@ namespace UnityGameFramework.Scripts
             IndexLayer = 0;
             SetCurrentUsePos(UnityEngine.Vector3.zero);
         }
+
+        /// <summary>
+        /// The fight logic's own transform.
+        /// </summary>
+        public Transform myTransform => CachedTransform;
     }
 }

@@ -12,7 +12,7 @@ namespace UnityGameFramework.Scripts {
         /// </summary>
         public async UniTask ShowReviveBuff(CancellationTokenSource cts) {
 
-            EntityLogicWithData signLogic = await GlobalManager.Instance.EntityManager.ShowSkillFlagAsync(2025, cts.Token, myTransform.position, Quaternion.identity, this);
+            EntityLogicWithData signLogic = await GameEntry.Entity.ShowSkillFlagAsync(2025, cts.Token, myTransform.position, Quaternion.identity, this);
         }
 
         private async UniTask AttackStartImpactIncreasePoison(CancellationTokenSource cts) {
@@ -34,7 +34,7 @@ namespace UnityGameFramework.Scripts {
 
             await UniTask.WaitForSeconds((float)Core.Utility.Random.Next(1, 3));
             for (int i = 0; i < num; i++) {
-                GlobalManager.Instance.UIManager.ShowChatBoxSync("effect-2050 播放飞行动画");
+                GameEntry.UI.ShowChatBoxSync("effect-2050 播放飞行动画");
                 await UniTask.WaitForSeconds((float)Core.Utility.Random.Next(1, 3));
             }
         }

@@ -1,5 +1,7 @@
 // Missing members of the project on the entity component (ids, actors, effects and the card grid's group), written from the card code that calls them.
 using System;
+using System.Threading;
+using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 
@@ -16,6 +18,11 @@ namespace UnityGameFramework.Scripts
         /// The entity group buff effects are shown in.
         /// </summary>
         public const string EffectGroupName = "Effect";
+
+        /// <summary>
+        /// The entity group skill flags are shown in.
+        /// </summary>
+        public const string SkillFlagGroupName = "SkillFlag";
 
         private static int s_SerialId;
 
@@ -89,6 +96,34 @@ namespace UnityGameFramework.Scripts
                 onShow?.Invoke(entity);
             }
             return entity;
+        }
+
+        /// <summary>
+        /// Shows the flag of a skill (the entity of the flag config id) at the position and
+        /// rotation, attached to the owner when it is shown; returns the flag's logic.
+        /// </summary>
+        public static UniTask<EntityLogicWithData> ShowSkillFlagAsync(this EntityComponent entityComponent, int flagId, CancellationToken cancellationToken, Vector3 position, Quaternion rotation, EntityLogic owner)
+        {
+            cancellationToken.ThrowIfCancellationRequested();
+            if (!entityComponent.HasEntityGroup(SkillFlagGroupName))
+            {
+                entityComponent.AddEntityGroup(SkillFlagGroupName, 60f, 16, 60f, 0);
+            }
+            int entityId = entityComponent.GenerateSerialId();
+            entityComponent.ShowEntity(entityId, typeof(EntityLogicWithData), "SkillFlag_" + flagId, SkillFlagGroupName, 0, null);
+            Entity entity = entityComponent.GetEntity(entityId);
+            if (entity == null)
+            {
+                return new UniTask<EntityLogicWithData>((EntityLogicWithData)null);
+            }
+            entity.transform.position = position;
+            entity.transform.rotation = rotation;
+            Entity ownerEntity = owner != null ? owner.Entity : null;
+            if (ownerEntity != null && entityComponent.HasEntity(ownerEntity.Id))
+            {
+                entityComponent.AttachEntity(entityId, ownerEntity.Id);
+            }
+            return new UniTask<EntityLogicWithData>(entity.Logic as EntityLogicWithData);
         }
 
         /// <summary>

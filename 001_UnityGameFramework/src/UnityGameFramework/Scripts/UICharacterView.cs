@@ -72,5 +72,18 @@ namespace UnityGameFramework.Scripts
             /// </summary>
             public UIOverlayManager Overlay => UIOverlayManager.Instance;
         }
+
+        /// <summary>
+        /// Texts shown in the chat box, in order.
+        /// </summary>
+        public static readonly List<string> chatBoxTexts = new List<string>();
+
+        /// <summary>
+        /// Shows the text in the chat box at once.
+        /// </summary>
+        public static void ShowChatBoxSync(this UIComponent uiComponent, string text)
+        {
+            chatBoxTexts.Add(text);
+        }
     }
 }
