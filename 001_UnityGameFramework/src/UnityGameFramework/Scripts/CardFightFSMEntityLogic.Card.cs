@@ -1,5 +1,6 @@
 // Members of CardFightFSMEntityLogic that BaseCardEntityLogic calls but no piece held, written from their callers (plain state kept on the wrapper).
 using System.Collections.Generic;
+using DG.Tweening;
 using UnityEngine;
 
 namespace UnityGameFramework.Scripts
@@ -130,5 +131,52 @@ namespace UnityGameFramework.Scripts
         /// The fight logic's own transform.
         /// </summary>
         public Transform myTransform => CachedTransform;
+
+        /// <summary>
+        /// The fight state machine; it starts idle.
+        /// </summary>
+        public CardFightFsm m_FsmFight = new CardFightFsm();
+
+        /// <summary>
+        /// The fight the logic takes part in now.
+        /// </summary>
+        public FightData FightData { get; set; }
+
+        /// <summary>
+        /// True when the fighter is on the local player's side.
+        /// </summary>
+        public bool IsSelfFriend;
+
+        /// <summary>
+        /// The picture of the fighting card.
+        /// </summary>
+        public Sprite cardSprite;
+
+        /// <summary>
+        /// The fighting card as fights read it; null while the logic has no card data.
+        /// </summary>
+        public FightCard Card => baseCardEntityData != null ? new FightCard { BasicAttack = GetAttack(), Sprite = cardSprite } : null;
+
+        /// <summary>
+        /// The kinds of buff effects shown so far, in order.
+        /// </summary>
+        public readonly List<ECardBuffEffectShowType> shownBuffEffectTypes = new List<ECardBuffEffectShowType>();
+
+        /// <summary>
+        /// Shows the effects of the card's buffs that play at the given moment.
+        /// </summary>
+        public void ShowCardBuffListEffect(ECardBuffEffectShowType showType)
+        {
+            shownBuffEffectTypes.Add(showType);
+        }
+
+        /// <summary>
+        /// Shakes the target as it is hit; the shake ends where it started.
+        /// </summary>
+        public void UnderAttackMoveEffectShow(CardFightFSMEntityLogic target, FightData fightData)
+        {
+            target.FightData = fightData;
+            target.CachedTransform.DOPunchScale(new Vector3(0.1f, 0.1f, 0f), 0.2f);
+        }
     }
 }

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 namespace UnityGameFramework.Scripts
 {
-	public class FightData : Il2CppSystem.Object
+	public partial class FightData : Il2CppSystem.Object
 	{
 		public unsafe FightData.AttackTypeEnum AttackType
 		{

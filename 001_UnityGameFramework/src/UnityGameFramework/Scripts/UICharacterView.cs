@@ -73,6 +73,21 @@ namespace UnityGameFramework.Scripts
             public UIOverlayManager Overlay => UIOverlayManager.Instance;
         }
 
+        private static readonly Dictionary<System.Type, object> windows = new Dictionary<System.Type, object>();
+
+        /// <summary>
+        /// The window of type T, made at first use.
+        /// </summary>
+        public static T GetWindow<T>(this UIComponent uiComponent) where T : class, new()
+        {
+            if (!windows.TryGetValue(typeof(T), out object window))
+            {
+                window = new T();
+                windows.Add(typeof(T), window);
+            }
+            return (T)window;
+        }
+
         /// <summary>
         /// Texts shown in the chat box, in order.
         /// </summary>
