@@ -19,7 +19,24 @@ namespace UnityEngine
 
         public float fieldOfView { get; set; } = 60f;
 
-        /// <summary>No screen exists here: a world point is taken as its own screen point.</summary>
-        public Vector3 WorldToScreenPoint(Vector3 position) => position;
+        /// <summary>
+        /// The screen point of a world position, for a camera looking along +z with no rotation:
+        /// x and y in pixels by the field of view and the screen's aspect, z the depth in front of
+        /// the camera. A point at the camera's depth lands on the screen's centre.
+        /// </summary>
+        public Vector3 WorldToScreenPoint(Vector3 position)
+        {
+            Vector3 origin = transform != null ? transform.position : Vector3.zero;
+            float depth = position.z - origin.z;
+            if (Math.Abs(depth) < 1E-06f)
+            {
+                return new Vector3(Screen.width * 0.5f, Screen.height * 0.5f, depth);
+            }
+            float tanHalf = (float)Math.Tan(fieldOfView * 0.5f * Math.PI / 180.0);
+            float aspect = (float)Screen.width / Screen.height;
+            float nx = (position.x - origin.x) / (depth * tanHalf * aspect);
+            float ny = (position.y - origin.y) / (depth * tanHalf);
+            return new Vector3((nx + 1f) * 0.5f * Screen.width, (ny + 1f) * 0.5f * Screen.height, depth);
+        }
     }
 }
