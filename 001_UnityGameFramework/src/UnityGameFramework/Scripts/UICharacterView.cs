@@ -72,5 +72,33 @@ namespace UnityGameFramework.Scripts
             /// </summary>
             public UIOverlayManager Overlay => UIOverlayManager.Instance;
         }
+
+        private static readonly Dictionary<System.Type, object> windows = new Dictionary<System.Type, object>();
+
+        /// <summary>
+        /// The window of type T, made at first use.
+        /// </summary>
+        public static T GetWindow<T>(this UIComponent uiComponent) where T : class, new()
+        {
+            if (!windows.TryGetValue(typeof(T), out object window))
+            {
+                window = new T();
+                windows.Add(typeof(T), window);
+            }
+            return (T)window;
+        }
+
+        /// <summary>
+        /// Texts shown in the chat box, in order.
+        /// </summary>
+        public static readonly List<string> chatBoxTexts = new List<string>();
+
+        /// <summary>
+        /// Shows the text in the chat box at once.
+        /// </summary>
+        public static void ShowChatBoxSync(this UIComponent uiComponent, string text)
+        {
+            chatBoxTexts.Add(text);
+        }
     }
 }
