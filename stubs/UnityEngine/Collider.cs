@@ -11,6 +11,9 @@ namespace UnityEngine
         public Collider(IntPtr pointer) : base(pointer) { }
 
         public Collider() { }
+
+        /// <summary>An enabled collider takes part in collisions and overlap queries.</summary>
+        public bool enabled { get; set; } = true;
     }
 
     public class BoxCollider : Collider

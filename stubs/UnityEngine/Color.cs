@@ -8,6 +8,10 @@ namespace UnityEngine
         public float b;
         public float a;
 
+        public static Color white => new Color(1f, 1f, 1f, 1f);
+
+        public static Color gray => new Color(0.5f, 0.5f, 0.5f, 1f);
+
         public Color(float r, float g, float b, float a)
         {
             this.r = r;

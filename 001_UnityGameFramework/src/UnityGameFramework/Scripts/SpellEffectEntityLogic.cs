@@ -133,7 +133,7 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         private bool CanSpellByConds(BaseEntityLogic tarLogic)
         {
-            var conds = spellInfo.ConditionId;
+            var conds = spellInfo.Conds;
             for (int i = 0; i < conds.Count; i++)
             {
                 var condId = conds[i];
@@ -149,7 +149,7 @@ namespace UnityGameFramework.Scripts
         {
             if (!CanSpellByConds(tarLogic)) return false;
 
-            var infos = spellEntityLogic.spellInfo.SpellStrs;
+            var infos = spellEntityLogic.spellInfo.Impact;
 
             // This returns as soon as one effect is built. If the type matches no case, every pass
             // builds nothing, and the method returns false. An empty SpellStrs also gives false.
