@@ -15,6 +15,16 @@ namespace UnityGameFramework.Scripts
     /// </summary>
     public class BaseImpactSpell : Il2CppSystem.Object
     {
+        /// <summary>
+        /// The zone entity this impact works on (zone spells), set by whoever places the spell.
+        /// </summary>
+        public BaseEntityLogic ZoneLogic { get; set; }
+
+        /// <summary>
+        /// The entity this impact is aimed at (targeted spells), set by whoever aims the spell.
+        /// </summary>
+        public BaseEntityLogic TargetEntityLogic { get; set; }
+
         public unsafe float flyInterval {
             get {
                 // Field offset is looked up from the native field info on each access, so the

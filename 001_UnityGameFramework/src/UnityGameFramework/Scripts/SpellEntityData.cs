@@ -12,7 +12,7 @@ namespace UnityGameFramework.Scripts;
 /// Wraps a native SpellEntityData. It adds only constructors, and every other member comes from
 /// BaseEntityData.
 /// </summary>
-public class SpellEntityData : BaseEntityData
+public partial class SpellEntityData : BaseEntityData
 {
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -16,5 +16,13 @@ namespace UnityGameFramework.Scripts
         SpellEffectEntityLogic spellEffectEntityLogic;
     
         public cfg.spell.SpellInfo spellInfo;
+
+        /// <summary>
+        /// The data this spell was shown with, as SpellEntityData (null when it has none).
+        /// </summary>
+        public SpellEntityData SpellEntityData
+        {
+            get { return m_EntityData == null ? null : m_EntityData.TryCast<SpellEntityData>(); }
+        }
 }
 }
