@@ -11,7 +11,7 @@ namespace UnityGameFramework.Scripts;
 /// <summary>
 /// Shared native base for impact effects: an impact type plus a list of float arguments.
 /// </summary>
-public class BaseImpactEffect : Il2CppSystem.Object
+public partial class BaseImpactEffect : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_impactType;
 

@@ -29,6 +29,18 @@ namespace UnityGameFramework.Scripts
         }
 
         /// <summary>
+        /// The unit the skill is aimed at: the first of its apply targets (null when none).
+        /// </summary>
+        public CardFightFSMEntityLogic target
+        {
+            get
+            {
+                Il2CppSystem.Collections.Generic.List<CardFightFSMEntityLogic> targets = ApplyTargets;
+                return targets == null || targets.Count == 0 ? null : targets[0];
+            }
+        }
+
+        /// <summary>
         /// Sets the use count back to zero.
         /// </summary>
         public void ResetUseCount()
