@@ -1,9 +1,21 @@
-// Piece of BaseImpactEffect: the start skill, success flag and impact logic that the counting impacts read, written from their callers.
+// Piece of BaseImpactEffect: the start skill, success flag, impact logic and config item that the counting and element impacts read, written from their callers.
 namespace UnityGameFramework.Scripts
 {
     public partial class BaseImpactEffect
     {
         private ImpactLogic impactLogic;
+
+        /// <summary>
+        /// The impact's config data: retainData is its first effect argument (0 when none).
+        /// </summary>
+        public ImpactItem impactItem
+        {
+            get
+            {
+                Il2CppSystem.Collections.Generic.List<float> args = effectArgs;
+                return new ImpactItem { retainData = args == null || args.Count == 0 ? 0 : (int)args[0] };
+            }
+        }
 
         /// <summary>
         /// Whether the impact took effect; counting impacts only count when it did.

@@ -12,6 +12,11 @@ namespace UnityGameFramework.Scripts
         public CardFixInfo cardFixInfo = new CardFixInfo();
 
         /// <summary>
+        /// This unit's fight data as the element impacts read it (its elements).
+        /// </summary>
+        public FightRoleData EntityData = new FightRoleData();
+
+        /// <summary>
         /// What this card is doing when a skill fires (CardSkillSystem builds message names from it).
         /// </summary>
         public EndEnum.ActionParam actionParam = EndEnum.ActionParam.Idle;

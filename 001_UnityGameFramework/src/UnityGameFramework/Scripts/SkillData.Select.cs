@@ -40,6 +40,48 @@ namespace UnityGameFramework.Scripts
             }
         }
 
+        private readonly System.Collections.Generic.Dictionary<EffectChannel, int> damageNums = new System.Collections.Generic.Dictionary<EffectChannel, int>();
+
+        /// <summary>
+        /// The number of attacks this skill makes; impacts raise or lower it.
+        /// </summary>
+        public int AttackNumber { get; set; }
+
+        /// <summary>
+        /// The units the skill acts on: its apply targets, as a new list.
+        /// </summary>
+        public System.Collections.Generic.List<CardFightFSMEntityLogic> FightRoleEntities
+        {
+            get
+            {
+                System.Collections.Generic.List<CardFightFSMEntityLogic> result = new System.Collections.Generic.List<CardFightFSMEntityLogic>();
+                Il2CppSystem.Collections.Generic.List<CardFightFSMEntityLogic> targets = ApplyTargets;
+                if (targets != null)
+                {
+                    result.AddRange(targets);
+                }
+
+                return result;
+            }
+        }
+
+        /// <summary>
+        /// Adds num (negative lowers it) to the skill's damage number of that channel.
+        /// </summary>
+        public void AddDamageNum(int num, EffectChannel channel)
+        {
+            damageNums.TryGetValue(channel, out int current);
+            damageNums[channel] = current + num;
+        }
+
+        /// <summary>
+        /// The skill's damage number of that channel (0 when never added to).
+        /// </summary>
+        public int GetDamageNum(EffectChannel channel)
+        {
+            return damageNums.TryGetValue(channel, out int num) ? num : 0;
+        }
+
         /// <summary>
         /// Sets the use count back to zero.
         /// </summary>
