@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 
 using GameEntry = UnityGameFramework.Scripts.GameEntry;
+using BaseCard = UnityGameFramework.Scripts.BaseCardEntityLogic;
 
 #endregion
 

@@ -1,5 +1,6 @@
 #region Using Directives
 
+using MonsterCard = UnityGameFramework.Scripts.CardFightFSMEntityLogic;
 
 #endregion
 

@@ -83,6 +83,45 @@ namespace UnityGameFramework.Scripts
         }
 
         /// <summary>
+        /// True when the skill is the enemy's (its owner fights on the defending side), false when
+        /// it is the local player's.
+        /// </summary>
+        public bool EnemyOrLocal
+        {
+            get
+            {
+                CardFightFSMEntityLogic owner = Owner;
+                return owner != null && owner.attackCamp == CardFightCamp.Def;
+            }
+        }
+
+        /// <summary>
+        /// The skill's amount: the first argument of its impact's first effect (0 when none).
+        /// </summary>
+        public int Param
+        {
+            get
+            {
+                cfg.skill.ImpactInfo impactInfo = ImpactInfo;
+                if (impactInfo == null || impactInfo.Effects == null || impactInfo.Effects.Count == 0 || impactInfo.Effects[0] == null)
+                {
+                    return 0;
+                }
+
+                System.Collections.Generic.List<float> args = impactInfo.Effects[0].Args;
+                return args == null || args.Count == 0 ? 0 : (int)args[0];
+            }
+        }
+
+        /// <summary>
+        /// The object the skill is aimed at: its target unit.
+        /// </summary>
+        public object TargetObj
+        {
+            get { return target; }
+        }
+
+        /// <summary>
         /// Sets the use count back to zero.
         /// </summary>
         public void ResetUseCount()
