@@ -5,6 +5,40 @@ namespace UnityGameFramework.Scripts
     {
         private ImpactLogic impactLogic;
 
+        private CardFightFSMEntityLogic master;
+
+        /// <summary>
+        /// The unit this impact works for: the one set, else its start skill's owner.
+        /// </summary>
+        public CardFightFSMEntityLogic Master
+        {
+            get { return master ?? StartSkillData?.Owner; }
+            set { master = value; }
+        }
+
+        /// <summary>
+        /// The impact's text key (which value it uses, e.g. "Hp1", "LostHp1").
+        /// </summary>
+        public string text { get; set; } = string.Empty;
+
+        /// <summary>
+        /// The impact's reference numbers: its effect arguments, as a new list.
+        /// </summary>
+        public System.Collections.Generic.List<float> referenceNumList
+        {
+            get
+            {
+                System.Collections.Generic.List<float> result = new System.Collections.Generic.List<float>();
+                Il2CppSystem.Collections.Generic.List<float> args = effectArgs;
+                if (args != null)
+                {
+                    result.AddRange(args);
+                }
+
+                return result;
+            }
+        }
+
         /// <summary>
         /// The impact's config data: retainData is its first effect argument (0 when none).
         /// </summary>

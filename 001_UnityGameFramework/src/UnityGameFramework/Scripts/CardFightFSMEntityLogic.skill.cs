@@ -81,7 +81,45 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public FightAttr attr
         {
-            get { return new FightAttr(this); }
+            get { return fightAttr ??= new FightAttr(this); }
+        }
+
+        private FightAttr fightAttr;
+
+        /// <summary>
+        /// The same attributes, as the armor impacts name them.
+        /// </summary>
+        public FightAttr Attr
+        {
+            get { return attr; }
+        }
+
+        /// <summary>
+        /// True on the attacker's side (the local team).
+        /// </summary>
+        public bool myTeam
+        {
+            get { return attackCamp == CardFightCamp.Att; }
+        }
+
+        /// <summary>
+        /// True while the unit is shown and usable.
+        /// </summary>
+        public bool IsExist()
+        {
+            return Available;
+        }
+
+        /// <summary>
+        /// Gives the unit val armor (rounded down) from an impact of master; skillProps is the
+        /// skill's config and is not read here.
+        /// </summary>
+        public void ModifyArmor(BaseImpactEffect impactEffect, CardFightFSMEntityLogic master, float val, object skillProps)
+        {
+            if (baseCardEntityData != null && val > 0f)
+            {
+                baseCardEntityData.AddArmor((int)val);
+            }
         }
 
         /// <summary>

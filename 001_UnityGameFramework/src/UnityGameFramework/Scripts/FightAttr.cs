@@ -1,13 +1,17 @@
-// Missing classes of the project: the fight attributes of a card that its skills read (CardFightFSMEntityLogic.attr), written from their callers.
+// Missing classes of the project: the fight attributes of a card that its skills and impacts read (CardFightFSMEntityLogic.attr/Attr), written from their callers.
+using System.Collections.Generic;
+
 namespace UnityGameFramework.Scripts
 {
     /// <summary>
-    /// A view of a fighting card's attributes: LifeRatio is its health percent (0..1), Scard names
-    /// the card.
+    /// A fighting card's attributes: health, armor and attack come from its card data; LifeRatio is
+    /// its health percent (0..1); Scard names the card; attribute buffs keep their formula results.
     /// </summary>
     public class FightAttr
     {
         private readonly CardFightFSMEntityLogic entityLogic;
+
+        private readonly Dictionary<CardFightFSMEntityAttr.BuffType, AttrBuff> buffs = new Dictionary<CardFightFSMEntityAttr.BuffType, AttrBuff>();
 
         public FightAttr(CardFightFSMEntityLogic entityLogic)
         {
@@ -21,6 +25,60 @@ namespace UnityGameFramework.Scripts
         }
 
         public ScardInfo Scard { get; }
+
+        public float Hp
+        {
+            get { return entityLogic == null ? 0f : entityLogic.GetHealth(); }
+        }
+
+        public float HpMax
+        {
+            get { return entityLogic == null ? 0f : entityLogic.GetHealthMax(); }
+        }
+
+        public float Armor
+        {
+            get { return entityLogic == null ? 0f : entityLogic.GetArmor(); }
+        }
+
+        /// <summary>
+        /// Adds val (rounded down) to the card's fight attack; key, id, source and the texts name
+        /// the change and are not kept.
+        /// </summary>
+        public void ModifyAtk(string key, int id, float val, object source, int sourceId, string text1, string text2)
+        {
+            BaseCardEntityData cardData = entityLogic == null ? null : entityLogic.baseCardEntityData;
+            if (cardData != null)
+            {
+                cardData.AddFightAttack((int)val);
+            }
+        }
+
+        /// <summary>
+        /// Removes all of the card's armor.
+        /// </summary>
+        public void ArmorClear()
+        {
+            BaseCardEntityData cardData = entityLogic == null ? null : entityLogic.baseCardEntityData;
+            if (cardData != null)
+            {
+                cardData.DecArmor(cardData.GetArmor());
+            }
+        }
+
+        /// <summary>
+        /// The card's attribute buff of that type (made empty at first use).
+        /// </summary>
+        public AttrBuff FindBuffByType(CardFightFSMEntityAttr.BuffType buffType)
+        {
+            if (!buffs.TryGetValue(buffType, out AttrBuff buff))
+            {
+                buff = new AttrBuff();
+                buffs.Add(buffType, buff);
+            }
+
+            return buff;
+        }
     }
 
     /// <summary>
@@ -29,5 +87,25 @@ namespace UnityGameFramework.Scripts
     public class ScardInfo
     {
         public string scardId;
+    }
+
+    public static class CardFightFSMEntityAttr
+    {
+        /// <summary>
+        /// Attribute buffs a card can carry.
+        /// </summary>
+        public enum BuffType
+        {
+            None = 0,
+            SmallArmor = 1
+        }
+    }
+
+    /// <summary>
+    /// An attribute buff: BuffFormulaRes is the value its formula has built up.
+    /// </summary>
+    public class AttrBuff
+    {
+        public float BuffFormulaRes;
     }
 }

@@ -122,6 +122,39 @@ namespace UnityGameFramework.Scripts
         }
 
         /// <summary>
+        /// The skill's config (the props it was made with).
+        /// </summary>
+        public object skillProps
+        {
+            get { return SkillInfo; }
+        }
+
+        /// <summary>
+        /// Up to count of the skill's targets (all of them when count is not positive); camp -1
+        /// takes targets of any side, 0 the attacker's, 1 the defender's.
+        /// </summary>
+        public System.Collections.Generic.List<CardFightFSMEntityLogic> FindTarget(int camp, float count)
+        {
+            System.Collections.Generic.List<CardFightFSMEntityLogic> result = new System.Collections.Generic.List<CardFightFSMEntityLogic>();
+            foreach (CardFightFSMEntityLogic unit in FightRoleEntities)
+            {
+                if (unit == null || (camp >= 0 && (int)unit.attackCamp != camp))
+                {
+                    continue;
+                }
+
+                if (count > 0f && result.Count >= (int)count)
+                {
+                    break;
+                }
+
+                result.Add(unit);
+            }
+
+            return result;
+        }
+
+        /// <summary>
         /// Sets the use count back to zero.
         /// </summary>
         public void ResetUseCount()
