@@ -59,6 +59,17 @@ namespace UnityEngine
 
         public Quaternion localRotation { get; set; } = new Quaternion(0f, 0f, 0f, 1f);
 
+        /// <summary>Turns the transform so its forward (+z) points at worldPosition, with world up kept up (yaw, then pitch; no roll).</summary>
+        public void LookAt(Vector3 worldPosition)
+        {
+            Vector3 direction = worldPosition - position;
+            double horizontal = System.Math.Sqrt(direction.x * direction.x + direction.z * direction.z);
+            if (horizontal == 0.0 && direction.y == 0f) return;
+            float yaw = (float)(System.Math.Atan2(direction.x, direction.z) * 180.0 / System.Math.PI);
+            float pitch = (float)(-System.Math.Atan2(direction.y, horizontal) * 180.0 / System.Math.PI);
+            rotation = Quaternion.Euler(pitch, yaw, 0f);
+        }
+
         /// <summary>A local point in world space; as with localPosition, no rotation or scale applies.</summary>
         public Vector3 TransformPoint(Vector3 position) => this.position + position;
     }

@@ -87,6 +87,14 @@ namespace UnityGameFramework.Scripts
         private FightAttr fightAttr;
 
         /// <summary>
+        /// The unit's logic (the unit itself), as the skill actions name it.
+        /// </summary>
+        public CardFightFSMEntityLogic Logic
+        {
+            get { return this; }
+        }
+
+        /// <summary>
         /// The same attributes, as the armor impacts name them.
         /// </summary>
         public FightAttr Attr

@@ -155,6 +155,28 @@ namespace UnityGameFramework.Scripts
         }
 
         /// <summary>
+        /// The skill's target list of that kind (SkillDataHelper): its apply targets, or its
+        /// selected units.
+        /// </summary>
+        public Il2CppSystem.Collections.Generic.List<CardFightFSMEntityLogic> GetTargetList(int kind)
+        {
+            Il2CppSystem.Collections.Generic.List<CardFightFSMEntityLogic> list = kind == SkillDataHelper.SkillSelect ? SelectList : ApplyTargets;
+            return list ?? new Il2CppSystem.Collections.Generic.List<CardFightFSMEntityLogic>();
+        }
+
+        /// <summary>
+        /// The card this skill belongs to: its owner's ranged attack config.
+        /// </summary>
+        public SkillCard Card
+        {
+            get
+            {
+                CardFightFSMEntityLogic owner = Owner;
+                return new SkillCard { Card = owner == null ? null : owner.cardRangedInfo };
+            }
+        }
+
+        /// <summary>
         /// Sets the use count back to zero.
         /// </summary>
         public void ResetUseCount()
