@@ -3,6 +3,7 @@ using Cysharp.Threading.Tasks;
 using GameFramework.DataTable;
 using Steamworks;
 using UnityEngine;
+using ConflictRoundState = UnityGameFramework.Scripts.ConflictRoundStartState;
 
 namespace UnityGameFramework.Scripts
 {
@@ -31,9 +32,9 @@ namespace UnityGameFramework.Scripts
 
             var index = res.Result;
             if (index == 0)
-                GameEntry.Event.FireNow(this, Game.Module.Ref.GVars.ATK_CONFLICT_SUCCESS.Create());
+                GameEntry.Event.FireNow(this, ConflictSuccessEventArgs.Create());
             else
-                GameEntry.Event.FireNow(this, Game.Module.Ref.GVars.ATK_CONFLICT_SUCCESS.Create());
+                GameEntry.Event.FireNow(this, ConflictSuccessEventArgs.Create());
             
             // Checked again after the event, since a handler run by FireNow can cancel the
             // conflict; the round is then not cleared or restarted.
