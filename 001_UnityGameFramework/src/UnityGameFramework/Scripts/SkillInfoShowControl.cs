@@ -1,4 +1,4 @@
-using Bright.Serialization;
+using Luban;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,8 +7,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Object = UnityEngine.Object;
-using cfg.skill;
-using cfg.spell;
 
 namespace UnityGameFramework.Scripts
 {
