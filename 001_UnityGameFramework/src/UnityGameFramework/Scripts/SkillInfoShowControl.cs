@@ -1,4 +1,4 @@
-using Luban;
+using Bright.Serialization;
 using System;
 using System.Collections.Generic;
 using System.Linq;
