@@ -5,8 +5,12 @@ namespace UnityGameFramework.Scripts
 {
     public partial class BaseCardEntityData
     {
+        /// <summary>
+        /// A new card data starts with the default card stats of InitData.
+        /// </summary>
         public BaseCardEntityData()
         {
+            InitData();
         }
 
         /// <summary>
