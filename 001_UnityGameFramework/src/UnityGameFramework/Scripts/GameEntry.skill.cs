@@ -1,14 +1,17 @@
-// Piece of GameEntry: the spell, buff condition, skill and card managers the spell effects call (GameEntry.Spell/BuffCond/Skill/Card), written from their callers.
+// Piece of GameEntry: the spell, buff condition, skill and card managers the spell effects call (GameEntry.Spell/BuffCond/Skill/Card), read from UGF's component registry like the other components, written from their callers.
 namespace UnityGameFramework.Scripts
 {
     public partial class GameEntry
     {
-        public static SpellManager Spell { get; } = new SpellManager();
+        /// <summary>
+        /// The scene's SpellManager component (null until it has woken).
+        /// </summary>
+        public static SpellManager Spell => UnityGameFramework.Runtime.GameEntry.GetComponent<SpellManager>();
 
-        public static BuffCondManager BuffCond { get; } = new BuffCondManager();
+        public static BuffCondManager BuffCond => UnityGameFramework.Runtime.GameEntry.GetComponent<BuffCondManager>();
 
-        public static SkillManager Skill { get; } = new SkillManager();
+        public static SkillManager Skill => UnityGameFramework.Runtime.GameEntry.GetComponent<SkillManager>();
 
-        public static CardManager Card { get; } = new CardManager();
+        public static CardManager Card => UnityGameFramework.Runtime.GameEntry.GetComponent<CardManager>();
     }
 }

@@ -1,4 +1,4 @@
-// Missing classes of the project: the managers behind GameEntry.Spell, BuffCond, Skill and Card, and the drop targets of a dragged spell, written from their callers.
+// Missing classes of the project: the manager components behind GameEntry.Spell, BuffCond, Skill and Card, and the drop targets of a dragged spell, written from their callers.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -10,8 +10,16 @@ namespace UnityGameFramework.Scripts
     /// Where spell effects enter the field: GetEntryPosition gives the entry transform (set with
     /// SetEntryPosition, else one made at the origin).
     /// </summary>
-    public class SpellManager
+    public class SpellManager : GameFrameworkComponent
     {
+        public SpellManager()
+        {
+        }
+
+        public SpellManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
         private Transform entryPosition;
 
         public void SetEntryPosition(Transform transform)
@@ -34,8 +42,16 @@ namespace UnityGameFramework.Scripts
     /// Buff conditions by id: a registered condition checks a target and gives its result (0
     /// allows); CheckBuffCondByType is false for an id nobody registered.
     /// </summary>
-    public class BuffCondManager
+    public class BuffCondManager : GameFrameworkComponent
     {
+        public BuffCondManager()
+        {
+        }
+
+        public BuffCondManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
         private readonly Dictionary<int, Func<BaseEntityLogic, int>> conditions = new Dictionary<int, Func<BaseEntityLogic, int>>();
 
         public void RegisterBuffCond(int condId, Func<BaseEntityLogic, int> condition)
@@ -60,8 +76,16 @@ namespace UnityGameFramework.Scripts
     /// Starts skills dropped on the field: PerformSkillStart records the spell and its target and
     /// tells the listeners of SkillStarted.
     /// </summary>
-    public class SkillManager
+    public class SkillManager : GameFrameworkComponent
     {
+        public SkillManager()
+        {
+        }
+
+        public SkillManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public event Action<SpellEntityLogic, AirEntryEntity> SkillStarted;
 
         public readonly List<SpellEntityLogic> startedSpells = new List<SpellEntityLogic>();
@@ -77,8 +101,16 @@ namespace UnityGameFramework.Scripts
     /// Takes hand cards back: RecallCard hides the card's entity and tells the listeners of
     /// CardRecalled.
     /// </summary>
-    public class CardManager
+    public class CardManager : GameFrameworkComponent
     {
+        public CardManager()
+        {
+        }
+
+        public CardManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public event Action<HandCardEntity> CardRecalled;
 
         public void RecallCard(HandCardEntity handCard)
