@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
-using GameFramework.UE;
-using GameFramework.WorldPositionDataRole;
+using UnityGameFramework.Scripts;
+using UnityGameFramework.Scripts;
 using Sirenix.Utilities;
 using UnityEngine;
 using UnityEngine.EventSystems;

@@ -1,5 +1,6 @@
 using UnityEngine;
 using GameFramework.Entity;
+using UnityGameFramework.Runtime;
 using System.Collections.Generic;
 using System;
 using UnityEngine.SceneManagement;

@@ -16,7 +16,8 @@ using UnityEngine.InputSystem;
 using cfg;
 using UnityEngine.InputSystem.Interactions;
 using Button = UnityEngine.UI.Button;
-using Timer = UnityGameFramework.Scripts.Timer;
+using Timer = System.Timers.Timer;
+using GameFormKeyboardActions = UnityGameFramework.Scripts.InputControls.GameFormKeyboardActions;
 
 namespace UnityGameFramework.Scripts
 {

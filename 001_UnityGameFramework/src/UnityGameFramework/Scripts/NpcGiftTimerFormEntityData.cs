@@ -6,6 +6,7 @@ using UnityEngine.UI;
 using TMPro;
 using System.Collections.Generic;
 using Object = UnityEngine.Object;
+using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts
 {

@@ -13,7 +13,7 @@ using UnityEngine.InputSystem;
 using UnityEngine.UI;
 using UnityEngine.UIElements;
 using UnityGameFramework.Runtime;
-using GEvent = GameFramework.Event.GEvent;
+using GEvent = UnityGameFramework.Runtime.EventComponent;
 
 namespace UnityGameFramework.Scripts
 {

@@ -3,6 +3,7 @@ using GameFramework.Event;
 using TMPro;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts
 {

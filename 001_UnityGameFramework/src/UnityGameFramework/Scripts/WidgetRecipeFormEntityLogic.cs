@@ -15,6 +15,7 @@ using DG.Tweening.Core.Easing;
 using System.Threading.Tasks;
 using UnityEngine.InputSystem;
 using UnityEngine.EventSystems;
+using GameFormKeyboardActions = UnityGameFramework.Scripts.InputControls.GameFormKeyboardActions;
 
 namespace UnityGameFramework.Scripts
 {
