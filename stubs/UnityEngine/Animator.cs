@@ -24,5 +24,13 @@ namespace UnityEngine
         public void Play(string stateName) => playingState = stateName;
 
         public void Rebind() => playingState = null;
+
+        // Triggers set and not yet consumed by a transition; no transition runs here, so they stay set.
+        private readonly System.Collections.Generic.HashSet<string> triggers = new System.Collections.Generic.HashSet<string>();
+
+        public void SetTrigger(string name) => triggers.Add(name);
+
+        // Leaves playback mode; the stand-in never records, so the state is only marked stopped.
+        public void StopPlayback() => playingState = null;
     }
 }

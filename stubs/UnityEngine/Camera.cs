@@ -18,5 +18,20 @@ namespace UnityEngine
         public static Camera main => s_Cameras.Find(c => c.gameObject != null && c.gameObject.activeSelf);
 
         public float fieldOfView { get; set; } = 60f;
+
+        /// <summary>
+        /// A ray from the camera's position through a screen point, for a camera looking along +z
+        /// with no rotation: the point is placed on the near plane by the field of view and the
+        /// screen's aspect.
+        /// </summary>
+        public Ray ScreenPointToRay(Vector3 pos)
+        {
+            float tanHalf = (float)Math.Tan(fieldOfView * 0.5f * Math.PI / 180.0);
+            float aspect = (float)Screen.width / Screen.height;
+            float nx = (pos.x / Screen.width) * 2f - 1f;
+            float ny = (pos.y / Screen.height) * 2f - 1f;
+            Vector3 origin = transform != null ? transform.position : Vector3.zero;
+            return new Ray(origin, new Vector3(nx * tanHalf * aspect, ny * tanHalf, 1f));
+        }
     }
 }

@@ -11,6 +11,8 @@ namespace UnityEngine
         public Collider(IntPtr pointer) : base(pointer) { }
 
         public Collider() { }
+
+        public bool enabled { get; set; } = true;
     }
 
     public class BoxCollider : Collider

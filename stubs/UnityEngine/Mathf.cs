@@ -30,5 +30,6 @@ namespace UnityEngine
 
         public static int RoundToInt(float f) => (int)System.Math.Round(f);
 
+        public const float Infinity = float.PositiveInfinity;
     }
 }

@@ -12,5 +12,11 @@ namespace UnityEngine
             m_Normal = length > 0f ? inNormal * (1f / length) : Vector3.zero;
             m_Distance = -(m_Normal.x * inPoint.x + m_Normal.y * inPoint.y + m_Normal.z * inPoint.z);
         }
+
+        public Vector3 normal
+        {
+            get => m_Normal;
+            set => m_Normal = value;
+        }
     }
 }

@@ -38,5 +38,16 @@ namespace UnityEngine
         public static Vector3 operator /(Vector3 a, float d) => new Vector3(a.x / d, a.y / d, a.z / d);
 
         public static Vector3 up => new Vector3(0f, 1f, 0f);
+
+        public float sqrMagnitude => x * x + y * y + z * z;
+
+        // Unity compares vectors approximately: equal when the squared distance is under 1e-10.
+        public static bool operator ==(Vector3 lhs, Vector3 rhs) => (lhs - rhs).sqrMagnitude < 9.99999944E-11f;
+
+        public static bool operator !=(Vector3 lhs, Vector3 rhs) => !(lhs == rhs);
+
+        public override bool Equals(object other) => other is Vector3 v && x.Equals(v.x) && y.Equals(v.y) && z.Equals(v.z);
+
+        public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2);
     }
 }

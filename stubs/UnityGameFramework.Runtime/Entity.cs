@@ -16,6 +16,9 @@ namespace UnityGameFramework.Runtime
         // Entities (issue 8): what UGF's entity holds: its id, asset, group and logic.
         public int Id { get; internal set; }
 
+        /// <summary>The entity's type (its config id); set by the code that shows it, 0 until then.</summary>
+        public int TypeId { get; set; }
+
         public string EntityAssetName { get; internal set; }
 
         public string EntityGroupName { get; internal set; }

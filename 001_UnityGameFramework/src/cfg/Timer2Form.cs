@@ -6,7 +6,7 @@ namespace card
 using System;
 using System.Collections.Generic;
 
-public sealed class Timer2Form :  Bright.Config.BeanBase 
+public sealed partial class Timer2Form :  Bright.Config.BeanBase 
 {
     public Timer2Form(Bright.Serialization.ByteBuf _buf) 
     {

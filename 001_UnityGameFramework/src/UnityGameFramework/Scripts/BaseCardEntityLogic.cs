@@ -13,7 +13,7 @@ using cfg;
 
 namespace UnityGameFramework.Scripts
 {
-    public class BaseCardEntityLogic : BaseEntityLogic
+    public partial class BaseCardEntityLogic : BaseEntityLogic
     {
         public CardBagEntityLogic cardBagEntityLogic;
         public Transform hpTF;

@@ -30,6 +30,26 @@ namespace UnityGameFramework.Scripts
         public SortingLayerOrderControl sortingLayerOrderControl;
 
         /// <summary>
+        /// The entity placed in this slot, null while the slot is empty.
+        /// </summary>
+        public BaseEntityLogic BaseEntityLogic { get; set; }
+
+        /// <summary>
+        /// Where a card placed in this slot moves to.
+        /// </summary>
+        public Transform TargetPositionTF;
+
+        /// <summary>
+        /// This slot's CardSlotType, as its number.
+        /// </summary>
+        public int cardSlotType;
+
+        /// <summary>
+        /// This slot's position among its form's slots.
+        /// </summary>
+        public int Index => index;
+
+        /// <summary>
         /// 父节点是否是拖拽的视角
         /// </summary>
         public virtual bool IsParentRemove()

@@ -27,5 +27,32 @@ namespace UnityGameFramework.Scripts
         {
             
         }
+
+        /// <summary>
+        /// 界面类型
+        /// </summary>
+        public int TypeId { get; private set; }
+
+        /// <summary>
+        /// 所属界面类型
+        /// </summary>
+        public Type EntityGroup { get; set; }
+
+        /// <summary>
+        /// 创建完成回调
+        /// </summary>
+        public Action<Entity> Callback { get; private set; }
+
+        /// <summary>
+        /// Fills the data a form entity is shown with: its id and position go to the native
+        /// EntityData fields, its form type and show callback stay here.
+        /// </summary>
+        public void Init(int entityId, int typeId, UnityEngine.Vector3 position, Action<Entity> callback)
+        {
+            this._EntityId_k__BackingField = entityId;
+            this._Position_k__BackingField = position;
+            this.TypeId = typeId;
+            this.Callback = callback;
+        }
     }
 }

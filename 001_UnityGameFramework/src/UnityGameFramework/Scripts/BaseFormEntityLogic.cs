@@ -101,6 +101,17 @@ namespace UnityGameFramework.Scripts
         
         private bool isInitKey = false;
 
+        protected BaseFormEntityLogic()
+        {
+        }
+
+        /// <summary>
+        /// Wraps an existing native object by its pointer (the proxy subclasses pass theirs here).
+        /// </summary>
+        protected BaseFormEntityLogic(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// userData must be a string-keyed dictionary with a "timer2Form" entry holding a
         /// Timer2Form. The code goes straight on to read timeLimit from it.
@@ -328,7 +339,7 @@ namespace UnityGameFramework.Scripts
                                 {
                                     return;
                                 }
-                                var logic = GameEntry.Entity.GetGameEntity(matchThreeEntityId).Logic as MatchThreeForm;
+                                var logic = GameEntry.Entity.GetEntity(matchThreeEntityId).Logic as MatchThreeForm;
                                 logic.RemoveEntity(this);
                                 GameEntry.Entity.HideEntity(matchThreeEntityId);
                                 this.boxCollider.enabled = false;
@@ -557,7 +568,7 @@ namespace UnityGameFramework.Scripts
             // animator is hidden from the Inspector, so it must be assigned in code before any
             // trigger is set.
             if (this.animator == null)
-                throw new GameFrameworkException("Animation component is invalid.");
+                throw new Il2CppInterop.Runtime.Il2CppException(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(new GameFrameworkException("Animation component is invalid.")));
             this.animator.SetTrigger(name);
         }
 
@@ -567,7 +578,7 @@ namespace UnityGameFramework.Scripts
             // config row. The title and description text are not refreshed.
             triggerName = name;
 
-            timer2Form = GameEntry.BaseTable.GetTable<Timer2Form>().Get(triggerName);
+            timer2Form = GameEntry.LubanTable.GetTable<Timer2Form>().Get(triggerName);
         }
 
         /// <summary>
@@ -655,7 +666,7 @@ namespace UnityGameFramework.Scripts
             var mousePosition = (Vector3)Mouse.current.position.ReadValue();
             Ray ray = Camera.main.ScreenPointToRay(mousePosition);
             //當Raycast沒有射到任何東西時
-            if (!Physics.Raycast(ray, out RaycastHit hit, Mathf.Infinity, GameEntry.Instance.layerMask))
+            if (!Physics.Raycast(ray, out RaycastHit hit, Mathf.Infinity, GameEntry.InputMgr.layerMask))
                 pos = hit.point + offset;
 
             return pos;

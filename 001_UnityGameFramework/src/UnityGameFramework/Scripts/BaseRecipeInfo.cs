@@ -5,7 +5,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// FormRecipe其中一个页签的配方数据
     /// </summary>
-    public class BaseRecipeInfo
+    public partial class BaseRecipeInfo
     {
         /// <summary>
         /// 配方id

@@ -13,7 +13,7 @@ namespace UnityGameFramework.Scripts
     /// in each slot.
     /// </summary>
     [Serializable]
-    public class BaseSlotInfo : MonoBehaviour
+    public partial class BaseSlotInfo : MonoBehaviour
     {
         [CallerCount(133)]
         [CachedScanResults(RefRangeStart = 191, RefRangeEnd = 324, XrefRangeStart = 191, XrefRangeEnd = 324, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -113,6 +113,12 @@ namespace UnityGameFramework.Scripts {
             InitData();
         }
 
+        /// <summary>
+        /// Wraps an existing native object by its pointer; its data stays as the native object holds it.
+        /// </summary>
+        public BaseTimerEntityData(IntPtr pointer) : base(pointer) {
+        }
+
         public override void Clear() {
             base.Clear();
             InitData();

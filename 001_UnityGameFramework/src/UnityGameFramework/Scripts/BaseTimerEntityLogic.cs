@@ -42,6 +42,23 @@ namespace UnityGameFramework.Scripts
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        /// <summary>
+        /// Seconds the timer runs for (its form's progress bar is sized to it).
+        /// </summary>
+        public float LimitTimeRunning { get; set; }
+
+        /// <summary>
+        /// Whether the timer starts again by itself when it ends.
+        /// </summary>
+        public bool TimerAutoTask { get; set; }
+
+        public BaseTimerStatus TimerStatus { get; set; }
+
+        /// <summary>
+        /// The form that shows this timer.
+        /// </summary>
+        public BaseFormEntityLogic BaseFormEntityLogic { get; set; }
+
         public BaseTimerEntityLogic() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseTimerEntityLogic>.NativeClassPtr))
         {
         }

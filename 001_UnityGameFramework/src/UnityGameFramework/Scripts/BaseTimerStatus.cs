@@ -7,6 +7,9 @@ namespace UnityGameFramework.Scripts
     {
         Normal,
         Running,
-        Done
+        Done,
+        None,
+        WaitPrize,
+        Old
     }
 }

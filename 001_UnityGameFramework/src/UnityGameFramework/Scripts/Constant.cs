@@ -6,7 +6,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// 游戏常量定义。
     /// </summary>
-    public static class Constant
+    public static partial class Constant
     {
         /// <summary>
         /// 层级。

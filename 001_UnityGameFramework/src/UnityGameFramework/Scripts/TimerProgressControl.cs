@@ -69,6 +69,53 @@ namespace UnityGameFramework.Scripts
         {
         }
 
+        /// <summary>
+        /// Sizes the bar to totalTime and starts the countdown from it.
+        /// </summary>
+        public void InitProgress(float totalTime)
+        {
+            this.totalTime = totalTime;
+            this.countTime = totalTime;
+        }
+
+        /// <summary>
+        /// Stops the countdown: the remaining time drops to zero, so IsRunning turns false. The end
+        /// event is not raised.
+        /// </summary>
+        public void StopProgress()
+        {
+            this.countTime = 0f;
+        }
+
+        /// <summary>
+        /// Sets the remaining time to lastTime. With isReset a positive duration also becomes the
+        /// new total.
+        /// </summary>
+        public void ResetTime(float lastTime, bool isReset = false, float duration = 0)
+        {
+            if (isReset && duration > 0f)
+            {
+                this.totalTime = duration;
+            }
+            this.countTime = lastTime;
+        }
+
+        /// <summary>
+        /// Starts a full countdown over totalTime.
+        /// </summary>
+        public void StartTimer()
+        {
+            this.countTime = this.totalTime;
+        }
+
+        /// <summary>
+        /// A countdown can start when none is running and the bar has a length.
+        /// </summary>
+        public bool CanStartTimer()
+        {
+            return !this.IsRunning() && this.totalTime > 0f;
+        }
+
         public string fillName;
 
         public Il2CppStructArray<Color> colorList;
