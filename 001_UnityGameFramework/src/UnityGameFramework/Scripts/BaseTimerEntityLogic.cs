@@ -10,7 +10,7 @@ namespace UnityGameFramework.Scripts
     /// (Once, Recover, Revenge, Cultivate, ExpLevelUp, NewbieWork). No file held it; it is bound by
     /// name since its tokens are unknown, and carries only the members its subclasses override.
     /// </summary>
-    public class BaseTimerEntityLogic : BaseEntityLogic
+    public partial class BaseTimerEntityLogic : BaseEntityLogic
     {
         static BaseTimerEntityLogic()
         {
@@ -41,23 +41,6 @@ namespace UnityGameFramework.Scripts
             var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTimerPrizeEnd_Protected_Virtual_Void_0), this.Pointer, (void**)__args, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
-
-        /// <summary>
-        /// Seconds the timer runs for (its form's progress bar is sized to it).
-        /// </summary>
-        public float LimitTimeRunning { get; set; }
-
-        /// <summary>
-        /// Whether the timer starts again by itself when it ends.
-        /// </summary>
-        public bool TimerAutoTask { get; set; }
-
-        public BaseTimerStatus TimerStatus { get; set; }
-
-        /// <summary>
-        /// The form that shows this timer.
-        /// </summary>
-        public BaseFormEntityLogic BaseFormEntityLogic { get; set; }
 
         public BaseTimerEntityLogic() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseTimerEntityLogic>.NativeClassPtr))
         {
