@@ -8,7 +8,7 @@ namespace UnityGameFramework.Scripts;
 /// native pointer is handed to EntityData, and each value is reached either by invoking a native
 /// method through a handle or by reading memory at a field offset.
 /// </summary>
-public class BaseEntityData : EntityData
+public partial class BaseEntityData : EntityData
 {
 	/// <summary>
 	/// Native field handles, filled once by the static constructor. Each one is turned into a byte

@@ -9,6 +9,7 @@ using cfg.item;
 using cfg.recipe;
 using cfg.entity;
 using cfg.card;
+using EntityType = cfg.entity.CardType;
 
 namespace UnityGameFramework.Scripts {
     public class BaseTimerEntityData : BaseEntityData {
@@ -78,6 +79,52 @@ namespace UnityGameFramework.Scripts {
         public bool IsRecover {
             get;
             set;
+        }
+
+        /// <summary>
+        /// Building type (config id) of this timer.
+        /// </summary>
+        public int TypeId {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// How the timer is controlled, from its building config.
+        /// </summary>
+        public int ControlType {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Card group (rebirth) the timer's prizes belong to.
+        /// </summary>
+        public int CardGroupId {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Called with the timer's entity once it is shown.
+        /// </summary>
+        public Action<Entity> OnShowCallback {
+            get;
+            private set;
+        }
+
+        /// <summary>
+        /// Keeps the callback to run once the timer's entity is shown.
+        /// </summary>
+        public void OnInit(Action<Entity> callback) {
+            OnShowCallback = callback;
+        }
+
+        /// <summary>
+        /// A new, empty timer data for a building config; Create fills it.
+        /// </summary>
+        protected static BaseTimerEntityData CreateBaseTimerEntityData(BuildingAllCfg cfgData) {
+            return new BaseTimerEntityData();
         }
 
         /// <summary>
@@ -152,7 +199,7 @@ namespace UnityGameFramework.Scripts {
         public virtual void CreateInit(int typeId, int slotIndex, Vector3 pos, List<int> serialIdPrizeList, BaseEntityData fromSnapData) {
             TypeId = typeId;
             SlotIndex = slotIndex;
-            Position = pos;
+            _Position_k__BackingField = pos;
             // The recipe id is taken from the slot index, so both stay equal after creation.
             RecipeId = SlotIndex;
             SerialIdPrizeList = serialIdPrizeList;

@@ -238,7 +238,8 @@ namespace cfg.entity
         Blue,
         Purple,
         Gold,
-        Red
+        Red,
+        Max
     }
 
     /// <summary>

@@ -25,6 +25,7 @@ namespace cfg.item
         GetAdverseCard,
         ReduceLife,
         IncreaseArmor,
-        GetLuckyCard
+        GetLuckyCard,
+        Max
     }
 }
