@@ -65,6 +65,25 @@ namespace Il2CppInterop.Runtime
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
             => NativeHost.Invoke(method, obj, param, out exc);
 
+        /// <summary>The object comes as a <c>void*</c> (see <see cref="ObjectArg"/>); the exception comes back through <c>out</c>.</summary>
+        public static IntPtr il2cpp_runtime_invoke(IntPtr method, ObjectArg obj, void** param, out IntPtr exc)
+            => NativeHost.Invoke(method, obj.Pointer, param, out exc);
+
+        /// <summary>
+        /// An object pointer passed as <c>void*</c>. An <c>IntPtr</c> converts to it too, so a
+        /// plain <c>default</c> still picks the <c>IntPtr</c> form.
+        /// </summary>
+        public readonly struct ObjectArg
+        {
+            public readonly IntPtr Pointer;
+
+            private ObjectArg(IntPtr pointer) => Pointer = pointer;
+
+            public static implicit operator ObjectArg(void* pointer) => new ObjectArg((IntPtr)pointer);
+
+            public static implicit operator ObjectArg(IntPtr pointer) => new ObjectArg(pointer);
+        }
+
         /// <summary>The exception comes back through <c>ref</c> (an IntPtr or nint local).</summary>
         public static IntPtr il2cpp_runtime_invoke<TExc>(IntPtr method, IntPtr obj, void** param, ref TExc exc)
         {

@@ -23,6 +23,33 @@ namespace UnityGameFramework.Scripts
         public List<int> SerialIdList { get; set; }
 
         /// <summary>
+        /// 界面类型
+        /// </summary>
+        public int TypeId { get; private set; }
+
+        /// <summary>
+        /// Whether the window was opened from a card pack.
+        /// </summary>
+        public bool IsPback { get; private set; }
+
+        /// <summary>
+        /// Called with the window's entity when it is hidden.
+        /// </summary>
+        public Action<Entity> OnHideCallback { get; private set; }
+
+        /// <summary>
+        /// A new data of type T with its entity id, window type and position set.
+        /// </summary>
+        public static T Create<T>(int entityId, int typeId, Vector3 position) where T : CardPackTimerFormEntityData, new()
+        {
+            T data = new T();
+            data._EntityId_k__BackingField = entityId;
+            data.TypeId = typeId;
+            data._Position_k__BackingField = position;
+            return data;
+        }
+
+        /// <summary>
         /// Resets this type's own fields after the base reset, so a reused instance carries no soul
         /// card id or serial list over.
         /// </summary>

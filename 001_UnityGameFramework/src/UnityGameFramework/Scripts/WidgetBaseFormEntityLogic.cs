@@ -28,6 +28,17 @@ namespace UnityGameFramework.Scripts
         public TextMeshPro titleText;
         // 描述
         public TextMeshPro descText;
+
+        protected WidgetBaseFormEntityLogic()
+        {
+        }
+
+        /// <summary>
+        /// Wraps an existing native object by its pointer (the proxy subclasses pass theirs here).
+        /// </summary>
+        protected WidgetBaseFormEntityLogic(System.IntPtr pointer) : base(pointer)
+        {
+        }
         // 画布
         public Transform canvasTF;
         // 开始按钮
@@ -110,8 +121,8 @@ namespace UnityGameFramework.Scripts
                 control = gameObject.AddComponent<SortingLayerOrderControl>();
             }
 
-            control.SetLayerCanvasName("CloserDown");
-            control.SetOrder(-50);
+            control.SetSortingLayerName("CloserDown");
+            control.SetSortingOrder(-50);
             sortingLayerOrderControl = control;
         }
         
@@ -120,8 +131,8 @@ namespace UnityGameFramework.Scripts
             // This is null until OnOpen has run, and then closing leaves layers untouched.
             if (sortingLayerOrderControl != null)
             {
-                sortingLayerOrderControl.SetLayerCanvasName("DefaultLayer");
-                sortingLayerOrderControl.SetOrder(0);
+                sortingLayerOrderControl.SetSortingLayerName("DefaultLayer");
+                sortingLayerOrderControl.SetSortingOrder(0);
             }
         }
 
