@@ -12,7 +12,7 @@ namespace UnityGameFramework.Scripts
     /// A managed wrapper for a native entity class. State lives only in the native object; every
     /// property and hook either reads memory at a field offset or calls into native code.
     /// </summary>
-    public class EntityLogicWithData : EntityLogic
+    public partial class EntityLogicWithData : EntityLogic
     {
         private static readonly IntPtr NativeFieldInfoPtr_flyInterval;
         private static readonly IntPtr NativeFieldInfoPtr_m_EntityData;
