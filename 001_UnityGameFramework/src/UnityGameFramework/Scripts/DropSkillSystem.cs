@@ -1,4 +1,4 @@
-// Missing class of the project: DropSkillSystem (GameEntry.DropSkillSystem), written from its callers.
+// Missing class of the project: DropSkillSystem (GameEntry.DropSkillSystem, a component of the launch scene), written from its callers.
 using System.Collections.Generic;
 
 namespace UnityGameFramework.Scripts
@@ -7,8 +7,16 @@ namespace UnityGameFramework.Scripts
     /// Keeps the skill-drop checks the card slots ask for: which slot opened, how many, for which
     /// recipe.
     /// </summary>
-    public class DropSkillSystem
+    public class DropSkillSystem : UnityGameFramework.Runtime.GameFrameworkComponent
     {
+        public DropSkillSystem()
+        {
+        }
+
+        public DropSkillSystem(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// One check asked for by an unlocked slot.
         /// </summary>
