@@ -24,6 +24,8 @@ namespace UnityEngine
 
         public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
 
+        public static Vector3 operator *(float d, Vector3 a) => new Vector3(a.x * d, a.y * d, a.z * d);
+
         public static float Distance(Vector3 a, Vector3 b) => (float)Math.Sqrt((a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y) + (a.z - b.z) * (a.z - b.z));
 
         /// <summary>Linear interpolation, t clamped to 0..1.</summary>
@@ -41,13 +43,35 @@ namespace UnityEngine
 
         public float sqrMagnitude => x * x + y * y + z * z;
 
-        // Unity compares vectors approximately: equal when the squared distance is under 1e-10.
-        public static bool operator ==(Vector3 lhs, Vector3 rhs) => (lhs - rhs).sqrMagnitude < 9.99999944E-11f;
+        public static Vector3 down => new Vector3(0f, -1f, 0f);
 
-        public static bool operator !=(Vector3 lhs, Vector3 rhs) => !(lhs == rhs);
+        public static Vector3 left => new Vector3(-1f, 0f, 0f);
+
+        public static Vector3 right => new Vector3(1f, 0f, 0f);
+
+        public float magnitude => (float)Math.Sqrt(x * x + y * y + z * z);
+
+        /// <summary>Equal when closer than 1e-5, as Unity compares vectors.</summary>
+        public static bool operator ==(Vector3 a, Vector3 b)
+        {
+            float dx = a.x - b.x, dy = a.y - b.y, dz = a.z - b.z;
+            return dx * dx + dy * dy + dz * dz < 9.99999944E-11f;
+        }
+
+        public static bool operator !=(Vector3 a, Vector3 b) => !(a == b);
 
         public override bool Equals(object other) => other is Vector3 v && x.Equals(v.x) && y.Equals(v.y) && z.Equals(v.z);
 
         public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2);
+
+        /// <summary>The vector scaled to length 1; zero when it is too short to scale, as Unity.</summary>
+        public Vector3 normalized
+        {
+            get
+            {
+                float length = magnitude;
+                return length > 1E-05f ? this / length : zero;
+            }
+        }
     }
 }
