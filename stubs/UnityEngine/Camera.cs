@@ -20,6 +20,21 @@ namespace UnityEngine
         public float fieldOfView { get; set; } = 60f;
 
         /// <summary>
+        /// A ray from the camera's position through a screen point, for a camera looking along +z
+        /// with no rotation: the point is placed on the near plane by the field of view and the
+        /// screen's aspect.
+        /// </summary>
+        public Ray ScreenPointToRay(Vector3 pos)
+        {
+            float tanHalf = (float)Math.Tan(fieldOfView * 0.5f * Math.PI / 180.0);
+            float aspect = (float)Screen.width / Screen.height;
+            float nx = (pos.x / Screen.width) * 2f - 1f;
+            float ny = (pos.y / Screen.height) * 2f - 1f;
+            Vector3 origin = transform != null ? transform.position : Vector3.zero;
+            return new Ray(origin, new Vector3(nx * tanHalf * aspect, ny * tanHalf, 1f));
+        }
+
+        /// <summary>
         /// The screen point of a world position, for a camera looking along +z with no rotation:
         /// x and y in pixels by the field of view and the screen's aspect, z the depth in front of
         /// the camera. A point at the camera's depth lands on the screen's centre.

@@ -20,5 +20,11 @@ namespace UnityEngine
             m_Normal = length > 0f ? inNormal * (1f / length) : Vector3.zero;
             m_Distance = d;
         }
+
+        public Vector3 normal
+        {
+            get => m_Normal;
+            set => m_Normal = value;
+        }
     }
 }

@@ -41,6 +41,8 @@ namespace UnityEngine
 
         public static Vector3 up => new Vector3(0f, 1f, 0f);
 
+        public float sqrMagnitude => x * x + y * y + z * z;
+
         public static Vector3 down => new Vector3(0f, -1f, 0f);
 
         public static Vector3 left => new Vector3(-1f, 0f, 0f);

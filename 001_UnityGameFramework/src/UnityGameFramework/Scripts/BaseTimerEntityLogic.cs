@@ -10,7 +10,7 @@ namespace UnityGameFramework.Scripts
     /// (Once, Recover, Revenge, Cultivate, ExpLevelUp, NewbieWork). No file held it; it is bound by
     /// name since its tokens are unknown, and carries only the members its subclasses override.
     /// </summary>
-    public class BaseTimerEntityLogic : BaseEntityLogic
+    public partial class BaseTimerEntityLogic : BaseEntityLogic
     {
         static BaseTimerEntityLogic()
         {

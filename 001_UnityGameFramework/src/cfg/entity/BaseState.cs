@@ -255,7 +255,8 @@ namespace cfg.entity
         Blue,
         Purple,
         Gold,
-        Red
+        Red,
+        Max
     }
 
     /// <summary>
