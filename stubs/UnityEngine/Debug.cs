@@ -17,6 +17,7 @@ namespace UnityEngine
         public static void Log(object message) => Write("Log", message);
 
         public static void LogError(object message) => Write("Error", message);
-    
+
+        public static void LogErrorFormat(string format, params object[] args) => Write("Error", string.Format(format, args));
     }
 }

@@ -33,6 +33,17 @@ namespace UnityGameFramework.Runtime
 
         public Entity GetEntity(int entityId) => m_Entities.TryGetValue(entityId, out var entity) ? entity : null;
 
+        /// <summary>The first shown entity made from the asset entityAssetName, or null.</summary>
+        public Entity GetEntity(string entityAssetName)
+        {
+            foreach (var entity in m_Entities.Values)
+            {
+                if (entity.EntityAssetName == entityAssetName) return entity;
+            }
+
+            return null;
+        }
+
         public Entity[] GetAllLoadedEntities() => new System.Collections.Generic.List<Entity>(m_Entities.Values).ToArray();
 
         public void ShowEntity<T>(int entityId, string entityAssetName, string entityGroupName, object userData = null) where T : EntityLogic

@@ -8,7 +8,7 @@ namespace UnityGameFramework.Scripts;
 /// Unity serializes these public fields, so Inspector values replace the declared defaults, and
 /// renaming a field drops its saved value.
 /// </summary>
-public class CardBehaviourControl : MonoBehaviour
+public partial class CardBehaviourControl : MonoBehaviour
 {
     public float crawlLength;
 

@@ -1,6 +1,8 @@
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using UnityGameFramework.Runtime;
+using GameApp = UnityGameFramework.Scripts.GameEntry;
 
 namespace UnityGameFramework.Scripts
 {

@@ -1,0 +1,24 @@
+// Missing members of the project's BaseEntityLogic (read by the entity moves), written from their callers.
+using UnityEngine;
+
+namespace UnityGameFramework.Scripts
+{
+    public partial class BaseEntityLogic
+    {
+        private Transform m_PhysicsControl;
+
+        /// <summary>
+        /// The transform the moves slide; the entity's own transform until another is set.
+        /// </summary>
+        public Transform physicsControl
+        {
+            get => m_PhysicsControl != null ? m_PhysicsControl : transform;
+            set => m_PhysicsControl = value;
+        }
+
+        /// <summary>
+        /// The local position the entity is shown at once a move ends.
+        /// </summary>
+        public Vector3 needShowPos;
+    }
+}
