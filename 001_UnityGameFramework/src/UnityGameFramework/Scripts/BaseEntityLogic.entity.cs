@@ -1,4 +1,4 @@
-// Missing members of the project's BaseEntityLogic (read by the entity moves), written from their callers.
+// Missing members of the project's BaseEntityLogic (read by the entity moves and the tips), written from their callers.
 using UnityEngine;
 
 namespace UnityGameFramework.Scripts
@@ -20,5 +20,10 @@ namespace UnityGameFramework.Scripts
         /// The local position the entity is shown at once a move ends.
         /// </summary>
         public Vector3 needShowPos;
+
+        /// <summary>
+        /// The user data the entity was shown with: its entity data.
+        /// </summary>
+        public EntityData userData => m_EntityData;
     }
 }

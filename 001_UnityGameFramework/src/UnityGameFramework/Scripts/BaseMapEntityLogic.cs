@@ -19,6 +19,30 @@ namespace UnityGameFramework.Scripts
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseMapEntityLogic>.NativeClassPtr);
             NativeMethodInfoPtr_HideEntity_Public_Virtual_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMapEntityLogic>.NativeClassPtr, false, "HideEntity", "System.Void", "System.Int32");
             NativeMethodInfoPtr_EnterMapAsync_Public_Virtual_UniTask_CutSceneUIData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMapEntityLogic>.NativeClassPtr, false, "EnterMapAsync", "Cysharp.Threading.Tasks.UniTask", "UnityGameFramework.Scripts.CutSceneUIData");
+            NativeMethodInfoPtr_ChangeMapByGateId_Public_Virtual_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMapEntityLogic>.NativeClassPtr, false, "ChangeMapByGateId", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_DecLifeTime_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMapEntityLogic>.NativeClassPtr, false, "DecLifeTime", "System.Void");
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_ChangeMapByGateId_Public_Virtual_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DecLifeTime_Public_Virtual_Void_0;
+
+        //  Public Virtual Void ChangeMapByGateId(Int32 gateId)
+        public virtual unsafe void ChangeMapByGateId(int gateId)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* __args = stackalloc IntPtr[1];
+            __args[0] = (IntPtr)(&gateId);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeMapByGateId_Public_Virtual_Void_Int32_0), this.Pointer, (void**)__args, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        //  Public Virtual Void DecLifeTime()
+        public virtual unsafe void DecLifeTime()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DecLifeTime_Public_Virtual_Void_0), this.Pointer, (void**)null, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_HideEntity_Public_Virtual_Void_Int32_0;

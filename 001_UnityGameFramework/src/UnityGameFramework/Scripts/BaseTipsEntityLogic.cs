@@ -1,3 +1,4 @@
+using UnityEngine.InputSystem;
 using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts
@@ -10,5 +11,18 @@ namespace UnityGameFramework.Scripts
     /// </summary>
     public class BaseTipsEntityLogic : EntityLogicWithData
     {
+        /// <summary>
+        /// Called when the pointer enters the tip's target; a tip that reacts overrides it.
+        /// </summary>
+        public virtual void OnPointerEnter(InputAction.CallbackContext context)
+        {
+        }
+
+        /// <summary>
+        /// Called when the pointer leaves the tip's target; a tip that reacts overrides it.
+        /// </summary>
+        public virtual void OnPointerExit(InputAction.CallbackContext context)
+        {
+        }
     }
 }

@@ -3,7 +3,7 @@ using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using GameFramework.Event;
 using UnityEngine;
-using GameEntry = StarForce.GameEntry;
+using GameEntry = UnityGameFramework.Scripts.GameEntry;
 
 namespace UnityGameFramework.Scripts;
 
