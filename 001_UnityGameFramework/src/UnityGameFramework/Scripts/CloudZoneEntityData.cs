@@ -13,7 +13,7 @@ namespace UnityGameFramework.Scripts
     /// Managed proxy for a native cloud zone record: a corner position, a cell data object, and a
     /// step count shared by every instance.
     /// </summary>
-    public class CloudZoneEntityData : EntityData
+    public partial class CloudZoneEntityData : EntityData
     {
         public unsafe Vector3 MinPos
         {

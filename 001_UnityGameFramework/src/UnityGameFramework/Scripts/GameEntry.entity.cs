@@ -1,0 +1,11 @@
+// Missing member of the project's GameEntry (GameEntry.BattleCards, read by SummonCardEntityLogic), written from its callers.
+namespace UnityGameFramework.Scripts
+{
+    public partial class GameEntry
+    {
+        /// <summary>
+        /// The battle's card service: the cards the dragged card is over and what it filled on them.
+        /// </summary>
+        public static BattleCardService BattleCards { get; private set; } = new BattleCardService();
+    }
+}
