@@ -13,7 +13,7 @@ namespace UnityGameFramework.Scripts
     /// Managed wrapper over a native ArenaPrizeControl object; every member reads or writes the
     /// native instance directly, so changes are visible to the game at once.
     /// </summary>
-    public class ArenaPrizeControl : MonoBehaviour
+    public partial class ArenaPrizeControl : MonoBehaviour
     {
         [CallerCount(133)]
         [CachedScanResults(RefRangeStart = 191, RefRangeEnd = 324, XrefRangeStart = 191, XrefRangeEnd = 324, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
