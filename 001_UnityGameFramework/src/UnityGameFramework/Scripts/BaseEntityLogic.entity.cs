@@ -25,5 +25,13 @@ namespace UnityGameFramework.Scripts
         /// The user data the entity was shown with: its entity data.
         /// </summary>
         public EntityData userData => m_EntityData;
+
+        /// <summary>
+        /// Whether the entity is a role card (its data's card type is Role, as BaseCardEntityData.GetCardType reads it).
+        /// </summary>
+        public bool IsRole()
+        {
+            return m_EntityData is BaseEntityData data && data.OwnerCardType == cfg.entity.CardType.Role;
+        }
     }
 }

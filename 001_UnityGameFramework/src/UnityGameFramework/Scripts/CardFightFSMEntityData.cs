@@ -10,7 +10,7 @@ namespace UnityGameFramework.Scripts;
 /// wrapper only forwards calls and reads fields through pointers resolved once in the static
 /// constructor.
 /// </summary>
-public class CardFightFSMEntityData : BaseCardEntityData
+public partial class CardFightFSMEntityData : BaseCardEntityData
 {
 	public unsafe int ArmorNum
 	{

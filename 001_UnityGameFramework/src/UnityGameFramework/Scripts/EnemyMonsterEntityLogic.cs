@@ -254,7 +254,7 @@ public class EnemyMonsterEntityLogic : BaseFightJumpEntityLogic
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0,
         XrefRangeStart = 66987, XrefRangeEnd = 67002, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void FlyFightDeathPrize()
+    protected override unsafe void FlyFightDeathPrize()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default(nint);

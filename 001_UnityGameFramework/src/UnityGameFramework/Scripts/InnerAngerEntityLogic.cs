@@ -30,7 +30,7 @@ public class InnerAngerEntityLogic : EnemyMonsterEntityLogic
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 67118, XrefRangeEnd = 67141, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void FlyFightDeathPrize()
+	protected unsafe override void FlyFightDeathPrize()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);

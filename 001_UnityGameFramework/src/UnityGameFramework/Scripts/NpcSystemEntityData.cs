@@ -7,7 +7,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// System NPC data; merchant and shop data derive from it.
     /// </summary>
-    public class NpcSystemEntityData : NpcCompanionEntityData
+    public partial class NpcSystemEntityData : NpcCompanionEntityData
     {
         private static readonly IntPtr NativeMethodInfoPtr_CreateInit_Public_Virtual_Void_Int32_Int32_Vector3_List_1_Int32_BaseEntityData_0;
 

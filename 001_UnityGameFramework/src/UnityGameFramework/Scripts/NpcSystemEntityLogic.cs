@@ -20,6 +20,14 @@ namespace UnityGameFramework.Scripts
  */
         public NpcSystemEntityData npcSystemEntityData;
 
+        public NpcSystemEntityLogic()
+        {
+        }
+
+        public NpcSystemEntityLogic(IntPtr pointer) : base(pointer)
+        {
+        }
+
 
 
         /// <summary>

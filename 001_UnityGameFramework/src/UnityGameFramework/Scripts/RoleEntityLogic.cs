@@ -11,6 +11,7 @@ using UnityEngine.InputSystem;
 using UnityGameFramework.Runtime;
 using Button = UnityEngine.UI.Button;
 using Object = UnityEngine.Object;
+using TalentEffect = cfg.card.TalentEffect;
 
 namespace UnityGameFramework.Scripts
 {
