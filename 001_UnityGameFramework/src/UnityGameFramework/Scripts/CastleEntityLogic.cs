@@ -20,7 +20,7 @@ using cfg.map;
 
 namespace UnityGameFramework.Scripts
 {
-    public class CastleEntityLogic : BaseCardEntityLogic
+    public partial class CastleEntityLogic : BaseCardEntityLogic
     {
 
         public  TimerTickControl timerTickControl;
