@@ -22,6 +22,11 @@ namespace UnityGameFramework.Scripts
         public Vector3 needShowPos;
 
         /// <summary>
+        /// The entity's UI: its root and the UI component on it.
+        /// </summary>
+        public EntityLogicUI logicUI = new EntityLogicUI();
+
+        /// <summary>
         /// The user data the entity was shown with: its entity data.
         /// </summary>
         public EntityData userData => m_EntityData;

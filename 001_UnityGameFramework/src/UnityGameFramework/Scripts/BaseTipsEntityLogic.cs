@@ -12,6 +12,25 @@ namespace UnityGameFramework.Scripts
     public class BaseTipsEntityLogic : EntityLogicWithData
     {
         /// <summary>
+        /// The entity the tip is shown beside; null when it has none.
+        /// </summary>
+        public BaseEntityLogic targetEntity;
+
+        /// <summary>
+        /// Whether the tip's flags are shown.
+        /// </summary>
+        public bool FlagsShown { get; private set; }
+
+        /// <summary>
+        /// Shows the tip's flags (the tip's object is made visible with them).
+        /// </summary>
+        public void ShowFlags()
+        {
+            FlagsShown = true;
+            gameObject.SetActive(true);
+        }
+
+        /// <summary>
         /// Called when the pointer enters the tip's target; a tip that reacts overrides it.
         /// </summary>
         public virtual void OnPointerEnter(InputAction.CallbackContext context)
