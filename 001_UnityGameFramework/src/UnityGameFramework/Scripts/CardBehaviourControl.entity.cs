@@ -1,5 +1,7 @@
-// Missing members of the project's CardBehaviourControl (read by the entity moves: JumpReset, JumpTarget, Roll, Wing), written from their callers.
+// Missing members of the project's CardBehaviourControl (read by the entity moves: JumpReset, JumpTarget, Roll, Wing; and InnerEntityLogic), written from their callers.
+using Il2CppInterop.Runtime;
 using UnityEngine;
+using UnityEngine.InputSystem;
 
 namespace UnityGameFramework.Scripts;
 
@@ -30,4 +32,21 @@ public partial class CardBehaviourControl
     /// False while a move runs; the move sets it back to true when its last leg ends.
     /// </summary>
     public bool canMove = true;
+
+    /// <summary>
+    /// Whether the card is set to absorb (eat) the card it selects.
+    /// </summary>
+    public bool needEat;
+
+    private InputAction m_IntettupInput;
+
+    /// <summary>
+    /// The input action whose performed phase drops the card; made on first use, as Unity makes a
+    /// serialized action.
+    /// </summary>
+    public InputAction IntettupInput
+    {
+        get => m_IntettupInput ??= new InputAction(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputAction>.NativeClassPtr));
+        set => m_IntettupInput = value;
+    }
 }
