@@ -1,10 +1,20 @@
-// Missing class of the project: the battle's card service (the cards a dropped card hits, and what it filled on each), written from its callers (SummonCardEntityLogic).
+// Missing class of the project: the battle's card service (GameEntry.BattleCards: the cards a dropped card hits, and what it filled on each), a scene component like the game's other managers, written from its callers (SummonCardEntityLogic).
+using System;
 using System.Collections.Generic;
 
 namespace UnityGameFramework.Scripts
 {
-    public class BattleCardService
+    public class BattleCardService : UnityGameFramework.Runtime.GameFrameworkComponent
     {
+        public BattleCardService()
+        {
+        }
+
+        public BattleCardService(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         /// <summary>
         /// What a card's drop does on a hit card.
         /// </summary>

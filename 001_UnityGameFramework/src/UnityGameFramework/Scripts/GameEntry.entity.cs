@@ -5,7 +5,8 @@ namespace UnityGameFramework.Scripts
     {
         /// <summary>
         /// The battle's card service: the cards the dragged card is over and what it filled on them.
+        /// The scene's component, read from UGF's component registry (which it joined in its Awake).
         /// </summary>
-        public static BattleCardService BattleCards { get; private set; } = new BattleCardService();
+        public static BattleCardService BattleCards => UnityGameFramework.Runtime.GameEntry.GetComponent<BattleCardService>();
     }
 }
