@@ -2,7 +2,6 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;
-using GameApp = UnityGameFramework.Scripts.GameEntry;
 
 namespace UnityGameFramework.Scripts
 {
@@ -21,7 +20,7 @@ namespace UnityGameFramework.Scripts
         {
             // Shows an empty label when no entity matches keyName or its Logic is not an
             // EntityLogic.
-            textName.text = GameApp.Entity.GetEntity(keyName)?.Logic is EntityLogic logic ? logic.Name : "";
+            textName.text = GameEntry.Entity.GetEntity(keyName)?.Logic is EntityLogic logic ? logic.Name : "";
         }
     }
 }
