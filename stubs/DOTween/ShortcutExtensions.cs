@@ -18,6 +18,8 @@ namespace DG.Tweening
 
         public static Tweener DOLocalMove(this Transform target, Vector3 endValue, float duration, bool snapping = false) { target.localPosition = endValue; return new Tweener(); }
 
+        public static Tweener DORotate(this Transform target, Vector3 endValue, float duration) { target.eulerAngles = endValue; return new Tweener(); }
+
         public static Tweener DOLocalRotateQuaternion(this Transform target, Quaternion endValue, float duration) { target.localRotation = endValue; return new Tweener(); }
 
         // Tweens end as they start here, so none is left running to kill.

@@ -57,6 +57,13 @@ namespace UnityEngine
         /// <summary>The rotation is kept as set; it does not turn the children.</summary>
         public Quaternion rotation { get; set; } = Quaternion.identity;
 
+        /// <summary>The rotation as euler angles in degrees.</summary>
+        public Vector3 eulerAngles
+        {
+            get => rotation.eulerAngles;
+            set => rotation = Quaternion.Euler(value.x, value.y, value.z);
+        }
+
         public Quaternion localRotation { get; set; } = new Quaternion(0f, 0f, 0f, 1f);
 
         /// <summary>A local point in world space; as with localPosition, no rotation or scale applies.</summary>

@@ -170,6 +170,9 @@ namespace UnityGameFramework.Runtime
 
         public UIForm GetUIForm(int serialId) => m_Forms.Find(f => f.SerialId == serialId);
 
+        /// <summary>The first open form made from the asset uiFormAssetName, or null.</summary>
+        public UIForm GetUIForm(string uiFormAssetName) => m_Forms.Find(f => f.UIFormAssetName == uiFormAssetName);
+
         public void CloseUIForm(int serialId) => CloseUIForm(serialId, null);
 
         public void CloseUIForm(int serialId, Il2CppSystem.Object userData)

@@ -1,4 +1,4 @@
-// Missing member of the project's GameEntry (GameEntry.BattleCards, read by SummonCardEntityLogic), written from its callers.
+// Missing members of the project's GameEntry (GameEntry.BattleCards, read by SummonCardEntityLogic; GameEntry.Camera, read by LookIntoEntityLogic), written from their callers.
 namespace UnityGameFramework.Scripts
 {
     public partial class GameEntry
@@ -8,5 +8,10 @@ namespace UnityGameFramework.Scripts
         /// The scene's component, read from UGF's component registry (which it joined in its Awake).
         /// </summary>
         public static BattleCardService BattleCards => UnityGameFramework.Runtime.GameEntry.GetComponent<BattleCardService>();
+
+        /// <summary>
+        /// The game's camera component, read from UGF's component registry (which it joined in its Awake).
+        /// </summary>
+        public static CameraComponent Camera => UnityGameFramework.Runtime.GameEntry.GetComponent<CameraComponent>();
     }
 }

@@ -10,7 +10,7 @@ namespace UnityGameFramework.Scripts {
     /// Helper spawned at the player's entity id plus one, attached to the player and released once
     /// the player has stopped.
     /// </summary>
-    public class LookIntoEntityLogic : BaseEntityLogic {
+    public partial class LookIntoEntityLogic : BaseEntityLogic {
         public Transform cardLookHead;
         public override void OnInit(Il2CppSystem.Object userData)
         {
