@@ -12,6 +12,11 @@ namespace UnityGameFramework.Scripts
         public CardFixInfo cardFixInfo = new CardFixInfo();
 
         /// <summary>
+        /// This unit's fight data as the element impacts read it (its elements).
+        /// </summary>
+        public FightRoleData EntityData = new FightRoleData();
+
+        /// <summary>
         /// What this card is doing when a skill fires (CardSkillSystem builds message names from it).
         /// </summary>
         public EndEnum.ActionParam actionParam = EndEnum.ActionParam.Idle;
@@ -76,7 +81,53 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public FightAttr attr
         {
-            get { return new FightAttr(this); }
+            get { return fightAttr ??= new FightAttr(this); }
+        }
+
+        private FightAttr fightAttr;
+
+        /// <summary>
+        /// The unit's logic (the unit itself), as the skill actions name it.
+        /// </summary>
+        public CardFightFSMEntityLogic Logic
+        {
+            get { return this; }
+        }
+
+        /// <summary>
+        /// The same attributes, as the armor impacts name them.
+        /// </summary>
+        public FightAttr Attr
+        {
+            get { return attr; }
+        }
+
+        /// <summary>
+        /// True on the attacker's side (the local team).
+        /// </summary>
+        public bool myTeam
+        {
+            get { return attackCamp == CardFightCamp.Att; }
+        }
+
+        /// <summary>
+        /// True while the unit is shown and usable.
+        /// </summary>
+        public bool IsExist()
+        {
+            return Available;
+        }
+
+        /// <summary>
+        /// Gives the unit val armor (rounded down) from an impact of master; skillProps is the
+        /// skill's config and is not read here.
+        /// </summary>
+        public void ModifyArmor(BaseImpactEffect impactEffect, CardFightFSMEntityLogic master, float val, object skillProps)
+        {
+            if (baseCardEntityData != null && val > 0f)
+            {
+                baseCardEntityData.AddArmor((int)val);
+            }
         }
 
         /// <summary>
