@@ -33,6 +33,17 @@ namespace UnityGameFramework.Runtime
 
         public Entity GetEntity(int entityId) => m_Entities.TryGetValue(entityId, out var entity) ? entity : null;
 
+        /// <summary>The first shown entity made from the asset entityAssetName, or null.</summary>
+        public Entity GetEntity(string entityAssetName)
+        {
+            foreach (var entity in m_Entities.Values)
+            {
+                if (entity.EntityAssetName == entityAssetName) return entity;
+            }
+
+            return null;
+        }
+
         public Entity[] GetAllLoadedEntities() => new System.Collections.Generic.List<Entity>(m_Entities.Values).ToArray();
 
         public void ShowEntity<T>(int entityId, string entityAssetName, string entityGroupName, object userData = null) where T : EntityLogic
@@ -158,6 +169,9 @@ namespace UnityGameFramework.Runtime
         public bool HasUIForm(int serialId) => GetUIForm(serialId) != null;
 
         public UIForm GetUIForm(int serialId) => m_Forms.Find(f => f.SerialId == serialId);
+
+        /// <summary>The first open form made from the asset uiFormAssetName, or null.</summary>
+        public UIForm GetUIForm(string uiFormAssetName) => m_Forms.Find(f => f.UIFormAssetName == uiFormAssetName);
 
         public void CloseUIForm(int serialId) => CloseUIForm(serialId, null);
 

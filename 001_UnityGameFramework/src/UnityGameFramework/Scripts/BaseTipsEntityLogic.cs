@@ -1,3 +1,4 @@
+using UnityEngine.InputSystem;
 using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts
@@ -10,5 +11,37 @@ namespace UnityGameFramework.Scripts
     /// </summary>
     public class BaseTipsEntityLogic : EntityLogicWithData
     {
+        /// <summary>
+        /// The entity the tip is shown beside; null when it has none.
+        /// </summary>
+        public BaseEntityLogic targetEntity;
+
+        /// <summary>
+        /// Whether the tip's flags are shown.
+        /// </summary>
+        public bool FlagsShown { get; private set; }
+
+        /// <summary>
+        /// Shows the tip's flags (the tip's object is made visible with them).
+        /// </summary>
+        public void ShowFlags()
+        {
+            FlagsShown = true;
+            gameObject.SetActive(true);
+        }
+
+        /// <summary>
+        /// Called when the pointer enters the tip's target; a tip that reacts overrides it.
+        /// </summary>
+        public virtual void OnPointerEnter(InputAction.CallbackContext context)
+        {
+        }
+
+        /// <summary>
+        /// Called when the pointer leaves the tip's target; a tip that reacts overrides it.
+        /// </summary>
+        public virtual void OnPointerExit(InputAction.CallbackContext context)
+        {
+        }
     }
 }

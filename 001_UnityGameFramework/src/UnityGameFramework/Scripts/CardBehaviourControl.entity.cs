@@ -1,0 +1,52 @@
+// Missing members of the project's CardBehaviourControl (read by the entity moves: JumpReset, JumpTarget, Roll, Wing; and InnerEntityLogic), written from their callers.
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using UnityEngine.InputSystem;
+
+namespace UnityGameFramework.Scripts;
+
+public partial class CardBehaviourControl
+{
+    private Transform m_PhysicsControl;
+
+    /// <summary>
+    /// The transform the moves turn and slide; the card's own transform until another is set.
+    /// </summary>
+    public Transform physicsControl
+    {
+        get => m_PhysicsControl != null ? m_PhysicsControl : transform;
+        set => m_PhysicsControl = value;
+    }
+
+    /// <summary>
+    /// The local position a moved target settles on (the moves copy it into the target's needShowPos).
+    /// </summary>
+    public Vector3 RotZ;
+
+    /// <summary>
+    /// The local position the owner moves toward; a move pushes its target away from it.
+    /// </summary>
+    public Vector3 targetPosition;
+
+    /// <summary>
+    /// False while a move runs; the move sets it back to true when its last leg ends.
+    /// </summary>
+    public bool canMove = true;
+
+    /// <summary>
+    /// Whether the card is set to absorb (eat) the card it selects.
+    /// </summary>
+    public bool needEat;
+
+    private InputAction m_IntettupInput;
+
+    /// <summary>
+    /// The input action whose performed phase drops the card; made on first use, as Unity makes a
+    /// serialized action.
+    /// </summary>
+    public InputAction IntettupInput
+    {
+        get => m_IntettupInput ??= new InputAction(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputAction>.NativeClassPtr));
+        set => m_IntettupInput = value;
+    }
+}
