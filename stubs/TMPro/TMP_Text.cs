@@ -14,6 +14,9 @@ namespace TMPro
     
         public virtual string text { get; set; }
 
+        /// <summary>Sets the text (TMP's allocation-free setter; here the same as assigning text).</summary>
+        public void SetText(string sourceText) => text = sourceText;
+
         public TMP_TextInfo textInfo { get; } = new TMP_TextInfo();
 }
 

@@ -26,5 +26,8 @@ namespace UnityEngine
         public CanvasGroup(IntPtr pointer) : base(pointer) { }
 
         public CanvasGroup() { }
+
+        /// <summary>The group's opacity, 0..1 (1 as Unity's default); kept, nothing is drawn.</summary>
+        public float alpha { get; set; } = 1f;
     }
 }

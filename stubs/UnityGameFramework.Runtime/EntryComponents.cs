@@ -77,6 +77,12 @@ namespace UnityGameFramework.Runtime
         public LocalizationComponent(IntPtr pointer) : base(pointer) { }
 
         public LocalizationComponent() { }
+
+        /// <summary>The registered localization component (UGF's component registry), or null when none is on the scene.</summary>
+        public static LocalizationComponent Instance => GameEntry.GetComponent<LocalizationComponent>();
+
+        /// <summary>The text of a localization key in the current language; no dictionary is loaded here, so the key itself.</summary>
+        public string GetLocalizationText(string key) => key;
     }
 
     public class NetworkComponent : GameFrameworkComponent

@@ -13,6 +13,17 @@ namespace UnityGameFramework.Runtime
 
         public ResourceComponent() { }
 
+        /// <summary>The registered resource component (UGF's component registry), or null when none is on the scene.</summary>
+        public static ResourceComponent Instance => GameEntry.GetComponent<ResourceComponent>();
+
+        /// <summary>Instantiates the named asset under parent; no asset is loaded here, so an empty object of that name.</summary>
+        public UnityEngine.GameObject AssetsInstance(string assetName, UnityEngine.Transform parent)
+        {
+            var instance = new UnityEngine.GameObject(assetName);
+            instance.transform.SetParent(parent);
+            return instance;
+        }
+
         /// <summary>The folder the binary assets are read from (set by the host: the example or a test).</summary>
         public string ReadOnlyPath { get; set; }
 

@@ -100,7 +100,7 @@ namespace UnityGameFramework.Scripts
                     }
 
                     // A quality outside these five cases leaves the help text unchanged.
-                    InitCardType((Qua)cardInfo.Quality); // 类型 比如武器 辅助卡 就是下面黄色小字那一行
+                    InitCardType((Qua)cardInfo.Qua); // 类型 比如武器 辅助卡 就是下面黄色小字那一行
                     SetCardNameText();
                     SetPriceAndCd(); 
                     SetCardDescText();
@@ -150,7 +150,7 @@ namespace UnityGameFramework.Scripts
         {
             string name = LocalizationComponent.Instance.GetLocalizationText(cardInfo.Name);
             headNameText.text = name;
-            headNameColorControl.SetQuaColor((Qua)cardInfo.Quality);
+            headNameColorControl.SetQuaColor((Qua)cardInfo.Qua);
         }
 
         /// <summary>
@@ -172,14 +172,14 @@ namespace UnityGameFramework.Scripts
             }
 
             // Only the number is hidden here; the overlay is left as it is.
-            if (cardInfo.CDTime == 0)
+            if (cardInfo.ReCdTime == 0)
             {
                 cdTimeText.transform.gameObject.SetActive(false);
             }
             else
             {
                 cdTimeText.transform.gameObject.SetActive(true);
-                cdTimeText.text = cardInfo.CDTime.ToString();
+                cdTimeText.text = cardInfo.ReCdTime.ToString();
             }
         }
 
@@ -288,7 +288,7 @@ namespace UnityGameFramework.Scripts
 
         public virtual float GetStoneNum()
         {
-            return cardInfo.StoneNum;
+            return cardInfo.CostNum;
         }
 
         protected void SetCdTime(float cdTime)
@@ -298,7 +298,7 @@ namespace UnityGameFramework.Scripts
             cdTimeText.SetText(seconds.ToString());
             // The alpha is the fraction of cooldown left: with CDTime 10 and cdTime 2.5 it is
             // 0.25.
-            cdCanvasGroup.alpha = cdTime / cardInfo.CDTime;
+            cdCanvasGroup.alpha = cdTime / cardInfo.ReCdTime;
         }
     }
 }

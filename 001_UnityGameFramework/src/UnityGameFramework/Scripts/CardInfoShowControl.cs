@@ -20,6 +20,10 @@ namespace UnityGameFramework.Scripts
         /// 名称
         /// </summary>
         public TextMeshProUGUI itemName;
+        /// <summary>The card whose needs this entry shows.</summary>
+        public CardInfo cardInfo;
+        /// <summary>The needed card this entry shows, or null for an unused entry.</summary>
+        public CardInfo costCard;
         
         private void Awake()
         {

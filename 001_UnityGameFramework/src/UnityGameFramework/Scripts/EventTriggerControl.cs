@@ -21,6 +21,10 @@ namespace UnityGameFramework.Scripts
         public CardInfo cardInfo;
         public IconType iconType;
         public Qua quality;
+        private TriggerEventHelp m_TriggerEventHelp;
+
+        /// <summary>The help this trigger shows (its Content is a localization key).</summary>
+        public TriggerEventHelp TriggerEventHelp => m_TriggerEventHelp ??= new TriggerEventHelp();
 
         private void Awake()
         {

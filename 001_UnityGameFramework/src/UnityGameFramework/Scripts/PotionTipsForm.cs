@@ -11,6 +11,9 @@ namespace UnityGameFramework.Scripts
     /// </summary>
     public class PotionTipsForm : BaseTipsForm
     {
+        /// <summary>The potion's price in spirit stones, shown instead of the card's cost.</summary>
+        public float stoneNum;
+
 		public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);

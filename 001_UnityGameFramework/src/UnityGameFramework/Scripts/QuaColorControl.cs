@@ -15,7 +15,7 @@ using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common.Attributes;
 namespace UnityGameFramework.Scripts
 {
-    public class QuaColorControl : MonoBehaviour
+    public partial class QuaColorControl : MonoBehaviour
     {
         static QuaColorControl()
         {

@@ -1,4 +1,5 @@
 using Bright.Serialization;
+using GameFramework;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,6 +8,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Object = UnityEngine.Object;
+using SkillInfo = cfg.skill.SkillInfo;
+using SpellInfo = cfg.spell.SpellInfo;
 
 namespace UnityGameFramework.Scripts
 {
@@ -85,10 +88,10 @@ namespace UnityGameFramework.Scripts
 
         public void SetSkillInfo(SkillInfo skill, int Lv)
         {
-            var des = Utility.Json.ToJson(skill.CfgData.Desc);
+            var des = Utility.Json.ToJson(skill.Desc);
             charts.Localization.Localization.SingleDescArgs singleDescArgs = new charts.Localization.Localization.SingleDescArgs();
             singleDescArgs.key = des;
-            List<Il2CppSystem.Object> list = new List<Il2CppSystem.Object>(GetEffectArgsList(skill.CfgData.EffectInfoList));
+            List<Il2CppSystem.Object> list = new List<Il2CppSystem.Object>(GetEffectArgsList(skill.EffectInfoList));
             list.Add(new Il2CppSystem.Int32 { m_value = Lv }.BoxIl2CppObject());
             singleDescArgs.args = list.ToArray();
 
@@ -99,10 +102,10 @@ namespace UnityGameFramework.Scripts
 
         public void SetSpellInfo(SpellInfo skill, int Lv)
         {
-            var des = Utility.Json.ToJson(skill.CfgData.Desc);
+            var des = Utility.Json.ToJson(skill.Desc);
             charts.Localization.Localization.SingleDescArgs singleDescArgs = new charts.Localization.Localization.SingleDescArgs();
             singleDescArgs.key = des;
-            List<Il2CppSystem.Object> list = new List<Il2CppSystem.Object>(GetEffectArgsList(skill.CfgData.EffectInfoList));
+            List<Il2CppSystem.Object> list = new List<Il2CppSystem.Object>(GetEffectArgsList(skill.EffectInfoList));
             list.Add(new Il2CppSystem.Int32 { m_value = Lv }.BoxIl2CppObject());
             singleDescArgs.args = list.ToArray();
 

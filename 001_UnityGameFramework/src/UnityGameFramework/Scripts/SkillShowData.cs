@@ -9,7 +9,7 @@ namespace UnityGameFramework.Scripts
 	/// Managed proxy for the runtime's SkillShowData, pairing a config skill entry with an active
 	/// flag.
 	/// </summary>
-	public class SkillShowData : Il2CppSystem.Object
+	public partial class SkillShowData : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_skillInfo;
 		private static readonly nint NativeFieldInfoPtr_isActive;

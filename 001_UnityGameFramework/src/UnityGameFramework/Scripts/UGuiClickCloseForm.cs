@@ -14,6 +14,8 @@ namespace UnityGameFramework.Scripts
         public float duration = 10f;
         public bool isClose = false;
         public bool isHover = false; //鼠标移过按钮
+        /// <summary>The tip's background; its Button closes the tip in forms that wire it.</summary>
+        public Transform TipsBgObj;
 
         public UGuiClickCloseForm() { }
 
@@ -52,6 +54,19 @@ namespace UnityGameFramework.Scripts
         public void OnPointerExit(PointerEventData eventData)
         {
             isHover = false;
+        }
+
+        /// <summary>Adds a click handler to the button; a null button is skipped.</summary>
+        protected void AddButtonOnClick(UnityEngine.UI.Button button, System.Action action)
+        {
+            if (button == null || action == null) return;
+            button.onClick.AddListener(action);
+        }
+
+        /// <summary>Closes this form (UGuiForm.Close).</summary>
+        protected void CloseSelf()
+        {
+            Close();
         }
     }
 }

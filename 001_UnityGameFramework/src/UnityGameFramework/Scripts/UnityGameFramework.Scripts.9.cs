@@ -5,7 +5,7 @@ namespace UnityGameFramework.Scripts
     /// read from the live native instance on every access, so nothing is cached here and values can
     /// change between two reads.
     /// </summary>
-    public class UIShowData : Il2CppSystem.Object
+    public partial class UIShowData : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr__SerialId_k__BackingField;
         private static readonly nint NativeFieldInfoPtr__CardId_k__BackingField;

@@ -5,7 +5,7 @@ using System;
 namespace cfg.card
 {
 
-public sealed class CardInfo : Bright.Config.BeanBase
+public sealed partial class CardInfo : Bright.Config.BeanBase
 {
     /// <summary>
     /// The fields are read in the fixed order the buffer was written, with no tags or lengths

@@ -238,7 +238,12 @@ namespace cfg.entity
         Blue,
         Purple,
         Gold,
-        Red
+        Red,
+        Human,
+        Beast,
+        Immortal,
+        Buff,
+        Function
     }
 
     /// <summary>

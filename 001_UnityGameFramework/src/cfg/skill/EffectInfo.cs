@@ -3,7 +3,7 @@ namespace cfg.skill
 /// <summary>
 /// 效果信息
 /// </summary>
-public sealed class EffectInfo : Bright.Config.BeanBase 
+public sealed partial class EffectInfo : Bright.Config.BeanBase 
 {
     public EffectInfo(Bright.Serialization.ByteBuf _buf) 
     {

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 /// <summary>
 /// 技能
 /// </summary>
-public sealed class SkillInfo : Bright.Config.BeanBase  
+public sealed partial class SkillInfo : Bright.Config.BeanBase  
 {
     /// <summary>
     /// 构造函数
