@@ -13,5 +13,14 @@ namespace UnityEngine.UI
         public ScrollRect() { }
 
         public virtual void OnScroll(UnityEngine.EventSystems.PointerEventData data) { }
+
+        /// <summary>The vertical scroll position, 0 (bottom) .. 1 (top); kept, clamped as Unity does.</summary>
+        public float verticalNormalizedPosition
+        {
+            get => m_VerticalNormalizedPosition;
+            set => m_VerticalNormalizedPosition = UnityEngine.Mathf.Clamp01(value);
+        }
+
+        private float m_VerticalNormalizedPosition = 1f;
     }
 }

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace UnityGameFramework.Scripts;
 
-public class BookItemToggleControl : MonoBehaviour
+public partial class BookItemToggleControl : MonoBehaviour
 {
 	private static readonly nint NativeFieldInfoPtr_colorList;
 

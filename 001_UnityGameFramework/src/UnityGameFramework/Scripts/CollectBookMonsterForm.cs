@@ -13,6 +13,8 @@ using UnityEditor;
 #endif
 using Spine.Unity;
 using cfg.ui;
+using QFramework;
+using Framework = UnityGameFramework.Scripts.GameEntry;
 
 
 namespace UnityGameFramework.Scripts

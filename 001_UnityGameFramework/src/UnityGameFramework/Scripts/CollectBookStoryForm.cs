@@ -51,7 +51,7 @@ namespace UnityGameFramework.Scripts
                     {
                         // The first storyline is switched on and its handler is called directly,
                         // so its content is shown without waiting for a toggle event.
-                        tog.toggle.isOn = true;
+                        tog.baseToggle.isOn = true;
                         OnCollectStoryToggleSelected(tog);
                     }
 
@@ -66,14 +66,14 @@ namespace UnityGameFramework.Scripts
 
         private void ShowItemInfo(Storyline storyline)
         {
-            var curItemId = storyline.id;
+            var curItemId = storyline.Id;
             int index = 0;
             foreach (var color in bookItemToggleControlList)
             {
-                if (index < storyline.items.Count)
+                if (index < storyline.ClueList.Count)
                 {
                     color.gameObject.SetActive(true);
-                    int itemId = storyline.items[index];
+                    int itemId = storyline.ClueList[index];
                     // A storyline id of zero skips the medal lookup and shows a count of 0; the
                     // ids are cast to uint for the lookup.
                     uint itemNum = curItemId != 0

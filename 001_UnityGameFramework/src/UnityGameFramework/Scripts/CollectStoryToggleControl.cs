@@ -14,7 +14,7 @@ namespace UnityGameFramework.Scripts;
 /// Managed view over a native IL2CPP object: each field and method reaches the runtime through
 /// handles that the static constructor resolves once.
 /// </summary>
-public class CollectStoryToggleControl : MonoBehaviour
+public partial class CollectStoryToggleControl : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_colorList;
 

@@ -17,7 +17,7 @@ namespace UnityGameFramework.Scripts;
 /// object through the field and method handles cached in the static constructor, so no state is
 /// held on the managed side.
 /// </summary>
-public class CollectToggleHeadControl : MonoBehaviour
+public partial class CollectToggleHeadControl : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_colorList;
 	private static readonly IntPtr NativeFieldInfoPtr_headToggle;

@@ -38,7 +38,7 @@ namespace UnityGameFramework.Scripts
         {
             // CardType is an int, so each enum member is cast to match it. Any type without a
             // writing case leaves descText with its previous text.
-            switch(cardInfo.CardType)
+            switch((int)cardInfo.CardType)
             {
                 case (int)CardTypeEnum.Attack:
                     break;

@@ -25,7 +25,7 @@ namespace UnityGameFramework.Scripts
     /// A MonoBehaviour whose methods forward to native code. The storyline array is the native
     /// field itself, not a copy held here.
     /// </summary>
-    public class StoryDialogControl : MonoBehaviour
+    public partial class StoryDialogControl : MonoBehaviour
     {
         /// <summary>
         /// Wraps a native component that already exists at pointer.

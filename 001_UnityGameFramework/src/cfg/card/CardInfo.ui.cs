@@ -22,6 +22,9 @@ public sealed partial class CardInfo
     /// <summary>The cards this card needs, shown in its tip; the card table holds none, so null (the tip hides the list).</summary>
     public Il2CppSystem.Collections.Generic.List<CardInfo> NeedTips => null;
 
+    /// <summary>The card's block points (its first Armor value), 0 when it has none.</summary>
+    public int Defense => Armor != null && Armor.Count > 0 ? Armor[0] : 0;
+
     /// <summary>The asset name of a tip prefab of the card's own; the card table holds none, so null (the standard tip only).</summary>
     public string CustomTipsPrefab => null;
 }

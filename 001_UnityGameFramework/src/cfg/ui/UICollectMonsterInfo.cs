@@ -4,7 +4,7 @@ namespace cfg.ui
 /// Read-only config row for one monster collection entry; built from a byte buffer, then Resolve
 /// links card ids to card rows and fills Name from the text table.
 /// </summary>
-public sealed class UICollectMonsterInfo : Bright.Config.BeanBase
+public sealed partial class UICollectMonsterInfo : Bright.Config.BeanBase
 {
     public UICollectMonsterInfo(Bright.Serialization.ByteBuf _buf) 
     {

@@ -1,0 +1,36 @@
+// Missing members of the project's LubanTableComponent (lookups of the collection book), written from their callers.
+using System.Collections.Generic;
+
+namespace UnityGameFramework.Scripts
+{
+    public partial class LubanTableComponent
+    {
+        /// <summary>The card ids of the monster collection, each once, in table order; empty before the tables are loaded.</summary>
+        public List<int> GetAllMonsterCollectionInfo()
+        {
+            var ids = new List<int>();
+            var rows = tables?.TbUICollectMonsterInfo?.DataList;
+            if (rows == null) return ids;
+            foreach (var row in rows)
+            {
+                if (!ids.Contains(row.Id2)) ids.Add(row.Id2);
+            }
+            return ids;
+        }
+
+        /// <summary>The card table's entry for the id, or null.</summary>
+        public cfg.card.CardInfo GetCardInfo(int cardId)
+        {
+            return tables?.TbCardInfo?.GetOrDefault(cardId);
+        }
+
+        /// <summary>The monster collection's rows of a monster card (one per category), or null when it has none.</summary>
+        public List<cfg.ui.UICollectMonsterInfo> GetUICollectMonsterInfo(int monsterId)
+        {
+            var rows = tables?.TbUICollectMonsterInfo?.DataList;
+            if (rows == null) return null;
+            var found = rows.FindAll(row => row.Id2 == monsterId);
+            return found.Count == 0 ? null : found;
+        }
+    }
+}
