@@ -23,5 +23,13 @@ namespace DG.Tweening
         public DOTweenAnimation(IntPtr pointer) : base(pointer) { }
 
         public DOTweenAnimation() { }
+
+        /// <summary>The tween's length in seconds, as set in the editor (1 by default).</summary>
+        public float duration = 1f;
+
+        /// <summary>Plays the tween again from its start; with no time here it ends at once.</summary>
+        public void DORestart()
+        {
+        }
     }
 }

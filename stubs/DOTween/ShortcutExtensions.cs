@@ -22,6 +22,17 @@ namespace DG.Tweening
         public static int DOKill(this Component target, bool complete = false) => 0;
     }
 
+    /// <summary>Stand-in for DOTween Pro's DG.Tweening.ShortcutExtensionsTMPText: tween shortcuts on TextMeshPro texts.</summary>
+    public static class ShortcutExtensionsTMPText
+    {
+        /// <summary>Counts the text from fromValue to endValue; here it shows endValue at once (with thousands separators if asked).</summary>
+        public static Tweener DOCounter(this TMPro.TMP_Text target, int fromValue, int endValue, float duration, bool addThousandsSeparator = true)
+        {
+            target.text = addThousandsSeparator ? endValue.ToString("N0", System.Globalization.CultureInfo.InvariantCulture) : endValue.ToString();
+            return new Tweener();
+        }
+    }
+
     public static class DOTweenModuleSprite
     {
         public static Tweener DOFade(this SpriteRenderer target, float endValue, float duration)

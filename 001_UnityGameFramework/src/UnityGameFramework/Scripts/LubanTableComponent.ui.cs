@@ -1,4 +1,4 @@
-// Missing members of the project's LubanTableComponent (lookups of the collection book), written from their callers.
+// Missing members of the project's LubanTableComponent (lookups of the collection book and the core souls), written from their callers.
 using System.Collections.Generic;
 
 namespace UnityGameFramework.Scripts
@@ -17,6 +17,9 @@ namespace UnityGameFramework.Scripts
             }
             return ids;
         }
+
+        /// <summary>The core souls' config table (CoreSoulId2Icon), or null before the tables are loaded.</summary>
+        public cfg.card.TbCoreSoulId2Icon CoreSoulDataTable => tables?.TbCoreSoulId2Icon;
 
         /// <summary>The card table's entry for the id, or null.</summary>
         public cfg.card.CardInfo GetCardInfo(int cardId)

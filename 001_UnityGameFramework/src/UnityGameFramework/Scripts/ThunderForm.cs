@@ -5,6 +5,7 @@ using Bright.Serialization;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using MEC;
 
 namespace UnityGameFramework.Scripts
 {
@@ -62,7 +63,7 @@ namespace UnityGameFramework.Scripts
                 if (roundIndex + 1 >= totalRoundCount)
                 {
                     // 最后一个轮次
-                    UGFUtils.GameEntry.GetModule<UIManager>().CloseForm(UGFUtils.uiForm.ThunderForm);
+                    Close();
                     if (cardThunderInfo.RoundCount[totalRoundCount - 1].Type == (int)CardNumberRoundType.Thunder)
                     {
                         var cardNumberRoundInfo =

@@ -10,7 +10,7 @@ namespace cfg.card
 /// Managed proxy over a native config table object; every member forwards to the native
 /// implementation, so state lives on the native side and this wrapper holds only its pointer.
 /// </summary>
-public class TbCoreSoulId2Icon : Il2CppSystem.Object
+public partial class TbCoreSoulId2Icon : Il2CppSystem.Object
 {
     /// <summary>
     /// Static setup resolves the native class, fields and methods once; if any lookup fails, the
