@@ -14,7 +14,6 @@ using UnityEditor;
 using Spine.Unity;
 using cfg.ui;
 using QFramework;
-using Framework = UnityGameFramework.Scripts.GameEntry;
 
 
 namespace UnityGameFramework.Scripts

@@ -1,6 +1,5 @@
 using UnityEngine;
 using cfg.item;
-using Main = UnityGameFramework.Scripts.GameEntry;
 using CoreSouly = cfg.card.CoreSoulId2Icon;
 
 namespace UnityGameFramework.Scripts;
