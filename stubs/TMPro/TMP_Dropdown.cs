@@ -11,6 +11,13 @@ namespace TMPro
         public TMP_Dropdown(IntPtr pointer) : base(pointer) { }
 
         public TMP_Dropdown() { }
+
+        /// <summary>The option texts, in order.</summary>
+        public System.Collections.Generic.List<string> options { get; } = new System.Collections.Generic.List<string>();
+
+        public void ClearOptions() => options.Clear();
+
+        public void AddOptions(System.Collections.Generic.List<string> optionTexts) => options.AddRange(optionTexts);
     }
 
     public class TMP_InputField : UnityEngine.UI.Selectable

@@ -31,6 +31,8 @@ namespace UnityEngine
             p?.Children.Add(this);
         }
 
+        public int childCount => Children.Count;
+
         public Transform GetChild(int index) => Children[index];
 
         /// <summary>The child of that name (a path "a/b" goes down level by level), else null.</summary>

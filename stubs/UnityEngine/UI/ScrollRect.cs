@@ -12,6 +12,9 @@ namespace UnityEngine.UI
 
         public ScrollRect() { }
 
+        /// <summary>The scrolled content (set on the prefab).</summary>
+        public UnityEngine.RectTransform content { get; set; }
+
         public virtual void OnScroll(UnityEngine.EventSystems.PointerEventData data) { }
 
         /// <summary>The vertical scroll position, 0 (bottom) .. 1 (top); kept, clamped as Unity does.</summary>

@@ -17,6 +17,7 @@ using UnityGameFramework.Runtime;
 using GameFramework.Resource;
 using GameFramework.ObjectPool;
 using DG.Tweening;
+using UIItemTypeName = cfg.baseConf.Level2Name;
 
 namespace UnityGameFramework.Scripts
 {
@@ -82,17 +83,17 @@ namespace UnityGameFramework.Scripts
             collectCardScrollRect.content.RemoveAllChildrenAddToComponentHide();
             foreach (UICollectCardInfo uiCollectCardInfo in cardInfoList)
             {
-                CardInfo cardInfo = entityDataComponent.GetCardInfo(uiCollectCardInfo.CardId);
+                CardInfo cardInfo = entityDataComponent.GetCardInfo(uiCollectCardInfo.ShowCardId);
 
                 EntityData entityData = cardDataComponent.GetCollectCardDataByCardId(cardInfo.Id);
-                if (cardInfo.Quality == Quality.ENone)
+                if (cardInfo.Qua == Qua.None)
                     continue;
                 GameObject go = collectCardInfoToggleControl.gameObject.Copy(collectCardScrollRect.content);
                 go.SetActive(true);
                 CollectCardInfoToggleControl ctrl = go.GetComponent<CollectCardInfoToggleControl>();
-                ctrl.Name = cardInfo.NameString;
+                ctrl.Name = cardInfo.Name;
                 ctrl.CId = cardInfo.Id;
-                ctrl.Quality = cardInfo.Quality;
+                ctrl.Quality = cardInfo.Qua;
                 ctrl.Num = entityData == null ? "" : entityData.Star.ToString();
                 ctrl.ToggleGroup = toggleGroupHead;
                 ctrl.ValueChangedCallback = () =>

@@ -14,7 +14,7 @@ namespace UnityGameFramework.Scripts;
 /// A managed view over a native UI component. Every property reads or writes native memory
 /// directly, and every method forwards to the native implementation.
 /// </summary>
-public class CollectCardInfoToggleControl : MonoBehaviour
+public partial class CollectCardInfoToggleControl : MonoBehaviour
 {
 	public Toggle baseToggle
 	{

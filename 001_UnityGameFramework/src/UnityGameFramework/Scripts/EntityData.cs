@@ -11,7 +11,7 @@ namespace UnityGameFramework.Scripts;
 /// member reads or calls through the IL2CPP runtime, so state lives on the native side and is
 /// shared by every proxy over the same pointer.
 /// </summary>
-public class EntityData : Il2CppSystem.Object
+public partial class EntityData : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Field handles are resolved once in the static constructor from the native class. The

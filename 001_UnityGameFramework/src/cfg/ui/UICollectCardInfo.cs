@@ -8,7 +8,7 @@ namespace cfg.ui {
 
 ///  收集卡信息 
 
-public sealed class UICollectCardInfo :  Bright.Config.BeanBase 
+public sealed partial class UICollectCardInfo :  Bright.Config.BeanBase 
 {
     public UICollectCardInfo(ByteBuf _buf) 
     {
