@@ -32,6 +32,17 @@ namespace DG.Tweening
         public static Tweener DOPunchScale(this Transform target, Vector3 punch, float duration, int vibrato = 10, float elasticity = 1f) => new Tweener();
     }
 
+    /// <summary>Stand-in for DOTween Pro's DG.Tweening.ShortcutExtensionsTMPText: tween shortcuts on TextMeshPro texts.</summary>
+    public static class ShortcutExtensionsTMPText
+    {
+        /// <summary>Counts the text from fromValue to endValue; here it shows endValue at once (with thousands separators if asked).</summary>
+        public static Tweener DOCounter(this TMPro.TMP_Text target, int fromValue, int endValue, float duration, bool addThousandsSeparator = true)
+        {
+            target.text = addThousandsSeparator ? endValue.ToString("N0", System.Globalization.CultureInfo.InvariantCulture) : endValue.ToString();
+            return new Tweener();
+        }
+    }
+
     public static class DOTweenModuleSprite
     {
         public static Tweener DOFade(this SpriteRenderer target, float endValue, float duration)

@@ -13,6 +13,7 @@ using UnityEditor;
 #endif
 using Spine.Unity;
 using cfg.ui;
+using QFramework;
 
 
 namespace UnityGameFramework.Scripts

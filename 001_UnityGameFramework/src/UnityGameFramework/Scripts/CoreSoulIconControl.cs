@@ -1,5 +1,6 @@
 using UnityEngine;
 using cfg.item;
+using CoreSouly = cfg.card.CoreSoulId2Icon;
 
 namespace UnityGameFramework.Scripts;
 

@@ -256,6 +256,11 @@ namespace cfg.entity
         Purple,
         Gold,
         Red,
+        Human,
+        Beast,
+        Immortal,
+        Buff,
+        Function,
         Max
     }
 
