@@ -30,8 +30,8 @@ namespace UnityGameFramework.Scripts
             LoveNum = npcStoryInfo.lovenum;
             LovePrizeNum = npcStoryInfo.LovePrize;
 
-            AgeYear = npcStoryInfo.Rage;
-            Level = npcStoryInfo.exprank;
+            AgeYear = npcStoryInfo.AgeYear;
+            Level = npcStoryInfo.Level;
 
             RandExpMin = npcStoryInfo.RandExpMin;
             RandExpMax = npcStoryInfo.RandExpMax;

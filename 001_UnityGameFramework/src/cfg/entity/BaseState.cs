@@ -224,7 +224,22 @@ namespace cfg.entity
         VoidRefining,
         BodyIntegration,
         GreatAscension,
-        Special = 90
+        Special = 90,
+        W = 91,
+        WP,
+        WE,
+        WEP,
+        J,
+        JP,
+        JE,
+        JEP,
+        Z,
+        ZP,
+        ZE,
+        ZEP,
+        S,
+        SP,
+        SE
     }
 
     /// <summary>

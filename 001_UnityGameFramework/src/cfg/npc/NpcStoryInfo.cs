@@ -6,7 +6,7 @@ namespace cfg.npc
 /// <summary>
 /// 剧情
 /// </summary>
-public sealed class NpcStoryInfo : Bright.Config.BeanBase 
+public sealed partial class NpcStoryInfo : Bright.Config.BeanBase 
 {
     /// <summary>
     /// Reads fields in the exact order the binary record was written: Id, AgeYear, Level,
