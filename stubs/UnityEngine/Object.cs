@@ -22,5 +22,23 @@ namespace UnityEngine
         {
             if (obj is GameObject gameObject) { gameObject.SetActive(false); gameObject.transform.SetParent(null); }
         }
+
+        // A copy of a game object (or of the one a component sits on): same name, active flag and
+        // component types, a new Transform at the original's local place; field values are not copied.
+        public static T Instantiate<T>(T original) where T : Object
+        {
+            GameObject source = original is Component component ? component.gameObject : original as GameObject;
+            if (source == null) throw new ArgumentException("The Object you want to instantiate is null.");
+            var copy = new GameObject(source.name + "(Clone)");
+            copy.SetActive(false);
+            foreach (Component part in source.Components.ToArray())
+                if (!(part is Transform)) copy.AddComponent(part.GetType());
+            copy.transform.localPosition = source.transform.localPosition;
+            copy.transform.localScale = source.transform.localScale;
+            copy.SetActive(source.activeSelf);
+            if (original is GameObject) return (T)(Object)copy;
+            foreach (Component part in copy.Components) if (part.GetType() == original.GetType()) return (T)(Object)part;
+            return null;
+        }
     }
 }

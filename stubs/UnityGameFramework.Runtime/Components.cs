@@ -212,5 +212,17 @@ namespace UnityGameFramework.Runtime
         public SoundComponent(IntPtr pointer) : base(pointer) { }
 
         public SoundComponent() { }
+
+        private int m_Serial;
+
+        // Sounds played, by asset name, in order: nothing is heard, the calls are recorded.
+        public readonly System.Collections.Generic.List<string> PlayedSounds = new System.Collections.Generic.List<string>();
+
+        // As UGF: returns the serial id of the playing sound.
+        public int PlaySound(string soundAssetName)
+        {
+            PlayedSounds.Add(soundAssetName);
+            return ++m_Serial;
+        }
     }
 }

@@ -77,6 +77,21 @@ namespace UnityGameFramework.Runtime
         public LocalizationComponent(IntPtr pointer) : base(pointer) { }
 
         public LocalizationComponent() { }
+
+        // The dictionary of the current language: key -> text, filled by the host or a test.
+        private readonly System.Collections.Generic.Dictionary<string, string> m_RawStrings = new System.Collections.Generic.Dictionary<string, string>();
+
+        public bool AddRawString(string key, string value)
+        {
+            if (m_RawStrings.ContainsKey(key)) return false;
+            m_RawStrings.Add(key, value);
+            return true;
+        }
+
+        public bool HasRawString(string key) => key != null && m_RawStrings.ContainsKey(key);
+
+        // As UGF: the text of the key, or "<NoKey>key" when the dictionary lacks it.
+        public string GetString(string key) => m_RawStrings.TryGetValue(key, out string value) ? value : "<NoKey>" + key;
     }
 
     public class NetworkComponent : GameFrameworkComponent

@@ -22,5 +22,16 @@ namespace UnityGameFramework.Runtime
             string path = Path.Combine(ReadOnlyPath ?? "", binaryAssetName);
             return File.Exists(path) ? File.ReadAllBytes(path) : null;
         }
+
+        // Assets by path, registered by the host (the example or a test): no asset bundles here.
+        private static readonly System.Collections.Generic.Dictionary<string, UnityEngine.Object> s_Assets = new System.Collections.Generic.Dictionary<string, UnityEngine.Object>();
+
+        public static void RegisterAsset(string assetPath, UnityEngine.Object asset) => s_Assets[assetPath] = asset;
+
+        /// <summary>The asset at folder + name loaded at once, or null when none is registered there or it is no T.</summary>
+        public T LoadAssetSync<T>(string assetName, string folder = "") where T : UnityEngine.Object
+        {
+            return s_Assets.TryGetValue((folder ?? "") + assetName, out UnityEngine.Object asset) ? asset as T : null;
+        }
     }
 }

@@ -13,6 +13,8 @@ namespace UnityGameFramework.Runtime
 
         public UIFormLogic() { }
 
+        public UIForm UIForm => GetComponent<UIForm>();
+
         public virtual void OnInit(Il2CppSystem.Object userData) { }
 
         public virtual void OnRecycle() { }

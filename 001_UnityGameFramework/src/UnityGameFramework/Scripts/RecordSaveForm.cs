@@ -70,7 +70,7 @@ namespace UnityGameFramework.Scripts
         public void OnCloseButtonClick()
         {
             GameEntry.Sound.PlaySound("Sound_Exit_Role");
-            GameEntry.UI.CloseUIFormAsync(this.UIForm);
+            GameEntry.UI.CloseUIForm(this.UIForm);
         }
     }
 }

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace UnityGameFramework.Scripts
 {
     // UnityGameFramework.Scripts.RecordSaveShowControl
-    public class RecordSaveShowControl : UnityEngine.MonoBehaviour
+    public partial class RecordSaveShowControl : UnityEngine.MonoBehaviour
     {
         /// <summary>
         /// Runs once per type before any member is used. The class pointer must be resolved and the

@@ -11,7 +11,7 @@ namespace UnityGameFramework.Scripts;
 /// Managed wrapper over a native RoleData object: every property and method forwards to the native
 /// runtime through pointers resolved once in the static constructor.
 /// </summary>
-public class RoleData : Il2CppSystem.Object
+public partial class RoleData : Il2CppSystem.Object
 {
     private static readonly nint NativeFieldInfoPtr__RoleId_k__BackingField;
     
