@@ -16,6 +16,14 @@ namespace UnityEngine
         public static int FrameCount { get; private set; }
 
         /// <summary>Awake, then OnEnable if enabled, the first time only; false when it was already awake.</summary>
+        /// <summary>The first awake, enabled behaviour of type T on an active object (Object.FindObjectOfType's search); null when none.</summary>
+        public static T FindObjectOfType<T>() where T : Object
+        {
+            foreach (MonoBehaviour behaviour in awoken)
+                if (behaviour is T found && behaviour.enabled && behaviour.gameObject != null && behaviour.gameObject.activeSelf) return found;
+            return null;
+        }
+
         public static bool Awake(MonoBehaviour behaviour)
         {
             if (!awoken.Add(behaviour)) return false;

@@ -23,6 +23,9 @@ namespace UnityEngine
             if (obj is GameObject gameObject) { gameObject.SetActive(false); gameObject.transform.SetParent(null); }
         }
 
+        // The first active loaded object of type T (script components only here); null when none.
+        public static T FindObjectOfType<T>() where T : Object => EngineLoop.FindObjectOfType<T>();
+
         // A copy of a game object (or of the one a component sits on): same name, active flag and
         // component types, a new Transform at the original's local place; field values are not copied.
         public static T Instantiate<T>(T original) where T : Object

@@ -152,6 +152,7 @@ namespace UnityGameFramework.Runtime
             m_Forms.Add(uiForm);
             uiForm.Logic.OnInit(userData);
             uiForm.Logic.OnOpen(userData);
+            GameEntry.GetComponent<EventComponent>()?.Fire(this, OpenUIFormSuccessEventArgs.Create(uiForm, userData));
             return uiForm.SerialId;
         }
 
@@ -195,6 +196,12 @@ namespace UnityGameFramework.Runtime
         {
             m_Handlers.TryGetValue(id, out var handlers);
             m_Handlers[id] = handlers + handler;
+        }
+
+        public void Unsubscribe(int id, System.Action<Il2CppSystem.Object, GameFramework.Event.GameEventArgs> handler)
+        {
+            if (!m_Handlers.TryGetValue(id, out var handlers)) throw new System.InvalidOperationException("Event handler is not exist.");
+            m_Handlers[id] = handlers - handler;
         }
 
         public void Fire(Il2CppSystem.Object sender, GameFramework.Event.GameEventArgs e) => FireNow(sender, e);

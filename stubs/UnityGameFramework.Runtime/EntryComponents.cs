@@ -119,6 +119,24 @@ namespace UnityGameFramework.Runtime
         public SceneComponent(IntPtr pointer) : base(pointer) { }
 
         public SceneComponent() { }
+
+        // Scene asset names loaded, in load order (no scene asset is read here).
+        private readonly System.Collections.Generic.List<string> m_LoadedSceneAssetNames = new System.Collections.Generic.List<string>();
+
+        public string[] GetLoadedSceneAssetNames() => m_LoadedSceneAssetNames.ToArray();
+
+        public bool SceneIsLoaded(string sceneAssetName) => m_LoadedSceneAssetNames.Contains(sceneAssetName);
+
+        public void LoadScene(string sceneAssetName)
+        {
+            if (SceneIsLoaded(sceneAssetName)) throw new System.InvalidOperationException("Scene asset '" + sceneAssetName + "' is already loaded.");
+            m_LoadedSceneAssetNames.Add(sceneAssetName);
+        }
+
+        public void UnloadScene(string sceneAssetName)
+        {
+            if (!m_LoadedSceneAssetNames.Remove(sceneAssetName)) throw new System.InvalidOperationException("Scene asset '" + sceneAssetName + "' is not loaded.");
+        }
     }
 
     public class SettingComponent : GameFrameworkComponent

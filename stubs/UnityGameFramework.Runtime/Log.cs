@@ -21,5 +21,8 @@ namespace UnityGameFramework.Runtime
         public static void Warning(object message) => Write("Warning", message);
 
         public static void Error(object message) => Write("Error", message);
+
+        // UGF's formatted overload: the format with its argument in {0}.
+        public static void Error<T>(string format, T arg) => Write("Error", string.Format(format, arg));
     }
 }

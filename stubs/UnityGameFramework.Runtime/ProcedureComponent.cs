@@ -110,5 +110,12 @@ namespace UnityGameFramework.Runtime
         public FsmComponent(IntPtr pointer) : base(pointer) { }
 
         public FsmComponent() { }
+
+        // The FSM of that owner type: the procedures' FSM (the ProcedureComponent's) for IProcedureManager; null for any other.
+        public IFsm<T> GetFsm<T>() where T : class
+        {
+            if (typeof(T) == typeof(IProcedureManager)) return GameEntry.GetComponent<ProcedureComponent>()?.Fsm as IFsm<T>;
+            return null;
+        }
     }
 }

@@ -9,7 +9,7 @@ namespace GameFramework.Fsm
     /// Proxy of the native generic interface IFsm`1, bound by name and closed over T's native class.
     /// The part's files only pass it to and from native calls, so it has no members of its own.
     /// </summary>
-    public class IFsm<T> : Il2CppObjectBase where T : class
+    public partial class IFsm<T> : Il2CppObjectBase where T : class
     {
         static IFsm()
         {

@@ -8,6 +8,7 @@ using GameFramework.Resource;
 using Google.FlatBuffers;
 using GameFramework.Procedure;
 using System;
+using OnSceneChangePara = UnityGameFramework.Scripts.SceneChangeEventArgs;
 
 namespace UnityGameFramework.Scripts
 {
@@ -47,9 +48,9 @@ namespace UnityGameFramework.Scripts
         public override void OnEnter(IFsm<IProcedureManager> procedureOwner)
         {
             //注册事件
-            GameEntry.Event.Subscribe<OnSceneChangePara>(OnSceneChangeEvent);
-            GameEntry.Event.Subscribe(OnStartGameEventEvent);
-            GameEntry.Event.Subscribe(OnOpenUIFormSuccess);
+            GameEntry.Event.Subscribe(OnSceneChangePara.EventId, OnSceneChangeEvent);
+            GameEntry.Event.Subscribe(StartGameEventArgs.EventId, OnStartGameEventEvent);
+            GameEntry.Event.Subscribe(OpenUIFormSuccessEventArgs.EventId, OnOpenUIFormSuccess);
         }
 
         public void OnSceneChangeEvent(Il2CppSystem.Object sender, GameEventArgs e)
@@ -57,10 +58,10 @@ namespace UnityGameFramework.Scripts
             m_sceneChange = true;
             //更新数据集合表
             ResourceLoad.LoadAssetEntity(UpdateConstDefine.TableDataConfig, (OnAssetLoadComplet)delegate { }, null);
-            m_sceneId = ((OnSceneChangePara)e).NextId;
+            m_sceneId = ((OnSceneChangePara)e).SceneId;
             // Handles one scene change per OnEnter. A later request is ignored until the procedure
             // is entered again.
-            GameEntry.Event.Unsubscribe<OnSceneChangePara>(OnSceneChangeEvent);
+            GameEntry.Event.Unsubscribe(OnSceneChangePara.EventId, OnSceneChangeEvent);
         }
 
         /// <summary>
@@ -70,7 +71,7 @@ namespace UnityGameFramework.Scripts
         public async void OnStartGameEventEvent(Il2CppSystem.Object sender, GameEventArgs e)
         {
             m_sceneChange = false;
-            GameEntry.Event.Unsubscribe(OnStartGameEventEvent);
+            GameEntry.Event.Unsubscribe(StartGameEventArgs.EventId, OnStartGameEventEvent);
             // Event handlers receive no owner, so the procedure FSM is fetched here for
             // ChangeState.
             IFsm<IProcedureManager> procedureOwner = GameEntry.Fsm.GetFsm<IProcedureManager>();
@@ -120,7 +121,7 @@ namespace UnityGameFramework.Scripts
         {
             // Unsubscribes on the first call, so only the first form-open success after OnEnter
             // opens a scene panel. Scenes other than DungeonScene and MainScene get no panel.
-            GameEntry.Event.Unsubscribe(OnOpenUIFormSuccess);
+            GameEntry.Event.Unsubscribe(OpenUIFormSuccessEventArgs.EventId, OnOpenUIFormSuccess);
             //根据配置表加载本地UI
             switch ((EnumGame)m_sceneId)
             {
