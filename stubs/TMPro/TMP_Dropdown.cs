@@ -11,6 +11,58 @@ namespace TMPro
         public TMP_Dropdown(IntPtr pointer) : base(pointer) { }
 
         public TMP_Dropdown() { }
+
+        public class OptionData
+        {
+            public OptionData() { }
+
+            public OptionData(string text) { this.text = text; }
+
+            public string text { get; set; }
+        }
+
+        public class DropdownEvent : UnityEngine.Events.UnityEvent<int>
+        {
+        }
+
+        public DropdownEvent onValueChanged { get; set; } = new DropdownEvent();
+
+        public System.Collections.Generic.List<OptionData> options { get; set; } = new System.Collections.Generic.List<OptionData>();
+
+        // The caption that shows the chosen option (set in the prefab).
+        public TMP_Text captionText { get; set; }
+
+        private int m_Value;
+
+        // As Unity: clamped to the options' range; a change shows the option and calls onValueChanged.
+        public int value
+        {
+            get => m_Value;
+            set
+            {
+                int clamped = System.Math.Clamp(value, 0, System.Math.Max(0, options.Count - 1));
+                if (clamped == m_Value) return;
+                m_Value = clamped;
+                RefreshShownValue();
+                onValueChanged.Invoke(clamped);
+            }
+        }
+
+        public void ClearOptions()
+        {
+            options.Clear();
+            m_Value = 0;
+        }
+
+        public void AddOptions(System.Collections.Generic.List<string> optionList)
+        {
+            foreach (string option in optionList) options.Add(new OptionData(option));
+        }
+
+        public void RefreshShownValue()
+        {
+            if (captionText != null) captionText.text = m_Value < options.Count ? options[m_Value].text : "";
+        }
     }
 
     public class TMP_InputField : UnityEngine.UI.Selectable

@@ -14,6 +14,11 @@ namespace TMPro
     
         public virtual string text { get; set; }
 
+        public float fontSize { get; set; } = 36f;
+
+        // No font is measured here: each character counts half the font size.
+        public float preferredWidth => (text?.Length ?? 0) * fontSize * 0.5f;
+
         public TMP_TextInfo textInfo { get; } = new TMP_TextInfo();
 }
 

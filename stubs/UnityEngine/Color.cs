@@ -15,5 +15,7 @@ namespace UnityEngine
             this.b = b;
             this.a = a;
         }
+
+        public static Color white => new Color(1f, 1f, 1f, 1f);
     }
 }

@@ -11,5 +11,7 @@ namespace UnityEngine
         public RectTransform(IntPtr pointer) : base(pointer) { }
 
         public RectTransform() { }
+
+        public Vector2 anchoredPosition { get; set; }
     }
 }

@@ -160,6 +160,8 @@ namespace UnityGameFramework.Runtime
 
         public UIForm GetUIForm(int serialId) => m_Forms.Find(f => f.SerialId == serialId);
 
+        public UIForm[] GetAllLoadedUIForms() => m_Forms.ToArray();
+
         public void CloseUIForm(int serialId) => CloseUIForm(serialId, null);
 
         public void CloseUIForm(int serialId, Il2CppSystem.Object userData)

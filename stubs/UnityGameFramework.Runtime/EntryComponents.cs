@@ -78,6 +78,9 @@ namespace UnityGameFramework.Runtime
 
         public LocalizationComponent() { }
 
+        // The language the dictionary is of; Unspecified until set.
+        public GameFramework.Localization.Language Language { get; set; }
+
         // The dictionary of the current language: key -> text, filled by the host or a test.
         private readonly System.Collections.Generic.Dictionary<string, string> m_RawStrings = new System.Collections.Generic.Dictionary<string, string>();
 
@@ -146,6 +149,26 @@ namespace UnityGameFramework.Runtime
         public SettingComponent(IntPtr pointer) : base(pointer) { }
 
         public SettingComponent() { }
+
+        // Settings kept in memory, and copied to the saved copy by Save and back by Load (no file is written here).
+        private readonly System.Collections.Generic.Dictionary<string, string> m_Settings = new System.Collections.Generic.Dictionary<string, string>();
+        private System.Collections.Generic.Dictionary<string, string> m_Saved = new System.Collections.Generic.Dictionary<string, string>();
+
+        // The game's language setting.
+        public GameFramework.Localization.Language Language
+        {
+            get => m_Settings.TryGetValue("Setting.Language", out string value) && System.Enum.TryParse(value, out GameFramework.Localization.Language language) ? language : GameFramework.Localization.Language.Unspecified;
+            set => m_Settings["Setting.Language"] = value.ToString();
+        }
+
+        public void Save() => m_Saved = new System.Collections.Generic.Dictionary<string, string>(m_Settings);
+
+        public bool Load()
+        {
+            m_Settings.Clear();
+            foreach (var pair in m_Saved) m_Settings[pair.Key] = pair.Value;
+            return true;
+        }
     }
 
     public class WebRequestComponent : GameFrameworkComponent

@@ -15,6 +15,13 @@ namespace UnityGameFramework.Runtime
 
         public UIForm UIForm => GetComponent<UIForm>();
 
+        // As UGF: whether the form shows; setting it shows or hides the form's object.
+        public bool Visible
+        {
+            get => gameObject != null && gameObject.activeSelf;
+            set { if (gameObject != null) gameObject.SetActive(value); }
+        }
+
         public virtual void OnInit(Il2CppSystem.Object userData) { }
 
         public virtual void OnRecycle() { }

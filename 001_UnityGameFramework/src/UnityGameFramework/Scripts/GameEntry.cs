@@ -4,7 +4,7 @@ namespace UnityGameFramework.Scripts
     /// Static access point for the framework's components and the game's own managers. Every
     /// property has a private setter; Start fills them, so reading one earlier gives null.
     /// </summary>
-    public class GameEntry : UnityEngine.MonoBehaviour
+    public partial class GameEntry : UnityEngine.MonoBehaviour
     {
         /// <summary>
         /// Static, so one instance at a time backs these properties; a second GameEntry filling

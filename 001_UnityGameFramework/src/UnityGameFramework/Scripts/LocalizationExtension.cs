@@ -25,5 +25,14 @@ namespace UnityGameFramework.Scripts
         {
             return GetString(text);
         }
+
+        /// <summary>
+        /// The language of a shown language name (as the settings list them); Unspecified for an
+        /// unknown name.
+        /// </summary>
+        public static GameFramework.Localization.Language GetLanguageByString(this UnityGameFramework.Runtime.LocalizationComponent localization, string languageString)
+        {
+            return GameEntry.LanguageSettingHelper.GetLanguageByString(languageString);
+        }
     }
 }

@@ -6,13 +6,15 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
+using GameRoot = UnityGameFramework.Scripts.GameEntry;
+using UGFExtension = UnityGameFramework.Scripts;
 
 namespace UnityGameFramework.Scripts
 {
     /// <summary>
     /// 设置界面
     /// </summary>
-    public class SettingForm : UGuiForm
+    public partial class SettingForm : UGuiForm
     {
         [SerializeField] private Button backBtn;
         [SerializeField] private Button exitBtn;

@@ -10,7 +10,7 @@ namespace UnityGameFramework.Scripts
     /// Keeps the head colour choice in saved data and applies it to the toggles, the preview image,
     /// its glow and the name label.
     /// </summary>
-    public class SettingToggleHeadControl : MonoBehaviour
+    public partial class SettingToggleHeadControl : MonoBehaviour
     {
         public Color[] colorList;
         public Toggle headToggle;

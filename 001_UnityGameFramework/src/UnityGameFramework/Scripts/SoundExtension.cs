@@ -8,7 +8,7 @@ namespace UnityGameFramework.Scripts;
 /// Extension methods that forward SoundComponent calls to the native runtime through cached method
 /// handles.
 /// </summary>
-public static class SoundExtension
+public static partial class SoundExtension
 {
     private static readonly IntPtr NativeFieldInfoPtr_s_MusicSerialId;
     private static readonly IntPtr NativeMethodInfoPtr_PlayMusic_Public_Static_Nullable_1_Int32_SoundComponent_Int32_Object_0;

@@ -4,7 +4,7 @@ namespace UnityGameFramework.Scripts
     using Il2CppInterop.Runtime;
     using UnityGameFramework.Runtime;
 
-    public static class UIExtension
+    public static partial class UIExtension
     {
         /// <summary>
         /// Native field and method handles, filled in before first use. While a handle is still
