@@ -1,18 +1,14 @@
-// Missing class of the project: opens UI forms by UIFormId, written from its callers.
+// Missing class of the project: opens UI forms by UIFormId (the singleton itself is in UIManager.entity.cs), written from its callers.
 using Cysharp.Threading.Tasks;
 
 namespace UnityGameFramework.Scripts
 {
-    public class UIManager
+    public partial class UIManager
     {
         /// <summary>
         /// The UI group forms opened by id go into.
         /// </summary>
         public const string DefaultUIGroupName = "Default";
-
-        private static UIManager s_Instance;
-
-        public static UIManager Instance => s_Instance ??= new UIManager();
 
         /// <summary>
         /// Opens the form whose asset name is the id's name in the default group; the serial id of
