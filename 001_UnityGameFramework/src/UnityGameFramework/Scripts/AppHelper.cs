@@ -1,4 +1,4 @@
-// Missing class of the project: the app-level coroutines (quit), written from its callers.
+// Missing class of the project: the app-level coroutines (quit), run on GameEntry.AddUpdateGameCoroutine, written from its callers.
 using System.Collections;
 using UnityEngine;
 

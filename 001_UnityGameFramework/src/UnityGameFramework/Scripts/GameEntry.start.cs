@@ -1,4 +1,4 @@
-// Missing members of the project's GameEntry (SettingForm reads them), written from their callers.
+// Missing members of the project's GameEntry (SettingForm and ProcedureMain read them), written from their callers.
 namespace UnityGameFramework.Scripts
 {
     public partial class GameEntry
@@ -17,5 +17,12 @@ namespace UnityGameFramework.Scripts
         /// The languages the settings offer, with their shown names.
         /// </summary>
         public static LanguageSettingHelper LanguageSettingHelper { get; } = new LanguageSettingHelper();
+
+        /// <summary>
+        /// Set in the scene: the behaviour the app's update and quit coroutines run on; this entry when unset.
+        /// </summary>
+        public UnityEngine.MonoBehaviour updateGameCoroutineOwner;
+
+        public UnityEngine.MonoBehaviour AddUpdateGameCoroutine => updateGameCoroutineOwner != null ? updateGameCoroutineOwner : this;
     }
 }

@@ -9,6 +9,7 @@ using Google.FlatBuffers;
 using GameFramework.Procedure;
 using System;
 using OnSceneChangePara = UnityGameFramework.Scripts.SceneChangeEventArgs;
+using GameApp = UnityGameFramework.Scripts.GameEntry;
 
 namespace UnityGameFramework.Scripts
 {
