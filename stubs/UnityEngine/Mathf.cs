@@ -5,6 +5,11 @@ namespace UnityEngine
     {
         public const float PI = (float)System.Math.PI;
 
+        public const float Rad2Deg = 57.29578f;
+
+        // As Unity: equal within a small multiple of float precision.
+        public static bool Approximately(float a, float b) => System.Math.Abs(b - a) < System.Math.Max(1E-06f * System.Math.Max(System.Math.Abs(a), System.Math.Abs(b)), float.Epsilon * 8f);
+
         public static float Abs(float f) => System.Math.Abs(f);
 
         public static int Abs(int value) => System.Math.Abs(value);

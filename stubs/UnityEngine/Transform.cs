@@ -33,6 +33,12 @@ namespace UnityEngine
 
         public Transform GetChild(int index) => Children[index];
 
+        // As Unity: a Transform enumerates its children.
+        public System.Collections.IEnumerator GetEnumerator() => Children.ToArray().GetEnumerator();
+
+        // The object's up axis in world space.
+        public Vector3 up => rotation * Vector3.up;
+
         /// <summary>The child of that name (a path "a/b" goes down level by level), else null.</summary>
         public Transform Find(string n)
         {
@@ -58,5 +64,20 @@ namespace UnityEngine
         public Quaternion rotation { get; set; } = Quaternion.identity;
 
         public Quaternion localRotation { get; set; } = new Quaternion(0f, 0f, 0f, 1f);
+
+        public Vector3 localEulerAngles
+        {
+            get => localRotation.eulerAngles;
+            set => localRotation = Quaternion.Euler(value.x, value.y, value.z);
+        }
+
+        /// <summary>Turns the object by angle degrees about the axis through point: its position moves round the point, its rotation turns too.</summary>
+        public void RotateAround(Vector3 point, Vector3 axis, float angle)
+        {
+            Quaternion turn = Quaternion.AngleAxis(angle, axis);
+            position = point + turn * (position - point);
+            rotation = turn * rotation;
+            localRotation = turn * localRotation;
+        }
     }
 }

@@ -38,5 +38,22 @@ namespace UnityEngine
         public static Vector3 operator /(Vector3 a, float d) => new Vector3(a.x / d, a.y / d, a.z / d);
 
         public static Vector3 up => new Vector3(0f, 1f, 0f);
+
+        public static Vector3 forward => new Vector3(0f, 0f, 1f);
+
+        public static Vector3 operator *(float d, Vector3 a) => new Vector3(a.x * d, a.y * d, a.z * d);
+
+        // As Unity: equal when closer than 1e-5.
+        public static bool operator ==(Vector3 lhs, Vector3 rhs)
+        {
+            float dx = lhs.x - rhs.x, dy = lhs.y - rhs.y, dz = lhs.z - rhs.z;
+            return dx * dx + dy * dy + dz * dz < 9.99999944E-11f;
+        }
+
+        public static bool operator !=(Vector3 lhs, Vector3 rhs) => !(lhs == rhs);
+
+        public override bool Equals(object other) => other is Vector3 v && x.Equals(v.x) && y.Equals(v.y) && z.Equals(v.z);
+
+        public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2);
     }
 }

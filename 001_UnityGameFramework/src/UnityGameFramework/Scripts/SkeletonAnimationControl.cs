@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityGameFramework.Runtime;
 namespace UnityGameFramework.Scripts
 {
-    public class SkeletonAnimationControl : MonoBehaviour
+    public partial class SkeletonAnimationControl : MonoBehaviour
     {
         public string idleAnimationName;
         public string runAnimationName;

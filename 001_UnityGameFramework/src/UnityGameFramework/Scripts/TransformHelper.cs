@@ -71,7 +71,7 @@ namespace UnityGameFramework.Scripts
 
             List<int> _allKeys = new List<int>(dict.Keys.ToArray());
 
-            var _loadedAssets = UnityGameFramework.Runtime.GameEntry.Entity.GetAllLoadedEntities();
+            var _loadedAssets = UnityGameFramework.Scripts.GameEntry.Entity.GetAllLoadedEntities();
 
             for (int i = 0; i < _loadedAssets.Length; i++)
             {
