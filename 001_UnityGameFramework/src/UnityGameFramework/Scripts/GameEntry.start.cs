@@ -16,7 +16,7 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// The languages the settings offer, with their shown names.
         /// </summary>
-        public static LanguageSettingHelper LanguageSettingHelper { get; } = new LanguageSettingHelper();
+        public static readonly LanguageSettingHelper LanguageSettingHelper = new LanguageSettingHelper();
 
         /// <summary>
         /// Set in the scene: the behaviour the app's update and quit coroutines run on; this entry when unset.
