@@ -17,6 +17,11 @@ namespace TMPro
         /// <summary>Sets the text (TMP's allocation-free setter; here the same as assigning text).</summary>
         public void SetText(string sourceText) => text = sourceText;
 
+        public float fontSize { get; set; } = 36f;
+
+        // No font is measured here: each character counts half the font size.
+        public float preferredWidth => (text?.Length ?? 0) * fontSize * 0.5f;
+
         public TMP_TextInfo textInfo { get; } = new TMP_TextInfo();
 
         public UnityEngine.Vector4 margin { get; set; }

@@ -60,6 +60,8 @@ namespace UnityEngine
 
         public static bool operator !=(Vector3 a, Vector3 b) => !(a == b);
 
+        public static Vector3 forward => new Vector3(0f, 0f, 1f);
+
         public override bool Equals(object other) => other is Vector3 v && x.Equals(v.x) && y.Equals(v.y) && z.Equals(v.z);
 
         public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2);

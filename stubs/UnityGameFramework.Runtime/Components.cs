@@ -163,6 +163,7 @@ namespace UnityGameFramework.Runtime
             m_Forms.Add(uiForm);
             uiForm.Logic.OnInit(userData);
             uiForm.Logic.OnOpen(userData);
+            GameEntry.GetComponent<EventComponent>()?.Fire(this, OpenUIFormSuccessEventArgs.Create(uiForm, userData));
             return uiForm.SerialId;
         }
 
@@ -172,6 +173,8 @@ namespace UnityGameFramework.Runtime
 
         /// <summary>The first open form made from the asset uiFormAssetName, or null.</summary>
         public UIForm GetUIForm(string uiFormAssetName) => m_Forms.Find(f => f.UIFormAssetName == uiFormAssetName);
+
+        public UIForm[] GetAllLoadedUIForms() => m_Forms.ToArray();
 
         public void CloseUIForm(int serialId) => CloseUIForm(serialId, null);
 
@@ -211,6 +214,12 @@ namespace UnityGameFramework.Runtime
             m_Handlers[id] = handlers + handler;
         }
 
+        public void Unsubscribe(int id, System.Action<Il2CppSystem.Object, GameFramework.Event.GameEventArgs> handler)
+        {
+            if (!m_Handlers.TryGetValue(id, out var handlers)) throw new System.InvalidOperationException("Event handler is not exist.");
+            m_Handlers[id] = handlers - handler;
+        }
+
         public void Fire(Il2CppSystem.Object sender, GameFramework.Event.GameEventArgs e) => FireNow(sender, e);
 
         public void FireNow(Il2CppSystem.Object sender, GameFramework.Event.GameEventArgs e)
@@ -226,5 +235,17 @@ namespace UnityGameFramework.Runtime
         public SoundComponent(IntPtr pointer) : base(pointer) { }
 
         public SoundComponent() { }
+
+        private int m_Serial;
+
+        // Sounds played, by asset name, in order: nothing is heard, the calls are recorded.
+        public readonly System.Collections.Generic.List<string> PlayedSounds = new System.Collections.Generic.List<string>();
+
+        // As UGF: returns the serial id of the playing sound.
+        public int PlaySound(string soundAssetName)
+        {
+            PlayedSounds.Add(soundAssetName);
+            return ++m_Serial;
+        }
     }
 }

@@ -88,8 +88,26 @@ namespace UnityGameFramework.Runtime
         /// <summary>The registered localization component (UGF's component registry), or null when none is on the scene.</summary>
         public static LocalizationComponent Instance => GameEntry.GetComponent<LocalizationComponent>();
 
-        /// <summary>The text of a localization key in the current language; no dictionary is loaded here, so the key itself.</summary>
-        public string GetLocalizationText(string key) => key;
+        /// <summary>The text of a localization key in the current language; the key itself when the dictionary lacks it.</summary>
+        public string GetLocalizationText(string key) => m_RawStrings.TryGetValue(key, out string value) ? value : key;
+
+        // The language the dictionary is of; Unspecified until set.
+        public GameFramework.Localization.Language Language { get; set; }
+
+        // The dictionary of the current language: key -> text, filled by the host or a test.
+        private readonly System.Collections.Generic.Dictionary<string, string> m_RawStrings = new System.Collections.Generic.Dictionary<string, string>();
+
+        public bool AddRawString(string key, string value)
+        {
+            if (m_RawStrings.ContainsKey(key)) return false;
+            m_RawStrings.Add(key, value);
+            return true;
+        }
+
+        public bool HasRawString(string key) => key != null && m_RawStrings.ContainsKey(key);
+
+        // As UGF: the text of the key, or "<NoKey>key" when the dictionary lacks it.
+        public string GetString(string key) => m_RawStrings.TryGetValue(key, out string value) ? value : "<NoKey>" + key;
     }
 
     public class NetworkComponent : GameFrameworkComponent
@@ -117,6 +135,24 @@ namespace UnityGameFramework.Runtime
         public SceneComponent(IntPtr pointer) : base(pointer) { }
 
         public SceneComponent() { }
+
+        // Scene asset names loaded, in load order (no scene asset is read here).
+        private readonly System.Collections.Generic.List<string> m_LoadedSceneAssetNames = new System.Collections.Generic.List<string>();
+
+        public string[] GetLoadedSceneAssetNames() => m_LoadedSceneAssetNames.ToArray();
+
+        public bool SceneIsLoaded(string sceneAssetName) => m_LoadedSceneAssetNames.Contains(sceneAssetName);
+
+        public void LoadScene(string sceneAssetName)
+        {
+            if (SceneIsLoaded(sceneAssetName)) throw new System.InvalidOperationException("Scene asset '" + sceneAssetName + "' is already loaded.");
+            m_LoadedSceneAssetNames.Add(sceneAssetName);
+        }
+
+        public void UnloadScene(string sceneAssetName)
+        {
+            if (!m_LoadedSceneAssetNames.Remove(sceneAssetName)) throw new System.InvalidOperationException("Scene asset '" + sceneAssetName + "' is not loaded.");
+        }
     }
 
     public class SettingComponent : GameFrameworkComponent
@@ -126,6 +162,26 @@ namespace UnityGameFramework.Runtime
         public SettingComponent(IntPtr pointer) : base(pointer) { }
 
         public SettingComponent() { }
+
+        // Settings kept in memory, and copied to the saved copy by Save and back by Load (no file is written here).
+        private readonly System.Collections.Generic.Dictionary<string, string> m_Settings = new System.Collections.Generic.Dictionary<string, string>();
+        private System.Collections.Generic.Dictionary<string, string> m_Saved = new System.Collections.Generic.Dictionary<string, string>();
+
+        // The game's language setting.
+        public GameFramework.Localization.Language Language
+        {
+            get => m_Settings.TryGetValue("Setting.Language", out string value) && System.Enum.TryParse(value, out GameFramework.Localization.Language language) ? language : GameFramework.Localization.Language.Unspecified;
+            set => m_Settings["Setting.Language"] = value.ToString();
+        }
+
+        public void Save() => m_Saved = new System.Collections.Generic.Dictionary<string, string>(m_Settings);
+
+        public bool Load()
+        {
+            m_Settings.Clear();
+            foreach (var pair in m_Saved) m_Settings[pair.Key] = pair.Value;
+            return true;
+        }
     }
 
     public class WebRequestComponent : GameFrameworkComponent

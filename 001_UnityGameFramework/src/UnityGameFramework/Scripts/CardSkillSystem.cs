@@ -7,6 +7,7 @@ using DG.Tweening;
 using Cysharp.Threading.Tasks;
 using cfg.card;
 using cfg.skill;
+using GameApp = UnityGameFramework.Scripts.GameEntry;
 
 namespace UnityGameFramework.Scripts
 {

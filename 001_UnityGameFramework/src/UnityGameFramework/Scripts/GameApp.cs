@@ -1,28 +1,6 @@
-// Missing classes of the project: the game's system registry (GameApp.GetSystem) and the fight systems it serves, written from their callers.
-using System;
-using System.Collections.Generic;
-
+// Missing classes of the project: the fight systems that GameApp.GetSystem (GameEntry under another name) serves, written from their callers.
 namespace UnityGameFramework.Scripts
 {
-    /// <summary>
-    /// Holds one instance of each game system, made at first request.
-    /// </summary>
-    public static class GameApp
-    {
-        private static readonly Dictionary<Type, object> systems = new Dictionary<Type, object>();
-
-        public static T GetSystem<T>() where T : class, new()
-        {
-            if (!systems.TryGetValue(typeof(T), out object system))
-            {
-                system = new T();
-                systems.Add(typeof(T), system);
-            }
-
-            return (T)system;
-        }
-    }
-
     /// <summary>
     /// The running fight: FightData is the fight's data (an empty one until a fight sets it).
     /// </summary>
@@ -46,7 +24,7 @@ namespace UnityGameFramework.Scripts
 
         public FightData GetFightData()
         {
-            return GameApp.GetSystem<FightBattleSystem>().FightData;
+            return GameEntry.GetSystem<FightBattleSystem>().FightData;
         }
     }
 }
