@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.InputSystem.Mouse and Vector2Control (Unity.InputSystem): the pointer position, kept as state (no device is read).
+// Missing class of part 003 (Unity.InputSystem): the mouse that the forms read the pointer position from, written from its callers as plain C#: its position is kept as state (no device is read here).
 using UnityEngine.InputSystem.Controls;
 
 namespace UnityEngine.InputSystem
@@ -9,15 +9,5 @@ namespace UnityEngine.InputSystem
         public static Mouse current { get; } = new Mouse();
 
         public Vector2Control position { get; } = new Vector2Control();
-    }
-}
-
-namespace UnityEngine.InputSystem.Controls
-{
-    public class Vector2Control
-    {
-        private Vector2 m_Value;
-
-        public Vector2 ReadValue() => m_Value;
     }
 }
