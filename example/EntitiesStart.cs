@@ -79,6 +79,8 @@ namespace Example
             Console.WriteLine("Entities: timer " + entityComponent.GetEntity(5).EntityAssetName + " ran 6 frames, host's elapsed time " + elapsed[timer.Pointer] + "s");
             Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2)).Distinct()));
 
+            PlainCardsAndTimerForm(entityComponent);
+
             // A gate map (DungeonClearMapEntityLogic over GateMapEntityLogic/BaseMapEntityLogic: proxies) shown, an
             // entity hidden on it and the map entered with a cut scene; the host's part keeps what reached it.
             var mapCalls = new System.Collections.Generic.List<string>();
@@ -96,6 +98,94 @@ namespace Example
             NativeHost.Register<DungeonExploreTimerEntityLogic>(100672567, (self, args) => NativeHost.Box(true));
             entityComponent.ShowEntity<DungeonExploreTimerEntityLogic>(7, "Timer_DungeonExplore", "Card", new CardBagEntityData());
             Console.WriteLine("Entities: explore timer " + entityComponent.GetEntity(7).EntityAssetName + " is a dungeon's: " + ((ExploreTimerEntityLogic)entityComponent.GetEntity(7).Logic).IsDungeon());
+            Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2)).Distinct()));
+        }
+
+        private static string V(UnityEngine.Vector3 v) => "(" + v.x.ToString("0.##") + ", " + v.y.ToString("0.##") + ", " + v.z.ToString("0.##") + ")";
+
+        // A Timer2Form row in Luban's compact form: Id, SoundId, Title, its key, Desc, its key, Name, its key, EntityId.
+        private static byte[] Timer2FormRow(int id, string title, string desc, string name)
+        {
+            var bytes = new System.Collections.Generic.List<byte> { (byte)(0x80 | (id >> 8)), (byte)(id & 0xff), 0 };
+            foreach (string text in new[] { title, "", desc, "", name, "" })
+            {
+                byte[] utf8 = System.Text.Encoding.UTF8.GetBytes(text);
+                bytes.Add((byte)utf8.Length);
+                bytes.AddRange(utf8);
+            }
+            bytes.Add(0);
+            return bytes.ToArray();
+        }
+
+        // The game's plain card chain: cards of BaseCardEntityLogic (plain, over the BaseEntityLogic proxy) shown
+        // with their BaseCardEntityData, a second card laid on the first through the first card's bag
+        // (CardBagEntityLogic.AttachEntity, as the game's code lays cards in a bag), a card rule applied; then a
+        // plain timer form (OnceTimerFormEntityLogic over BaseFormEntityLogic) shown with its Timer2Form row and
+        // run for some frames.
+        private static void PlainCardsAndTimerForm(EntityComponent entityComponent)
+        {
+            int before = NativeHost.Calls.Count;
+            var bottomData = new BaseCardEntityData();
+            entityComponent.ShowEntity<BaseCardEntityLogic>(11, "Card_Plain_1", "Card", bottomData);
+            var bottom = (BaseCardEntityLogic)entityComponent.GetEntity(11).Logic;
+            Console.WriteLine("Entities: plain card " + bottom.Entity.EntityAssetName + " shown, OnInit kept its data: " + ReferenceEquals(bottom.baseCardEntityData, bottomData)
+                + ", health " + bottom.GetHealth() + "/" + bottom.GetHealthMax() + ", armor " + bottom.GetArmor());
+
+            // The card's bag, as its prefab holds it: a bag head under the card that the bag hangs from.
+            entityComponent.ShowEntity<CardBagEntityLogic>(12, "CardBag_1", "Card", new CardBagEntityData());
+            var bag = (CardBagEntityLogic)entityComponent.GetEntity(12).Logic;
+            var bagHead = new UnityEngine.GameObject("BagHead").transform;
+            bagHead.SetParent(bottom.transform);
+            bag.bagHead = bagHead;
+            bag.SetCardBagOwner(bottom);
+            bottom.cardBagEntityLogic = bag;
+
+            entityComponent.ShowEntity<BaseCardEntityLogic>(13, "Card_Plain_2", "Card", new BaseCardEntityData());
+            var top = (BaseCardEntityLogic)entityComponent.GetEntity(13).Logic;
+            top.IndexLayer = 1;
+            bag.AttachEntity(13, true);
+            Console.WriteLine("Entities: plain stack " + bottom.Entity.EntityAssetName + " <- " + top.Entity.EntityAssetName
+                + ": top's parent " + top.transform.parent.gameObject.name + " (under " + bag.transform.parent.gameObject.name + " of " + bag.transform.parent.parent.gameObject.name + ")"
+                + ", laid at " + V(top.transform.localPosition) + ", use pos " + V(top.CurrentUsePos) + ", bag owner " + bag.owner.Entity.EntityAssetName);
+
+            // No built code sets the data's owner (BaseCardEntityData.SetOwner), which its armor/attack/damage rules call back:
+            // set here as the missing step.
+            bottomData.SetOwner(bottom);
+            bool armored = bottom.AddArmor(2);
+            bottom.TakeDamageBy(3f, top);
+            int hurt = bottom.GetHealth();
+            Console.WriteLine("Entities: card rules on " + bottom.Entity.EntityAssetName + ": AddArmor(2)=" + armored + " -> armor " + bottom.GetArmor()
+                + "; TakeDamageBy(3) -> health " + hurt + "/" + bottom.GetHealthMax() + ", armor " + bottom.GetArmor()
+                + "; RecoverHealthFix()=" + bottom.RecoverHealthFix() + " -> health " + bottom.GetHealth() + "/" + bottom.GetHealthMax());
+            Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2)).Distinct()));
+
+            // A plain timer form, shown with its Timer2Form row (read from the bytes of a row as the table file holds it:
+            // the shipped tbtimer2form.bytes has no rows) given a time limit and clock type.
+            before = NativeHost.Calls.Count;
+            var row = new cfg.card.Timer2Form(new Bright.Serialization.ByteBuf(Timer2FormRow(1101, "Once timer", "Runs once", "OnceTimer")));
+            row.timeLimit = 5f;
+            row.clockType = "Running";
+            var formData = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
+            formData.Add("timer2Form", row);
+            entityComponent.ShowEntity<OnceTimerFormEntityLogic>(14, "TimerForm_" + row.Id, "Card", formData);
+            var form = (OnceTimerFormEntityLogic)entityComponent.GetEntity(14).Logic;
+            // What the form's prefab holds: its progress bar, time text, start button and its label. The scene's main camera.
+            form.timerProgresControl = form.gameObject.AddComponent<TimerProgressControl>();
+            form.timeText = new UnityEngine.GameObject("TimeText").AddComponent<TMPro.TextMeshPro>();
+            form.startBtn = new UnityEngine.GameObject("StartBtn").AddComponent<UnityEngine.UI.Button>();
+            form.startText = form.startBtn.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            if (UnityEngine.Camera.main == null) new UnityEngine.GameObject("Main Camera").AddComponent<UnityEngine.Camera>();
+
+            // The form's timer starts: its progress is sized to the timer and the form runs; then frames of the entity manager.
+            form.RegisterTimerEntityLogic(form.baseTimerEntityLogic);
+            form.OnStart();
+            form.SetPointerOffset(new UnityEngine.Vector3(0.5f, 0f, 0f));
+            var start = form.transform.position;
+            for (int frame = 0; frame < 10; frame++) entityComponent.Update(0.016f, 0.016f);
+            Console.WriteLine("Entities: timer form " + form.Entity.EntityAssetName + " '" + row.Title + "': timer " + form.baseTimerEntityLogic.LimitTimeRunning + "s " + form.baseTimerEntityLogic.TimerStatus
+                + ", running " + form.isFormRunning + ", progress " + form.timerProgresControl.GetCountTime() + "/" + form.timerProgresControl.GetTotalTime()
+                + ", start button enabled " + form.startBtn.enabled + ", time text shown " + form.timeText.gameObject.activeSelf
+                + "; 10 frames moved it " + V(start) + " -> " + V(form.transform.position));
             Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2)).Distinct()));
         }
     }

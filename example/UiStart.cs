@@ -125,10 +125,61 @@ namespace Example
             for (int i = 0; i < 210; i++) EngineLoop.Frame(highlight);
             Console.WriteLine($"UI: highlight alpha after 3.5 s: {canvasShow.selectImage.color.a:0.00}");
 
+            // A card's tips of the game's plain classes (SpellTipsForm over BaseTipsForm), opened by its asset name with the
+            // card's show data. The host's part: UIShowData.CardId and the card table's GetOrDefault are native (the shipped
+            // tbcardinfo.bytes has no rows), so the card is read from the bytes of a row as the table file would hold it.
+            cfg.card.CardInfo card = CardRow(1001, "Iron Sword", "A plain blade.", costNum: 2, reCdTime: 3);
+            NativeHost.Register<UIShowData>(100676865, (self, args) => NativeHost.Box(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UIShowData>(self)._CardId_k__BackingField));
+            NativeHost.Register<cfg.card.TbCardInfo>(100667462, (self, args) => args.Value<int>(0) == card.Id ? card.Pointer : IntPtr.Zero);
+            UIComponent.RegisterUIForm("SpellTipsForm", prefab => TipsPrefab(prefab.AddComponent<SpellTipsForm>()));
+            var showData = new UIShowData(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<UIShowData>.NativeClassPtr)) { _CardId_k__BackingField = card.Id };
+            int spellTipsId = ui.OpenUIForm("SpellTipsForm", "Tips", showData);
+            var spellTips = (SpellTipsForm)ui.GetUIForm(spellTipsId).Logic;
+            Console.WriteLine($"UI: opened SpellTipsForm (serial {spellTipsId}) for card {spellTips.cardInfo.Id}: name '{spellTips.headNameText.text}', price {(spellTips.priceNumText.transform.parent.gameObject.activeSelf ? spellTips.priceNumText.text : "hidden")}"
+                + $", cooldown {(spellTips.cdTimeText.gameObject.activeSelf ? spellTips.cdTimeText.text : "hidden")}, desc '{spellTips.descText.text}', split line shown {spellTips.splitLineTF.gameObject.activeSelf}, needs shown {spellTips.needHeadTF.gameObject.activeSelf}");
+
             ui.Update(0.016f, 0.016f);
             ui.CloseUIForm(tipsId);
             ui.CloseUIForm(serialId);
             Console.WriteLine("UI: closed; menu form still open: " + ui.HasUIForm(serialId) + ", tips form still open: " + ui.HasUIForm(tipsId));
+        }
+
+        /// <summary>What a tips form's prefab holds: its texts, their groups, the cooldown overlay and the lists of its controls.</summary>
+        public static void TipsPrefab(BaseTipsForm form)
+        {
+            GameObject Child(string name) { var child = new GameObject(name); child.transform.SetParent(form.transform); return child; }
+            form.headNameText = Child("HeadName").AddComponent<TMPro.TextMeshProUGUI>();
+            form.headNameColorControl = form.headNameText.gameObject.AddComponent<QuaColorControl>();
+            form.priceNumText = new GameObject("PriceNum").AddComponent<TMPro.TextMeshProUGUI>();
+            form.priceNumText.transform.SetParent(Child("Price").transform);
+            form.cdTimeText = Child("CdTime").AddComponent<TMPro.TextMeshProUGUI>();
+            form.cdCanvasGroup = form.cdTimeText.gameObject.AddComponent<CanvasGroup>();
+            form.descHeadTF = Child("DescHead").transform;
+            form.descText = form.descHeadTF.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            form.splitLineTF = Child("SplitLine").transform;
+            form.needHeadTF = Child("NeedHead").transform;
+            form.cardInfoShowControlList = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CardInfoShowControl>(new[] { Child("Need0").AddComponent<CardInfoShowControl>() });
+            form.eventTriggerControlList = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<EventTriggerControl>(new[] { Child("Trigger0").AddComponent<EventTriggerControl>() });
+        }
+
+        /// <summary>A card table row in Luban's compact form (ids under 16384, counts and small numbers in one byte).</summary>
+        public static cfg.card.CardInfo CardRow(int id, string name, string desc, int costNum, int reCdTime)
+        {
+            var b = new System.Collections.Generic.List<byte>();
+            void Int(int v) { if (v < 0x80) b.Add((byte)v); else { b.Add((byte)(0x80 | (v >> 8))); b.Add((byte)(v & 0xff)); } }
+            void Str(string v) { byte[] utf8 = System.Text.Encoding.UTF8.GetBytes(v); Int(utf8.Length); b.AddRange(utf8); }
+            Int(id); Str("");                                   // Id, Icon
+            Int(0); Int(0); Int(0);                             // Conds, SkillId, SkillId_Ref
+            Str(name); Str(""); Int((int)cfg.entity.Qua.White); Int(0); Int(0);   // Name, its key, Qua, Level, CardType
+            Int(0); Int(0); Str(""); Int(0); Int(0);            // CardType_Ref: CardType, EntityId (its EntityInfo is native), IconBg, IconType, SoundId
+            Int(0); Str(""); Int(0); Int(0);                    //   SoundId_Ref: Id, AssetName, GroupId, ParamId
+            Int(0); for (int i = 0; i < 7; i++) Str("");        //   UiFormId (its UIForm is native), Icon, Name, Title, Desc and their keys
+            Int(0); Int(0); Int(0); Int(0);                     // SubType, SubType2, OverlapType, OverlapType_Ref
+            Int(0); Int(0); Int(0); b.AddRange(new byte[4]);    // MassNum, Effect, EffectSub, HealthFix
+            Int(0); Int(0); Int(0);                             // Attack, Health, Armor
+            Int(0); Int(0); Int(0); Int(0); Int(reCdTime); Int(0); Int(costNum);   // Energy, Once, Stack, LifeTime, ReCdTime, CdTime, CostNum
+            Int(0); Str(desc); Str("");                         // Element, Desc, its key
+            return new cfg.card.CardInfo(new Bright.Serialization.ByteBuf(b.ToArray()));
         }
     }
 }

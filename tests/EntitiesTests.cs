@@ -203,5 +203,75 @@ namespace Game.Tests
             Assert.Equal(0f, second.DPos.x);
             Assert.False(second.IsCtrl);
         }
+
+        // The plain card chain and timer form (BaseCardEntityLogic, CardBagEntityLogic, BaseFormEntityLogic) shown
+        // through the entity component the game's code finds as GameEntry.Entity.
+        private static EntityComponent GameEntities()
+        {
+            if (UnityGameFramework.Scripts.GameEntry.Entity == null)
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("Entity").SetValue(null, new UnityEngine.GameObject("Entity").AddComponent<EntityComponent>());
+            UnityGameFramework.Scripts.GameEntry.Entity.AddEntityGroup("Card", 60f, 16, 60f, 0);
+            return UnityGameFramework.Scripts.GameEntry.Entity;
+        }
+
+        [Fact]
+        public void PlainCard_ShowRunsItsOnInitAndOnShowWithItsData()
+        {
+            var entities = GameEntities();
+            var data = new BaseCardEntityData();
+            data.AddHealthMax(2);
+            entities.ShowEntity<BaseCardEntityLogic>(7001, "Card_7001", "Card", data);
+            var card = (BaseCardEntityLogic)entities.GetEntity(7001).Logic;
+            Assert.Same(data, card.baseCardEntityData);
+            Assert.True(Logged("OnInit", card, data) && Logged("OnShow", card, data));
+            Assert.Equal((6, 8), (card.GetHealth(), card.GetHealthMax()));
+        }
+
+        [Fact]
+        public void PlainCard_LaidInTheBagOfAnother_HangsUnderItsBagAtItsLayer()
+        {
+            var entities = GameEntities();
+            entities.ShowEntity<BaseCardEntityLogic>(7011, "Card_7011", "Card", new BaseCardEntityData());
+            entities.ShowEntity<CardBagEntityLogic>(7012, "CardBag_7012", "Card", new CardBagEntityData());
+            entities.ShowEntity<BaseCardEntityLogic>(7013, "Card_7013", "Card", new BaseCardEntityData());
+            var bottom = (BaseCardEntityLogic)entities.GetEntity(7011).Logic;
+            var bag = (CardBagEntityLogic)entities.GetEntity(7012).Logic;
+            var top = (BaseCardEntityLogic)entities.GetEntity(7013).Logic;
+            bag.bagHead = new UnityEngine.GameObject("BagHead").transform;
+            bag.bagHead.SetParent(bottom.transform);
+            bag.SetCardBagOwner(bottom);
+            bag.SetCardBagOwner(top);
+            top.IndexLayer = 2;
+
+            bag.AttachEntity(7013);
+
+            Assert.Same(bottom, bag.owner);
+            Assert.Same(bag.transform, top.transform.parent);
+            Assert.Same(bottom.transform, bag.transform.parent.parent);
+            Assert.Equal(-2 * bag.spaceX, top.transform.localPosition.x, 4);
+            Assert.Equal(top.transform.localPosition, top.CurrentUsePos);
+        }
+
+        [Fact]
+        public void PlainTimerForm_TakesItsTimerFromItsRow_AndEasesToThePointerOverUpdate()
+        {
+            var entities = GameEntities();
+            if (UnityEngine.Camera.main == null) new UnityEngine.GameObject("Main Camera").AddComponent<UnityEngine.Camera>();
+            if (UnityGameFramework.Scripts.GameEntry.InputMgr == null)
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("InputMgr").SetValue(null, new InputMgrComponent());
+            var row = new cfg.card.Timer2Form(new Bright.Serialization.ByteBuf(new byte[] { 0x84, 0x4d, 0, 0, 0, 0, 0, 0, 0, 0 })) { timeLimit = 4f, clockType = "Running" };
+            var formData = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
+            formData.Add("timer2Form", row);
+            entities.ShowEntity<OnceTimerFormEntityLogic>(7021, "TimerForm_7021", "Card", formData);
+            var form = (OnceTimerFormEntityLogic)entities.GetEntity(7021).Logic;
+            Assert.Equal((4f, BaseTimerStatus.Running, (BaseFormEntityLogic)form), (form.baseTimerEntityLogic.LimitTimeRunning, form.baseTimerEntityLogic.TimerStatus, form.baseTimerEntityLogic.BaseFormEntityLogic));
+
+            form.SetPointerOffset(new UnityEngine.Vector3(1f, 0f, 0f));
+            entities.Update(0.016f, 0.016f);
+            float afterOne = form.transform.position.x;
+            for (int frame = 0; frame < 20; frame++) entities.Update(0.016f, 0.016f);
+            Assert.InRange(afterOne, 0.4f, 0.6f);
+            Assert.InRange(form.transform.position.x, 0.99f, 1f);
+        }
     }
 }

@@ -183,5 +183,77 @@ namespace Game.Tests
             ui.Update(0.6f, 0.6f);
             Assert.Contains(form.Pointer, closed);
         }
+
+        // A card's tips of the game's plain classes (SpellTipsForm over BaseTipsForm): what it shows for the card its
+        // show data names. The host's part: UIShowData.CardId and the card table's GetOrDefault are native.
+        [Fact]
+        public void CardTipsShowTheCardsNamePriceAndCooldown_AndHideWhatItLacks()
+        {
+            var card = CardRow(1002, "Stone Axe", "", costNum: 0, reCdTime: 4);
+            NativeHost.Register<UIShowData>(100676865, (self, args) => NativeHost.Box(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UIShowData>(self)._CardId_k__BackingField));
+            NativeHost.Register<cfg.card.TbCardInfo>(100667462, (self, args) => args.Value<int>(0) == card.Id ? card.Pointer : IntPtr.Zero);
+            if (UnityGameFramework.Scripts.GameEntry.LubanTable?.tables == null)
+            {
+                var dir = new System.IO.DirectoryInfo(AppContext.BaseDirectory);
+                while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir.FullName, "001_UnityGameFramework"))) dir = dir.Parent;
+                string folder = System.IO.Path.Combine(dir.FullName, "001_UnityGameFramework", "data", "tables");
+                var luban = new LubanTableComponent { tables = new cfg.Tables(file => new Bright.Serialization.ByteBuf(System.IO.File.ReadAllBytes(System.IO.Path.Combine(folder, file + ".bytes")))) };
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("LubanTable").SetValue(null, luban);
+            }
+            if (UnityGameFramework.Scripts.GameEntry.Event == null)
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("Event").SetValue(null, new GameObject().AddComponent<EventComponent>());
+            if (LocalizationComponent.Instance == null) new GameObject().AddComponent<LocalizationComponent>();
+            UIComponent.RegisterUIForm("Test/SpellTips", prefab => TipsPrefab(prefab.AddComponent<SpellTipsForm>()));
+            var ui = new GameObject().AddComponent<UIComponent>();
+            ui.AddUIGroup("Tips");
+            var showData = new UIShowData(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<UIShowData>.NativeClassPtr)) { _CardId_k__BackingField = card.Id };
+
+            var tips = (SpellTipsForm)ui.GetUIForm(ui.OpenUIForm("Test/SpellTips", "Tips", showData)).Logic;
+
+            Assert.Equal("Stone Axe", tips.headNameText.text);
+            Assert.False(tips.priceNumText.transform.parent.gameObject.activeSelf);
+            Assert.Equal((true, "4"), (tips.cdTimeText.gameObject.activeSelf, tips.cdTimeText.text));
+            Assert.Equal((false, ""), (tips.descHeadTF.gameObject.activeSelf, tips.descText.text));
+            Assert.True(tips.splitLineTF.gameObject.activeSelf);
+            Assert.Equal(LocalizationConst.TIPS_STAT_CANCAST, tips.eventTriggerControlList[0].TriggerEventHelp.Content);
+        }
+
+        /// <summary>What a tips form's prefab holds: its texts, their groups, the cooldown overlay and the lists of its controls.</summary>
+        private static void TipsPrefab(BaseTipsForm form)
+        {
+            GameObject Child(string name) { var child = new GameObject(name); child.transform.SetParent(form.transform); return child; }
+            form.headNameText = Child("HeadName").AddComponent<TMPro.TextMeshProUGUI>();
+            form.headNameColorControl = form.headNameText.gameObject.AddComponent<QuaColorControl>();
+            form.priceNumText = new GameObject("PriceNum").AddComponent<TMPro.TextMeshProUGUI>();
+            form.priceNumText.transform.SetParent(Child("Price").transform);
+            form.cdTimeText = Child("CdTime").AddComponent<TMPro.TextMeshProUGUI>();
+            form.cdCanvasGroup = form.cdTimeText.gameObject.AddComponent<CanvasGroup>();
+            form.descHeadTF = Child("DescHead").transform;
+            form.descText = form.descHeadTF.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            form.splitLineTF = Child("SplitLine").transform;
+            form.needHeadTF = Child("NeedHead").transform;
+            form.cardInfoShowControlList = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CardInfoShowControl>(new[] { Child("Need0").AddComponent<CardInfoShowControl>() });
+            form.eventTriggerControlList = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<EventTriggerControl>(new[] { Child("Trigger0").AddComponent<EventTriggerControl>() });
+        }
+
+        /// <summary>A card table row in Luban's compact form (ids under 16384, counts and small numbers in one byte).</summary>
+        private static cfg.card.CardInfo CardRow(int id, string name, string desc, int costNum, int reCdTime)
+        {
+            var b = new System.Collections.Generic.List<byte>();
+            void Int(int v) { if (v < 0x80) b.Add((byte)v); else { b.Add((byte)(0x80 | (v >> 8))); b.Add((byte)(v & 0xff)); } }
+            void Str(string v) { byte[] utf8 = System.Text.Encoding.UTF8.GetBytes(v); Int(utf8.Length); b.AddRange(utf8); }
+            Int(id); Str("");                                   // Id, Icon
+            Int(0); Int(0); Int(0);                             // Conds, SkillId, SkillId_Ref
+            Str(name); Str(""); Int((int)cfg.entity.Qua.White); Int(0); Int(0);   // Name, its key, Qua, Level, CardType
+            Int(0); Int(0); Str(""); Int(0); Int(0);            // CardType_Ref: CardType, EntityId (its EntityInfo is native), IconBg, IconType, SoundId
+            Int(0); Str(""); Int(0); Int(0);                    //   SoundId_Ref: Id, AssetName, GroupId, ParamId
+            Int(0); for (int i = 0; i < 7; i++) Str("");        //   UiFormId (its UIForm is native), Icon, Name, Title, Desc and their keys
+            Int(0); Int(0); Int(0); Int(0);                     // SubType, SubType2, OverlapType, OverlapType_Ref
+            Int(0); Int(0); Int(0); b.AddRange(new byte[4]);    // MassNum, Effect, EffectSub, HealthFix
+            Int(0); Int(0); Int(0);                             // Attack, Health, Armor
+            Int(0); Int(0); Int(0); Int(0); Int(reCdTime); Int(0); Int(costNum);   // Energy, Once, Stack, LifeTime, ReCdTime, CdTime, CostNum
+            Int(0); Str(desc); Str("");                         // Element, Desc, its key
+            return new cfg.card.CardInfo(new Bright.Serialization.ByteBuf(b.ToArray()));
+        }
     }
 }
