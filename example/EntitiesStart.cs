@@ -2,6 +2,9 @@
 // created and run through its lifecycle), the second put on the first, and some frames of the entity
 // manager run. The built entity logic is the EntityLogicWithData proxy, so the host's part (its native
 // OnInit/OnShow/OnAttached bodies) is registered here and the calls that reached the host are printed.
+// Then the plain card chain: BaseCardEntityLogic cards shown with their BaseCardEntityData, the second laid in
+// the first's CardBagEntityLogic, card rules applied; and a plain timer form (OnceTimerFormEntityLogic over
+// BaseFormEntityLogic) shown with its Timer2Form row and run for some frames.
 using System;
 using System.Linq;
 using Il2CppInterop.Host;

@@ -1,7 +1,8 @@
 // The UI's join to the start: the UI component opens the menu form by its asset name, a click on its
 // start button runs the form's handler, a tips form opens beside it, toggle controls report to their owners, a hover opens and closes
 // a card tips form, a confirm tips form shows its flagged buttons and closes on a click, an adverse tips form closes itself when its
-// time runs out, the collect book closes, a highlight fades over frames, and the forms close.
+// time runs out, the collect book closes, a highlight fades over frames, a card's tips (SpellTipsForm over BaseTipsForm)
+// opens with the card's show data and counts down its cooldown, and the forms close.
 using System;
 using Il2CppInterop.Host;
 using UnityEngine;
@@ -137,6 +138,12 @@ namespace Example
             var spellTips = (SpellTipsForm)ui.GetUIForm(spellTipsId).Logic;
             Console.WriteLine($"UI: opened SpellTipsForm (serial {spellTipsId}) for card {spellTips.cardInfo.Id}: name '{spellTips.headNameText.text}', price {(spellTips.priceNumText.transform.parent.gameObject.activeSelf ? spellTips.priceNumText.text : "hidden")}"
                 + $", cooldown {(spellTips.cdTimeText.gameObject.activeSelf ? spellTips.cdTimeText.text : "hidden")}, desc '{spellTips.descText.text}', split line shown {spellTips.splitLineTF.gameObject.activeSelf}, needs shown {spellTips.needHeadTF.gameObject.activeSelf}");
+            // Its cooldown (set from outside the form) counts down over the UI module's frames.
+            spellTips.cdTime = 2.5f;
+            ui.Update(1f, 1f);
+            Console.WriteLine($"UI: SpellTipsForm cooldown 2.5 s after a 1 s update: text '{spellTips.cdTimeText.text}', overlay alpha {spellTips.cdCanvasGroup.alpha:0.00}");
+            ui.CloseUIForm(spellTipsId);
+            Console.WriteLine("UI: SpellTipsForm closed: " + !ui.HasUIForm(spellTipsId));
 
             ui.Update(0.016f, 0.016f);
             ui.CloseUIForm(tipsId);
