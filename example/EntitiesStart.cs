@@ -151,9 +151,6 @@ namespace Example
                 + ": top's parent " + top.transform.parent.gameObject.name + " (under " + bag.transform.parent.gameObject.name + " of " + bag.transform.parent.parent.gameObject.name + ")"
                 + ", laid at " + V(top.transform.localPosition) + ", use pos " + V(top.CurrentUsePos) + ", bag owner " + bag.owner.Entity.EntityAssetName);
 
-            // No built code sets the data's owner (BaseCardEntityData.SetOwner), which its armor/attack/damage rules call back:
-            // set here as the missing step.
-            bottomData.SetOwner(bottom);
             bool armored = bottom.AddArmor(2);
             bottom.TakeDamageBy(3f, top);
             int hurt = bottom.GetHealth();

@@ -225,6 +225,8 @@ namespace Game.Tests
             Assert.Same(data, card.baseCardEntityData);
             Assert.True(Logged("OnInit", card, data) && Logged("OnShow", card, data));
             Assert.Equal((6, 8), (card.GetHealth(), card.GetHealthMax()));
+            data.DamageHealth(1);
+            Assert.Equal(5, card.GetHealth());
         }
 
         [Fact]

@@ -34,6 +34,7 @@ namespace UnityGameFramework.Scripts
             base.OnInit(userData);
 
             baseCardEntityData = userData as BaseCardEntityData;
+            baseCardEntityData?.SetOwner(this);
         }
 
         public override void OnShow(Il2CppSystem.Object userData)
