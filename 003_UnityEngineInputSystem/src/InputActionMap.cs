@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace UnityEngine.InputSystem
 {
     /// <summary>Proxy of the Input System's InputActionMap: the members the generated InputControls class calls.</summary>
-    public sealed class InputActionMap : Il2CppSystem.Object
+    public sealed partial class InputActionMap : Il2CppSystem.Object
     {
         static InputActionMap()
         {

@@ -19,6 +19,21 @@ namespace Il2CppSystem
 
         /// <summary>The runtime's Object.Equals: the same native object.</summary>
         public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
+        /// <summary>The runtime's cast to string: the text of a native string; null for null; else an InvalidCastException.</summary>
+        public static explicit operator string(Object obj)
+        {
+            if (obj == null)
+            {
+                return null;
+            }
+            NativeClass klass = NativeHost.ClassOfObject(obj.Pointer);
+            if (klass == null || klass.Namespace != "System" || klass.Name != "String")
+            {
+                throw new InvalidCastException("Unable to cast object of type '" + klass + "' to type 'System.String'.");
+            }
+            return NativeHost.ReadString(obj.Pointer);
+        }
     }
 
     public class ValueType : Object

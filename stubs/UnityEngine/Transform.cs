@@ -31,6 +31,17 @@ namespace UnityEngine
             p?.Children.Add(this);
         }
 
+        /// <summary>As Unity: with worldPositionStays false the local position is kept, else the world position.</summary>
+        public void SetParent(Transform p, bool worldPositionStays)
+        {
+            Vector3 local = localPosition;
+            SetParent(p);
+            if (!worldPositionStays)
+            {
+                localPosition = local;
+            }
+        }
+
         public int childCount => Children.Count;
 
         public Transform GetChild(int index) => Children[index];

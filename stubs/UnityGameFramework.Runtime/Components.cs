@@ -160,6 +160,7 @@ namespace UnityGameFramework.Runtime
             uiForm.SerialId = ++m_Serial;
             uiForm.UIFormAssetName = uiFormAssetName;
             uiForm.UIGroupName = uiGroupName;
+            uiForm.UserData = userData;
             m_Forms.Add(uiForm);
             uiForm.Logic.OnInit(userData);
             uiForm.Logic.OnOpen(userData);
@@ -246,6 +247,15 @@ namespace UnityGameFramework.Runtime
         {
             PlayedSounds.Add(soundAssetName);
             return ++m_Serial;
+        }
+
+        // How many times every loaded sound was stopped (nothing plays here, the calls are recorded).
+        public int StopAllLoadedSoundsCount { get; private set; }
+
+        // As UGF: stops every sound that is loaded.
+        public void StopAllLoadedSounds()
+        {
+            StopAllLoadedSoundsCount++;
         }
     }
 }

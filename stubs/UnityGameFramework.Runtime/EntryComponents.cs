@@ -48,6 +48,15 @@ namespace UnityGameFramework.Runtime
         public DataTableComponent(IntPtr pointer) : base(pointer) { }
 
         public DataTableComponent() { }
+
+        // The data tables by row type, filled by the host (the example or a test): no data table assets are loaded here.
+        private readonly System.Collections.Generic.Dictionary<Type, object> m_DataTables = new System.Collections.Generic.Dictionary<Type, object>();
+
+        /// <summary>Adds (or replaces) the table of rows T.</summary>
+        public void AddDataTable<T>(GameFramework.DataTable.IDataTable<T> dataTable) where T : class => m_DataTables[typeof(T)] = dataTable;
+
+        /// <summary>As UGF: the data table of rows T, or null when there is none.</summary>
+        public GameFramework.DataTable.IDataTable<T> GetDataTable<T>() where T : class => m_DataTables.TryGetValue(typeof(T), out object dataTable) ? (GameFramework.DataTable.IDataTable<T>)dataTable : null;
     }
 
     public class DebuggerComponent : GameFrameworkComponent

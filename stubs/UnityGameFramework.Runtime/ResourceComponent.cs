@@ -40,6 +40,28 @@ namespace UnityGameFramework.Runtime
         public static void RegisterAsset(string assetPath, UnityEngine.Object asset) => s_Assets[assetPath] = asset;
 
         /// <summary>The asset at folder + name loaded at once, or null when none is registered there or it is no T.</summary>
+        /// <summary>
+        /// A new instance under parent of the asset registered under the parent's name (the prefab of the
+        /// items that parent holds), or of an empty object of that name when none is registered.
+        /// </summary>
+        public T InstantiateAsset<T>(UnityEngine.Transform parent) where T : UnityEngine.Object
+        {
+            UnityEngine.Object instance;
+            if (s_Assets.TryGetValue(parent.gameObject.name, out UnityEngine.Object asset))
+            {
+                instance = UnityEngine.Object.Instantiate(asset);
+            }
+            else
+            {
+                instance = new UnityEngine.GameObject(parent.gameObject.name);
+            }
+            if (instance is UnityEngine.GameObject gameObject)
+            {
+                gameObject.transform.SetParent(parent, false);
+            }
+            return instance as T;
+        }
+
         public T LoadAssetSync<T>(string assetName, string folder = "") where T : UnityEngine.Object
         {
             return s_Assets.TryGetValue((folder ?? "") + assetName, out UnityEngine.Object asset) ? asset as T : null;

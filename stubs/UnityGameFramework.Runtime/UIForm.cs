@@ -20,5 +20,8 @@ namespace UnityGameFramework.Runtime
         public string UIGroupName { get; internal set; }
 
         public UIFormLogic Logic => GetComponent<UIFormLogic>();
+
+        // As UGF's OpenUIForm hands it to the logic: the user data the form was opened with.
+        public Il2CppSystem.Object UserData { get; internal set; }
 }
 }

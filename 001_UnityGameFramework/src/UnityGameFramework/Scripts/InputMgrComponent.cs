@@ -20,7 +20,7 @@ namespace UnityGameFramework.Scripts
     /// and one scene handler; UI hits are resolved with EventSystem raycasts against the current
     /// pointer position.
     /// </summary>
-    public class InputMgrComponent:GameFrameworkComponent
+    public partial class InputMgrComponent:GameFrameworkComponent
     {
         //只会检测Default层
         public LayerMask layerMask;

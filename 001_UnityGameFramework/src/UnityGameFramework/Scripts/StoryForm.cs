@@ -13,10 +13,11 @@ using DG.Tweening;
 using TMPro;
 using UnityEngine.InputSystem;
 using Vector3 = UnityEngine.Vector3;
+using Storyline = cfg.story.StoryInfo;
 
 namespace UnityGameFramework.Scripts
 {
-    public class StoryForm : UGuiForm, IPointerClickHandler
+    public partial class StoryForm : UGuiForm, IPointerClickHandler
     {
         public Button prizeBtn;
         public TextMeshProUGUI prizeBtnText;

@@ -1,7 +1,7 @@
 namespace cfg.story
 {
 
-public sealed class StoryInfo : Bright.Config.BeanBase 
+public sealed partial class StoryInfo : Bright.Config.BeanBase 
 {
     public StoryInfo(Bright.Serialization.ByteBuf _buf) 
     {
