@@ -1,7 +1,8 @@
 // Tests of the start: the launch scene's components joining UGF's registry in Awake (what GameEntry.Start reads),
 // the procedure FSM over GameFramework's procedure proxies (part 005), the setting form's head toggle control and
 // RecordMgrComponent's rule for whether a save exists (ES3 files in a folder the test names), GameEntry.Start filling
-// its properties from the scene's components, and InputMgrComponent turning an input action into its handler's event.
+// its properties from the scene's components, InputMgrComponent turning an input action into its handler's event, and
+// StoryForm's prize (the gate's award row given, the gate's Eleven narration handed to the guide).
 using System;
 using System.Collections.Generic;
 using GameFramework.Fsm;
@@ -288,6 +289,53 @@ namespace Game.Tests
             Assert.True(input.IsAltPress());
             Assert.Equal(new[] { "OnAltMouseLeftDown" }, events);
             Assert.Null(Cursor.texture);
+        }
+
+        [Fact]
+        public void StoryPrizeGivesTheGatesAwardRowAndTriggersTheGatesElevenNarration()
+        {
+            UnityGameFramework.Runtime.GameEntry.Shutdown();
+            var scene = new GameObject("GameFramework");
+            DataTableComponent tables = scene.AddComponent<DataTableComponent>();
+            ScriptableObjectComponent configs = scene.AddComponent<ScriptableObjectComponent>();
+            scene.AddComponent<FileComponent>();
+            GuideSystem guide = scene.AddComponent<GuideSystem>();
+            scene.AddComponent<UnityGameFramework.Scripts.GameEntry>();
+            EngineLoop.Frame(scene);
+            // The story config: gate 3's lines; only the Third-place Eleven line of card 0 belongs to the prize.
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "StoryPrizeTest");
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "StoryConfig.asset"), "{\"storyTypeList\":["
+                + "{\"gateId\":3,\"cardId\":0,\"location\":0,\"storyType\":11,\"type\":1,\"content\":\"opening\"},"
+                + "{\"gateId\":3,\"cardId\":0,\"location\":2,\"storyType\":11,\"type\":2,\"content\":\"the prize line\"},"
+                + "{\"gateId\":4,\"cardId\":0,\"location\":2,\"storyType\":11,\"type\":1,\"content\":\"another gate\"}]}");
+            configs.configs.ScriptableObjectsPath = folder;
+            // The award of gate 3, card 0 is row 300: 2 of item 7301, paying 1 of item 7302.
+            var awards = new GameFramework.DataTable.DataTable<DRStoryGateAward>();
+            awards.AddDataRow(300, new DRStoryGateAward { Id = 300, ItemId = 7301, ItemCount = 2, UseItemId = 7302, UseCount = 1 });
+            awards.AddDataRow(299, new DRStoryGateAward { Id = 299, ItemId = 7303, ItemCount = 5 });
+            tables.AddDataTable(awards);
+            StoryForm form = new GameObject("StoryForm").AddComponent<StoryForm>();
+            form.prizeBtn = new GameObject("Prize").AddComponent<Button>();
+            form.prizeBtnText = form.prizeBtn.gameObject.AddComponent<TextMeshProUGUI>();
+            form.gateBtn = new GameObject("Gate").AddComponent<Button>();
+            form.OnInit(null);
+            form.gateId = 3;
+            form.cardId = 0;
+            StoryDialogControl.DisPlayType = StoryDialogControlType.Will;
+
+            form.prizeBtn.onClick.Invoke();
+
+            Assert.Equal(2, GameFramework.Utility.ItemUtility.GetItemCount(7301));
+            Assert.Equal(-1, GameFramework.Utility.ItemUtility.GetItemCount(7302));
+            Assert.Equal(0, GameFramework.Utility.ItemUtility.GetItemCount(7303));
+            Eleven_Data narration = Assert.IsType<Eleven_Data>(Assert.Single(guide.TriggeredEvents));
+            Assert.Equal("the prize line", narration.content);
+            Assert.Equal(StoryPersonType.Boss, narration.type);
+            Assert.Equal(StoryDialogControlType.Normal, StoryDialogControl.DisPlayType);
+            Assert.Equal("已领取", form.prizeBtnText.text);
+            Assert.False(form.prizeBtn.interactable);
+            Assert.True(form.isPrizeClose);
         }
     }
 }

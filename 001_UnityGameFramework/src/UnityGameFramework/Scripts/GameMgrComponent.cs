@@ -1,3 +1,5 @@
+using cfg.map;
+
 namespace UnityGameFramework.Scripts
 {
     public partial class GameMgrComponent : UnityGameFramework.Runtime.GameFrameworkComponent
