@@ -2,7 +2,8 @@
 // the procedure FSM over GameFramework's procedure proxies (part 005), the setting form's head toggle control and
 // RecordMgrComponent's rule for whether a save exists (ES3 files in a folder the test names), GameEntry.Start filling
 // its properties from the scene's components, InputMgrComponent turning an input action into its handler's event, and
-// StoryForm's prize (the gate's award row given, the gate's Eleven narration handed to the guide).
+// StoryForm opened for a gate (its opening lines as dialog entries, First-place lines first, the prize offered) and its
+// prize (the gate's award row given, the gate's Eleven narration handed to the guide).
 using System;
 using System.Collections.Generic;
 using GameFramework.Fsm;
@@ -336,6 +337,73 @@ namespace Game.Tests
             Assert.Equal("已领取", form.prizeBtnText.text);
             Assert.False(form.prizeBtn.interactable);
             Assert.True(form.isPrizeClose);
+        }
+
+        [Fact]
+        public void StoryFormOpenedForAGateShowsItsOpeningLinesFirstPlaceFirstAndOffersThePrize()
+        {
+            UnityGameFramework.Runtime.GameEntry.Shutdown();
+            var scene = new GameObject("GameFramework");
+            ScriptableObjectComponent configs = scene.AddComponent<ScriptableObjectComponent>();
+            scene.AddComponent<FileComponent>();
+            scene.AddComponent<EventComponent>();
+            scene.AddComponent<ResourceComponent>();
+            UIComponent ui = scene.AddComponent<UIComponent>();
+            scene.AddComponent<UnityGameFramework.Scripts.GameEntry>();
+            // The input manager is not started here; its controls hold the story form's key map, which has no E_down action.
+            InputMgrComponent input = new GameObject("Input").AddComponent<InputMgrComponent>();
+            input.m_InputControls = new InputControls(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputControls>.NativeClassPtr));
+            input.m_InputControls.m_gameStoryFormKeyboard = new InputActionMap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputActionMap>.NativeClassPtr));
+            EngineLoop.Frame(scene);
+            // Gate 5's opening lines (card -1): a Second line before the First one in the file, a Third (prize) line, and a line of card 0.
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "StoryOpenTest");
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "StoryConfig.asset"), "{\"storyTypeList\":["
+                + "{\"gateId\":5,\"cardId\":-1,\"location\":1,\"type\":2,\"content\":\"boss speaks\",\"ReachCount\":1},"
+                + "{\"gateId\":5,\"cardId\":-1,\"location\":0,\"type\":1,\"content\":\"I open\",\"ReachCount\":1},"
+                + "{\"gateId\":5,\"cardId\":-1,\"location\":2,\"type\":0,\"content\":\"prize line\"},"
+                + "{\"gateId\":5,\"cardId\":-1,\"location\":1,\"type\":0,\"content\":\"someone answers\"},"
+                + "{\"gateId\":5,\"cardId\":0,\"location\":1,\"type\":0,\"content\":\"card 0 line\"}]}");
+            configs.configs.ScriptableObjectsPath = folder;
+            // The dialog entry prefab, registered under the name of the content head that holds the entries.
+            var entryPrefab = new GameObject("StoryDialogEntry");
+            entryPrefab.AddComponent<StoryDialogControl>();
+            ResourceComponent.RegisterAsset("StoryContent", entryPrefab);
+            StoryForm form = null;
+            UIComponent.RegisterUIForm("StoryForm", go =>
+            {
+                form = go.AddComponent<StoryForm>();
+                form.prizeBtn = new GameObject("Prize").AddComponent<Button>();
+                form.prizeBtnText = form.prizeBtn.gameObject.AddComponent<TextMeshProUGUI>();
+                form.gateBtn = new GameObject("Gate").AddComponent<Button>();
+                form.storyDialogScrollRect = new GameObject("Scroll").AddComponent<ScrollRect>();
+                form.storyDialogScrollRect.verticalNormalizedPosition = 1f;
+                form.storyContentHead = new GameObject("StoryContent").transform;
+                form.storyDialogControlList = new List<StoryDialogControl>();
+            });
+            ui.AddUIGroup("Default");
+
+            ui.OpenUIForm("StoryForm", "Default", Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(IL2CPP.ManagedStringToIl2Cpp("5")));
+
+            Assert.Equal(5, form.gateId);
+            Assert.Equal(3, form.storyContentHead.childCount);
+            var shown = new List<string>();
+            foreach (Transform entry in form.storyContentHead)
+            {
+                StoryDialogControl control = entry.gameObject.GetComponent<StoryDialogControl>();
+                Assert.True(entry.gameObject.activeSelf);
+                shown.Add(control.storyInfo.content);
+            }
+            Assert.Equal(new[] { "I open", "boss speaks", "someone answers" }, shown);
+            // The last entry clicked itself: the prize (not yet reached) is offered and the dialog scrolled to its end.
+            StoryDialogControl last = form.storyContentHead.GetChild(2).gameObject.GetComponent<StoryDialogControl>();
+            Assert.True(last.isAutoClick);
+            Assert.Equal("boss speaks", last.counterInfo.content);
+            Assert.Equal("领取", form.prizeBtnText.text);
+            Assert.True(form.prizeBtn.interactable);
+            Assert.True(form.isPrizeShow);
+            Assert.Equal(-1, form.cardId);
+            Assert.Equal(0f, form.storyDialogScrollRect.verticalNormalizedPosition);
         }
     }
 }
