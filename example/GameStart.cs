@@ -1,8 +1,8 @@
 // The start of the game: boots the stand-in host, builds the launch scene object with UGF's components and
 // the game's components that are in the build, runs Awake/OnEnable (on AddComponent), Start and a few frames
 // of Update, and prints what UGF's component registry holds, the GameEntry properties its Start filled, the current
-// procedure, an input action turned into its handler's event and the host calls made. The game's ProcedureLaunch is
-// the entrance procedure.
+// procedure, an input action turned into its handler's event, the story form of a gate opened and the host calls
+// made. The game's ProcedureLaunch is the entrance procedure.
 using System;
 using System.Linq;
 using GameFramework.Fsm;
@@ -82,6 +82,9 @@ namespace Example
             Scene.AddComponent<GameMgrComponent>();
             Scene.AddComponent<CameraActionComponent>();
             Scene.AddComponent<UIInstanceMgrComponent>();
+            ScriptableObjectComponent configs = Scene.AddComponent<ScriptableObjectComponent>();
+            Scene.AddComponent<FileComponent>();
+            Scene.AddComponent<GuideSystem>();
             Scene.AddComponent<UnityGameFramework.Scripts.GameEntry>();
 
             for (int frame = 0; frame < 3; frame++) EngineLoop.Frame(Scene);
@@ -107,6 +110,35 @@ namespace Example
             ES3.Save("RoleIdList", new[] { 0 }, records.globalSettings);
             ES3.Save("RecordHead_QuickSave_0", "quick", records.es3SettingsList[0]);
             Console.WriteLine("GameStart: RecordMgr HasSaveRecord before saving=" + before + " after=" + records.HasSaveRecord());
+            // The story form of gate 3, opened with the gate id as the game passes it (a native string): its opening lines
+            // from the story config become dialog entries, and the last one, shown, offers the prize.
+            string stories = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "GameStartStories");
+            System.IO.Directory.CreateDirectory(stories);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(stories, "StoryConfig.asset"), "{\"storyTypeList\":["
+                + "{\"gateId\":3,\"cardId\":-1,\"location\":0,\"type\":1,\"content\":\"Where am I?\",\"ReachCount\":1},"
+                + "{\"gateId\":3,\"cardId\":-1,\"location\":1,\"type\":2,\"content\":\"At the gate.\"}]}");
+            configs.configs.ScriptableObjectsPath = stories;
+            // The host's part: the input controls' story form key map (it holds no E_down action here).
+            UnityGameFramework.Scripts.GameEntry.InputMgr.m_InputControls.m_gameStoryFormKeyboard = new InputActionMap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputActionMap>.NativeClassPtr));
+            var storyEntry = new GameObject("StoryDialogEntry");
+            storyEntry.AddComponent<StoryDialogControl>();
+            ResourceComponent.RegisterAsset("StoryContent", storyEntry);
+            StoryForm story = null;
+            UIComponent.RegisterUIForm("StoryForm", prefab =>
+            {
+                story = prefab.AddComponent<StoryForm>();
+                story.prizeBtn = new GameObject("Prize").AddComponent<UnityEngine.UI.Button>();
+                story.prizeBtnText = story.prizeBtn.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+                story.gateBtn = new GameObject("Gate").AddComponent<UnityEngine.UI.Button>();
+                story.storyDialogScrollRect = new GameObject("Scroll").AddComponent<UnityEngine.UI.ScrollRect>();
+                story.storyContentHead = new GameObject("StoryContent").transform;
+                story.storyDialogControlList = new System.Collections.Generic.List<StoryDialogControl>();
+            });
+            UnityGameFramework.Scripts.GameEntry.UI.AddUIGroup("Default");
+            UnityGameFramework.Scripts.GameEntry.UI.OpenUIForm("StoryForm", "Default", Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(IL2CPP.ManagedStringToIl2Cpp("3")));
+            Console.WriteLine("GameStart: StoryForm of gate " + story.gateId + " shows " + story.storyContentHead.childCount + " lines: "
+                + string.Join(" / ", Enumerable.Range(0, story.storyContentHead.childCount).Select(i => story.storyContentHead.GetChild(i).gameObject.GetComponent<StoryDialogControl>().storyInfo.content))
+                + "; prize button '" + story.prizeBtnText.text + "'");
             // The network's heartbeat: the handler registered under the server reply's Id handles the reply.
             var heartBeat = new SCHeartBeat();
             var heartBeatHandler = new SCHeartBeatHandler();
