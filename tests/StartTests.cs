@@ -1,7 +1,9 @@
 // Tests of the start: the launch scene's components joining UGF's registry in Awake (what GameEntry.Start reads),
 // the procedure FSM over GameFramework's procedure proxies (part 005), the setting form's head toggle control and
 // RecordMgrComponent's rule for whether a save exists (ES3 files in a folder the test names), GameEntry.Start filling
-// its properties from the scene's components, and InputMgrComponent turning an input action into its handler's event.
+// its properties from the scene's components, InputMgrComponent turning an input action into its handler's event, and
+// StoryForm opened for a gate (its opening lines as dialog entries, First-place lines first, the prize offered) and its
+// prize (the gate's award row given, the gate's Eleven narration handed to the guide).
 using System;
 using System.Collections.Generic;
 using GameFramework.Fsm;
@@ -288,6 +290,120 @@ namespace Game.Tests
             Assert.True(input.IsAltPress());
             Assert.Equal(new[] { "OnAltMouseLeftDown" }, events);
             Assert.Null(Cursor.texture);
+        }
+
+        [Fact]
+        public void StoryPrizeGivesTheGatesAwardRowAndTriggersTheGatesElevenNarration()
+        {
+            UnityGameFramework.Runtime.GameEntry.Shutdown();
+            var scene = new GameObject("GameFramework");
+            DataTableComponent tables = scene.AddComponent<DataTableComponent>();
+            ScriptableObjectComponent configs = scene.AddComponent<ScriptableObjectComponent>();
+            scene.AddComponent<FileComponent>();
+            GuideSystem guide = scene.AddComponent<GuideSystem>();
+            scene.AddComponent<UnityGameFramework.Scripts.GameEntry>();
+            EngineLoop.Frame(scene);
+            // The story config: gate 3's lines; only the Third-place Eleven line of card 0 belongs to the prize.
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "StoryPrizeTest");
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "StoryConfig.asset"), "{\"storyTypeList\":["
+                + "{\"gateId\":3,\"cardId\":0,\"location\":0,\"storyType\":11,\"type\":1,\"content\":\"opening\"},"
+                + "{\"gateId\":3,\"cardId\":0,\"location\":2,\"storyType\":11,\"type\":2,\"content\":\"the prize line\"},"
+                + "{\"gateId\":4,\"cardId\":0,\"location\":2,\"storyType\":11,\"type\":1,\"content\":\"another gate\"}]}");
+            configs.configs.ScriptableObjectsPath = folder;
+            // The award of gate 3, card 0 is row 300: 2 of item 7301, paying 1 of item 7302.
+            var awards = new GameFramework.DataTable.DataTable<DRStoryGateAward>();
+            awards.AddDataRow(300, new DRStoryGateAward { Id = 300, ItemId = 7301, ItemCount = 2, UseItemId = 7302, UseCount = 1 });
+            awards.AddDataRow(299, new DRStoryGateAward { Id = 299, ItemId = 7303, ItemCount = 5 });
+            tables.AddDataTable(awards);
+            StoryForm form = new GameObject("StoryForm").AddComponent<StoryForm>();
+            form.prizeBtn = new GameObject("Prize").AddComponent<Button>();
+            form.prizeBtnText = form.prizeBtn.gameObject.AddComponent<TextMeshProUGUI>();
+            form.gateBtn = new GameObject("Gate").AddComponent<Button>();
+            form.OnInit(null);
+            form.gateId = 3;
+            form.cardId = 0;
+            StoryDialogControl.DisPlayType = StoryDialogControlType.Will;
+
+            form.prizeBtn.onClick.Invoke();
+
+            Assert.Equal(2, GameFramework.Utility.ItemUtility.GetItemCount(7301));
+            Assert.Equal(-1, GameFramework.Utility.ItemUtility.GetItemCount(7302));
+            Assert.Equal(0, GameFramework.Utility.ItemUtility.GetItemCount(7303));
+            Eleven_Data narration = Assert.IsType<Eleven_Data>(Assert.Single(guide.TriggeredEvents));
+            Assert.Equal("the prize line", narration.content);
+            Assert.Equal(StoryPersonType.Boss, narration.type);
+            Assert.Equal(StoryDialogControlType.Normal, StoryDialogControl.DisPlayType);
+            Assert.Equal("已领取", form.prizeBtnText.text);
+            Assert.False(form.prizeBtn.interactable);
+            Assert.True(form.isPrizeClose);
+        }
+
+        [Fact]
+        public void StoryFormOpenedForAGateShowsItsOpeningLinesFirstPlaceFirstAndOffersThePrize()
+        {
+            UnityGameFramework.Runtime.GameEntry.Shutdown();
+            var scene = new GameObject("GameFramework");
+            ScriptableObjectComponent configs = scene.AddComponent<ScriptableObjectComponent>();
+            scene.AddComponent<FileComponent>();
+            scene.AddComponent<EventComponent>();
+            scene.AddComponent<ResourceComponent>();
+            UIComponent ui = scene.AddComponent<UIComponent>();
+            scene.AddComponent<UnityGameFramework.Scripts.GameEntry>();
+            // The input manager is not started here; its controls hold the story form's key map, which has no E_down action.
+            InputMgrComponent input = new GameObject("Input").AddComponent<InputMgrComponent>();
+            input.m_InputControls = new InputControls(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputControls>.NativeClassPtr));
+            input.m_InputControls.m_gameStoryFormKeyboard = new InputActionMap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputActionMap>.NativeClassPtr));
+            EngineLoop.Frame(scene);
+            // Gate 5's opening lines (card -1): a Second line before the First one in the file, a Third (prize) line, and a line of card 0.
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "StoryOpenTest");
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "StoryConfig.asset"), "{\"storyTypeList\":["
+                + "{\"gateId\":5,\"cardId\":-1,\"location\":1,\"type\":2,\"content\":\"boss speaks\",\"ReachCount\":1},"
+                + "{\"gateId\":5,\"cardId\":-1,\"location\":0,\"type\":1,\"content\":\"I open\",\"ReachCount\":1},"
+                + "{\"gateId\":5,\"cardId\":-1,\"location\":2,\"type\":0,\"content\":\"prize line\"},"
+                + "{\"gateId\":5,\"cardId\":-1,\"location\":1,\"type\":0,\"content\":\"someone answers\"},"
+                + "{\"gateId\":5,\"cardId\":0,\"location\":1,\"type\":0,\"content\":\"card 0 line\"}]}");
+            configs.configs.ScriptableObjectsPath = folder;
+            // The dialog entry prefab, registered under the name of the content head that holds the entries.
+            var entryPrefab = new GameObject("StoryDialogEntry");
+            entryPrefab.AddComponent<StoryDialogControl>();
+            ResourceComponent.RegisterAsset("StoryContent", entryPrefab);
+            StoryForm form = null;
+            UIComponent.RegisterUIForm("StoryForm", go =>
+            {
+                form = go.AddComponent<StoryForm>();
+                form.prizeBtn = new GameObject("Prize").AddComponent<Button>();
+                form.prizeBtnText = form.prizeBtn.gameObject.AddComponent<TextMeshProUGUI>();
+                form.gateBtn = new GameObject("Gate").AddComponent<Button>();
+                form.storyDialogScrollRect = new GameObject("Scroll").AddComponent<ScrollRect>();
+                form.storyDialogScrollRect.verticalNormalizedPosition = 1f;
+                form.storyContentHead = new GameObject("StoryContent").transform;
+                form.storyDialogControlList = new List<StoryDialogControl>();
+            });
+            ui.AddUIGroup("Default");
+
+            ui.OpenUIForm("StoryForm", "Default", Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(IL2CPP.ManagedStringToIl2Cpp("5")));
+
+            Assert.Equal(5, form.gateId);
+            Assert.Equal(3, form.storyContentHead.childCount);
+            var shown = new List<string>();
+            foreach (Transform entry in form.storyContentHead)
+            {
+                StoryDialogControl control = entry.gameObject.GetComponent<StoryDialogControl>();
+                Assert.True(entry.gameObject.activeSelf);
+                shown.Add(control.storyInfo.content);
+            }
+            Assert.Equal(new[] { "I open", "boss speaks", "someone answers" }, shown);
+            // The last entry clicked itself: the prize (not yet reached) is offered and the dialog scrolled to its end.
+            StoryDialogControl last = form.storyContentHead.GetChild(2).gameObject.GetComponent<StoryDialogControl>();
+            Assert.True(last.isAutoClick);
+            Assert.Equal("boss speaks", last.counterInfo.content);
+            Assert.Equal("领取", form.prizeBtnText.text);
+            Assert.True(form.prizeBtn.interactable);
+            Assert.True(form.isPrizeShow);
+            Assert.Equal(-1, form.cardId);
+            Assert.Equal(0f, form.storyDialogScrollRect.verticalNormalizedPosition);
         }
     }
 }
