@@ -135,7 +135,7 @@ namespace Example
                 story.storyDialogControlList = new System.Collections.Generic.List<StoryDialogControl>();
             });
             UnityGameFramework.Scripts.GameEntry.UI.AddUIGroup("Default");
-            UnityGameFramework.Scripts.GameEntry.UI.OpenUIForm("StoryForm", "Default", Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(IL2CPP.ManagedStringToIl2Cpp("3")));
+            UnityGameFramework.Scripts.GameEntry.UI.OpenUIForm(UIFormId.StoryForm, "3");
             Console.WriteLine("GameStart: StoryForm of gate " + story.gateId + " shows " + story.storyContentHead.childCount + " lines: "
                 + string.Join(" / ", Enumerable.Range(0, story.storyContentHead.childCount).Select(i => story.storyContentHead.GetChild(i).gameObject.GetComponent<StoryDialogControl>().storyInfo.content))
                 + "; prize button '" + story.prizeBtnText.text + "'");
