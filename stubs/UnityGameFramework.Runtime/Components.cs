@@ -214,6 +214,17 @@ namespace UnityGameFramework.Runtime
             m_Handlers[id] = handlers + handler;
         }
 
+        // Whether the handler is subscribed to the event id.
+        public bool Check(int id, System.Action<Il2CppSystem.Object, GameFramework.Event.GameEventArgs> handler)
+        {
+            if (!m_Handlers.TryGetValue(id, out var handlers) || handlers == null) return false;
+            foreach (var d in handlers.GetInvocationList())
+            {
+                if (d.Equals(handler)) return true;
+            }
+            return false;
+        }
+
         public void Unsubscribe(int id, System.Action<Il2CppSystem.Object, GameFramework.Event.GameEventArgs> handler)
         {
             if (!m_Handlers.TryGetValue(id, out var handlers)) throw new System.InvalidOperationException("Event handler is not exist.");

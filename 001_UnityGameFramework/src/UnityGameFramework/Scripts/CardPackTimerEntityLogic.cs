@@ -9,6 +9,7 @@ using DG.Tweening.Plugins.Options;
 using UnityEngine.InputSystem;
 using GameFramework.Procedure;
 using UnityEngine.UI;
+using CardPackTimerFormEntityLogicData = UnityGameFramework.Scripts.CardPackTimerFormEntityData;
 
 
 namespace UnityGameFramework.Scripts {

@@ -10,7 +10,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// 卡包计时器界面数据
     /// </summary>
-    public class CardPackTimerFormEntityData : EntityData
+    public partial class CardPackTimerFormEntityData : EntityData
     {
         /// <summary>
         /// 核心灵魂卡Id

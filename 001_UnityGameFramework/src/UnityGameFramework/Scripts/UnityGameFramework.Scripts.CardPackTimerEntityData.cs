@@ -12,7 +12,7 @@ namespace UnityGameFramework.Scripts;
 /// Countdown record for a card pack. Unlike the dungeon timer, it derives from BaseEntityData, so
 /// it declares its own timer status and count time.
 /// </summary>
-public class CardPackTimerEntityData : BaseEntityData
+public partial class CardPackTimerEntityData : BaseEntityData
 {
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 59034, XrefRangeEnd = 59035, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
