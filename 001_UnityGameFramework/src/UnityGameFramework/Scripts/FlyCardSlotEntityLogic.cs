@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityGameFramework.Runtime;
 using UnityEngine.InputSystem;
 using UnityEngine.InputSystem.UI;
+using FlyDragEntityShowSelectEventArgs = UnityGameFramework.Scripts.DragEntityShowSelectEventArgs;
 
 namespace UnityGameFramework.Scripts
 {

@@ -11,7 +11,7 @@ namespace UnityGameFramework.Scripts
     /// no member of its own. It stands on EntityLogicWithData while the forms' base
     /// (BaseFormEntityLogic) is left out of the build.
     /// </summary>
-    public class FlyFormEntityLogic : EntityLogicWithData
+    public partial class FlyFormEntityLogic : EntityLogicWithData
     {
         static FlyFormEntityLogic()
         {
