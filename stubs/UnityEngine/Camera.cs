@@ -53,5 +53,20 @@ namespace UnityEngine
             float ny = (position.y - origin.y) / (depth * tanHalf);
             return new Vector3((nx + 1f) * 0.5f * Screen.width, (ny + 1f) * 0.5f * Screen.height, depth);
         }
+
+        /// <summary>
+        /// The world position of a screen point at depth z in front of the camera, the inverse of
+        /// WorldToScreenPoint: a depth of 0 gives the camera's position.
+        /// </summary>
+        public Vector3 ScreenToWorldPoint(Vector3 position)
+        {
+            Vector3 origin = transform != null ? transform.position : Vector3.zero;
+            float tanHalf = (float)Math.Tan(fieldOfView * 0.5f * Math.PI / 180.0);
+            float aspect = (float)Screen.width / Screen.height;
+            float nx = (position.x / Screen.width) * 2f - 1f;
+            float ny = (position.y / Screen.height) * 2f - 1f;
+            float depth = position.z;
+            return new Vector3(origin.x + nx * depth * tanHalf * aspect, origin.y + ny * depth * tanHalf, origin.z + depth);
+        }
     }
 }

@@ -258,5 +258,16 @@ namespace UnityGameFramework.Runtime
             PlayedSounds.Add(soundAssetName);
             return ++m_Serial;
         }
+
+        // Serial ids of the sounds stopped, in order.
+        public readonly System.Collections.Generic.List<int> StoppedSounds = new System.Collections.Generic.List<int>();
+
+        // As UGF: stops the playing sound of the serial id; false when no sound had that id.
+        public bool StopSound(int serialId)
+        {
+            if (serialId <= 0 || serialId > m_Serial || StoppedSounds.Contains(serialId)) return false;
+            StoppedSounds.Add(serialId);
+            return true;
+        }
     }
 }

@@ -1,4 +1,4 @@
-// Missing members of the project's BaseEntityLogic proxy (AddEntity, bound by name since its token is unknown; the click-to-caller event ids), written from their callers.
+// Missing members of the project's BaseEntityLogic proxy (AddEntity and IsParentRemove, bound by name since their tokens are unknown; the click-to-caller event ids), written from their callers.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -26,6 +26,20 @@ namespace UnityGameFramework.Scripts
             __args[1] = &isShow;
             __args[2] = &gameover;
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEntity_ByName, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
+        }
+
+        private static IntPtr NativeMethodInfoPtr_IsParentRemove_ByName;
+
+        //  Public Virtual Boolean IsParentRemove()
+        public virtual unsafe bool IsParentRemove()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // Bound by name on first use, since the method's token is unknown.
+            if (NativeMethodInfoPtr_IsParentRemove_ByName == IntPtr.Zero)
+                NativeMethodInfoPtr_IsParentRemove_ByName = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseEntityLogic>.NativeClassPtr, false, "IsParentRemove", "System.Boolean");
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsParentRemove_ByName), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
         }

@@ -33,5 +33,16 @@ namespace UnityGameFramework.Scripts
         {
             return ShowTimerForm(entityComponent, data.EntityId, typeof(CardPackTimerFormEntityLogic), "CardPackTimerForm_" + data.TypeId, data, null);
         }
+
+        /// <summary>
+        /// Shows the game-ending timer form of the data (asset by its prefab id) with a new id,
+        /// keeps that id as the form's, then calls the data's callback with it.
+        /// </summary>
+        public static Entity ShowGameEndingTimerForm(this EntityComponent entityComponent, GameEndingTimerFormEntityData data)
+        {
+            int entityId = entityComponent.GenerateSerialId();
+            GameEndingTimerFormEntityLogic._EntityId = entityId;
+            return ShowTimerForm(entityComponent, entityId, typeof(GameEndingTimerFormEntityLogic), "GameEndingTimerForm_" + data.PrefabId, data, data.OnShow);
+        }
     }
 }

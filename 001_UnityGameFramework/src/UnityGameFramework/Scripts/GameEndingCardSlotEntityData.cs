@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace UnityGameFramework.Scripts
 {
-    public class GameEndingCardSlotEntityData : EntityData
+    public partial class GameEndingCardSlotEntityData : EntityData
     {
         public int TimerCardId { get; private set; }
 

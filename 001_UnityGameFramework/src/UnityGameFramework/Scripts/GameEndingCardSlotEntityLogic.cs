@@ -10,6 +10,8 @@ using System;
 using GameFramework.DataTable;
 using UnityEngine.EventSystems;
 using Cysharp.Threading.Tasks;
+using GameComponentEntryCustom = UnityGameFramework.Scripts.GameEntry;
+using DragEntityEventArgs = UnityGameFramework.Scripts.DragEntityShowSelectEventArgs;
 
 namespace UnityGameFramework.Scripts
 {
@@ -58,7 +60,7 @@ namespace UnityGameFramework.Scripts
             GameEndingCardSlotEntityData _data = userData as GameEndingCardSlotEntityData;
             gameEndingCardSlotEntityData = _data;
 
-            IndexSlot = _data._IndexSlot;
+            IndexSlot = _data.Index;
 
             isLock = _data.isLock;
 
@@ -103,7 +105,7 @@ namespace UnityGameFramework.Scripts
             base.OnAttachTo(parentEntity, parentTransform, userData);
             // The parent must be a TowerTrayEntityLogic. Any other parent makes the cast null, and
             // this line throws.
-            Log.Info("[Success] Show CardSlot {0} {1}. Owned Infomation {2}.", (parentEntity as TowerTrayEntityLogic).cardSequenceManager.root_combinator.grid_coords, name, gameEndingCardSlotEntityData.IndexSlot);
+            Log.Info("[Success] Show CardSlot {0} {1}. Owned Infomation {2}.", (parentEntity as TowerTrayEntityLogic).cardSequenceManager.root_combinator.grid_coords, name, gameEndingCardSlotEntityData.Index);
         }
         public override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace UnityGameFramework.Scripts
 {
-    public class GameEndingTimerEntityData : BaseEntityData
+    public partial class GameEndingTimerEntityData : BaseEntityData
     {
         public BaseTimerStatus TimerStatus { get; set; }
     

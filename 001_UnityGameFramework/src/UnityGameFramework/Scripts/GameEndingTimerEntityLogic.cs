@@ -79,7 +79,7 @@ namespace UnityGameFramework.Scripts
                     }
                    else
                    {
-                       GameEntry.Sound.StopSoud(timerProgresControl.timerserialID);
+                       GameEntry.Sound.StopSound(timerProgresControl.timerserialID);
                    }
                 }
                 else

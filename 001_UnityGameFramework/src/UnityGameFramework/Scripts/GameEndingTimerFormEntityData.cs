@@ -8,7 +8,7 @@ namespace UnityGameFramework.Scripts {
     /// Managed view of a native object of the same name. Every member reads or writes the native
     /// instance, so nothing is cached on this side.
     /// </summary>
-    public class GameEndingTimerFormEntityData : EntityData {
+    public partial class GameEndingTimerFormEntityData : EntityData {
         /// <summary>
         /// Read-only here because the native setter is private. To change the value directly, use
         /// _TimerCardId_k__BackingField below.

@@ -23,7 +23,7 @@ namespace UnityGameFramework.Scripts;
 /// own. Each member below reads or writes the native object's memory, or calls into the native
 /// method, through the pointer passed to the base class.
 /// </summary>
-public class GameEndingTimerFormEntityLogic : EntityLogicWithData
+public partial class GameEndingTimerFormEntityLogic : EntityLogicWithData
 {
 	/// <summary>
 	/// Native field handles are resolved once, in the static constructor. Each accessor reads the

@@ -13,7 +13,7 @@ namespace UnityGameFramework.Scripts
     /// Every tick and end listener is held by this component, so subscribers should unregister
     /// before they are destroyed.
     /// </summary>
-    public class TimerProgressControl : MonoBehaviour
+    public partial class TimerProgressControl : MonoBehaviour
     {
         public event Action OnTimerProgressEnd;
 
