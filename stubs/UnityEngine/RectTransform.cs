@@ -13,5 +13,8 @@ namespace UnityEngine
         public RectTransform() { }
 
         public Vector2 anchoredPosition { get; set; }
+
+        // The rectangle in the transform's own space (set by the layout; kept as state here).
+        public Rect rect { get; set; }
     }
 }

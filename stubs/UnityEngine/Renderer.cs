@@ -32,6 +32,9 @@ namespace UnityEngine
         public Sprite sprite { get; set; }
 
         public Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
+
+        // The drawn size (tiled or sliced draw mode); kept as state.
+        public Vector2 size { get; set; } = new Vector2(1f, 1f);
     }
 
     public class MeshRenderer : Renderer

@@ -18,6 +18,9 @@ namespace UnityGameFramework.Runtime
 
         public static void Info(object message) => Write("Info", message);
 
+        // UGF's formatted overload: the format with its argument in {0}.
+        public static void Info<T>(string format, T arg) => Write("Info", string.Format(format, arg));
+
         // UGF's formatted overload: the format with its arguments in {0}, {1} and {2}.
         public static void Info<T1, T2, T3>(string format, T1 arg1, T2 arg2, T3 arg3) => Write("Info", string.Format(format, arg1, arg2, arg3));
 

@@ -1,6 +1,7 @@
-// Missing members of the project's BaseEntityLogic proxy (AddEntity and IsParentRemove, bound by name since their tokens are unknown; the click-to-caller event ids), written from their callers.
+// Missing members of the project's BaseEntityLogic proxy (AddEntity and IsParentRemove, bound by name since their tokens are unknown; the click-to-caller event ids; the pack's AdaptPack, onClose and SetFlyport), written from their callers.
 using System;
 using Il2CppInterop.Runtime;
+using UnityEngine;
 
 namespace UnityGameFramework.Scripts
 {
@@ -42,6 +43,50 @@ namespace UnityGameFramework.Scripts
             var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsParentRemove_ByName), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
+        }
+
+        private EntityCloseControl m_OnClose;
+
+        /// <summary>
+        /// The close of this entity: the form it is in, and what runs when it closes.
+        /// </summary>
+        public EntityCloseControl onClose => m_OnClose ??= new EntityCloseControl();
+
+        /// <summary>
+        /// Entity id of the entity this one flies from; 0 when none.
+        /// </summary>
+        public int FlyportEntityId { get; private set; }
+
+        /// <summary>
+        /// How this entity flies from FlyportEntityId.
+        /// </summary>
+        public FlyPortType FlyportType { get; private set; }
+
+        /// <summary>
+        /// Sets the entity this one flies from, and how.
+        /// </summary>
+        public void SetFlyport(int entityId, FlyPortType flyPortType)
+        {
+            FlyportEntityId = entityId;
+            FlyportType = flyPortType;
+        }
+
+        /// <summary>
+        /// Puts this entity into the pack entity: attached to it under the pack's transform, its
+        /// draw order following the pack when enableSortingLayer is set; then runs onShow.
+        /// </summary>
+        public void AdaptPack(bool enableSortingLayer, int packEntityId, string packName, Transform packTransform, Action onShow)
+        {
+            if (Entity != null && GameEntry.Entity.HasEntity(packEntityId))
+            {
+                GameEntry.Entity.AttachEntity(Entity.Id, packEntityId, packTransform);
+            }
+            SortingLayerOrderControl control = GetComponent<SortingLayerOrderControl>();
+            if (control != null)
+            {
+                control.enabled = enableSortingLayer;
+            }
+            onShow?.Invoke();
         }
     }
 }

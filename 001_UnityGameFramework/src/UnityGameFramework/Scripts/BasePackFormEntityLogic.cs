@@ -15,10 +15,11 @@ using cfg;
 using cfg.card;
 using cfg.entity;
 using TMPro;
+using GameFramework;
 
 namespace UnityGameFramework.Scripts
 {
-    public class BasePackFormEntityLogic : EntityLogicWithData,IFormHandler
+    public partial class BasePackFormEntityLogic : EntityLogicWithData,IFormHandler
     {
         public SortingLayerOrderControl sortingLayerOrderControl;
         public BoxCollider boxCollider;
@@ -162,7 +163,7 @@ namespace UnityGameFramework.Scripts
             {
                 ResetBagNum();
             }
-            logic.AdaptPack(enableSortingLayer,Entity.Id,Entity.Name,boxCollider.transform,()=>{
+            logic.AdaptPack(enableSortingLayer,Entity.Id,Entity.name,boxCollider.transform,()=>{
                 showAction?.Invoke(logic);
             });
 

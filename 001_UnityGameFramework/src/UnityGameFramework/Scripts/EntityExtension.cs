@@ -17,7 +17,7 @@ using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts
 {
-    public static class EntityExtension
+    public static partial class EntityExtension
     {
         /// <summary>
         /// Each pointer names a field or method of the native class and must be resolved before any

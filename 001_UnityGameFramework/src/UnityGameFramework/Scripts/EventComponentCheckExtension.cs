@@ -1,4 +1,4 @@
-// Missing members of the project on the UGF event component (CheckSubscribe: subscribe once), written from their callers.
+// Missing members of the project on the UGF event component (CheckSubscribe: subscribe once; CommonRegisterForm: a form's handler of an event type), written from their callers.
 using System;
 using System.Collections.Generic;
 using GameFramework.Event;
@@ -40,6 +40,15 @@ namespace UnityGameFramework.Scripts
                 s_CallerHandlers[(id, caller)] = handler;
             }
             eventComponent.CheckSubscribe(id, handler);
+        }
+
+        /// <summary>
+        /// Subscribes the form's handler to the event of type T (by its id), once.
+        /// </summary>
+        public static void CommonRegisterForm<T>(this EventComponent eventComponent, IFormHandler form, Action<Il2CppSystem.Object, GameEventArgs> handler)
+            where T : GameEventArgs, new()
+        {
+            eventComponent.CheckSubscribe(new T().Id, handler);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace UnityGameFramework.Scripts
 	/// Card-pack holder contract giving count, icon, position and CardPackInfo, plus a reset for
 	/// the bag image color.
 	/// </summary>
-	public interface IPackHandler
+	public partial interface IPackHandler
 	{
 		/// <summary>
 		/// Returns the pack count as an int; the contract sets no range on it.
