@@ -215,6 +215,17 @@ namespace UnityGameFramework.Runtime
             m_Handlers[id] = handlers + handler;
         }
 
+        // Whether the handler is subscribed to the event id.
+        public bool Check(int id, System.Action<Il2CppSystem.Object, GameFramework.Event.GameEventArgs> handler)
+        {
+            if (!m_Handlers.TryGetValue(id, out var handlers) || handlers == null) return false;
+            foreach (var d in handlers.GetInvocationList())
+            {
+                if (d.Equals(handler)) return true;
+            }
+            return false;
+        }
+
         public void Unsubscribe(int id, System.Action<Il2CppSystem.Object, GameFramework.Event.GameEventArgs> handler)
         {
             if (!m_Handlers.TryGetValue(id, out var handlers)) throw new System.InvalidOperationException("Event handler is not exist.");
@@ -256,6 +267,17 @@ namespace UnityGameFramework.Runtime
         public void StopAllLoadedSounds()
         {
             StopAllLoadedSoundsCount++;
+        }
+
+        // Serial ids of the sounds stopped, in order.
+        public readonly System.Collections.Generic.List<int> StoppedSounds = new System.Collections.Generic.List<int>();
+
+        // As UGF: stops the playing sound of the serial id; false when no sound had that id.
+        public bool StopSound(int serialId)
+        {
+            if (serialId <= 0 || serialId > m_Serial || StoppedSounds.Contains(serialId)) return false;
+            StoppedSounds.Add(serialId);
+            return true;
         }
     }
 }
