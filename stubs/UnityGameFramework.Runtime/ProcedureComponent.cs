@@ -103,7 +103,7 @@ namespace UnityGameFramework.Runtime
         }
     }
 
-    public class FsmComponent : GameFrameworkComponent
+    public partial class FsmComponent : GameFrameworkComponent
     {
         static FsmComponent() => Il2CppClassPointerStore<FsmComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "UnityGameFramework.Runtime", "FsmComponent");
 
@@ -111,11 +111,11 @@ namespace UnityGameFramework.Runtime
 
         public FsmComponent() { }
 
-        // The FSM of that owner type: the procedures' FSM (the ProcedureComponent's) for IProcedureManager; null for any other.
+        // The FSM of that owner type: the procedures' FSM (the ProcedureComponent's) for IProcedureManager; else the first made by CreateFsm (null if none).
         public IFsm<T> GetFsm<T>() where T : class
         {
             if (typeof(T) == typeof(IProcedureManager)) return GameEntry.GetComponent<ProcedureComponent>()?.Fsm as IFsm<T>;
-            return null;
+            return FirstFsm<T>();
         }
     }
 }

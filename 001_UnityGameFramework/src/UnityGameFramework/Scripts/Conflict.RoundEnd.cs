@@ -69,7 +69,8 @@ namespace UnityGameFramework.Scripts
         {
             public void Change<TState>(IFsm<Conflict> fsm) where TState : FsmState<Conflict>
             {
-                ChangeState<TState>(fsm);
+                // GameFramework's ChangeState<TState>(fsm) is ChangeState(fsm, typeof(TState)); the typed form reaches the host with the state's type.
+                ChangeState(fsm, Il2CppInterop.Runtime.Il2CppType.From(typeof(TState)));
             }
         }
     }
