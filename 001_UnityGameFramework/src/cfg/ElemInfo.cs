@@ -2,7 +2,7 @@ namespace cfg
 {
 namespace entity
 {
-public sealed class ElemInfo : Bright.Config.BeanBase 
+public sealed partial class ElemInfo : Bright.Config.BeanBase 
 {
     public ElemInfo(Bright.Serialization.ByteBuf _buf) 
     {

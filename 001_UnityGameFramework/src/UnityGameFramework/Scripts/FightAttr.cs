@@ -7,7 +7,7 @@ namespace UnityGameFramework.Scripts
     /// A fighting card's attributes: health, armor and attack come from its card data; LifeRatio is
     /// its health percent (0..1); Scard names the card; attribute buffs keep their formula results.
     /// </summary>
-    public class FightAttr
+    public partial class FightAttr
     {
         private readonly CardFightFSMEntityLogic entityLogic;
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using GameFramework.ObjectPool;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
+using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts
 {
