@@ -44,7 +44,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// A card and its level, as a view shows it.
     /// </summary>
-    public class CardData
+    public partial class CardData
     {
         public int CardId { get; private set; }
 

@@ -76,7 +76,7 @@ namespace UnityGameFramework.Scripts
     /// Starts skills dropped on the field: PerformSkillStart records the spell and its target and
     /// tells the listeners of SkillStarted.
     /// </summary>
-    public class SkillManager : GameFrameworkComponent
+    public partial class SkillManager : GameFrameworkComponent
     {
         public SkillManager()
         {
