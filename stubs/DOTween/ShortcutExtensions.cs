@@ -5,6 +5,14 @@ namespace DG.Tweening
 {
     public static class ShortcutExtensions
     {
+        /// <summary>Moves the transform's world Y to endValue at once and returns the finished tween.</summary>
+        public static Tweener DOMoveY(this Transform target, float endValue, float duration, bool snapping = false)
+        {
+            Vector3 position = target.position;
+            target.position = new Vector3(position.x, endValue, position.z);
+            return new Tweener();
+        }
+
         /// <summary>Moves the transform to endValue at once and returns the finished tween.</summary>
         public static Tweener DOMove(this Transform target, Vector3 endValue, float duration, bool snapping = false)
         {

@@ -8,7 +8,7 @@ namespace UnityGameFramework.Scripts
 	/// Managed proxy for the native skill action base class; Clear resets the action, and the
 	/// ShowActionTime overloads return how long its animation runs.
 	/// </summary>
-	public class BaseSkillAction : Il2CppSystem.Object
+	public partial class BaseSkillAction : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// The skill this action shows, set when CardSkillSystem puts the action in its slot.

@@ -27,7 +27,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// Where fighting units are shown: GetTransformData gives a unit's transform.
     /// </summary>
-    public class CardFightManager
+    public partial class CardFightManager
     {
         public static CardFightManager Instance { get; } = new CardFightManager();
 
