@@ -44,10 +44,8 @@ namespace Game.Tests
         [Fact]
         public void Buff_MadeFromItsConfig_AppliesToItsTarget_AndReleaseClearsIt()
         {
-            // The buff's config: a shield for 2 rounds, value 5, level 3 (its effect's args). The table reader of
-            // EffectBuffInfo does not read EType, so the test gives it as the table would.
-            var effect = new EffectBuffInfo(new ByteBuf(new byte[] { 3 }.Concat(BitConverter.GetBytes(5f)).Concat(BitConverter.GetBytes(0f)).Concat(BitConverter.GetBytes(3f)).ToArray()));
-            typeof(EffectBuffInfo).GetProperty(nameof(EffectBuffInfo.EType)).SetValue(effect, ImpactBuffType.IncreaseShield);
+            // The buff's config as its table holds it: a shield (type 1) for 2 rounds, value 5, level 3 (its effect's args).
+            var effect = new EffectBuffInfo(new ByteBuf(new byte[] { (byte)ImpactBuffType.IncreaseShield, 3 }.Concat(BitConverter.GetBytes(5f)).Concat(BitConverter.GetBytes(0f)).Concat(BitConverter.GetBytes(3f)).ToArray()));
             var info = new BuffInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BuffInfo>.NativeClassPtr));
             NativeHost.Register<BuffInfo>(100664637, (self, args) => self == info.Pointer ? effect.Pointer : IntPtr.Zero);
             NativeHost.Register<BuffInfo>(100664635, (self, args) => NativeHost.Box(self == info.Pointer ? 2 : 0));

@@ -16,6 +16,7 @@ public sealed class EffectBuffInfo :  Bright.Config.BeanBase
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 20660, XrefRangeEnd = 20679, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public EffectBuffInfo(Bright.Serialization.ByteBuf _buf) 
     {
+        EType = (ImpactBuffType)_buf.ReadInt();
 {
         var Args_tmp = new global::System.Collections.Generic.List<float>();
         var Args_n = _buf.ReadSize();
