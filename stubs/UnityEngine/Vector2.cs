@@ -15,5 +15,8 @@ namespace UnityEngine
         public static Vector2 zero => new Vector2(0f, 0f);
 
         public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0f);
+
+        /// <summary>Drops z, as Unity does.</summary>
+        public static implicit operator Vector2(Vector3 v) => new Vector2(v.x, v.y);
     }
 }

@@ -10,7 +10,7 @@ namespace UnityGameFramework.Scripts
     /// native object's memory directly, and each method forwards to the native implementation, so
     /// state lives only on the native side.
     /// </summary>
-    public class MapAreaControl : MonoBehaviour
+    public partial class MapAreaControl : MonoBehaviour
     {
         private static readonly IntPtr NativeFieldInfoPtr_monsterShowTime;
 

@@ -9,7 +9,7 @@ namespace UnityGameFramework.Scripts;
 /// Managed proxy over a native MapAreaEntityData object. Beyond what EntityData provides, it
 /// exposes only construction and the generic CreateInit handle.
 /// </summary>
-public unsafe class MapAreaEntityData : EntityData
+public unsafe partial class MapAreaEntityData : EntityData
 {
     /// <summary>
     /// This handle is reached only through the generic store below. No direct wrapper method calls

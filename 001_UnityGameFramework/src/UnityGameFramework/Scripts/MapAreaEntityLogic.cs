@@ -8,6 +8,7 @@ using GameFramework;
 using GameFramework.Event;
 using UnityEngine;
 using UnityGameFramework.Runtime;
+using GameApp = UnityGameFramework.Scripts.GameEntry;
 
 namespace UnityGameFramework.Scripts
 {
@@ -164,7 +165,7 @@ namespace UnityGameFramework.Scripts
 
             var outLandCardSize = GetCardAreaBounds().size * Ratio0 / Ratio1;
             // With MapType 0 the outer box has no height.
-            if (mapInfo.MapType == 0)
+            if (mapInfo.MType == 0)
             {
                 outLandCardSize.y = 0;
             }
@@ -270,7 +271,7 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public void HideDrawLine()
         {
-            lineRendererDrawRect.HideLinered();
+            lineRendererDrawRect.HideDrawLine();
         }
 
         #region 地块数据

@@ -15,7 +15,7 @@ namespace cfg.map;
 /// Managed view of a native map configuration record. Every member forwards to the native object
 /// through runtime handles resolved once in the static constructor.
 /// </summary>
-public sealed class MapInfo : BeanBase
+public sealed partial class MapInfo : BeanBase
 {
 	private static readonly nint NativeFieldInfoPtr__Id_k__BackingField;
 	private static readonly nint NativeFieldInfoPtr__IsRecycle_k__BackingField;
