@@ -12,7 +12,7 @@ namespace UnityGameFramework.Scripts;
 /// Wraps a native SoulEntityData object. Every member works on the game's memory through the held
 /// object pointer, not on managed fields.
 /// </summary>
-public class SoulEntityData : BaseEntityData
+public partial class SoulEntityData : BaseEntityData
 {
 	private static readonly IntPtr NativeFieldInfoPtr__PackFormSerialId_k__BackingField;
 

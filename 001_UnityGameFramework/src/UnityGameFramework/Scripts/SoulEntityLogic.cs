@@ -9,7 +9,7 @@ using Vector2 = UnityEngine.Vector2;
 
 namespace UnityGameFramework.Scripts
 {
-    public class SoulEntityLogic : BaseEntityLogic
+    public partial class SoulEntityLogic : BaseEntityLogic
     {
         // 卡牌等待条
         public SpriteRenderer cardWaitIcon;

@@ -10,6 +10,8 @@ namespace UnityGameFramework.Scripts
         PopUpForm,
         QuitForm,
         TimerForm,
-        WidgetForm
+        WidgetForm,
+        LevelSelectForm,
+        SoulForm
     }
 }
