@@ -13,5 +13,19 @@ namespace UnityEngine
         public Behaviour() { }
 
         public bool enabled { get; set; } = true;
+
+        /// <summary>Enabled, on an object that is active with all its parents.</summary>
+        public bool isActiveAndEnabled
+        {
+            get
+            {
+                if (!enabled || gameObject == null) return false;
+                for (Transform t = transform; t != null; t = t.parent)
+                {
+                    if (t.gameObject != null && !t.gameObject.activeSelf) return false;
+                }
+                return true;
+            }
+        }
     }
 }

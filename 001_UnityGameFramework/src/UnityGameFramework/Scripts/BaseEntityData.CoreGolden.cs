@@ -4,7 +4,7 @@ using Il2CppSystem.Collections.Generic;
 using cfg.card;
 namespace UnityGameFramework.Scripts
 {
-    public class CoreGoldenEntityData : BaseEntityData
+    public partial class CoreGoldenEntityData : BaseEntityData
     {
         public int StackNum { get; set; }
 

@@ -9,7 +9,7 @@ using DG.Tweening;
 
 namespace UnityGameFramework.Scripts
 {
-    public class CoreGoldenEntityLogic : BaseEntityLogic
+    public partial class CoreGoldenEntityLogic : BaseEntityLogic
     {
         public SpriteRenderer iconSpriteRenderer;
         public SpriteRenderer cardWaitIcon;

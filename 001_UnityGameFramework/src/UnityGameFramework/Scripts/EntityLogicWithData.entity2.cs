@@ -1,4 +1,4 @@
-// Members of EntityLogicWithData that MapAreaEntityLogic uses (the cached canvas group, the owning entity, the show data), written from their callers.
+// Members of EntityLogicWithData that MapAreaEntityLogic and CoreGoldenWishTipsEntityLogic use (the cached canvas group, the owning entity, the show data, closing and resetting), written from their callers.
 using UnityEngine;
 
 namespace UnityGameFramework.Scripts
@@ -19,5 +19,23 @@ namespace UnityGameFramework.Scripts
         /// The data the entity was shown with.
         /// </summary>
         protected Il2CppSystem.Object userData => m_EntityData;
+
+        /// <summary>
+        /// Closes the entity: it hides.
+        /// </summary>
+        public virtual void OnClose()
+        {
+            Visible = false;
+            gameObject.SetActive(false);
+        }
+
+        /// <summary>
+        /// Resets the entity for reuse: hidden, with no owner.
+        /// </summary>
+        public virtual void OnReset()
+        {
+            Visible = false;
+            Owner = null;
+        }
     }
 }

@@ -5,7 +5,7 @@ using Object = UnityEngine.Object;
 
 namespace UnityGameFramework.Scripts
 {
-    public class SortingLayerOrderControl : MonoBehaviour
+    public partial class SortingLayerOrderControl : MonoBehaviour
     {
         public GameObject selecter;
 

@@ -12,6 +12,9 @@ namespace UnityGameFramework.Scripts
         TimerForm,
         WidgetForm,
         LevelSelectForm,
-        SoulForm
+        SoulForm,
+        CoreGoldenUI,
+        GuideUIForm,
+        HomeUIForm
     }
 }
