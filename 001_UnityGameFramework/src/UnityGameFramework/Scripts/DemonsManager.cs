@@ -1,11 +1,20 @@
-// Missing class of the project: the golden crops' wish (demon plan) manager behind GameEntry.Demons: which crops have wishes, the wish head and detail lines shown, cleared experience and prizes given, written from its callers (CoreGoldenEntityLogic).
+// Missing class of the project: the golden crops' wish (demon plan) manager behind GameEntry.Demons: which crops have wishes, the wish head and detail lines shown, cleared experience and prizes given, a scene component like the game's other managers, written from its callers (CoreGoldenEntityLogic).
 using System.Collections.Generic;
 using UnityEngine;
 
 namespace UnityGameFramework.Scripts
 {
-    public class DemonsManager
+    public class DemonsManager : UnityGameFramework.Runtime.GameFrameworkComponent
     {
+        public DemonsManager()
+        {
+        }
+
+        public DemonsManager(System.IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         private readonly Dictionary<int, CoreGoldenData> m_GoldenWishes = new Dictionary<int, CoreGoldenData>();
         private readonly Dictionary<CoreConstant.ExpClearType, int> m_ClearedExp = new Dictionary<CoreConstant.ExpClearType, int>();
         private readonly List<KeyValuePair<CoreConstant.DemonsType, int>> m_ShownPrizes = new List<KeyValuePair<CoreConstant.DemonsType, int>>();
@@ -98,7 +107,7 @@ namespace UnityGameFramework.Scripts
             {
                 return;
             }
-            GameEntry.Sprite.LoadEntitySpriteAsset(spriteRenderer, "Entity_" + entityType);
+            GameEntry.Sprite?.LoadEntitySpriteAsset(spriteRenderer, "Entity_" + entityType);
         }
 
         /// <summary>

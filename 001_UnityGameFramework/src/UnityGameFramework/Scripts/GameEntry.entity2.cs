@@ -5,17 +5,20 @@ namespace UnityGameFramework.Scripts
     {
         /// <summary>
         /// The golden crops' wish manager.
+        /// The scene's component, read from UGF's component registry (which it joined in its Awake).
         /// </summary>
-        public static DemonsManager Demons { get; } = new DemonsManager();
+        public static DemonsManager Demons => UnityGameFramework.Runtime.GameEntry.GetComponent<DemonsManager>();
 
         /// <summary>
         /// The golden crops' manager.
+        /// The scene's component, read from UGF's component registry (which it joined in its Awake).
         /// </summary>
-        public static CoreGoldenManager CoreGolden { get; } = new CoreGoldenManager();
+        public static CoreGoldenManager CoreGolden => UnityGameFramework.Runtime.GameEntry.GetComponent<CoreGoldenManager>();
 
         /// <summary>
         /// The sprite loader.
+        /// The scene's component, read from UGF's component registry (which it joined in its Awake).
         /// </summary>
-        public static SpriteLoader Sprite { get; } = new SpriteLoader();
+        public static SpriteLoader Sprite => UnityGameFramework.Runtime.GameEntry.GetComponent<SpriteLoader>();
     }
 }

@@ -1,10 +1,19 @@
-// Missing class of the project: the sprite loader behind GameEntry.Sprite, written from its callers (CoreGoldenEntityLogic); it loads through UIExtension.LoadEntitySpriteAsset.
+// Missing class of the project: the sprite loader behind GameEntry.Sprite, a scene component like the game's other managers, written from its callers (CoreGoldenEntityLogic); it loads through UIExtension.LoadEntitySpriteAsset.
 using UnityEngine;
 
 namespace UnityGameFramework.Scripts
 {
-    public class SpriteLoader
+    public class SpriteLoader : UnityGameFramework.Runtime.GameFrameworkComponent
     {
+        public SpriteLoader()
+        {
+        }
+
+        public SpriteLoader(System.IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Loads the entity sprite asset into the renderer.
         /// </summary>
