@@ -12,7 +12,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// 实体状态基类
     /// </summary>
-    public class WeaponEntityData : CardFightFSMEntityData
+    public partial class WeaponEntityData : CardFightFSMEntityData
     {
         /// <summary>
         /// 来自哪个武器包

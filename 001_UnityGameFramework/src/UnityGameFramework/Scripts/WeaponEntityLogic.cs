@@ -15,7 +15,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// 武器基础类
     /// </summary>
-    public class WeaponEntityLogic : CardFightFSMEntityLogic
+    public partial class WeaponEntityLogic : CardFightFSMEntityLogic
     {
         public SpriteRenderer cardWaitIcon;
         public Transform repairTF;
