@@ -5,6 +5,9 @@ namespace DG.Tweening
     {
         public static T SetEase<T>(this T t, Ease ease) where T : Tween => t;
 
+        /// <summary>Joins the tween to the sequence (it has already reached its end).</summary>
+        public static Sequence Join(this Sequence s, Tween t) => s;
+
         public static T SetDelay<T>(this T t, float delay) where T : Tween => t;
 
         public static T SetUpdate<T>(this T t, bool isIndependentUpdate) where T : Tween => t;

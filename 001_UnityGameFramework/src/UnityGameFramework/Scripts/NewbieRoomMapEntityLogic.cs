@@ -4,10 +4,11 @@ using DG.Tweening;
 using GameFramework.Event;
 using UnityEngine;
 using GameEntry = UnityGameFramework.Scripts.GameEntry;
+using NGUIGameEntry = UnityGameFramework.Scripts.GameEntry;
 
 namespace UnityGameFramework.Scripts;
 
-public class NewbieRoomMapEntityLogic : GateMapEntityLogic
+public partial class NewbieRoomMapEntityLogic : GateMapEntityLogic
 {
     public bool isFirstAttach;
     public Transform bedTF;

@@ -15,6 +15,9 @@ namespace UnityGameFramework.Scripts
         SoulForm,
         CoreGoldenUI,
         GuideUIForm,
-        HomeUIForm
+        HomeUIForm,
+        EnterGameLoadingForm,
+        Story1Form,
+        Story2Form
     }
 }
