@@ -1,4 +1,4 @@
-// Members of BasePackFormEntityLogic that SoulEntityLogic and WeaponEntityLogic call (a click on the pack's bag shows its form; the pack's card count), written from their callers.
+// Member of BasePackFormEntityLogic that SoulEntityLogic calls (a click on the pack's bag shows its form), written from its callers.
 namespace UnityGameFramework.Scripts
 {
     public partial class BasePackFormEntityLogic
@@ -10,14 +10,6 @@ namespace UnityGameFramework.Scripts
         {
             gameObject.SetActive(true);
             Visible = true;
-        }
-
-        /// <summary>
-        /// How many cards the pack has loaded.
-        /// </summary>
-        public int GetPackNum()
-        {
-            return totalNum;
         }
     }
 }
