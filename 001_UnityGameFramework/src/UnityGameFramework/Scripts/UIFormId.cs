@@ -12,6 +12,14 @@ namespace UnityGameFramework.Scripts
         TimerForm,
         WidgetForm,
         StoryForm,
-        Gate
+        Gate,
+        LevelSelectForm,
+        SoulForm,
+        CoreGoldenUI,
+        GuideUIForm,
+        HomeUIForm,
+        EnterGameLoadingForm,
+        Story1Form,
+        Story2Form
     }
 }
