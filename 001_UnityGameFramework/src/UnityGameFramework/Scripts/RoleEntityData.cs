@@ -2,11 +2,12 @@ using System.Collections.Generic;
 using cfg;
 using cfg.entity;
 using UnityEngine;
+using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts
 {
     // 角色实体类
-    public class RoleEntityData : CardFightFSMEntityData
+    public partial class RoleEntityData : CardFightFSMEntityData
     {
         /// <summary>
         /// 已解锁的天赋技能ID集合

@@ -280,10 +280,10 @@ namespace UnityGameFramework.Scripts
             // List.Sort is not stable, so entries with equal performType may run in any order.
             List<cfg.card.TalentEffectInfo> tempList = new List<cfg.card.TalentEffectInfo>();
             tempList.AddRange(talentEffectInfoList);
-            tempList.Sort((l, r) => l.performType.ToInt() - r.performType.ToInt());
+            tempList.Sort((l, r) => l.EType.ToInt() - r.EType.ToInt());
             foreach (cfg.card.TalentEffectInfo talentEffectInfo in tempList)
             {
-                PerformTalentEffect(talentEffectInfo.myType, talentEffectInfo.myNum);
+                PerformTalentEffect(talentEffectInfo.EType, talentEffectInfo.Num);
             }
         }
 
@@ -293,7 +293,7 @@ namespace UnityGameFramework.Scripts
             // Only AddRoleEnergyMax has an effect here. Every other talent type is ignored.
             switch (performType)
             {
-                case TalentEffect.AddRoleEnergyMax: //蓝条可承载数+1
+                case TalentEffect.eAddDecEnergyNum: //蓝条可承载数+1
                     AddRoleEnergyMax(value);
                     break;
             }

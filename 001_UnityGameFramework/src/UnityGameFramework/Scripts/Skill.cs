@@ -1,7 +1,7 @@
 // Missing class of the project: skill helpers (Skill.CalculateCaster), written from their callers.
 namespace UnityGameFramework.Scripts
 {
-    public static class Skill
+    public partial class Skill
     {
         /// <summary>
         /// True when the skill's owner can cast it now: it has an owner that is still standing and
