@@ -38,6 +38,16 @@ namespace DG.Tweening
 
         /// <summary>A punch ends where it started, so the scale is left as it is.</summary>
         public static Tweener DOPunchScale(this Transform target, Vector3 punch, float duration, int vibrato = 10, float elasticity = 1f) => new Tweener();
+
+        /// <summary>A punch ends where it started, so the position is left as it is.</summary>
+        public static Tweener DOPunchPosition(this Transform target, Vector3 punch, float duration, int vibrato = 10, float elasticity = 1f, bool snapping = false) => new Tweener();
+
+        /// <summary>Sets the material's float property to endValue at once and returns the finished tween.</summary>
+        public static Tweener DOFloat(this Material target, float endValue, string property, float duration)
+        {
+            target.SetFloat(property, endValue);
+            return new Tweener();
+        }
     }
 
     /// <summary>Stand-in for DOTween Pro's DG.Tweening.ShortcutExtensionsTMPText: tween shortcuts on TextMeshPro texts.</summary>

@@ -15,5 +15,8 @@ namespace DG.Tweening
         public static T SetAutoKill<T>(this T t, bool autoKillOnCompletion) where T : Tween => t;
 
         public static T OnComplete<T>(this T t, System.Action action) where T : Tween { action?.Invoke(); return t; }
+
+        /// <summary>The tween has already started (and ended), so the callback is called at once.</summary>
+        public static T OnStart<T>(this T t, System.Action action) where T : Tween { action?.Invoke(); return t; }
     }
 }

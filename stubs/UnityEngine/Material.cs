@@ -11,5 +11,13 @@ namespace UnityEngine
         public Material(IntPtr pointer) : base(pointer) { }
 
         public Material() { }
+
+        private readonly System.Collections.Generic.Dictionary<string, float> m_Floats = new System.Collections.Generic.Dictionary<string, float>();
+
+        /// <summary>Sets the shader's float property name.</summary>
+        public void SetFloat(string name, float value) => m_Floats[name] = value;
+
+        /// <summary>The shader's float property name (0 when never set).</summary>
+        public float GetFloat(string name) => m_Floats.TryGetValue(name, out float value) ? value : 0f;
     }
 }

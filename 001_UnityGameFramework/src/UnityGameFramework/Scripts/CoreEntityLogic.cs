@@ -11,7 +11,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// Core card entity; card behaviour comes from BaseCardEntityLogic.
     /// </summary>
-    public class CoreEntityLogic : BaseCardEntityLogic
+    public partial class CoreEntityLogic : BaseCardEntityLogic
     {
         /// <summary>
         /// Renderer that shows this core card's attribute icon.

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace UnityGameFramework.Scripts;
 
-public class EatCoreListControl : MonoBehaviour
+public partial class EatCoreListControl : MonoBehaviour
 {
 	public EatCoreControl[] coreList;
 

@@ -5,7 +5,7 @@ namespace UnityGameFramework.Scripts
 	using cfg.card;
 	using UnityEngine;
 
-	public class SpiritBeastEntityData : CardFightFSMEntityData
+	public partial class SpiritBeastEntityData : CardFightFSMEntityData
 	{
 		public int SpiritBeastAddAttack { get; private set; }
 

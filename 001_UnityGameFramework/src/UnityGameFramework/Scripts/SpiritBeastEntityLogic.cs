@@ -8,7 +8,7 @@ using UnityEngine.InputSystem;
 
 namespace UnityGameFramework.Scripts
 {
-    public class SpiritBeastEntityLogic : BaseFightJumpEntityLogic
+    public partial class SpiritBeastEntityLogic : BaseFightJumpEntityLogic
     {
         // 吞道球
         public EatCoreListControl eatCoreListControl;

@@ -57,7 +57,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// A fighting unit's data as the element impacts read it: FightHero holds its elements.
     /// </summary>
-    public class FightRoleData
+    public partial class FightRoleData
     {
         public FightHeroData FightHero = new FightHeroData();
     }
