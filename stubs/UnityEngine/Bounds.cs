@@ -41,5 +41,15 @@ namespace UnityEngine
             Vector3 hi = max;
             return point.x >= lo.x && point.x <= hi.x && point.y >= lo.y && point.y <= hi.y && point.z >= lo.z && point.z <= hi.z;
         }
+
+        /// <summary>True when the two boxes overlap or touch.</summary>
+        public bool Intersects(Bounds bounds)
+        {
+            Vector3 lo = min;
+            Vector3 hi = max;
+            Vector3 otherLo = bounds.min;
+            Vector3 otherHi = bounds.max;
+            return lo.x <= otherHi.x && hi.x >= otherLo.x && lo.y <= otherHi.y && hi.y >= otherLo.y && lo.z <= otherHi.z && hi.z >= otherLo.z;
+        }
     }
 }

@@ -27,5 +27,16 @@ namespace UnityEngine
         public Vector3 center { get; set; }
 
         public Vector3 size { get; set; }
+
+        /// <summary>The world box: the centre moved to the transform's position, the size scaled by its local scale.</summary>
+        public Bounds bounds
+        {
+            get
+            {
+                Vector3 origin = transform != null ? transform.position : Vector3.zero;
+                Vector3 scale = transform != null ? transform.localScale : new Vector3(1f, 1f, 1f);
+                return new Bounds(origin + center, new Vector3(size.x * scale.x, size.y * scale.y, size.z * scale.z));
+            }
+        }
     }
 }

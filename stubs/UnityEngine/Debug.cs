@@ -18,6 +18,12 @@ namespace UnityEngine
 
         public static void LogError(object message) => Write("Error", message);
 
+        /// <summary>Logs an assertion error when the condition is false (Unity logs it, it does not throw).</summary>
+        public static void Assert(bool condition)
+        {
+            if (!condition) Write("Assert", "Assertion failed");
+        }
+
         public static void LogErrorFormat(string format, params object[] args) => Write("Error", string.Format(format, args));
     }
 }
