@@ -31,5 +31,20 @@ namespace DG.Tweening
         public void DORestart()
         {
         }
+
+        /// <summary>True while the tween is paused.</summary>
+        public bool IsPaused { get; private set; }
+
+        /// <summary>Pauses the tween.</summary>
+        public void Pause()
+        {
+            IsPaused = true;
+        }
+
+        /// <summary>Plays the tween on; with no time here it ends at once.</summary>
+        public void Play()
+        {
+            IsPaused = false;
+        }
     }
 }

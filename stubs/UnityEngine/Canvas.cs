@@ -17,6 +17,9 @@ namespace UnityEngine
         public int sortingOrder { get; set; }
 
         public string sortingLayerName { get; set; }
+
+        /// <summary>The camera a world-space or camera-space canvas is drawn with.</summary>
+        public Camera worldCamera { get; set; }
 }
 
     public class CanvasGroup : Behaviour

@@ -86,6 +86,12 @@ namespace UnityEngine
         public Quaternion localRotation { get; set; } = new Quaternion(0f, 0f, 0f, 1f);
 
         /// <summary>Turns the transform so its forward (+z) points at worldPosition, with world up kept up (yaw, then pitch; no roll).</summary>
+        /// <summary>Moves the transform by translation in its own axes (Space.Self, as Unity does by default).</summary>
+        public void Translate(Vector3 translation)
+        {
+            position = position + rotation * translation;
+        }
+
         public void LookAt(Vector3 worldPosition)
         {
             Vector3 direction = worldPosition - position;

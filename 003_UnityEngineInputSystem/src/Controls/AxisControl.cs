@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace UnityEngine.InputSystem.Controls
 {
     /// <summary>Proxy of the Input System's AxisControl.</summary>
-    public class AxisControl : InputControl
+    public partial class AxisControl : InputControl
     {
         static AxisControl()
         {

@@ -20,6 +20,7 @@ namespace UnityGameFramework.Scripts
         HomeUIForm,
         EnterGameLoadingForm,
         Story1Form,
-        Story2Form
+        Story2Form,
+        LevelRestartGuideForm
     }
 }

@@ -1,6 +1,6 @@
 namespace UnityGameFramework.Scripts
 {
-    public unsafe class WidgetBaseEntityData : EntityData
+    public unsafe partial class WidgetBaseEntityData : EntityData
     {
         static WidgetBaseEntityData()
         {

@@ -13,10 +13,12 @@ using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 using UnityGameFramework.Runtime;
 using Object = UnityEngine.Object;
+using UIViewDefine = UnityGameFramework.Scripts.UIFormId;
+using EntityType = UnityGameFramework.Scripts.CoreConstant.EntityType;
 
 namespace UnityGameFramework.Scripts
 {
-    public abstract class WidgetBaseEntityLogic : EntityLogicWithData
+    public abstract partial class WidgetBaseEntityLogic : EntityLogicWithData
     {
         public DOTweenAnimation dOTweenAnimation;
         public BoxCollider boxCollider;
@@ -661,7 +663,7 @@ namespace UnityGameFramework.Scripts
         {
             if (deleteEntityNum == 0)
             {
-                deleteEntityNum = mapWidgetInfo.CostValue;
+                deleteEntityNum = mapWidgetInfo.CostNum;
             }
 
             deleteEntityNum--;

@@ -13,7 +13,7 @@ namespace UnityGameFramework.Scripts
     
     
     
-    public abstract class WidgetBaseFormEntityLogic : EntityLogicWithData, IFormHandler
+    public abstract partial class WidgetBaseFormEntityLogic : EntityLogicWithData, IFormHandler
     {
         public WidgetBaseEntityLogic widgetBaseEntityLogic;
         // 图层

@@ -6,7 +6,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// 全息选项显示控制
     /// </summary>
-    public class WidgetShowControl : UnityEngine.MonoBehaviour
+    public partial class WidgetShowControl : UnityEngine.MonoBehaviour
     {
         public GameObject selecter;
         public Transform showItemTips;

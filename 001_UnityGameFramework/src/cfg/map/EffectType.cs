@@ -10,7 +10,9 @@ namespace cfg.map
         IncreaseAttack,
         IncreaseHealth,
         EnergyShow,
-        EnemyShow
+        EnemyShow,
+        Sadness,
+        DrawProb
     }
 
     /// <summary>

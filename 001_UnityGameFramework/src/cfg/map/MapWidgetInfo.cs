@@ -3,7 +3,7 @@ namespace cfg.map {
 /// Sealed configuration bean; every data property has a private or no setter, so values are fixed
 /// outside this class.
 /// </summary>
-public sealed class MapWidgetInfo : Bright.Config.BeanBase {
+public sealed partial class MapWidgetInfo : Bright.Config.BeanBase {
 /// <summary>
 /// 组件id
 /// </summary>
