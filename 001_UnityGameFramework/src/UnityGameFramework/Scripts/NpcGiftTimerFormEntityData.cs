@@ -10,7 +10,7 @@ using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts
 {
-    public class NpcGiftTimerFormEntityData : EntityData
+    public partial class NpcGiftTimerFormEntityData : EntityData
     {
         public int RecipeId { get; private set; }
         public int RecipeIndex { get; private set; }
@@ -34,8 +34,8 @@ namespace UnityGameFramework.Scripts
             
             entityData.ParentTrans = EntitySystemComponent.Instance.ROOT_GIFTFORMUI_ITEM_TRANS;
             
-            entityData.Position = releasePosition;
-            entityData.Rotation = Quaternion.identity;
+            entityData._Position_k__BackingField = releasePosition;
+            entityData._Rotation_k__BackingField = Quaternion.identity;
             entityData.Priority = 1;
             // A value of -1 means no linked entity. Only real serials are recorded, so the list
             // can hold zero, one or two entries.
