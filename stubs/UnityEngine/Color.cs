@@ -12,6 +12,10 @@ namespace UnityEngine
 
         public static Color gray => new Color(0.5f, 0.5f, 0.5f, 1f);
 
+        public static Color green => new Color(0f, 1f, 0f, 1f);
+
+        public static Color blue => new Color(0f, 0f, 1f, 1f);
+
         public Color(float r, float g, float b, float a)
         {
             this.r = r;

@@ -14,6 +14,20 @@ namespace UnityEngine
 
         public string name { get; set; }
 
+        private static int s_LastInstanceId;
+
+        private int m_InstanceId;
+
+        // Unity's instance id: one number per object, the same for its whole life.
+        public int GetInstanceID()
+        {
+            if (m_InstanceId == 0)
+            {
+                m_InstanceId = System.Threading.Interlocked.Increment(ref s_LastInstanceId);
+            }
+            return m_InstanceId;
+        }
+
         // Unity's bool test: an unassigned object is false.
         public static implicit operator bool(Object exists) => !ReferenceEquals(exists, null);
 

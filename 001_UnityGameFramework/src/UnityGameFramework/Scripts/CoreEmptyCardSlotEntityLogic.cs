@@ -18,7 +18,7 @@ namespace UnityGameFramework.Scripts
     /// Board slot holding one card. Subclasses override the record and pointer hooks, which do
     /// nothing here.
     /// </summary>
-    public class CoreEmptyCardSlotEntityLogic : EntityLogicWithData
+    public partial class CoreEmptyCardSlotEntityLogic : EntityLogicWithData
     {
         public TextMeshPro nameText;
         public BoxCollider boxCollider;

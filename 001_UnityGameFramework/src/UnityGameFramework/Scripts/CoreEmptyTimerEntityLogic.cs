@@ -11,7 +11,7 @@ namespace UnityGameFramework.Scripts
 /// Managed view of a native CoreEmptyTimerEntityLogic object. Every member reads or writes the
 /// native object's memory or calls its native method, so this wrapper holds no state of its own.
 /// </summary>
-public class CoreEmptyTimerEntityLogic : BaseEntityLogic
+public partial class CoreEmptyTimerEntityLogic : BaseEntityLogic
 {
     public unsafe GameObject timerName
     {

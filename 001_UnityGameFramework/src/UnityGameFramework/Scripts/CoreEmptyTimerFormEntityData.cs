@@ -19,7 +19,7 @@ namespace UnityGameFramework.Scripts
     /// and an index-to-serial map. All state lives in the native object. Each property either
     /// invokes a native accessor or reads and writes object memory directly.
     /// </summary>
-    public class CoreEmptyTimerFormEntityData : EntityData
+    public partial class CoreEmptyTimerFormEntityData : EntityData
     {
         private static readonly System.IntPtr NativeFieldInfoPtr__TimerCardId_k__BackingField;
         private static readonly System.IntPtr NativeFieldInfoPtr__CardSlotSerialIdList_k__BackingField;

@@ -25,7 +25,7 @@ namespace UnityGameFramework.Scripts
     /// Timer panel that owns a row of card grid items and card slots, places cards dropped onto the
     /// core timer, and drives the start, pause and resume button for a timed round.
     /// </summary>
-    public class CoreEmptyTimerFormEntityLogic : EntityLogicWithData
+    public partial class CoreEmptyTimerFormEntityLogic : EntityLogicWithData
     {
         /// <summary>
         /// Horizontal spacing between grid items; ResetGridPos puts item i at x = i * posXSpace, so
