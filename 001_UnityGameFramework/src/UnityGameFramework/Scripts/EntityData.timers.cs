@@ -4,8 +4,9 @@ namespace UnityGameFramework.Scripts
     public partial class EntityData
     {
         /// <summary>
-        /// The kind of the entity: its entity config id.
+        /// The kind of the entity: its entity config id (read from its field, as EntityId
+        /// returns it).
         /// </summary>
-        public int TypeId => EntityId;
+        public int TypeId => _EntityId_k__BackingField;
     }
 }

@@ -1,0 +1,115 @@
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityGameFramework.Runtime;
+using UnityGameFramework.Scripts;
+using Xunit;
+
+namespace Game.Tests
+{
+    // The core timer's slot and form, and the NPC gift timer form's data (timers branch).
+    public class TimersTests
+    {
+        [Fact]
+        public void CoreSlot_TakesAPoolCardUnderItsCardSlotAndHidesIt()
+        {
+            var slot = new GameObject("Slot").AddComponent<CoreEmptyCardSlotEntityLogic>();
+            slot.cardSlot = new GameObject("CardSlot").transform;
+            slot.cardSlot.SetParent(slot.transform);
+            var card = new GameObject("Card").AddComponent<PoolCardEntityLogic>();
+            card.m_EntityData = new EntityData(7, (int)EntityTag.CorePoolCardEntityLogic);
+            bool finished = false;
+
+            bool placedAtOnce = slot.AddEntityForm(card, addFinishCallBack: logic => finished = logic == card);
+
+            Assert.False(placedAtOnce);
+            Assert.True(finished);
+            Assert.Same(slot, card.ParentCardSlot);
+            Assert.True(card.SetParentCardSlotOnShow);
+            Assert.True(card.canFly);
+            Assert.Same(slot.cardSlot, card.transform.parent);
+            Assert.False(card.card.IsShow);
+        }
+
+        [Fact]
+        public void CoreSlot_MovingACardOpensItsOldSlotsCollider()
+        {
+            var oldSlot = new GameObject("OldSlot").AddComponent<CoreEmptyCardSlotEntityLogic>();
+            oldSlot.boxCollider = oldSlot.gameObject.AddComponent<BoxCollider>();
+            oldSlot.boxCollider.enabled = false;
+            var newSlot = new GameObject("NewSlot").AddComponent<CoreEmptyCardSlotEntityLogic>();
+            var card = new GameObject("Single").AddComponent<SingleCardEntityLogic>();
+            card.m_EntityData = new EntityData(8, (int)EntityTag.CoreSingleCardEntityLogic);
+            card.ParentCardSlot = oldSlot;
+
+            Assert.True(newSlot.AddEntityForm(card));
+            Assert.True(oldSlot.boxCollider.enabled);
+            Assert.Same(newSlot, card.ParentCardSlot);
+        }
+
+        [Fact]
+        public void CoreTimerForm_StartsTheRoundOfItsTaskTimer()
+        {
+            var form = new GameObject("Form").AddComponent<CoreEmptyTimerFormEntityLogic>();
+            form.startBtn = new GameObject("Start").AddComponent<Button>();
+            form.startBtn.gameObject.AddComponent<Image>();
+            form.startText = new GameObject("StartText").AddComponent<TextMeshProUGUI>();
+            form.titleText = new GameObject("Title").AddComponent<TextMeshPro>();
+            form.descText = new GameObject("Desc").AddComponent<TextMeshPro>();
+            form.timerFormBtnColorControl = form.gameObject.AddComponent<TimerFormBtnColorControl>();
+            form.coreEmptyTimerFormEntityData = new CoreEmptyTimerFormEntityData();
+            var timer = new GameObject("Timer").AddComponent<CoreEmptyTimerEntityLogic>();
+            timer.cardCoreMainEntityLogic = new GameObject("Main").AddComponent<CardCoreMainEntityLogic>();
+            timer.taskTimerEntityLogic = new GameObject("Task").AddComponent<TaskTimerEntityLogic>();
+            timer.taskTimerEntityLogic.curMateId = GameConst.CoreRoundID110;
+            timer.taskTimerEntityLogic.sumCount = 5;
+            form.coreEmptyTimerEntityLogic = timer;
+
+            form.OnStart();
+
+            Assert.Equal(TimerState.Running, timer.CurTimerState);
+            Assert.Equal(110f, timer.SumTime);
+            Assert.Equal(5, timer.SumCount);
+            Assert.Equal(110f, timer.curTimer.targetTime);
+            Assert.Equal("暂停", form.startText.text);
+            Assert.Equal(Color.green, form.startBtn.GetComponent<Image>().color);
+            Assert.True(form.coreEmptyTimerFormEntityData.alreadyStart);
+            Assert.False(timer.taskTimerEntityLogic.IsInteractive);
+            Assert.Same(form, timer.gameFormParentLogic);
+        }
+
+        [Fact]
+        public void CoreTimerForm_WithoutMaterialDoesNotStart()
+        {
+            var form = new GameObject("Form").AddComponent<CoreEmptyTimerFormEntityLogic>();
+            form.coreEmptyTimerFormEntityData = new CoreEmptyTimerFormEntityData();
+            var timer = new GameObject("Timer").AddComponent<CoreEmptyTimerEntityLogic>();
+            timer.taskTimerEntityLogic = new GameObject("Task").AddComponent<TaskTimerEntityLogic>();
+            form.coreEmptyTimerEntityLogic = timer;
+
+            form.OnStart();
+
+            Assert.Equal(TimerState.Pause, timer.CurTimerState);
+            Assert.False(form.coreEmptyTimerFormEntityData.alreadyStart);
+            Assert.Contains(Log.Lines, line => line.Contains("当前没有挑选牌局物料"));
+        }
+
+        [Fact]
+        public void NpcGiftTimerFormData_KeepsWhatItIsCreatedWith()
+        {
+            var root = new GameObject("GiftRoot").transform;
+            EntitySystemComponent.Instance.ROOT_GIFTFORMUI_ITEM_TRANS = root;
+
+            var data = NpcGiftTimerFormEntityData.Create<EntityLogicWithData>(3, 1, new Vector3(1, 2, 3), 40, 41);
+
+            Assert.Equal(3, data.RecipeId);
+            Assert.Equal(1, data.RecipeIndex);
+            Assert.Equal(EntityExtension.EntityTimerGiftFormUI_1, data.ResUrl);
+            Assert.Equal(typeof(EntityLogicWithData), data.EntityTypeId);
+            Assert.Same(root, data.ParentTrans);
+            Assert.Equal(new Vector3(1, 2, 3), data._Position_k__BackingField);
+            Assert.Equal(new[] { 40, 41 }, data.SerialIdList);
+            Assert.Empty(NpcGiftTimerFormEntityData.Create<EntityLogicWithData>(3, 1, Vector3.zero, -1, -1).SerialIdList);
+        }
+    }
+}
