@@ -31,5 +31,10 @@ namespace DG.Tweening
         public void DORestart()
         {
         }
+
+        /// <summary>Sends the tween back to its start without playing it; with no time here nothing moved.</summary>
+        public void DORewind()
+        {
+        }
     }
 }

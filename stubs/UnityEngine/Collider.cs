@@ -14,6 +14,9 @@ namespace UnityEngine
 
         /// <summary>An enabled collider takes part in collisions and overlap queries.</summary>
         public bool enabled { get; set; } = true;
+
+        /// <summary>A trigger collider reports overlaps and does not block.</summary>
+        public bool isTrigger { get; set; }
     }
 
     public class BoxCollider : Collider

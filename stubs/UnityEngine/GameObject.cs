@@ -35,6 +35,13 @@ namespace UnityEngine
             return default;
         }
 
+        public T[] GetComponents<T>()
+        {
+            var found = new System.Collections.Generic.List<T>();
+            foreach (Component component in Components) if (component is T match) found.Add(match);
+            return found.ToArray();
+        }
+
         public void SetActive(bool value)
         {
             bool wasActive = activeSelf;

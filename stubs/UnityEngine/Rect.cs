@@ -16,8 +16,15 @@ namespace UnityEngine
             m_Height = height;
         }
 
+        public float x { get => m_XMin; set => m_XMin = value; }
+
+        public float y { get => m_YMin; set => m_YMin = value; }
+
         public float width { get => m_Width; set => m_Width = value; }
 
         public float height { get => m_Height; set => m_Height = value; }
+
+        // As Unity: the point is inside when it lies between the min and max corners (max excluded).
+        public bool Contains(Vector2 point) => point.x >= m_XMin && point.x < m_XMin + m_Width && point.y >= m_YMin && point.y < m_YMin + m_Height;
     }
 }

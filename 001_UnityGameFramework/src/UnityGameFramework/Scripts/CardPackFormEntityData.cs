@@ -9,7 +9,7 @@ namespace UnityGameFramework.Scripts;
 /// <summary>
 /// Proxy for a pack form, which holds the list of card serial ids belonging to the form.
 /// </summary>
-public class CardPackFormEntityData : EntityData
+public partial class CardPackFormEntityData : EntityData
 {
     /// <summary>
     /// Caches one native method pointer for each type argument T of the generic Create method.

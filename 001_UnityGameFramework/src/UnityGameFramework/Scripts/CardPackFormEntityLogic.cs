@@ -16,7 +16,7 @@ namespace UnityGameFramework.Scripts;
 /// <summary>
 /// 单个新手礼包界面逻辑
 /// </summary>
-public class CardPackFormEntityLogic : EntityLogicWithData, IFormHandler
+public partial class CardPackFormEntityLogic : EntityLogicWithData, IFormHandler
 {
     public SortingLayerOrderControl sortingLayerOrderControl;
 
@@ -224,9 +224,9 @@ public class CardPackFormEntityLogic : EntityLogicWithData, IFormHandler
         {
             TableId     = TableId,
             Uuid        = Uuid,
-            Position    = CachedTransform.position,
-            Rotation    = CachedTransform.rotation,
-            Scale       = CachedTransform.localScale,
+            _Position_k__BackingField    = CachedTransform.position,
+            _Rotation_k__BackingField    = CachedTransform.rotation,
+            _Scale_k__BackingField       = CachedTransform.localScale,
             sortingOrde = sortingLayerOrderControl.sortingOrder,
             orderIndex  = sortingLayerOrderControl.orderIndex,
             TriggerType = sortingLayerOrderControl.triggerType.ToInt(),
