@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -92,6 +93,54 @@ namespace Game.Tests
             Assert.Equal(TimerState.Pause, timer.CurTimerState);
             Assert.False(form.coreEmptyTimerFormEntityData.alreadyStart);
             Assert.Contains(Log.Lines, line => line.Contains("当前没有挑选牌局物料"));
+        }
+
+        private static CardPackFormEntityLogic NewPackForm(out Entity entity)
+        {
+            var pack = new GameObject("Pack");
+            entity = pack.AddComponent<Entity>();
+            var close = new GameObject("Close_Btn");
+            close.transform.SetParent(pack.transform, false);
+            close.AddComponent<Button>();
+            pack.AddComponent<BoxCollider>();
+            var logic = pack.AddComponent<CardPackFormEntityLogic>();
+            logic.boxSize = new Vector3(2, 3, 0);
+            logic.baseEntityLogicList = new List<BaseEntityLogic>();
+            return logic;
+        }
+
+        [Fact]
+        public void CardPackForm_InitMakesItAWindowWhoseColliderFollowsItsOrder()
+        {
+            var logic = NewPackForm(out var entity);
+
+            logic.OnInit(null);
+
+            Assert.Equal(TriggerEnum.Window, entity.TriggerType);
+            Assert.True(logic.sortingLayerOrderControl.isForm);
+            Assert.Equal(new Vector3(2, 3, 10), logic.boxCollider.size);
+            Assert.False(logic.boxCollider.isTrigger);
+            logic.sortingLayerOrderControl.PutOnTheTop();
+            Assert.Equal(new Vector3(2, 3, logic.sortingLayerOrderControl.sortingOrder), logic.boxCollider.size);
+        }
+
+        [Fact]
+        public void CardPackForm_SavesItsOrderAndTriggerKind()
+        {
+            var logic = NewPackForm(out _);
+            logic.OnInit(null);
+            logic.sortingLayerOrderControl.orderIndex = 4;
+            logic.isOnce = true;
+            logic.transform.position = new Vector3(5, 6, 7);
+
+            var data = (CardPackFormEntityData)logic.SerializeRecordData();
+
+            Assert.Equal(4, data.orderIndex);
+            Assert.Equal(logic.sortingLayerOrderControl.sortingOrder, data.sortingOrde);
+            Assert.Equal((int)TriggerEnum.Normal, data.TriggerType);
+            Assert.True(data.IsOnce);
+            Assert.True(data.IsHandled);
+            Assert.Equal(new Vector3(5, 6, 7), data._Position_k__BackingField);
         }
 
         [Fact]
