@@ -46,5 +46,10 @@ namespace DG.Tweening
         {
             IsPaused = false;
         }
+
+        /// <summary>Sends the tween back to its start without playing it; with no time here nothing moved.</summary>
+        public void DORewind()
+        {
+        }
     }
 }

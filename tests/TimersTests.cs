@@ -1,0 +1,146 @@
+using System.Collections.Generic;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityGameFramework.Runtime;
+using UnityGameFramework.Scripts;
+using Xunit;
+
+namespace Game.Tests
+{
+    // The core timer's slot and form, and the NPC gift timer form's data (timers branch).
+    public class TimersTests
+    {
+        [Fact]
+        public void CoreSlot_TakesAPoolCardUnderItsCardSlotAndHidesIt()
+        {
+            var slot = new GameObject("Slot").AddComponent<CoreEmptyCardSlotEntityLogic>();
+            slot.cardSlot = new GameObject("CardSlot").transform;
+            slot.cardSlot.SetParent(slot.transform);
+            var card = new GameObject("Card").AddComponent<PoolCardEntityLogic>();
+            card.m_EntityData = new EntityData(7, (int)EntityTag.CorePoolCardEntityLogic);
+            bool finished = false;
+
+            bool placedAtOnce = slot.AddEntityForm(card, addFinishCallBack: logic => finished = logic == card);
+
+            Assert.False(placedAtOnce);
+            Assert.True(finished);
+            Assert.Same(slot, card.ParentCardSlot);
+            Assert.True(card.SetParentCardSlotOnShow);
+            Assert.True(card.canFly);
+            Assert.Same(slot.cardSlot, card.transform.parent);
+            Assert.False(card.card.IsShow);
+        }
+
+        [Fact]
+        public void CoreSlot_MovingACardOpensItsOldSlotsCollider()
+        {
+            var oldSlot = new GameObject("OldSlot").AddComponent<CoreEmptyCardSlotEntityLogic>();
+            oldSlot.boxCollider = oldSlot.gameObject.AddComponent<BoxCollider>();
+            oldSlot.boxCollider.enabled = false;
+            var newSlot = new GameObject("NewSlot").AddComponent<CoreEmptyCardSlotEntityLogic>();
+            var card = new GameObject("Single").AddComponent<SingleCardEntityLogic>();
+            card.m_EntityData = new EntityData(8, (int)EntityTag.CoreSingleCardEntityLogic);
+            card.ParentCardSlot = oldSlot;
+
+            Assert.True(newSlot.AddEntityForm(card));
+            Assert.True(oldSlot.boxCollider.enabled);
+            Assert.Same(newSlot, card.ParentCardSlot);
+        }
+
+        [Fact]
+        public void CoreTimerForm_StartsTheRoundOfItsTaskTimer()
+        {
+            var form = new GameObject("Form").AddComponent<CoreEmptyTimerFormEntityLogic>();
+            form.startBtn = new GameObject("Start").AddComponent<Button>();
+            form.startBtn.gameObject.AddComponent<Image>();
+            form.startText = new GameObject("StartText").AddComponent<TextMeshProUGUI>();
+            form.titleText = new GameObject("Title").AddComponent<TextMeshPro>();
+            form.descText = new GameObject("Desc").AddComponent<TextMeshPro>();
+            form.timerFormBtnColorControl = form.gameObject.AddComponent<TimerFormBtnColorControl>();
+            form.coreEmptyTimerFormEntityData = new CoreEmptyTimerFormEntityData();
+            var timer = new GameObject("Timer").AddComponent<CoreEmptyTimerEntityLogic>();
+            timer.cardCoreMainEntityLogic = new GameObject("Main").AddComponent<CardCoreMainEntityLogic>();
+            timer.taskTimerEntityLogic = new GameObject("Task").AddComponent<TaskTimerEntityLogic>();
+            timer.taskTimerEntityLogic.curMateId = GameConst.CoreRoundID110;
+            timer.taskTimerEntityLogic.sumCount = 5;
+            form.coreEmptyTimerEntityLogic = timer;
+
+            form.OnStart();
+
+            Assert.Equal(TimerState.Running, timer.CurTimerState);
+            Assert.Equal(110f, timer.SumTime);
+            Assert.Equal(5, timer.SumCount);
+            Assert.Equal(110f, timer.curTimer.targetTime);
+            Assert.Equal("暂停", form.startText.text);
+            Assert.Equal(Color.green, form.startBtn.GetComponent<Image>().color);
+            Assert.True(form.coreEmptyTimerFormEntityData.alreadyStart);
+            Assert.False(timer.taskTimerEntityLogic.IsInteractive);
+            Assert.Same(form, timer.gameFormParentLogic);
+        }
+
+        [Fact]
+        public void CoreTimerForm_WithoutMaterialDoesNotStart()
+        {
+            var form = new GameObject("Form").AddComponent<CoreEmptyTimerFormEntityLogic>();
+            form.coreEmptyTimerFormEntityData = new CoreEmptyTimerFormEntityData();
+            var timer = new GameObject("Timer").AddComponent<CoreEmptyTimerEntityLogic>();
+            timer.taskTimerEntityLogic = new GameObject("Task").AddComponent<TaskTimerEntityLogic>();
+            form.coreEmptyTimerEntityLogic = timer;
+
+            form.OnStart();
+
+            Assert.Equal(TimerState.Pause, timer.CurTimerState);
+            Assert.False(form.coreEmptyTimerFormEntityData.alreadyStart);
+            Assert.Contains(Log.Lines, line => line.Contains("当前没有挑选牌局物料"));
+        }
+
+        private static CardPackFormEntityLogic NewPackForm(out Entity entity)
+        {
+            var pack = new GameObject("Pack");
+            entity = pack.AddComponent<Entity>();
+            var close = new GameObject("Close_Btn");
+            close.transform.SetParent(pack.transform, false);
+            close.AddComponent<Button>();
+            pack.AddComponent<BoxCollider>();
+            var logic = pack.AddComponent<CardPackFormEntityLogic>();
+            logic.boxSize = new Vector3(2, 3, 0);
+            logic.baseEntityLogicList = new List<BaseEntityLogic>();
+            return logic;
+        }
+
+        [Fact]
+        public void CardPackForm_InitMakesItAWindowWhoseColliderFollowsItsOrder()
+        {
+            var logic = NewPackForm(out var entity);
+
+            logic.OnInit(null);
+
+            Assert.Equal(TriggerEnum.Window, entity.TriggerType);
+            Assert.True(logic.sortingLayerOrderControl.isForm);
+            Assert.Equal(new Vector3(2, 3, 10), logic.boxCollider.size);
+            Assert.False(logic.boxCollider.isTrigger);
+            logic.sortingLayerOrderControl.PutOnTheTop();
+            Assert.Equal(new Vector3(2, 3, logic.sortingLayerOrderControl.sortingOrder), logic.boxCollider.size);
+        }
+
+        [Fact]
+        public void CardPackForm_SavesItsOrderAndTriggerKind()
+        {
+            var logic = NewPackForm(out _);
+            logic.OnInit(null);
+            logic.sortingLayerOrderControl.orderIndex = 4;
+            logic.isOnce = true;
+            logic.transform.position = new Vector3(5, 6, 7);
+
+            var data = (CardPackFormEntityData)logic.SerializeRecordData();
+
+            Assert.Equal(4, data.orderIndex);
+            Assert.Equal(logic.sortingLayerOrderControl.sortingOrder, data.sortingOrde);
+            Assert.Equal((int)TriggerEnum.Normal, data.TriggerType);
+            Assert.True(data.IsOnce);
+            Assert.True(data.IsHandled);
+            Assert.Equal(new Vector3(5, 6, 7), data._Position_k__BackingField);
+        }
+    }
+}
