@@ -1,3 +1,4 @@
+// Tests of the core and pack timer forms (plain 001 code) on the stand-in host: the core card slot, the core timer form starting its round or refusing it, the card pack form.
 using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
