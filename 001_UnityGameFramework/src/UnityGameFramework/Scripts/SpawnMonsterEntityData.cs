@@ -13,7 +13,7 @@ namespace UnityGameFramework.Scripts;
 /// Wraps a native spawn record. The plain properties call native getters, while the
 /// underscore-prefixed ones read and write field memory directly.
 /// </summary>
-public class SpawnMonsterEntityData : EntityData
+public partial class SpawnMonsterEntityData : EntityData
 {
 	private static readonly IntPtr NativeFieldInfoPtr__MapWidgetId_k__BackingField;
 

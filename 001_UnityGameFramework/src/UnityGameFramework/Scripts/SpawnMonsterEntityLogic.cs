@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using GameFramework;
 using GameFramework.Event;
 using UnityGameFramework.Runtime;
 using DG.Tweening;
@@ -109,7 +110,7 @@ namespace UnityGameFramework.Scripts
                 return;
             }
 
-            ShowEntityInfo showEntityInfo = UnityGameFramework.Runtime.GameEntry.BuildInfo.GetRandomOneShowEntityInfoInPool<CarrierShowEntityInfo>("AttackEnemy");
+            ShowEntityInfo showEntityInfo = GameEntry.BuildInfo.GetRandomOneShowEntityInfoInPool<CarrierShowEntityInfo>("AttackEnemy");
             // The pool gave nothing, so this cycle spawns nothing.
             if (showEntityInfo == null)
             {
@@ -164,7 +165,7 @@ namespace UnityGameFramework.Scripts
             {
             };
 
-            UnityGameFramework.Runtime.GameEntry.Entity.ShowEntity(typeof(GameFramework.Entity.Base.ControlCarrierEntityLogic), showEntityInfo.logic, string.Concat(showEntityInfo.path), UnityGameFramework.Runtime.Constant.AssetPath.EntityPath, showEntityInfo.group, 30, 0, carrierShowEntityArgs);
+            GameEntry.Entity.ShowEntity(typeof(GameFramework.Entity.Base.ControlCarrierEntityLogic), showEntityInfo.logic, string.Concat(showEntityInfo.path), Constant.AssetPath.EntityPath, showEntityInfo.group, 30, 0, carrierShowEntityArgs);
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// 计时控制
     /// </summary>
-    public class TimerTickControl : UnityEngine.MonoBehaviour
+    public partial class TimerTickControl : UnityEngine.MonoBehaviour
     {
         public float totalTime;
         public float countTime;

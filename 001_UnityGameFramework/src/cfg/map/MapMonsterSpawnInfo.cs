@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 namespace cfg.map
 {
-    public sealed class MapMonsterSpawnInfo : global::Bright.Config.BeanBase
+    public sealed partial class MapMonsterSpawnInfo : global::Bright.Config.BeanBase
     {
         private static readonly nint NativeFieldInfoPtr__Id_k__BackingField;
         private static readonly nint NativeFieldInfoPtr__Id_Ref_k__BackingField;
