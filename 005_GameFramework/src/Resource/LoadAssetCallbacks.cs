@@ -8,7 +8,7 @@ namespace GameFramework.Resource
     /// Proxy of the native class of the callbacks of an asset load, bound by name (its tokens are not known). The part's
     /// files only pass it to and from native calls, so it has no members of its own.
     /// </summary>
-    public class LoadAssetCallbacks : Il2CppSystem.Object
+    public partial class LoadAssetCallbacks : Il2CppSystem.Object
     {
         static LoadAssetCallbacks()
         {

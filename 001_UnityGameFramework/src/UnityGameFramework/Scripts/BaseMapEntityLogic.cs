@@ -11,7 +11,7 @@ namespace UnityGameFramework.Scripts
     /// (gate maps, world map, card spawn maps). No file held it; it is bound by name since its
     /// tokens are unknown, and carries only the members its subclasses override.
     /// </summary>
-    public class BaseMapEntityLogic : BaseEntityLogic
+    public partial class BaseMapEntityLogic : BaseEntityLogic
     {
         static BaseMapEntityLogic()
         {

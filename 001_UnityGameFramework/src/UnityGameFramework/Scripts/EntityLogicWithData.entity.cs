@@ -11,6 +11,6 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// The entity's data.
         /// </summary>
-        public EntityData entityData => m_EntityData;
+        public EntityData entityData { get => m_EntityData; set => m_EntityData = value; }
     }
 }

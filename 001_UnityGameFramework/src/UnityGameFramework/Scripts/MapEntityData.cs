@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace UnityGameFramework.Scripts
 {
-    public class MapEntityData : EntityData
+    public partial class MapEntityData : EntityData
     {
         public Int32 ExitFormSerialId { get; private set; }
         public Single EnterTime { get; private set; }

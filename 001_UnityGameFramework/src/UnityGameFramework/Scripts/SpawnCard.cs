@@ -20,7 +20,7 @@ namespace UnityGameFramework.Scripts
     /// CType.
     /// </summary>
     [Serializable]
-    public class CardRandInfo : ISerializationCallbackReceiver
+    public partial class CardRandInfo : ISerializationCallbackReceiver
     {
         public CondType CType;
         public List<int> Args;
@@ -38,7 +38,7 @@ namespace UnityGameFramework.Scripts
         }
     }
 
-    public class SpawnCard : MonoBehaviour
+    public partial class SpawnCard : MonoBehaviour
     {
         /// <summary>
         /// Card pool and non-player card pool kept separately, each entry carrying its own

@@ -6,16 +6,18 @@ using System.Collections.Generic;
 using System.Linq;
 using GameFramework;
 using GameFramework.Event;
+using GameFramework.Resource;
 using UnityGameFramework.Runtime;
 
 using Random = System.Random;
+using Root = UnityGameFramework.Scripts.GameEntry;
 
 namespace UnityGameFramework.Scripts
 {
     /// <summary>
     /// 卡牌生成逻辑
     /// </summary>
-    public class SpawnCardMapEntityLogic : BaseMapEntityLogic
+    public partial class SpawnCardMapEntityLogic : BaseMapEntityLogic
     {
         public SpawnCard[] spawnCardList;
 
