@@ -1,4 +1,4 @@
-// Missing members of the project's SpawnCardMapEntityLogic (the monster entity it spawns for and its data), written from their callers.
+// Missing members of the project's SpawnCardMapEntityLogic (the monster entity it spawns for and its data; the pointer constructor its proxy subclass NewbieMapEntityLogic calls), written from their callers.
 namespace UnityGameFramework.Scripts
 {
     public partial class SpawnCardMapEntityLogic
@@ -12,5 +12,16 @@ namespace UnityGameFramework.Scripts
         /// The monster's data, the parent of the base entities spawned.
         /// </summary>
         public MapEntityData MonsterMapEntityData;
+
+        public SpawnCardMapEntityLogic()
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native object that already exists (its proxy subclasses come through here).
+        /// </summary>
+        public SpawnCardMapEntityLogic(System.IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }
