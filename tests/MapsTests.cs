@@ -36,6 +36,16 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void NewbieMap_IsACardSpawnerWithItsOwnState()
+        {
+            var newbie = new GameObject("Newbie").AddComponent<NewbieMapEntityLogic>();
+            newbie.entityLifeTime = 4;
+
+            Assert.IsAssignableFrom<SpawnCardMapEntityLogic>(newbie);
+            Assert.Equal(4, newbie.entityLifeTime);
+        }
+
+        [Fact]
         public void BuildInfo_DrawsOnlyEntriesOfTheAskedType()
         {
             var buildInfo = new GameObject("BuildInfo").AddComponent<BuildInfoComponent>();
