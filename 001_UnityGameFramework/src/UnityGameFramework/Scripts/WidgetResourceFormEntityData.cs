@@ -3,7 +3,7 @@ using GameFramework;
 
 namespace UnityGameFramework.Scripts
 {
-    public class WidgetResourceFormEntityData : WidgetBaseFormEntityData
+    public partial class WidgetResourceFormEntityData : WidgetBaseFormEntityData
     {
         public BaseTimerStatus TimerStatus { get; set; }
         
