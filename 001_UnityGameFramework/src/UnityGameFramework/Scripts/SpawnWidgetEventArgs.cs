@@ -3,7 +3,7 @@ using UnityGameFramework.Runtime;
 
 namespace UnityGameFramework.Scripts
 {
-    public class SpawnWidgetEventArgs : GameEventArgs
+    public partial class SpawnWidgetEventArgs : GameEventArgs
     {
         /// <summary>
         /// Routing key for subscribers; derived from the type, distinct from the gate event's key.

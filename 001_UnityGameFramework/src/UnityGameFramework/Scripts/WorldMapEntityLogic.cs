@@ -13,7 +13,7 @@ namespace UnityGameFramework.Scripts
     /// fogControl 雾相关
     ///            float posXSpace  框的间距 
     /// </summary>
-    public class WorldMapEntityLogic : BaseMapEntityLogic
+    public partial class WorldMapEntityLogic : BaseMapEntityLogic
     {
         public FogControl fogControl;
         public float posXSpace;
@@ -68,7 +68,7 @@ namespace UnityGameFramework.Scripts
             foreach (var item in list)
             {
                 WidgetType wType = (WidgetType)item.type;
-                LubanTableComponent conf = UnityGameFramework.Runtime.GameEntry.LubanTable;
+                LubanTableComponent conf = UnityGameFramework.Scripts.GameEntry.LubanTable;
                 MapWidgetInfo mapWidgetInfo = conf.Tables.TbMapWidgetInfo[0].Get(123, (int)wType);
                 if (wType == WidgetType.Building)
                 {
@@ -95,7 +95,7 @@ namespace UnityGameFramework.Scripts
                     SpawnWidgetRand temp = (SpawnWidgetRand)item;
                     int randMin = temp.min + existnum;
                     int randMax = temp.max + existnum;
-                    int tempNum = UnityGameFramework.Runtime.GameEntry.Random.Next(randMin, randMax);
+                    int tempNum = UnityGameFramework.Scripts.GameEntry.Random.Next(randMin, randMax);
                     // Subtracting needrand takes away what earlier entries already claimed, and
                     // the remainder is then added to needrand for the entries after it.
                     tempNum = (tempNum - needrand) ;
@@ -175,7 +175,7 @@ namespace UnityGameFramework.Scripts
         {
             
             WidgetType wType = (WidgetType)item.type;
-            LubanTableComponent conf = UnityGameFramework.Runtime.GameEntry.LubanTable;
+            LubanTableComponent conf = UnityGameFramework.Scripts.GameEntry.LubanTable;
             MapWidgetInfo mapWidgetInfo =conf.Tables.TbMapWidgetInfo[0].Get(123,(int)wType);
              
             switch (wType)
@@ -234,7 +234,7 @@ namespace UnityGameFramework.Scripts
         private void SwitchWidgetAndSpawn(SpawnWidgetRand item)
         {
             WidgetType wType = (WidgetType)item.type;
-            LubanTableComponent conf = UnityGameFramework.Runtime.GameEntry.LubanTable;
+            LubanTableComponent conf = UnityGameFramework.Scripts.GameEntry.LubanTable;
           
             MapWidgetInfo mapWidgetInfo =conf.Tables.TbMapWidgetInfo[0].Get(123,(int)wType);
             switch (wType)
@@ -296,7 +296,7 @@ namespace UnityGameFramework.Scripts
         {
            
             WidgetType wType = WidgetType.Trap;
-            LubanTableComponent conf = UnityGameFramework.Runtime.GameEntry.LubanTable;
+            LubanTableComponent conf = UnityGameFramework.Scripts.GameEntry.LubanTable;
           
             MapWidgetInfo mapWidgetInfo =conf.Tables.TbMapWidgetInfo[0].Get(123,(int)wType);
            

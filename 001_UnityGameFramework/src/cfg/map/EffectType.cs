@@ -45,6 +45,10 @@ namespace cfg.map
         None = 0,
         Resource,
         Village,
-        Dungeon
+        Dungeon,
+        Enemy,
+        Building,
+        System,
+        Trap
     }
 }

@@ -1,6 +1,6 @@
 namespace cfg.map
 {
-	public class TbMapWidgetInfo : Il2CppSystem.Object
+	public partial class TbMapWidgetInfo : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr__dataMap;
 		private static readonly nint NativeFieldInfoPtr__dataList;
