@@ -13,7 +13,7 @@ using TMPro;
 
 namespace UnityGameFramework.Scripts
 {
-    public class MakeTimerFormEntityLogic : BaseFormEntityLogic
+    public partial class MakeTimerFormEntityLogic : BaseFormEntityLogic
     {
         public MakeTimerEntityLogic makeTimerEntityLogic;
         public Transform qualityTF;
@@ -162,7 +162,7 @@ namespace UnityGameFramework.Scripts
         {
             var count = elemInfoMap.Count((info) =>
             {
-                return elemPurityNum.Elem == info.Value.num;
+                return (int)elemPurityNum.Elem == info.Value.num;
             });
             return count > 0;
         }
@@ -170,7 +170,7 @@ namespace UnityGameFramework.Scripts
         {
             var count = elemInfoMap.Count((info) =>
             {
-                return info.Value.num == info.Value.count && elemPurityNum.Elem == info.Value.num;
+                return info.Value.num == info.Value.count && (int)elemPurityNum.Elem == info.Value.num;
             });
             return count > 0;
         }

@@ -26,6 +26,16 @@ namespace cfg.item
         ReduceLife,
         IncreaseArmor,
         GetLuckyCard,
-        Max
+        Max,
+        // Make impacts of the make timer form, after the existing ones.
+        MakeDmgConv,
+        Atk,
+        MakeWprpConv,
+        MakeHpCostConv,
+        MakeWprpRandom,
+        MakeHpCostRandom,
+        MakeCostOne,
+        MakeWprpConvOde,
+        MakeHpCostConvOde
     }
 }

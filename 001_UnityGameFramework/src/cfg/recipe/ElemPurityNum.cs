@@ -11,7 +11,7 @@ namespace cfg.recipe {
     using Il2CppInterop.Runtime.Runtime;
     
     
-    public sealed class ElemPurityNum : Bright.Config.BeanBase {
+    public sealed partial class ElemPurityNum : Bright.Config.BeanBase {
         
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart=23714, RefRangeEnd=23715, XrefRangeStart=23677, XrefRangeEnd=23714, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
