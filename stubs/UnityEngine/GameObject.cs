@@ -17,6 +17,18 @@ namespace UnityEngine
         public readonly System.Collections.Generic.List<Component> Components = new System.Collections.Generic.List<Component>();
 
         public bool activeSelf { get; private set; } = true;
+        /// <summary>
+        /// Active itself and every parent active.
+        /// </summary>
+        public bool activeInHierarchy
+        {
+            get
+            {
+                if (!activeSelf) return false;
+                Transform parent = transform.parent;
+                return parent == null || parent.gameObject == null || parent.gameObject.activeInHierarchy;
+            }
+        }
 
         public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
 

@@ -11,7 +11,7 @@ using Cysharp.Threading.Tasks;
 
 namespace UnityGameFramework.Scripts
 {
-    public class NpcGiftTimerFormEntityLogic : EntityLogicWithData
+    public partial class NpcGiftTimerFormEntityLogic : EntityLogicWithData
     {
         public float posXSpace = 0.1f;
 

@@ -18,7 +18,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// Fight constants.
     /// </summary>
-    public static class Define
+    public static partial class Define
     {
         /// <summary>
         /// How fast a lifted target rises, in units per second.
