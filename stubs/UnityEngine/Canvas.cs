@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Canvas and CanvasGroup (UnityEngine.UIModule): UI roots and group alpha.
+// Stand-in for UnityEngine.Canvas and CanvasGroup (UnityEngine.UIModule): UI roots, group alpha and parent-group flag.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -32,5 +32,8 @@ namespace UnityEngine
 
         /// <summary>The group's opacity, 0..1 (1 as Unity's default); kept, nothing is drawn.</summary>
         public float alpha { get; set; } = 1f;
+
+        /// <summary>Whether the group ignores the settings of the groups above it; kept.</summary>
+        public bool ignoreParentGroups { get; set; }
     }
 }

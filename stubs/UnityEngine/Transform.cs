@@ -42,6 +42,29 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>As Unity: moves the transform to the start of its parent's children.</summary>
+        public void SetAsFirstSibling()
+        {
+            if (m_Parent == null) return;
+            m_Parent.Children.Remove(this);
+            m_Parent.Children.Insert(0, this);
+        }
+
+        /// <summary>As Unity: moves the transform to the end of its parent's children.</summary>
+        public void SetAsLastSibling()
+        {
+            if (m_Parent == null) return;
+            m_Parent.Children.Remove(this);
+            m_Parent.Children.Add(this);
+        }
+
+        /// <summary>As Unity: sets the local position and rotation at once.</summary>
+        public void SetLocalPositionAndRotation(Vector3 localPosition, Quaternion localRotation)
+        {
+            this.localPosition = localPosition;
+            this.localRotation = localRotation;
+        }
+
         public int childCount => Children.Count;
 
         public Transform GetChild(int index) => Children[index];

@@ -21,6 +21,9 @@ namespace UnityGameFramework.Runtime
         // UGF's formatted overload: the format with its argument in {0}.
         public static void Info<T>(string format, T arg) => Write("Info", string.Format(format, arg));
 
+        // UGF's formatted overload: the format with its arguments in {0} and {1}.
+        public static void Info<T1, T2>(string format, T1 arg1, T2 arg2) => Write("Info", string.Format(format, arg1, arg2));
+
         // UGF's formatted overload: the format with its arguments in {0}, {1} and {2}.
         public static void Info<T1, T2, T3>(string format, T1 arg1, T2 arg2, T3 arg3) => Write("Info", string.Format(format, arg1, arg2, arg3));
 
@@ -30,5 +33,8 @@ namespace UnityGameFramework.Runtime
 
         // UGF's formatted overload: the format with its argument in {0}.
         public static void Error<T>(string format, T arg) => Write("Error", string.Format(format, arg));
+
+        // UGF's formatted overload: the format with its arguments in {0} and {1}.
+        public static void Error<T1, T2>(string format, T1 arg1, T2 arg2) => Write("Error", string.Format(format, arg1, arg2));
     }
 }

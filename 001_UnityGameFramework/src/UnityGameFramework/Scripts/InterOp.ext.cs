@@ -159,7 +159,7 @@ namespace UnityGameFramework.Scripts
     /// Managed wrapper over a native card slot object that carries the id of its gate entity. Like
     /// IncreaseEffectEntityData, it reads everything from the native instance.
     /// </summary>
-    public class ThunderCardSlotEntityData : EntityData
+    public partial class ThunderCardSlotEntityData : EntityData
     {
         public ThunderCardSlotEntityData(IntPtr pointer) : base(pointer)
         {

@@ -9,6 +9,7 @@ using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;
+using CustomEntity = UnityGameFramework.Runtime.Entity;
 
 namespace UnityGameFramework.Scripts
 {
@@ -17,7 +18,7 @@ namespace UnityGameFramework.Scripts
     /// curCardFightFSMEntityLogic and passes pointer and drag input on to the hand card slots and
     /// the card's controller.
     /// </summary>
-    public class ThunderCardSlotEntityLogic : EntityLogicWithData
+    public partial class ThunderCardSlotEntityLogic : EntityLogicWithData
     {
         /// <summary>
         /// 卡槽操作限制时间条
