@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace GameFramework.DataTable
 {
-    public interface IDataTable<T> where T : class
+    public partial interface IDataTable<T> where T : class
     {
         /// <summary>The number of rows.</summary>
         int Count { get; }
@@ -15,7 +15,7 @@ namespace GameFramework.DataTable
         T GetDataRow(int id, T defaultDataRow);
     }
 
-    public class DataTable<T> : IDataTable<T> where T : class
+    public partial class DataTable<T> : IDataTable<T> where T : class
     {
         private readonly Dictionary<int, T> m_DataRows = new Dictionary<int, T>();
 

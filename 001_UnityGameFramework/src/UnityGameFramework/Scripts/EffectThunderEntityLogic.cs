@@ -43,16 +43,16 @@ public partial class EffectThunderEntityLogic : EntityLogicWithData
 
 	public void StartTimerTick(CardThunderInfo cardThunderInfo)
 	{
-		Debug.Log("发动雷电效果:" + cardThunderInfo.RoundNum);
+		Debug.Log("发动雷电效果:" + cardThunderInfo.Num);
 		roundIndex = 0;
-		roundNum = cardThunderInfo.RoundNum;
+		roundNum = cardThunderInfo.Num;
 		if (!timerTickControl)
 		{
 			timerTickControl = GetComponent<TimerTickControl>();
 		}
 		// The tick callback receives the round index; OnTimerProgressEnd runs after roundNum
 		// ticks.
-		timerTickControl.SetData(cardThunderInfo.TickWaitTime, 0L, roundNum, 0L.ToString() + "次", delegate(int i)
+		timerTickControl.SetData(cardThunderInfo.WaitTime, 0L, roundNum, 0L.ToString() + "次", delegate(int i)
 		{
 			roundIndex = i;
 			CreateCardSlot(cardThunderInfo);

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace UnityGameFramework.Scripts
 {
-	public class GateStyle : global::UnityEngine.MonoBehaviour
+	public partial class GateStyle : global::UnityEngine.MonoBehaviour
 	{
 		/// <summary>
 		/// Wraps an existing native object and runs no constructor.

@@ -17,6 +17,8 @@ namespace Il2CppSystem.Collections.Generic
 
         public bool Remove(T item) => items.Remove(item);
 
+        public bool Contains(T item) => items.Contains(item);
+
         public System.Collections.Generic.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
