@@ -27,7 +27,7 @@ namespace UnityGameFramework.Scripts
 
         /// <summary>
         /// Starts a timer of tickCount ticks, one each tickWaitTime seconds from startTime: each tick
-        /// calls onTick with its index (from 1), the last one then calls onEnd.
+        /// calls onTick with its index (from 0), the last one then calls onEnd.
         /// </summary>
         public void SetData(float tickWaitTime, long startTime, int tickCount, string text, Action<int> onTick, Action onEnd, bool usingShowRateProgress, Vector2 offset)
         {
@@ -52,9 +52,9 @@ namespace UnityGameFramework.Scripts
             countTime = Mathf.Min(countTime + Time.deltaTime, totalTime);
             while (m_TickIndex < m_TickCount && (m_TickWaitTime <= 0f || countTime >= (m_TickIndex + 1) * m_TickWaitTime))
             {
-                m_TickIndex++;
+                int tickIndex = m_TickIndex++;
                 tickText = m_TickIndex + "次";
-                m_OnTick?.Invoke(m_TickIndex);
+                m_OnTick?.Invoke(tickIndex);
             }
             if (m_TickIndex >= m_TickCount)
             {
