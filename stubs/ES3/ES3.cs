@@ -6,6 +6,13 @@ using System.Text.Json;
 
 public static class ES3
 {
+    /// <summary>How a save file is encrypted (the stand-in keeps the choice; its files stay plain JSON).</summary>
+    public enum EncryptionType
+    {
+        None,
+        AES
+    }
+
     public static void Save<T>(string key, T value, ES3Settings settings)
     {
         Dictionary<string, JsonElement> file = Read(settings);
@@ -16,6 +23,17 @@ public static class ES3
 
     public static T Load<T>(string key, ES3Settings settings, T defaultValue) =>
         Read(settings).TryGetValue(key, out JsonElement value) ? value.Deserialize<T>() : defaultValue;
+
+    /// <summary>The value under the key in the file at filePath; throws KeyNotFoundException when the key is not there.</summary>
+    public static T Load<T>(string key, string filePath, ES3Settings settings)
+    {
+        ES3Settings fileSettings = new ES3Settings(filePath) { EncryptionType = settings.EncryptionType, EncryptionPassword = settings.EncryptionPassword };
+        if (!Read(fileSettings).TryGetValue(key, out JsonElement value))
+        {
+            throw new KeyNotFoundException("Key \"" + key + "\" was not found in file \"" + filePath + "\"");
+        }
+        return value.Deserialize<T>();
+    }
 
     public static bool KeyExists(string key, ES3Settings settings) => Read(settings).ContainsKey(key);
 

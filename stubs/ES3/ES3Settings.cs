@@ -9,6 +9,16 @@ public class ES3Settings : Il2CppSystem.Object
 
     public ES3Settings(string path) : this() { FilePath = path; }
 
+    public ES3Settings(ES3.EncryptionType encryptionType, byte[] encryptionPassword) : this()
+    {
+        EncryptionType = encryptionType;
+        EncryptionPassword = encryptionPassword;
+    }
+
+    public ES3.EncryptionType EncryptionType { get; set; }
+
+    public byte[] EncryptionPassword { get; set; }
+
     /// <summary>The save file these settings name.</summary>
     public string FilePath { get; set; }
 }

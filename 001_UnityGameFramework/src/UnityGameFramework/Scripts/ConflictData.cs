@@ -8,7 +8,7 @@ using il2cpp = Il2CppInterop.Runtime.IL2CPP;
 namespace UnityGameFramework.Scripts
 {
     // UnityGameFramework.Scripts.ConflictData
-    public unsafe class ConflictData : Il2CppSystem.Object
+    public unsafe partial class ConflictData : Il2CppSystem.Object
     {
         // bool <IsInsightFightSword>k__BackingField
         private static readonly nint NativeFieldInfoPtr__IsInsightFightSword_k__BackingField;

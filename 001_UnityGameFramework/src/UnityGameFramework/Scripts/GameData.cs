@@ -26,7 +26,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// 游戏内持久化保存数据
     /// </summary>
-    public class GameData : Il2CppSystem.Object
+    public partial class GameData : Il2CppSystem.Object
     {
         /// <summary>
         /// 本轮卡牌出现过的ID集合

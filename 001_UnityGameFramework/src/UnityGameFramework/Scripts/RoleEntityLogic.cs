@@ -19,7 +19,7 @@ namespace UnityGameFramework.Scripts
     /// Character in a card battle. Builds its form entity from table data, and tracks level, energy
     /// (Ep), energy cap (MaxEp) and talent skills.
     /// </summary>
-    public class RoleEntityLogic : CardFightFSMEntityLogic
+    public partial class RoleEntityLogic : CardFightFSMEntityLogic
     {
         public Transform effectThunderTipsTF;
 

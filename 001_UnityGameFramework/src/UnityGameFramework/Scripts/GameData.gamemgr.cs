@@ -1,0 +1,8 @@
+// Piece of the project's GameData, written from its callers (GameMgrComponent.3: SendGameLoadingFin): the game's progress log entity.
+namespace UnityGameFramework.Scripts
+{
+    public partial class GameData
+    {
+        public HallgressEntityLogic hallgressEntityLogic;
+    }
+}
