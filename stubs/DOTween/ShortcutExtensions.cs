@@ -59,6 +59,13 @@ namespace DG.Tweening
             target.text = addThousandsSeparator ? endValue.ToString("N0", System.Globalization.CultureInfo.InvariantCulture) : endValue.ToString();
             return new Tweener();
         }
+
+        /// <summary>Fades the text's alpha to endValue; here at once.</summary>
+        public static Tweener DOFade(this TMPro.TMP_Text target, float endValue, float duration)
+        {
+            target.alpha = endValue;
+            return new Tweener();
+        }
     }
 
     public static class DOTweenModuleSprite

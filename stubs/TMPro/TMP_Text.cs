@@ -25,6 +25,16 @@ namespace TMPro
         public TMP_TextInfo textInfo { get; } = new TMP_TextInfo();
 
         public UnityEngine.Vector4 margin { get; set; }
+
+        /// <summary>The sprite asset inline sprites come from (null: the default one).</summary>
+        public TMP_SpriteAsset spriteAsset { get; set; }
+
+        /// <summary>The alpha of the text's colour.</summary>
+        public float alpha
+        {
+            get => color.a;
+            set { UnityEngine.Color c = color; color = new UnityEngine.Color(c.r, c.g, c.b, value); }
+        }
 }
 
     public class TextMeshProUGUI : TMP_Text

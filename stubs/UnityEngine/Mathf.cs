@@ -35,6 +35,10 @@ namespace UnityEngine
 
         public static int RoundToInt(float f) => (int)System.Math.Round(f);
 
+        public static int FloorToInt(float f) => (int)System.Math.Floor(f);
+
+        public static int CeilToInt(float f) => (int)System.Math.Ceiling(f);
+
         public const float Infinity = float.PositiveInfinity;
     }
 }

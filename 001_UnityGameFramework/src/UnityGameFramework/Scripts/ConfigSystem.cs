@@ -10,7 +10,7 @@ namespace UnityGameFramework.Scripts
         public ConfigTables Tables { get; } = new ConfigTables();
     }
 
-    public class ConfigTables
+    public partial class ConfigTables
     {
         public TbRoleDamage TbRoleDamage { get; } = new TbRoleDamage();
     }

@@ -6,7 +6,7 @@ namespace UnityGameFramework.Scripts
     /// Managed proxy for the main gate slot effect data; CardSlotFunc is readable here, while its
     /// setter is private on the native side and only its pointer is resolved.
     /// </summary>
-    public class EffectGateMainSlotEntityData : EntityData
+    public partial class EffectGateMainSlotEntityData : EntityData
     {
         private static readonly IntPtr NativeFieldInfoPtr__CardSlotFunc_k__BackingField;
 

@@ -10,10 +10,11 @@ using DG.Tweening;
 using Spine.Unity;
 using TMPro;
 using UnityEngine.Serialization;
+using UDebug = UnityEngine.Debug;
 
 namespace UnityGameFramework.Scripts
 {
-    public class EffectGateMainSlotEntityLogic: EntityLogicWithData
+    public partial class EffectGateMainSlotEntityLogic: EntityLogicWithData
     {
         /// <summary>
         /// This buffer is static, so all slots share it, and each show replaces it.

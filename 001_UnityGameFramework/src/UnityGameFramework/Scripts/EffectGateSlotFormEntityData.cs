@@ -6,7 +6,7 @@ namespace UnityGameFramework.Scripts
     /// Managed proxy for a gate form's display id and prize list; the prize list is a native list
     /// object, not a managed copy.
     /// </summary>
-    public class EffectGateSlotFormEntityData : EntityData
+    public partial class EffectGateSlotFormEntityData : EntityData
     {
         private static readonly IntPtr NativeFieldInfoPtr__GateShowId_k__BackingField;
 

@@ -21,6 +21,7 @@ namespace UnityGameFramework.Scripts
         EnterGameLoadingForm,
         Story1Form,
         Story2Form,
-        LevelRestartGuideForm
+        LevelRestartGuideForm,
+        UIDragEntityForm
     }
 }
