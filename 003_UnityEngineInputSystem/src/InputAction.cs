@@ -11,7 +11,7 @@ namespace UnityEngine.InputSystem
     /// its users call. The phase events subscribe a managed handler as a native delegate; the same
     /// handler unsubscribes the same native delegate.
     /// </summary>
-    public sealed class InputAction : Il2CppSystem.Object
+    public sealed partial class InputAction : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_add_started_Public_add_Void_Action_1_CallbackContext_0;
         private static readonly IntPtr NativeMethodInfoPtr_remove_started_Public_rem_Void_Action_1_CallbackContext_0;

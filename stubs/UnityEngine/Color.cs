@@ -16,6 +16,8 @@ namespace UnityEngine
 
         public static Color blue => new Color(0f, 0f, 1f, 1f);
 
+        public Color(float r, float g, float b) : this(r, g, b, 1f) { }
+
         public Color(float r, float g, float b, float a)
         {
             this.r = r;

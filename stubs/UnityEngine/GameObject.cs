@@ -18,6 +18,9 @@ namespace UnityEngine
 
         public bool activeSelf { get; private set; } = true;
 
+        /// <summary>Active itself and every parent up to the root.</summary>
+        public bool activeInHierarchy => activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
+
         public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
 
         public Component AddComponent(Type componentType)

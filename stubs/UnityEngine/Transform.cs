@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
-    public class Transform : Component
+    public class Transform : Component, System.Collections.IEnumerable
     {
         static Transform() => Il2CppClassPointerStore<Transform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform");
 

@@ -1,4 +1,4 @@
-// Piece of the project's BaseEntityLogic, written from its callers (EffectGateMainSlotEntityLogic.OnAttachTo): showing the entity again with its data.
+// Piece of the project's BaseEntityLogic, written from its callers (EffectGateMainSlotEntityLogic.OnAttachTo, WidgetCardSlotEntityLogic): showing the entity again with its data, the part of it that is dragged, and letting go of its parent.
 namespace UnityGameFramework.Scripts
 {
     public partial class BaseEntityLogic
@@ -10,6 +10,22 @@ namespace UnityGameFramework.Scripts
         {
             gameObject.SetActive(true);
             OnShow(entityData);
+        }
+
+        /// <summary>
+        /// The entity logic that is dragged for this entity: the entity itself.
+        /// </summary>
+        public BaseEntityLogic GetDraggableInfoEntityLogic()
+        {
+            return this;
+        }
+
+        /// <summary>
+        /// Takes the entity out from under its parent transform (to the scene root), keeping its world position.
+        /// </summary>
+        public void ClearParentTransform()
+        {
+            transform.SetParent(null);
         }
     }
 }

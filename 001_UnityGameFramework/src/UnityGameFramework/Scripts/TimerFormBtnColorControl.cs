@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace UnityGameFramework.Scripts
 {
-	public class TimerFormBtnColorControl : MonoBehaviour
+	public partial class TimerFormBtnColorControl : MonoBehaviour
 	{
 		/// <summary>
 		/// Editor-filled colours; an empty or unassigned array supplies no colour.

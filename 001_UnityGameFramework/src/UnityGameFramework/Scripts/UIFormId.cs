@@ -22,6 +22,10 @@ namespace UnityGameFramework.Scripts
         Story1Form,
         Story2Form,
         LevelRestartGuideForm,
-        UIDragEntityForm
+        UIDragEntityForm,
+        BottomMenuDialogForm,
+        DialogForm,
+        GiftShopForm,
+        ShopForm
     }
 }

@@ -22,7 +22,7 @@ namespace UnityGameFramework.Scripts
     /// <summary>
     /// 作坊加载界面
     /// </summary>
-    public class WidgetRecipeFormEntityLogic : WidgetBaseFormEntityLogic
+    public partial class WidgetRecipeFormEntityLogic : WidgetBaseFormEntityLogic
     {
         /// <summary>
         /// 计时作坊显示按钮颜色变化
@@ -173,7 +173,7 @@ namespace UnityGameFramework.Scripts
             {
                 if (random >= lastWeight && random <= lastWeight + randInfoList[i].Weight)
                 {
-                    return randInfoList[i].Mapid;
+                    return randInfoList[i].MapId;
                 }
                 lastWeight += (int)randInfoList[i].Weight;
             }
@@ -249,7 +249,7 @@ namespace UnityGameFramework.Scripts
             condInfo = GameTables.GetCondInfo(widgetInfo.Param);
 
             //判断是否购买豪华作坊,满足打开判断
-            if (condInfo.Cond == 1)
+            if (condInfo.Cond[0] == 1)
             {
                 bool isActive;
                 if (gameObject.HasComponent<RawImage>(out var rawImage))
@@ -433,7 +433,7 @@ namespace UnityGameFramework.Scripts
             // Returns true only when no child is named CardEntityLogics and the
             // SkipWorkshopTipsForm flag is missing or false. Reversing the children only changes
             // the search order, not the result.
-            return transform.Cast<Transform>().Reverse().FirstOrDefault(x => x.name == "CardEntityLogics") == null
+            return ((IEnumerable)transform).Cast<Transform>().Reverse().FirstOrDefault(x => x.name == "CardEntityLogics") == null
                 && (GameEntry.DataNode.GetData<VarBool>(GameDefine.SkipWorkshopTipsForm) == null
                 || GameEntry.DataNode.GetData<VarBool>(GameDefine.SkipWorkshopTipsForm) is { } varBool
                 && !varBool);
