@@ -17,6 +17,7 @@ namespace UnityEngine
         public readonly System.Collections.Generic.List<Component> Components = new System.Collections.Generic.List<Component>();
 
         public bool activeSelf { get; private set; } = true;
+
         /// <summary>
         /// Active itself and every parent active.
         /// </summary>

@@ -21,6 +21,11 @@ namespace UnityGameFramework.Scripts
         EnterGameLoadingForm,
         Story1Form,
         Story2Form,
-        LevelRestartGuideForm
+        LevelRestartGuideForm,
+        UIDragEntityForm,
+        BottomMenuDialogForm,
+        DialogForm,
+        GiftShopForm,
+        ShopForm
     }
 }
