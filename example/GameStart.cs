@@ -85,6 +85,9 @@ namespace Example
             ScriptableObjectComponent configs = Scene.AddComponent<ScriptableObjectComponent>();
             Scene.AddComponent<FileComponent>();
             Scene.AddComponent<GuideSystem>();
+            // The rest of the game's components that GameEntry names (managers of the fights, maps, widgets...).
+            foreach (var property in typeof(UnityGameFramework.Scripts.GameEntry).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+                if (!Scene.Components.Exists(c => c.GetType() == property.PropertyType)) Scene.AddComponent(property.PropertyType);
             Scene.AddComponent<UnityGameFramework.Scripts.GameEntry>();
 
             for (int frame = 0; frame < 3; frame++) EngineLoop.Frame(Scene);
