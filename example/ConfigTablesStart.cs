@@ -18,7 +18,7 @@ namespace Example
             var resource = UnityGameFramework.Runtime.GameEntry.GetComponent<ResourceComponent>();
             var luban = UnityGameFramework.Runtime.GameEntry.GetComponent<LubanTableComponent>();
 
-            var tables = typeof(cfg.Tables).GetProperties().Select(p => (p.Name, Table: p.GetValue(luban.tables))).ToList();
+            var tables = typeof(cfg.Tables).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).Select(p => (p.Name, Table: p.GetValue(luban.tables))).ToList();
             Console.WriteLine("LubanTableComponent: " + tables.Count(t => t.Table != null) + " of " + tables.Count + " tables loaded from " + resource.ReadOnlyPath);
             Console.WriteLine("config table rows: " + string.Join(", ", tables.Select(t => t.Name + "=" + Rows(t.Table))));
         }
