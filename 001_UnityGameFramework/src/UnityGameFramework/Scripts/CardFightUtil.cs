@@ -59,17 +59,11 @@ namespace UnityGameFramework.Scripts
             PlayCardData playCardData = CardFightPlayMgr.Instance.GetCardFightCore().PlayStateData.GetPlayCardData();
             playCardData.InitPlayEntityLogicSkillData.Clear();
 
-            LubanTableComponent tables = GameEntry.LubanTable;
-            TbSkillInfo skillTable = tables == null ? null : tables.SkillInfo;
-            if (skillTable == null || skillTable.DataMap == null || !skillTable.DataMap.TryGetValue(skillId, out SkillInfo skillInfo) || skillInfo == null)
+            SkillData skillData = CardSkillSystem.NewSkillData(skillId, role);
+            if (skillData != null)
             {
-                return;
+                playCardData.InitPlayEntityLogicSkillData.Add(skillData);
             }
-
-            SkillData skillData = new SkillData();
-            skillData._SkillInfo_k__BackingField = skillInfo;
-            skillData._Owner_k__BackingField = role;
-            playCardData.InitPlayEntityLogicSkillData.Add(skillData);
         }
     }
 }

@@ -25,17 +25,29 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         private void CreateSkillWithSkillId(int skillId)
         {
+            SkillData skillData = NewSkillData(skillId, owner);
+            if (skillData != null)
+            {
+                CreateSkillWithSkillData(skillData);
+            }
+        }
+
+        /// <summary>
+        /// The skill data of that config id for the owner; null when the skill table lacks the id.
+        /// </summary>
+        internal static SkillData NewSkillData(int skillId, CardFightFSMEntityLogic skillOwner)
+        {
             LubanTableComponent tables = GameEntry.LubanTable;
             TbSkillInfo skillTable = tables == null ? null : tables.SkillInfo;
             if (skillTable == null || skillTable.DataMap == null || !skillTable.DataMap.TryGetValue(skillId, out SkillInfo skillInfo) || skillInfo == null)
             {
-                return;
+                return null;
             }
 
             SkillData skillData = new SkillData();
             skillData._SkillInfo_k__BackingField = skillInfo;
-            skillData._Owner_k__BackingField = owner;
-            CreateSkillWithSkillData(skillData);
+            skillData._Owner_k__BackingField = skillOwner;
+            return skillData;
         }
 
         /// <summary>
