@@ -27,7 +27,7 @@ public static class ES3
     /// <summary>The value under the key in the file at filePath; throws KeyNotFoundException when the key is not there.</summary>
     public static T Load<T>(string key, string filePath, ES3Settings settings)
     {
-        ES3Settings fileSettings = new ES3Settings(filePath) { EncryptionType = settings.EncryptionType, EncryptionPassword = settings.EncryptionPassword };
+        ES3Settings fileSettings = new ES3Settings(filePath);
         if (!Read(fileSettings).TryGetValue(key, out JsonElement value))
         {
             throw new KeyNotFoundException("Key \"" + key + "\" was not found in file \"" + filePath + "\"");

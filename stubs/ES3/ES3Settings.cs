@@ -9,15 +9,10 @@ public class ES3Settings : Il2CppSystem.Object
 
     public ES3Settings(string path) : this() { FilePath = path; }
 
+    /// <summary>Settings that ask for encryption; nothing is encrypted here, so they name no file of their own.</summary>
     public ES3Settings(ES3.EncryptionType encryptionType, byte[] encryptionPassword) : this()
     {
-        EncryptionType = encryptionType;
-        EncryptionPassword = encryptionPassword;
     }
-
-    public ES3.EncryptionType EncryptionType { get; set; }
-
-    public byte[] EncryptionPassword { get; set; }
 
     /// <summary>The save file these settings name.</summary>
     public string FilePath { get; set; }

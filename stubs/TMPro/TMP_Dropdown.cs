@@ -29,9 +29,6 @@ namespace TMPro
 
         public System.Collections.Generic.List<OptionData> options { get; set; } = new System.Collections.Generic.List<OptionData>();
 
-        // The caption that shows the chosen option (set in the prefab).
-        public TMP_Text captionText { get; set; }
-
         private int m_Value;
 
         // As Unity: clamped to the options' range; a change shows the option and calls onValueChanged.
@@ -59,9 +56,9 @@ namespace TMPro
             foreach (string option in optionList) options.Add(new OptionData(option));
         }
 
+        // As Unity: shows the chosen option in the caption; no caption is drawn here.
         public void RefreshShownValue()
         {
-            if (captionText != null) captionText.text = m_Value < options.Count ? options[m_Value].text : "";
         }
     }
 

@@ -15,9 +15,6 @@ namespace UnityEngine
         /// <summary>True after Play until Stop.</summary>
         public bool isPlaying { get; private set; }
 
-        /// <summary>Number of times the clips were rewound to their start.</summary>
-        public int RewindCount { get; private set; }
-
         /// <summary>Plays the default clip; with no engine it only marks the animation as playing.</summary>
         public bool Play()
         {
@@ -25,10 +22,9 @@ namespace UnityEngine
             return true;
         }
 
-        /// <summary>Moves every clip back to its start.</summary>
+        /// <summary>Moves every clip back to its start; no clip has moved here.</summary>
         public void Rewind()
         {
-            RewindCount++;
         }
 
         public void Stop()

@@ -260,17 +260,13 @@ namespace UnityGameFramework.Runtime
             return ++m_Serial;
         }
 
-        // How many times every loaded sound was stopped (nothing plays here, the calls are recorded).
-        public int StopAllLoadedSoundsCount { get; private set; }
-
-        // As UGF: stops every sound that is loaded.
+        // As UGF: stops every sound that is loaded; nothing plays here.
         public void StopAllLoadedSounds()
         {
-            StopAllLoadedSoundsCount++;
         }
 
         // Serial ids of the sounds stopped, in order.
-        public readonly System.Collections.Generic.List<int> StoppedSounds = new System.Collections.Generic.List<int>();
+        private readonly System.Collections.Generic.List<int> StoppedSounds = new System.Collections.Generic.List<int>();
 
         // As UGF: stops the playing sound of the serial id; false when no sound had that id.
         public bool StopSound(int serialId)

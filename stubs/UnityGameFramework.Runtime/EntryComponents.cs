@@ -97,26 +97,17 @@ namespace UnityGameFramework.Runtime
         /// <summary>The registered localization component (UGF's component registry), or null when none is on the scene.</summary>
         public static LocalizationComponent Instance => GameEntry.GetComponent<LocalizationComponent>();
 
-        /// <summary>The text of a localization key in the current language; the key itself when the dictionary lacks it.</summary>
-        public string GetLocalizationText(string key) => m_RawStrings.TryGetValue(key, out string value) ? value : key;
+        /// <summary>The text of a localization key in the current language; no dictionary is loaded here, so the key itself.</summary>
+        public string GetLocalizationText(string key) => key;
 
         // The language the dictionary is of; Unspecified until set.
         public GameFramework.Localization.Language Language { get; set; }
 
-        // The dictionary of the current language: key -> text, filled by the host or a test.
-        private readonly System.Collections.Generic.Dictionary<string, string> m_RawStrings = new System.Collections.Generic.Dictionary<string, string>();
+        // No language dictionary is loaded here (no dictionary assets): no key has a text.
+        public bool HasRawString(string key) => false;
 
-        public bool AddRawString(string key, string value)
-        {
-            if (m_RawStrings.ContainsKey(key)) return false;
-            m_RawStrings.Add(key, value);
-            return true;
-        }
-
-        public bool HasRawString(string key) => key != null && m_RawStrings.ContainsKey(key);
-
-        // As UGF: the text of the key, or "<NoKey>key" when the dictionary lacks it.
-        public string GetString(string key) => m_RawStrings.TryGetValue(key, out string value) ? value : "<NoKey>" + key;
+        // As UGF for a key the dictionary lacks: "<NoKey>key".
+        public string GetString(string key) => "<NoKey>" + key;
     }
 
     public class NetworkComponent : GameFrameworkComponent

@@ -21,7 +21,6 @@ namespace UnityGameFramework.Runtime
             public object Owner;
             public readonly List<Il2CppObjectBase> States = new List<Il2CppObjectBase>();
             public Il2CppObjectBase Current;
-            public float CurrentStateTime;
             public bool Destroyed;
 
             public abstract void Enter(Il2CppObjectBase state);
@@ -74,7 +73,6 @@ namespace UnityGameFramework.Runtime
             RunningFsm entry = Find(fsm.Pointer) ?? throw new InvalidOperationException("FSM is invalid.");
             if (entry.Current != null) throw new InvalidOperationException("FSM is running, can not start again.");
             Il2CppObjectBase state = entry.States.Find(stateType.IsInstanceOfType) ?? throw new InvalidOperationException("FSM can not start state '" + stateType.FullName + "' which is not exist.");
-            entry.CurrentStateTime = 0f;
             entry.Current = state;
             StateEntered?.Invoke(entry.Fsm, state);
             entry.Enter(state);
@@ -86,9 +84,6 @@ namespace UnityGameFramework.Runtime
         /// <summary>The FSM's current state, or null when it is not running.</summary>
         public static Il2CppObjectBase CurrentStateOf(IntPtr fsm) => Find(fsm)?.Current;
 
-        /// <summary>How long the FSM has been in its current state.</summary>
-        public static float CurrentStateTimeOf(IntPtr fsm) => Find(fsm)?.CurrentStateTime ?? 0f;
-
         /// <summary>Leaves the current state and enters the one of the native type given (FsmState.ChangeState's job).</summary>
         public static void ChangeState(IntPtr fsm, Il2CppSystem.Type stateType)
         {
@@ -98,7 +93,6 @@ namespace UnityGameFramework.Runtime
             Il2CppObjectBase next = entry.States.Find(s => (klass.Managed != null && klass.Managed.IsInstanceOfType(s)) || NativeHost.ClassOfObject(s.Pointer).Handle == klass.Handle);
             if (next == null) throw new InvalidOperationException("FSM can not change state to '" + klass + "' which is not exist.");
             entry.Call(entry.Current, StateOnLeaveToken, entry.Fsm, false);
-            entry.CurrentStateTime = 0f;
             entry.Current = next;
             StateEntered?.Invoke(entry.Fsm, next);
             entry.Enter(next);
@@ -126,7 +120,6 @@ namespace UnityGameFramework.Runtime
             foreach (RunningFsm entry in all)
             {
                 if (entry.Destroyed || entry.Current == null) continue;
-                entry.CurrentStateTime += 1f / 60f;
                 entry.Call(entry.Current, StateOnUpdateToken, entry.Fsm, 1f / 60f, 1f / 60f);
             }
         }
