@@ -28,11 +28,6 @@ namespace UnityGameFramework.Scripts
         private static readonly HashSet<WeaponEntityData> s_Equipped = new HashSet<WeaponEntityData>();
 
         /// <summary>
-        /// The weapons equipped now.
-        /// </summary>
-        public static IReadOnlyCollection<WeaponEntityData> Equipped => s_Equipped;
-
-        /// <summary>
         /// Equips the weapon, or takes it off (unequip): the bag count follows.
         /// </summary>
         public static void CountryUpCheck(WeaponEntityData weaponEntityData, bool unequip = false)

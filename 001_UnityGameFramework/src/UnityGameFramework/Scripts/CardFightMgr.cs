@@ -72,15 +72,5 @@ namespace UnityGameFramework.Scripts
             return cardFightEntities;
         }
 
-        /// <summary>
-        /// Adds a fight in progress.
-        /// </summary>
-        public void AddCardFightEntity(Entity entity)
-        {
-            if (entity != null && !cardFightEntities.Contains(entity))
-            {
-                cardFightEntities.Add(entity);
-            }
-        }
     }
 }

@@ -11,14 +11,6 @@ namespace UnityGameFramework.Scripts
         private readonly Dictionary<int, BuildingAllCfg> buildingAllCfgMap = new Dictionary<int, BuildingAllCfg>();
 
         /// <summary>
-        /// Adds or replaces the config of cfg.TypeId.
-        /// </summary>
-        public void AddBuildingAllCfg(BuildingAllCfg cfg)
-        {
-            buildingAllCfgMap[cfg.TypeId] = cfg;
-        }
-
-        /// <summary>
         /// The config of typeId, null when none was added.
         /// </summary>
         public BuildingAllCfg GetBuildingAllCfg(int typeId)

@@ -84,12 +84,6 @@ namespace UnityGameFramework.Scripts
 
         public object LastSender { get; private set; }
 
-        public void PlayShowAnim(object sender)
-        {
-            IsShown = true;
-            LastSender = sender;
-        }
-
         public void PlayHideAnim(object sender)
         {
             IsShown = false;

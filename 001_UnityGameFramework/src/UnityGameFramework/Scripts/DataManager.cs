@@ -18,11 +18,6 @@ namespace UnityGameFramework.Scripts
             return m_CurLevelNum;
         }
 
-        public void SetCurLevelNum(int level)
-        {
-            m_CurLevelNum = level;
-        }
-
         /// <summary>How many of the currency the player holds.</summary>
         public int GetCurrency(int currency)
         {
@@ -48,11 +43,6 @@ namespace UnityGameFramework.Scripts
     public class LevelProgress
     {
         private readonly HashSet<int> m_ShownTypes = new HashSet<int>();
-
-        public void AddShow(int resourceType)
-        {
-            m_ShownTypes.Add(resourceType);
-        }
 
         /// <summary>True when the level progress shows cards of this card's type.</summary>
         public bool Show(CardInfo cardInfo)

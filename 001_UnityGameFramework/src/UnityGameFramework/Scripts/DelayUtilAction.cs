@@ -14,14 +14,6 @@ namespace UnityGameFramework.Scripts
 
         private static readonly List<DelayedAction> s_Pending = new List<DelayedAction>();
 
-        public static int PendingCount
-        {
-            get
-            {
-                return s_Pending.Count;
-            }
-        }
-
         /// <summary>
         /// Runs action once delay seconds have passed (counted by Update).
         /// </summary>

@@ -15,25 +15,7 @@ namespace UnityGameFramework.Scripts
         {
         }
 
-        private readonly Dictionary<int, CoreGoldenData> m_GoldenWishes = new Dictionary<int, CoreGoldenData>();
         private readonly Dictionary<CoreConstant.ExpClearType, int> m_ClearedExp = new Dictionary<CoreConstant.ExpClearType, int>();
-        private readonly List<KeyValuePair<CoreConstant.DemonsType, int>> m_ShownPrizes = new List<KeyValuePair<CoreConstant.DemonsType, int>>();
-        private readonly List<CoreConstant.LogicEventType> m_PlanChecks = new List<CoreConstant.LogicEventType>();
-
-        /// <summary>
-        /// The crops whose wishes are set up, by entity id.
-        /// </summary>
-        public IReadOnlyDictionary<int, CoreGoldenData> GoldenWishes => m_GoldenWishes;
-
-        /// <summary>
-        /// The prizes given, in order, with the plan kind they were given for.
-        /// </summary>
-        public IReadOnlyList<KeyValuePair<CoreConstant.DemonsType, int>> ShownPrizes => m_ShownPrizes;
-
-        /// <summary>
-        /// The plan checks asked for, in order.
-        /// </summary>
-        public IReadOnlyList<CoreConstant.LogicEventType> PlanChecks => m_PlanChecks;
 
         /// <summary>
         /// The experience cleared for that reason so far.
@@ -119,44 +101,31 @@ namespace UnityGameFramework.Scripts
         }
 
         /// <summary>
-        /// Sets up the crop's wishes (keeps its data by entity id).
+        /// Sets up the crop's wishes; no wish panel is kept here.
         /// </summary>
         public void InitGoldenWish(CoreGoldenData data)
         {
-            if (data == null)
-            {
-                return;
-            }
-            m_GoldenWishes[data.entityId] = data;
         }
 
         /// <summary>
-        /// Sets the crop's wishes up again from its data.
+        /// Sets the crop's wishes up again from its data; no wish panel is kept here.
         /// </summary>
         public void ResetGoldenWish(CoreGoldenData data)
         {
-            if (data == null)
-            {
-                return;
-            }
-            m_GoldenWishes.Remove(data.entityId);
-            InitGoldenWish(data);
         }
 
         /// <summary>
-        /// Records that the logic asked for the big crop's plan check.
+        /// The big crop's plan check the logic asks for; no plan runs here.
         /// </summary>
         public void CheckDemonPlanBigCropGrow(CoreConstant.LogicEventType logicEventType)
         {
-            m_PlanChecks.Add(logicEventType);
         }
 
         /// <summary>
-        /// Gives the prize of the plan kind (done in the background, no panel).
+        /// Gives the prize of the plan kind (done in the background, no panel); no prize table is held here.
         /// </summary>
         public void LogicAutoRankToShow(CoreConstant.DemonsType demonsType, int prize)
         {
-            m_ShownPrizes.Add(new KeyValuePair<CoreConstant.DemonsType, int>(demonsType, prize));
         }
     }
 }

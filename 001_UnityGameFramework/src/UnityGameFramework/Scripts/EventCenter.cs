@@ -46,14 +46,6 @@ namespace UnityGameFramework.Scripts
         }
 
         /// <summary>
-        /// The listeners of the event name, in the order they were added.
-        /// </summary>
-        public static IReadOnlyList<object> GetListeners(string eventName)
-        {
-            return s_Listeners.TryGetValue(eventName, out List<object> listeners) ? listeners : (IReadOnlyList<object>)Array.Empty<object>();
-        }
-
-        /// <summary>
         /// Calls each handler of the event name (no sender, no args); a handler may remove itself.
         /// </summary>
         public static void Broadcast(string eventName)

@@ -10,12 +10,5 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public static event Action OnExpEnoughTodoSomething;
 
-        /// <summary>
-        /// Tells the listeners that enough experience is gathered.
-        /// </summary>
-        public static void ExpEnough()
-        {
-            OnExpEnoughTodoSomething?.Invoke();
-        }
     }
 }

@@ -32,18 +32,11 @@ namespace UnityGameFramework.Scripts
 
         private readonly Queue<UIInputEvent> m_Events = new Queue<UIInputEvent>();
 
-        public int Count => m_Events.Count;
-
         /// <summary>Queues the event eventId (an EUIInput) at the screen position, for the entity.</summary>
         public void EnqueueEvent(int eventId, Vector2 position, int entityId)
         {
             m_Events.Enqueue(new UIInputEvent { EventId = eventId, Position = position, EntityId = entityId });
         }
 
-        /// <summary>Takes the oldest event; false when none is queued.</summary>
-        public bool TryDequeueEvent(out UIInputEvent inputEvent)
-        {
-            return m_Events.TryDequeue(out inputEvent);
-        }
     }
 }

@@ -40,11 +40,6 @@ namespace UnityGameFramework.Scripts
             return s_NowGameMode;
         }
 
-        public static void SetNowGameMode(GameModeKinds.GameMode mode)
-        {
-            s_NowGameMode = mode;
-        }
-
         /// <summary>True while the current level runs.</summary>
         public static bool IsGameModeRunning()
         {
@@ -62,9 +57,5 @@ namespace UnityGameFramework.Scripts
             return m_CurState;
         }
 
-        public void SetCurState(LevelState state)
-        {
-            m_CurState = state;
-        }
     }
 }

@@ -15,22 +15,12 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public static readonly List<string> TipPromoIds = new List<string>();
 
-        public static void AddCondInfo(int id, CondInfo condInfo)
-        {
-            condInfos[id] = condInfo;
-        }
-
         /// <summary>
         /// The opening condition of that id; null when none.
         /// </summary>
         public static CondInfo GetCondInfo(int id)
         {
             return condInfos.TryGetValue(id, out CondInfo condInfo) ? condInfo : null;
-        }
-
-        public static void AddPromo(PromoModel promo)
-        {
-            promos[promo.id] = promo;
         }
 
         /// <summary>

@@ -83,7 +83,6 @@ namespace UnityGameFramework.Scripts
     /// </summary>
     public class TitleData
     {
-        public int titleCardId;
     }
 
     /// <summary>

@@ -99,9 +99,5 @@ namespace UnityGameFramework.Scripts
             return num;
         }
 
-        public int GetImpactNum(SkillData skillData)
-        {
-            return skillData != null && impactNums.TryGetValue(skillData, out int num) ? num : 0;
-        }
     }
 }

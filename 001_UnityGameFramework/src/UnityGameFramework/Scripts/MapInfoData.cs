@@ -9,11 +9,6 @@ namespace UnityGameFramework.Scripts
         /// <summary>The serial id of the entity on each point of the map.</summary>
         public static readonly Dictionary<Vector3, int> Dic = new Dictionary<Vector3, int>();
 
-        public static void AddDic(Vector3 point, int serialId)
-        {
-            Dic[point] = serialId;
-        }
-
         public static bool RemoveDic(Vector3 point)
         {
             return Dic.Remove(point);

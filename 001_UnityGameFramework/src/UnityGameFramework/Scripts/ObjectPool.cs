@@ -7,14 +7,6 @@ namespace UnityGameFramework.Scripts
     {
         private static readonly Stack<T> s_InUse = new Stack<T>();
 
-        public static int InUseCount
-        {
-            get
-            {
-                return s_InUse.Count;
-            }
-        }
-
         /// <summary>
         /// A new T, kept as handed out until Release.
         /// </summary>

@@ -75,14 +75,6 @@ namespace UnityGameFramework.Scripts
         }
 
         /// <summary>
-        /// The skill's damage number of that channel (0 when never added to).
-        /// </summary>
-        public int GetDamageNum(EffectChannel channel)
-        {
-            return damageNums.TryGetValue(channel, out int num) ? num : 0;
-        }
-
-        /// <summary>
         /// True when the skill is the enemy's (its owner fights on the defending side), false when
         /// it is the local player's.
         /// </summary>

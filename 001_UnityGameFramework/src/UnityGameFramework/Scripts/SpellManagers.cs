@@ -54,11 +54,6 @@ namespace UnityGameFramework.Scripts
 
         private readonly Dictionary<int, Func<BaseEntityLogic, int>> conditions = new Dictionary<int, Func<BaseEntityLogic, int>>();
 
-        public void RegisterBuffCond(int condId, Func<BaseEntityLogic, int> condition)
-        {
-            conditions[condId] = condition;
-        }
-
         public bool CheckBuffCondByType(int condId, BaseEntityLogic target, out int result)
         {
             if (conditions.TryGetValue(condId, out Func<BaseEntityLogic, int> condition) && condition != null)

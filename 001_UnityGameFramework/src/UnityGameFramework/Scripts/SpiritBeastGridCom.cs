@@ -31,15 +31,6 @@ namespace UnityGameFramework.Scripts
         private readonly Dictionary<int, Vector2> m_Cells = new Dictionary<int, Vector2>();
         private readonly Dictionary<int, BaseEntityLogic> m_Entities = new Dictionary<int, BaseEntityLogic>();
 
-        /// <summary>
-        /// Puts the entity of that id in cell (x column, y row).
-        /// </summary>
-        public void Place(int id, BaseEntityLogic entity, Vector2 cell)
-        {
-            m_Cells[id] = cell;
-            m_Entities[id] = entity;
-        }
-
         public void Remove(int id)
         {
             m_Cells.Remove(id);

@@ -14,9 +14,5 @@ namespace UnityGameFramework.Scripts
             return s_MapType;
         }
 
-        public static void SetMapType(ECategoryName mapType)
-        {
-            s_MapType = mapType;
-        }
     }
 }

@@ -7,11 +7,6 @@ namespace UnityGameFramework.Scripts
     {
         private readonly Dictionary<int, LevelConfig> m_LevelConfigs = new Dictionary<int, LevelConfig>();
 
-        public void AddLevelConfig(LevelConfig levelConfig)
-        {
-            m_LevelConfigs[levelConfig.Id] = levelConfig;
-        }
-
         /// <summary>The config of level id; a config of that id with no time limit when none was added.</summary>
         public LevelConfig GetLevelConfigById(int id)
         {

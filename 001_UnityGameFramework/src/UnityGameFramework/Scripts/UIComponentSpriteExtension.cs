@@ -10,14 +10,6 @@ namespace UnityGameFramework.Scripts
         private static readonly Dictionary<(string, string), Sprite> s_Sprites = new Dictionary<(string, string), Sprite>();
 
         /// <summary>
-        /// Registers the sprite of the atlas under its name (what loading the atlas gives).
-        /// </summary>
-        public static void SetSprite(this UIComponent uiComponent, string atlasName, string spriteName, Sprite sprite)
-        {
-            s_Sprites[(atlasName, spriteName)] = sprite;
-        }
-
-        /// <summary>
         /// The sprite of the atlas with the name; null when the atlas holds none.
         /// </summary>
         public static Sprite GetSprite(this UIComponent uiComponent, string atlasName, string spriteName)

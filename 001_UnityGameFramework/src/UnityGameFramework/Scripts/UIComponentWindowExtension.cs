@@ -10,25 +10,6 @@ namespace UnityGameFramework.Scripts
         private static readonly List<GameObject> s_Windows = new List<GameObject>();
 
         /// <summary>
-        /// Adds an open window form (once).
-        /// </summary>
-        public static void AddUIFormWindow(this UIComponent uiComponent, GameObject window)
-        {
-            if (window != null && !s_Windows.Contains(window))
-            {
-                s_Windows.Add(window);
-            }
-        }
-
-        /// <summary>
-        /// Removes a window form that closed.
-        /// </summary>
-        public static void RemoveUIFormWindow(this UIComponent uiComponent, GameObject window)
-        {
-            s_Windows.Remove(window);
-        }
-
-        /// <summary>
         /// How many window forms are open.
         /// </summary>
         public static int GetUIFormWindowAllCount(this UIComponent uiComponent)

@@ -12,11 +12,6 @@ namespace UnityGameFramework.Scripts
     {
         private static readonly Dictionary<string, Sprite> sprites = new Dictionary<string, Sprite>();
 
-        public static void RegisterSprite(string assetPath, string spriteName, Sprite sprite)
-        {
-            sprites[assetPath + "#" + spriteName] = sprite;
-        }
-
         public static Sprite LoadSprite(string assetPath, string spriteName)
         {
             string key = assetPath + "#" + spriteName;

@@ -52,35 +52,17 @@ namespace UnityGameFramework.Scripts
     /// </summary>
     public class CdTimeParameterData
     {
-        private Action<float> m_CdTimeStart;
-
         public CdTimeEntityData cdTimeEntityData { get; } = new CdTimeEntityData();
 
         /// <summary>
-        /// How many times the crack callback was reset.
-        /// </summary>
-        public int CrackResetCount { get; private set; }
-
-        /// <summary>
-        /// The callback gets the cooldown time when a cooldown starts.
+        /// The callback that would get the cooldown time when a cooldown starts; no cooldown starts here.
         /// </summary>
         public void SetCdTimeStart(Action<float> cdTimeStart)
         {
-            m_CdTimeStart = cdTimeStart;
-        }
-
-        /// <summary>
-        /// Starts a cooldown of cdTime seconds.
-        /// </summary>
-        public void StartCdTime(float cdTime)
-        {
-            cdTimeEntityData.CdTime = cdTime;
-            m_CdTimeStart?.Invoke(cdTime);
         }
 
         public void ResetCrackCallback()
         {
-            CrackResetCount++;
         }
     }
 }

@@ -32,16 +32,6 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public event Action RepairEnd;
 
-        public void StartRepair()
-        {
-            RepairStart?.Invoke();
-        }
-
-        public void EndRepair()
-        {
-            RepairEnd?.Invoke();
-        }
-
         /// <summary>
         /// The component T of the entity shown with this data (by its id); default when it is not shown.
         /// </summary>

@@ -115,10 +115,6 @@ namespace UnityGameFramework.Scripts
                     Counts[widgetId] = count + num;
                 }
 
-                public int GetNet(int widgetId)
-                {
-                    return Counts.TryGetValue(widgetId, out int count) ? count : 0;
-                }
             }
         }
 
