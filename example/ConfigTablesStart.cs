@@ -1,6 +1,7 @@
 // The start's join to the config tables (issue 5): the scene object's UGF ResourceComponent (reading the table
 // files from 001_UnityGameFramework/data/tables) and LubanTableComponent; Awake and Start ran as Unity calls
-// them (GameStart), Start loaded cfg.Tables, and the example prints how many tables loaded and their row counts.
+// them (GameStart), Start loaded cfg.Tables, and the example prints how many tables loaded, TbUIName's one row, a
+// long ByteBuf reads back, and the tables' row counts.
 using System;
 using System.IO;
 using System.Linq;
@@ -20,6 +21,8 @@ namespace Example
 
             var tables = typeof(cfg.Tables).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).Select(p => (p.Name, Table: p.GetValue(luban.tables))).ToList();
             Console.WriteLine("LubanTableComponent: " + tables.Count(t => t.Table != null) + " of " + tables.Count + " tables loaded from " + resource.ReadOnlyPath);
+            Console.WriteLine("TbUIName: its one row read, GameForm=" + luban.tables.TbUIName.GameForm + " UIShowEffect=" + luban.tables.TbUIName.UIShowEffect);
+            Console.WriteLine("Bright.Serialization.ByteBuf: ReadLong of f1 00 00 00 00 = " + new Bright.Serialization.ByteBuf(new byte[] { 0xf1, 0, 0, 0, 0 }).ReadLong() + " (2^32)");
             Console.WriteLine("config table rows: " + string.Join(", ", tables.Select(t => t.Name + "=" + Rows(t.Table))));
         }
 

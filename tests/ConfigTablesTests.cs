@@ -64,6 +64,34 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TwoRowsOfTheSealRecipeTableReadIntoItsListAndMap()
+        {
+            var b = new List<byte>();
+            Int(b, 2);
+            foreach (var (id, title) in new[] { (5, "Seal"), (300, "封印") })
+            {
+                Int(b, id);
+                for (int i = 0; i < 7; i++) { Str(b, title); Str(b, "key"); }
+                b.Add(1); Int(b, 0);
+            }
+
+            var table = new cfg.recipe.TbSealRecipe(new ByteBuf(b.ToArray()));
+
+            Assert.Equal(2, table.DataList.Count);
+            Assert.Equal((5, "Seal", true), (table.DataList[0].Id, table.DataList[0].RecipeInfo.Title, table.DataList[0].RecipeInfo.LockSub));
+            Assert.Same(table.DataList[1], table.DataMap[300]);
+            Assert.Equal("封印", table.DataMap[300].RecipeInfo.SubName4);
+        }
+
+        [Fact]
+        public void LongsOfFiveToEightBytesReadBackWhole()
+        {
+            var buf = new ByteBuf(new byte[] { 0xf1, 0, 0, 0, 0, 0xf9, 0, 0, 0, 0, 0, 0xfd, 0, 0, 0, 0, 0, 0, 0xfe, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff });
+
+            Assert.Equal((1L << 32, 1L << 40, 1L << 48, (1L << 56) - 1), (buf.ReadLong(), buf.ReadLong(), buf.ReadLong(), buf.ReadLong()));
+        }
+
+        [Fact]
         public void ANewbieGuideRowResolvesItsFormFromTheUIFormTable()
         {
             // The host's part: UIForm is a proxy, so its native reader and Id getter are registered here.

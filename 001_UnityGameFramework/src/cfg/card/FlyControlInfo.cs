@@ -6,12 +6,9 @@ namespace cfg.card
 {
 public sealed class FlyControlInfo :  Bright.Config.BeanBase 
 {
-    /// <summary>
-    /// The constructor reads nothing from the buffer, so every property keeps its default: zero for
-    /// the numbers and null for Id_Ref.
-    /// </summary>
     public FlyControlInfo(ByteBuf _buf) 
     {
+        Id = _buf.ReadInt(); FlyDeathNum = _buf.ReadInt(); FlyDeathTime = _buf.ReadInt(); FlySpeedNum = _buf.ReadFloat(); ShowWidgetNum = _buf.ReadInt();
     }
 
     public static FlyControlInfo DeserializeFlyControlInfo(ByteBuf _buf)

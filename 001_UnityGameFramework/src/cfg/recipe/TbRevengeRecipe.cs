@@ -9,17 +9,18 @@ public class TbRevengeRecipe : Il2CppSystem.Object
     private Il2CppSystem.Collections.Generic.Dictionary<int, RevengeRecipe> _dataMap;
     private Il2CppSystem.Collections.Generic.List<RevengeRecipe> _dataList;
 
-    /// <summary>
-    /// This constructor reads nothing from _buf and leaves both collections unset.
-    /// </summary>
     public TbRevengeRecipe(Bright.Serialization.ByteBuf _buf)
     {
+        _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int, RevengeRecipe>();
+        _dataList = new Il2CppSystem.Collections.Generic.List<RevengeRecipe>();
+        for(int n = _buf.ReadSize() ; n > 0 ; --n)
+        {
+            RevengeRecipe _v = RevengeRecipe.DeserializeRevengeRecipe(_buf);
+            _dataList.Add(_v);
+            _dataMap.Add(_v.Id, _v);
+        }
     }
 
-    /// <summary>
-    /// Nothing shown assigns _dataMap or _dataList, so DataMap and DataList return null here.
-    /// Callers should check for null before looking up an id or iterating.
-    /// </summary>
     public Il2CppSystem.Collections.Generic.Dictionary<int, RevengeRecipe> DataMap { get => _dataMap; }
     public Il2CppSystem.Collections.Generic.List<RevengeRecipe> DataList { get => _dataList; }
 

@@ -9,17 +9,18 @@ public class TbSealRecipe : Il2CppSystem.Object
     private Il2CppSystem.Collections.Generic.Dictionary<int, SealRecipe> _dataMap;
     private Il2CppSystem.Collections.Generic.List<SealRecipe> _dataList;
 
-    /// <summary>
-    /// This constructor reads nothing from _buf and leaves both collections unset.
-    /// </summary>
     public TbSealRecipe(Bright.Serialization.ByteBuf _buf)
     {
+        _dataMap = new Il2CppSystem.Collections.Generic.Dictionary<int, SealRecipe>();
+        _dataList = new Il2CppSystem.Collections.Generic.List<SealRecipe>();
+        for(int n = _buf.ReadSize() ; n > 0 ; --n)
+        {
+            SealRecipe _v = SealRecipe.DeserializeSealRecipe(_buf);
+            _dataList.Add(_v);
+            _dataMap.Add(_v.Id, _v);
+        }
     }
 
-    /// <summary>
-    /// Nothing shown assigns _dataMap or _dataList, so DataMap and DataList return null here.
-    /// Callers should check for null before looking up an id or iterating.
-    /// </summary>
     public Il2CppSystem.Collections.Generic.Dictionary<int, SealRecipe> DataMap { get => _dataMap; }
     public Il2CppSystem.Collections.Generic.List<SealRecipe> DataList { get => _dataList; }
 

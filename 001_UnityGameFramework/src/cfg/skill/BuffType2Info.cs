@@ -4,6 +4,7 @@ public sealed class BuffType2Info :  Bright.Config.BeanBase
 {
     public BuffType2Info(Bright.Serialization.ByteBuf _buf) 
     {
+        CardType = (ImpactBuffType)_buf.ReadInt(); Icon = _buf.ReadString();
     }
 
     public static BuffType2Info DeserializeBuffType2Info(Bright.Serialization.ByteBuf _buf)

@@ -3,11 +3,9 @@ namespace cfg.ui
 public class TbUIName
 {
 
-    /// <summary>
-    /// The buffer is not read here, so the record stays unset until something assigns _data.
-    /// </summary>
     public TbUIName(Bright.Serialization.ByteBuf _buf)
     {
+        _data = new UIName(_buf);
     }
     
     /// <summary>
@@ -100,8 +98,7 @@ public class TbUIName
     public int UIShowEffect => _data.UIShowEffect;
     
     /// <summary>
-    /// The single record every accessor reads through. It must be assigned before any accessor is
-    /// used, because each accessor dereferences it and a null record throws NullReferenceException.
+    /// The single record every accessor reads through.
     /// </summary>
     public UIName _data { get; set; }
 

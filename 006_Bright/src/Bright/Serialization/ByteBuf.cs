@@ -82,7 +82,7 @@ public sealed class ByteBuf : Il2CppSystem.Object
 		if (h < 0xf0) return (uint)ReadInt();
 		int n = h < 0xf8 ? 5 : h < 0xfc ? 6 : h < 0xfe ? 7 : h < 0xff ? 8 : 9;
 		int at = Take(n);
-		ulong x = n == 9 ? 0 : h & (0xffu >> (n - 3));
+		ulong x = n == 9 ? 0 : h & (0xffu >> n);
 		for (int i = 1; i < n; i++) x = (x << 8) | bytes[at + i];
 		return (long)x;
 	}
