@@ -102,6 +102,15 @@ namespace Example
             entityComponent.ShowEntity<DungeonExploreTimerEntityLogic>(7, "Timer_DungeonExplore", "Card", new CardBagEntityData());
             Console.WriteLine("Entities: explore timer " + entityComponent.GetEntity(7).EntityAssetName + " is a dungeon's: " + ((ExploreTimerEntityLogic)entityComponent.GetEntity(7).Logic).IsDungeon());
             Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2)).Distinct()));
+
+            // The top guide card dragged and dropped: the input system calls its drag callbacks and its drop, the
+            // game's native code; the host's OnDrop body (here) tells which card the drop reached.
+            NativeHost.Register<BaseEntityLogic>("OnDrop", (self, args) => { Console.WriteLine("Entities: host ran OnDrop of " + Il2CppObjectPool.Get<BaseEntityLogic>(self).Entity.EntityAssetName); return IntPtr.Zero; });
+            var dragged = (BaseEntityLogic)entityComponent.GetEntity(4).Logic;
+            var context = new UnityEngine.InputSystem.InputAction.CallbackContext(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.InputSystem.InputAction.CallbackContext>.NativeClassPtr));
+            before = NativeHost.Calls.Count;
+            dragged.OnBeginDrag(context); dragged.OnDrag(context); dragged.OnEndDrag(context); dragged.OnDrop(context);
+            Console.WriteLine("Entities: card drag and drop host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2))));
         }
 
         private static string V(UnityEngine.Vector3 v) => "(" + v.x.ToString("0.##") + ", " + v.y.ToString("0.##") + ", " + v.z.ToString("0.##") + ")";

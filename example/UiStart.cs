@@ -149,6 +149,16 @@ namespace Example
             ui.CloseUIForm(tipsId);
             ui.CloseUIForm(serialId);
             Console.WriteLine("UI: closed; menu form still open: " + ui.HasUIForm(serialId) + ", tips form still open: " + ui.HasUIForm(tipsId));
+
+            // The setting form (its prefab's game button group set as Unity fills the private field), its exit button's
+            // click: the form closes through UIExtension.CloseUIForm, the game's native code (the host's body here), and
+            // the quit form opens.
+            UIComponent.RegisterUIForm("QuitForm", prefab => prefab.AddComponent<UGuiForm>());
+            NativeHost.Register(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UnityGameFramework.Scripts", "UIExtension"), "CloseUIForm", (self, args) => { Console.WriteLine("UI: host ran UIExtension.CloseUIForm(" + args.Object<UGuiForm>(1).GetType().Name + ")"); return IntPtr.Zero; });
+            var setting = new GameObject("SettingForm").AddComponent<SettingForm>();
+            typeof(SettingForm).GetField("gameButtonShowTF", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(setting, new GameObject("GameButtons").transform);
+            setting.OnQuitButtonClick();
+            Console.WriteLine("UI: the setting form's exit click opened the quit form: " + (ui.GetUIForm("QuitForm") != null));
         }
 
         /// <summary>What a tips form's prefab holds: its texts, their groups, the cooldown overlay and the lists of its controls.</summary>

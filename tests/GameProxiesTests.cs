@@ -86,5 +86,25 @@ namespace Game.Tests
             new InputControls.GameBagFormKeyboardActions().AddCallbacks(receiver);
             Assert.Equal(receiver.Pointer, seen);
         }
+
+        [Fact]
+        public void A_card_drop_and_the_setting_forms_exit_click_reach_the_hosts_bodies()
+        {
+            var reached = new System.Collections.Generic.List<string>();
+            NativeHost.Register<BaseEntityLogic>("OnDrop", (self, args) => { reached.Add("OnDrop"); return IntPtr.Zero; });
+            NativeHost.Register(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UnityGameFramework.Scripts", "UIExtension"), "CloseUIForm", (self, args) => { reached.Add("CloseUIForm " + args.Object<UGuiForm>(1).GetType().Name); return IntPtr.Zero; });
+            if (GameEntry.UI == null)
+                typeof(GameEntry).GetProperty("UI").SetValue(null, new UnityEngine.GameObject("UI").AddComponent<UnityGameFramework.Runtime.UIComponent>());
+            GameEntry.UI.AddUIGroup("Default");
+            UnityGameFramework.Runtime.UIComponent.RegisterUIForm("QuitForm", prefab => prefab.AddComponent<UGuiForm>());
+
+            var card = new UnityEngine.GameObject("Card").AddComponent<GuideEntityLogic>();
+            card.OnDrop(new UnityEngine.InputSystem.InputAction.CallbackContext(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.InputSystem.InputAction.CallbackContext>.NativeClassPtr)));
+            var setting = new UnityEngine.GameObject("SettingForm").AddComponent<SettingForm>();
+            typeof(SettingForm).GetField("gameButtonShowTF", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(setting, new UnityEngine.GameObject("GameButtons").transform);
+            setting.OnQuitButtonClick();
+
+            Assert.Equal(new[] { "OnDrop", "CloseUIForm SettingForm" }, reached);
+        }
     }
 }

@@ -40,7 +40,7 @@ namespace UnityGameFramework.Scripts
         /// object2SpriteInfoMap finds it by the requesting object. Each member forwards to the
         /// native instance method of the same name.
         /// </summary>
-        public class SpriteInfo : Il2CppSystem.Object
+        public partial class SpriteInfo : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_infoStatus;
             private static readonly IntPtr NativeFieldInfoPtr_sprite;
@@ -816,7 +816,7 @@ namespace UnityGameFramework.Scripts
         /// fields can be read or written directly without advancing it.
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("UnityGameFramework.Scripts.UIExtension+<FadeToAlpha>d__10")]
-        public sealed class _FadeToAlpha_d__10 : global::Il2CppSystem.Object
+        public sealed partial class _FadeToAlpha_d__10 : global::Il2CppSystem.Object
         {
             /// <summary>
             /// Handles for the stored arguments, progress fields and interface methods. All of them
@@ -1008,7 +1008,7 @@ namespace UnityGameFramework.Scripts
         /// scale change on a CanvasGroup.
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("UnityGameFramework.Scripts.UIExtension+<ScaleToPlus>d__11")]
-        public sealed class _ScaleToPlus_d__11 : global::Il2CppSystem.Object
+        public sealed partial class _ScaleToPlus_d__11 : global::Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr___1__state;
             private static readonly IntPtr NativeFieldInfoPtr___2__current;
@@ -1184,7 +1184,7 @@ namespace UnityGameFramework.Scripts
         /// duration.
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("UnityGameFramework.Scripts.UIExtension+<SmoothValue>d__12")]
-        public sealed class _SmoothValue_d__12 : global::Il2CppSystem.Object
+        public sealed partial class _SmoothValue_d__12 : global::Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr___1__state;
             private static readonly IntPtr NativeFieldInfoPtr___2__current;

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityGameFramework.Scripts;
 
-public static class FormatHelper
+public static partial class FormatHelper
 {
     private static readonly IntPtr NativeMethodInfoPtr_FormatCost_Public_Static_String_Transform_Int32_0;
 

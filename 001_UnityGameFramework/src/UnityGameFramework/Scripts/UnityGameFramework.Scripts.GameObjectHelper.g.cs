@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityGameFramework.Scripts;
 
-public static class GameObjectHelper
+public static partial class GameObjectHelper
 {
     private static readonly IntPtr NativeMethodInfoPtr_SetActiveEx_Public_Static_Void_GameObject_Boolean_0;
 }
