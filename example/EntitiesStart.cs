@@ -4,7 +4,7 @@
 // OnInit/OnShow/OnAttached bodies) is registered here and the calls that reached the host are printed.
 // Then the plain card chain: BaseCardEntityLogic cards shown with their BaseCardEntityData, the second laid in
 // the first's CardBagEntityLogic, card rules applied; and a plain timer form (OnceTimerFormEntityLogic over
-// BaseFormEntityLogic) shown with its Timer2Form row and run for some frames.
+// BaseFormEntityLogic) shown with its Timer2Form row, run for frames until its progress ends, and hidden.
 using System;
 using System.Linq;
 using Il2CppInterop.Host;
@@ -123,8 +123,8 @@ namespace Example
         // The game's plain card chain: cards of BaseCardEntityLogic (plain, over the BaseEntityLogic proxy) shown
         // with their BaseCardEntityData, a second card laid on the first through the first card's bag
         // (CardBagEntityLogic.AttachEntity, as the game's code lays cards in a bag), a card rule applied; then a
-        // plain timer form (OnceTimerFormEntityLogic over BaseFormEntityLogic) shown with its Timer2Form row and
-        // run for some frames.
+        // plain timer form (OnceTimerFormEntityLogic over BaseFormEntityLogic) shown with its Timer2Form row, run for
+        // frames until its progress ends, and hidden.
         private static void PlainCardsAndTimerForm(EntityComponent entityComponent)
         {
             int before = NativeHost.Calls.Count;
@@ -176,17 +176,27 @@ namespace Example
             form.startText = form.startBtn.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
             if (UnityEngine.Camera.main == null) new UnityEngine.GameObject("Main Camera").AddComponent<UnityEngine.Camera>();
 
-            // The form's timer starts: its progress is sized to the timer and the form runs; then frames of the entity manager.
+            // The form's timer starts: its progress is sized to the timer and the form runs; then frames of the entity manager
+            // and of the form's object (its progress control's countdown).
             form.RegisterTimerEntityLogic(form.baseTimerEntityLogic);
             form.OnStart();
             form.SetPointerOffset(new UnityEngine.Vector3(0.5f, 0f, 0f));
             var start = form.transform.position;
-            for (int frame = 0; frame < 10; frame++) entityComponent.Update(0.016f, 0.016f);
+            int updates = 0, ends = 0;
+            float left = -1f;
+            form.timerProgresControl.RegisterTimerProgressUpdate(t => { updates++; left = t; });
+            form.timerProgresControl.RegisterTimerProgressEnd(() => ends++);
+            for (int frame = 0; frame < 10; frame++) { entityComponent.Update(0.016f, 0.016f); UnityEngine.EngineLoop.Frame(form.gameObject); }
             Console.WriteLine("Entities: timer form " + form.Entity.EntityAssetName + " '" + row.Title + "': timer " + form.baseTimerEntityLogic.LimitTimeRunning + "s " + form.baseTimerEntityLogic.TimerStatus
-                + ", running " + form.isFormRunning + ", progress " + form.timerProgresControl.GetCountTime() + "/" + form.timerProgresControl.GetTotalTime()
+                + ", running " + form.isFormRunning + ", progress " + form.timerProgresControl.GetCountTime().ToString("0.##") + "/" + form.timerProgresControl.GetTotalTime() + " (" + form.timerProgresControl.realIncrease + "% done)"
                 + ", start button enabled " + form.startBtn.enabled + ", time text shown " + form.timeText.gameObject.activeSelf
                 + "; 10 frames moved it " + V(start) + " -> " + V(form.transform.position));
             Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2)).Distinct()));
+            for (int frame = 0; frame < 310; frame++) UnityEngine.EngineLoop.Frame(form.gameObject);
+            Console.WriteLine("Entities: timer form " + form.Entity.EntityAssetName + " after 310 more frames: progress " + form.timerProgresControl.GetCountTime() + "/" + form.timerProgresControl.GetTotalTime()
+                + " (" + form.timerProgresControl.realIncrease + "% done), running " + form.timerProgresControl.IsRunning() + ", " + updates + " updates (last left " + left + "s), ended " + ends + " time(s)");
+            entityComponent.HideEntity(14);
+            Console.WriteLine("Entities: timer form hidden after its timer ran: shown " + entityComponent.HasEntity(14) + ", recipe list " + form.baseRecipeInfoList.Count);
         }
     }
 }

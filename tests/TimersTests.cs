@@ -1,4 +1,4 @@
-// Tests of the core and pack timer forms (plain 001 code) on the stand-in host: the core card slot, the core timer form starting its round or refusing it, the card pack form.
+// Tests of the core and pack timer forms (plain 001 code) on the stand-in host: the core card slot, the core timer form starting its round or refusing it, the card pack form, a timer form's progress counting down.
 using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
@@ -94,6 +94,24 @@ namespace Game.Tests
             Assert.Equal(TimerState.Pause, timer.CurTimerState);
             Assert.False(form.coreEmptyTimerFormEntityData.alreadyStart);
             Assert.Contains(Log.Lines, line => line.Contains("当前没有挑选牌局物料"));
+        }
+
+        [Fact]
+        public void TimerForm_ProgressCountsDownEachFrameAndEndsOnce()
+        {
+            var form = new GameObject("TimerForm").AddComponent<OnceTimerFormEntityLogic>();
+            form.timerProgresControl = form.gameObject.AddComponent<TimerProgressControl>();
+            var left = new List<float>();
+            int ends = 0;
+            form.timerProgresControl.RegisterTimerProgressUpdate(left.Add);
+            form.timerProgresControl.RegisterTimerProgressEnd(() => ends++);
+            form.RegisterTimerEntityLogic(new BaseTimerEntityLogic { LimitTimeRunning = 0.5f });
+
+            for (int frame = 0; frame < 40; frame++) EngineLoop.Frame(form.gameObject);
+
+            Assert.Equal(30, left.Count);
+            Assert.Equal(0.5f - Time.deltaTime, left[0], 4);
+            Assert.Equal((0f, 1, 100), (left[^1], ends, form.timerProgresControl.realIncrease));
         }
 
         private static CardPackFormEntityLogic NewPackForm(out Entity entity)

@@ -17,8 +17,8 @@ namespace UnityGameFramework.Scripts
 {
     public abstract partial class BaseFormEntityLogic : EntityLogicWithData
     {
-        public Il2CppSystem.Collections.Generic.List<BaseRecipeInfo> baseRecipeInfoList;
-        public Il2CppSystem.Collections.Generic.Dictionary<int, BaseRecipeInfo> baseRecipeInfoMap;
+        public Il2CppSystem.Collections.Generic.List<BaseRecipeInfo> baseRecipeInfoList = new Il2CppSystem.Collections.Generic.List<BaseRecipeInfo>();
+        public Il2CppSystem.Collections.Generic.Dictionary<int, BaseRecipeInfo> baseRecipeInfoMap = new Il2CppSystem.Collections.Generic.Dictionary<int, BaseRecipeInfo>();
 
         public BaseTimerEntityLogic baseTimerEntityLogic;
 
@@ -136,6 +136,7 @@ namespace UnityGameFramework.Scripts
 
             // Runs after the timer is built, so subclasses can already see baseTimerEntityLogic.
             this.CreateSubEntityLogic();
+            this.InitBaseRecipeInfoList();
         }
 
         private void OnClickButton()

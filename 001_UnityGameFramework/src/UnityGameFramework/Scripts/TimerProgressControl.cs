@@ -23,6 +23,24 @@ namespace UnityGameFramework.Scripts
         {
         }
 
+        /// <summary>
+        /// While running, lowers the remaining time by the frame's time (not below zero) and
+        /// raises the update event with it; the end event once when it reaches zero.
+        /// </summary>
+        public void Update()
+        {
+            if (!this.IsRunning())
+            {
+                return;
+            }
+            this.countTime = Mathf.Max(0f, this.countTime - Time.deltaTime);
+            this.OnTimerProgressUpdate?.Invoke(this.countTime);
+            if (this.countTime <= 0f)
+            {
+                this.OnTimerProgressEnd?.Invoke();
+            }
+        }
+
         public void RegisterTimerProgressUpdate(Action<float> action)
         {
             // Adding the same delegate twice subscribes it twice, and each removal takes off only
