@@ -102,6 +102,32 @@ namespace Example
             entityComponent.ShowEntity<DungeonExploreTimerEntityLogic>(7, "Timer_DungeonExplore", "Card", new CardBagEntityData());
             Console.WriteLine("Entities: explore timer " + entityComponent.GetEntity(7).EntityAssetName + " is a dungeon's: " + ((ExploreTimerEntityLogic)entityComponent.GetEntity(7).Logic).IsDungeon());
             Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2)).Distinct()));
+
+            // Issue 16: two plain cards attached to a bag through UGF and one detached, the bag counting its cards; a card
+            // down at negative health; a card spawner (its NPC 77 as its map loaded it) counting its life down.
+            entityComponent.ShowEntity<CardBagEntityLogic>(163, "CardBag_163", "Card", new CardBagEntityData());
+            entityComponent.ShowEntity<BaseCardEntityLogic>(161, "Card_161", "Card", new BaseCardEntityData());
+            entityComponent.ShowEntity<BaseCardEntityLogic>(162, "Card_162", "Card", new BaseCardEntityData());
+            var cardBag = (CardBagEntityLogic)entityComponent.GetEntity(163).Logic;
+            entityComponent.AttachEntity(161, 163);
+            entityComponent.AttachEntity(162, 163);
+            int bagged = cardBag.GetAllBaseCardEntityLogic().Count;
+            entityComponent.DetachEntity(162);
+            Console.WriteLine("Entities: bag " + cardBag.Entity.EntityAssetName + " holds " + bagged + " cards after two attaches, " + cardBag.GetAllBaseCardEntityLogic().Count + " after a detach");
+            var downCard = (BaseCardEntityLogic)entityComponent.GetEntity(161).Logic;
+            downCard.baseCardEntityData.DamageHealth(20);
+            Console.WriteLine("Entities: 20 damage on " + downCard.Entity.EntityAssetName + " -> health " + downCard.GetHealth() + ", down: " + downCard.IsFightHealthZero());
+            cfg.Tables.Constant.WhoseCardTime = 5;
+            entityComponent.ShowEntity<SpawnCardMapEntityLogic>(164, "Map_SpawnCard", "Card", new CardBagEntityData());
+            var spawner = (SpawnCardMapEntityLogic)entityComponent.GetEntity(164).Logic;
+            var npc = new UnityEngine.GameObject("Npc_77").AddComponent<BaseEntity>();
+            npc.entityId = 77;
+            spawner.EntityObjectPolls.Add(npc);
+            spawner.entityLifeTime = 2;
+            mapCalls.Clear();
+            spawner.DecLifeTime();
+            spawner.DecLifeTime();
+            Console.WriteLine("Entities: spawner life 2, card time 5, two DecLifeTime -> host got [" + string.Join(", ", mapCalls) + "], life " + spawner.entityLifeTime);
         }
 
         private static string V(UnityEngine.Vector3 v) => "(" + v.x.ToString("0.##") + ", " + v.y.ToString("0.##") + ", " + v.z.ToString("0.##") + ")";

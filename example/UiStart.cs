@@ -149,6 +149,15 @@ namespace Example
             ui.CloseUIForm(tipsId);
             ui.CloseUIForm(serialId);
             Console.WriteLine("UI: closed; menu form still open: " + ui.HasUIForm(serialId) + ", tips form still open: " + ui.HasUIForm(tipsId));
+
+            // Issue 16: hovering a card opens its tips form (the TipsForm asset here a SpellTipsForm over BaseTipsForm) showing that card.
+            UIComponent.RegisterUIForm("TipsForm", prefab => TipsPrefab(prefab.AddComponent<SpellTipsForm>()));
+            var cardTrigger = new GameObject().AddComponent<EventTriggerControl>();
+            cardTrigger.InitIconType(card, cfg.ui.IconType.None, default);
+            cardTrigger.OnPointerEnter(null);
+            var cardTips = (BaseTipsForm)ui.GetUIForm(cardTrigger.uiSerialId.Value).Logic;
+            Console.WriteLine($"UI: hovering card {card.Id} opened TipsForm showing '{cardTips.headNameText.text}' (card {cardTips.cardInfo.Id})");
+            cardTrigger.OnPointerExit(null);
         }
 
         /// <summary>What a tips form's prefab holds: its texts, their groups, the cooldown overlay and the lists of its controls.</summary>

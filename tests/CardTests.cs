@@ -1,4 +1,4 @@
-// Tests of the card chain's plain rules (BaseCardEntityLogic over its BaseCardEntityData) on the stand-in host.
+// Tests of the card chain's plain rules (BaseCardEntityLogic over its BaseCardEntityData, cards in a CardBagEntityLogic) on the stand-in host.
 using UnityEngine;
 using UnityGameFramework.Scripts;
 using Xunit;
@@ -47,6 +47,32 @@ namespace Game.Tests
             Assert.True(logic.RepairEntity());
             Assert.Equal(0, data.GetDeathNum());
             Assert.False(data.CardContent.RepairEntity());
+        }
+
+        [Fact]
+        public void FightHealthZero_CountsACardBelowZeroAsDown()
+        {
+            var (logic, data) = NewCard();
+            data.DamageHealth(20);
+
+            Assert.True(logic.GetHealth() < 0);
+            Assert.True(logic.IsFightHealthZero());
+        }
+
+        [Fact]
+        public void Bag_ListsTheCardsAttachedToIt()
+        {
+            var entities = new GameObject("Entity").AddComponent<UnityGameFramework.Runtime.EntityComponent>();
+            entities.AddEntityGroup("Card", 60f, 16, 60f, 0);
+            entities.ShowEntity<CardBagEntityLogic>(1, "Bag", "Card", new CardBagEntityData());
+            entities.ShowEntity<BaseCardEntityLogic>(2, "Card_2", "Card", new BaseCardEntityData());
+            entities.ShowEntity<BaseCardEntityLogic>(3, "Card_3", "Card", new BaseCardEntityData());
+            entities.AttachEntity(2, 1);
+            entities.AttachEntity(3, 1);
+            entities.DetachEntity(3);
+
+            var bag = (CardBagEntityLogic)entities.GetEntity(1).Logic;
+            Assert.Same(entities.GetEntity(2).Logic, Assert.Single(bag.GetAllBaseCardEntityLogic()));
         }
     }
 }

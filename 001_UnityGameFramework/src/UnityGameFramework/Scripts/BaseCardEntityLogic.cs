@@ -134,7 +134,7 @@ namespace UnityGameFramework.Scripts
 
         public bool IsFightHealthZero()
         {
-            return baseCardEntityData.CardFightData.GetHealth() == 0;
+            return baseCardEntityData.CardFightData.GetHealth() <= 0;
         }
 
         public virtual bool IsHealthLose()

@@ -22,7 +22,7 @@ namespace UnityGameFramework.Scripts
         public SpriteRenderer bgSpriteRenderer;
         public BaseCardEntityLogic owner;
         public bool isOpenBag;
-        public List<BaseEntityLogic> baseEntityLogicBagList;
+        public List<BaseEntityLogic> baseEntityLogicBagList = new List<BaseEntityLogic>();
         private CardBagEntityData cardBagEntityData;
 
 
@@ -82,13 +82,13 @@ namespace UnityGameFramework.Scripts
         public override void OnAttached(UnityGameFramework.Runtime.EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
             base.OnAttached(childEntity, parentTransform, userData);
-   
+            if (childEntity is BaseEntityLogic baseEntityLogic) baseEntityLogicBagList.Add(baseEntityLogic);
         }
 
         public override void OnDetached(UnityGameFramework.Runtime.EntityLogic childEntity, Il2CppSystem.Object userData)
         {
             base.OnDetached(childEntity, userData);
-            
+            baseEntityLogicBagList.Remove(childEntity as BaseEntityLogic);
             // Spacing is refreshed from config before the remaining children are re-laid out.
             spaceX = ConfigFactory.Instance.GameSettingConfig.TableZoom;
             this.ResetGridPos();

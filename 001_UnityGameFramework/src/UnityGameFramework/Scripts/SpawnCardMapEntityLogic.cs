@@ -186,15 +186,12 @@ namespace UnityGameFramework.Scripts
 
         public override void DecLifeTime()
         {
-            // When the countdown reaches zero or below, it is reset to the card time before the
-            // hide check runs. The check therefore sees the reset value, not the value that
-            // crossed zero.
             entityLifeTime--;
+            HideNpcEntity(entityLifeTime);
             if (entityLifeTime <= 0)
             {
                 entityLifeTime = Root.Config.Constant.WhoseCardTime;
             }
-            HideNpcEntity(entityLifeTime);
         }
 
         /// <summary>

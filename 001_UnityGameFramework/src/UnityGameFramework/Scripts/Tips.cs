@@ -6,8 +6,9 @@ namespace UnityGameFramework.Scripts
 {
     public static class Tips
     {
-        /// <summary>Opens the tips form for a card; the card is the form's userData.</summary>
-        public static UIForm OpenCardTipsForm(CardInfo cardInfo) => Open(cardInfo);
+        /// <summary>Opens the tips form for a card; a UIShowData of the card is the form's userData, as the tips forms read it.</summary>
+        public static UIForm OpenCardTipsForm(CardInfo cardInfo) =>
+            Open(new UIShowData(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<UIShowData>.NativeClassPtr)) { _CardId_k__BackingField = cardInfo.Id });
 
         /// <summary>Opens the tips form for a tooltip key (an icon type's name); the key is the form's userData.</summary>
         public static UIForm OpenCardTipsForm(string key) =>
