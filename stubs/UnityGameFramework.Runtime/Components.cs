@@ -12,8 +12,9 @@ namespace UnityGameFramework.Runtime
 
         public EntityComponent() { }
 
-        // Entities (issue 8): entity groups, and entities shown and hidden by creating their logic
-        // on a new game object and calling its lifecycle, attached to each other, updated per frame.
+        // Entities (issue 8): entity groups, and entities shown and hidden by taking or creating their logic
+        // on a new game object (an instance of the asset registered under its name, if any) and calling its
+        // lifecycle, attached to each other, updated per frame.
         private readonly System.Collections.Generic.Dictionary<string, UnityEngine.Transform> m_EntityGroups = new System.Collections.Generic.Dictionary<string, UnityEngine.Transform>();
         private readonly System.Collections.Generic.Dictionary<int, Entity> m_Entities = new System.Collections.Generic.Dictionary<int, Entity>();
         private readonly System.Collections.Generic.Dictionary<int, int> m_ParentIds = new System.Collections.Generic.Dictionary<int, int>();
@@ -56,13 +57,14 @@ namespace UnityGameFramework.Runtime
         {
             if (HasEntity(entityId)) throw new InvalidOperationException($"Entity id '{entityId}' is already exist.");
             if (!m_EntityGroups.TryGetValue(entityGroupName ?? string.Empty, out var group)) throw new InvalidOperationException($"Entity group '{entityGroupName}' is not exist.");
-            var gameObject = new UnityEngine.GameObject(entityAssetName);
+            var gameObject = ResourceComponent.s_Assets.TryGetValue(entityAssetName ?? string.Empty, out var asset) ? UnityEngine.Object.Instantiate((UnityEngine.GameObject)asset) : new UnityEngine.GameObject(entityAssetName);
             gameObject.transform.SetParent(group);
             var entity = gameObject.AddComponent<Entity>();
             entity.Id = entityId;
             entity.EntityAssetName = entityAssetName;
             entity.EntityGroupName = entityGroupName;
-            entity.Logic = (EntityLogic)gameObject.AddComponent(entityLogicType);
+            // As UGF: the logic the asset carries when it is of that type, else a new one.
+            entity.Logic = (EntityLogic)(gameObject.Components.Find(entityLogicType.IsInstanceOfType) ?? gameObject.AddComponent(entityLogicType));
             m_Entities.Add(entityId, entity);
             var data = userData as Il2CppSystem.Object;
             entity.Logic.OnInit(data);

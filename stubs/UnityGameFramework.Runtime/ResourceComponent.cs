@@ -35,7 +35,7 @@ namespace UnityGameFramework.Runtime
         }
 
         // Assets by path, registered by the host (the example or a test): no asset bundles here.
-        private static readonly System.Collections.Generic.Dictionary<string, UnityEngine.Object> s_Assets = new System.Collections.Generic.Dictionary<string, UnityEngine.Object>();
+        internal static readonly System.Collections.Generic.Dictionary<string, UnityEngine.Object> s_Assets = new System.Collections.Generic.Dictionary<string, UnityEngine.Object>();
 
         public static void RegisterAsset(string assetPath, UnityEngine.Object asset) => s_Assets[assetPath] = asset;
 
