@@ -159,6 +159,15 @@ namespace Example
             typeof(SettingForm).GetField("gameButtonShowTF", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(setting, new GameObject("GameButtons").transform);
             setting.OnQuitButtonClick();
             Console.WriteLine("UI: the setting form's exit click opened the quit form: " + (ui.GetUIForm("QuitForm") != null));
+
+            // Issue 16: hovering a card opens its tips form (the TipsForm asset here a SpellTipsForm over BaseTipsForm) showing that card.
+            UIComponent.RegisterUIForm("TipsForm", prefab => TipsPrefab(prefab.AddComponent<SpellTipsForm>()));
+            var cardTrigger = new GameObject().AddComponent<EventTriggerControl>();
+            cardTrigger.InitIconType(card, cfg.ui.IconType.None, default);
+            cardTrigger.OnPointerEnter(null);
+            var cardTips = (BaseTipsForm)ui.GetUIForm(cardTrigger.uiSerialId.Value).Logic;
+            Console.WriteLine($"UI: hovering card {card.Id} opened TipsForm showing '{cardTips.headNameText.text}' (card {cardTips.cardInfo.Id})");
+            cardTrigger.OnPointerExit(null);
         }
 
         /// <summary>What a tips form's prefab holds: its texts, their groups, the cooldown overlay and the lists of its controls.</summary>
