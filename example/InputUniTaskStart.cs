@@ -1,5 +1,6 @@
 // The start of parts 002, 003 and 008: a keyboard made through its proxy, a key control read back
-// with the host's bodies registered, a URP settings closure called, and a UniTask chain awaited.
+// with the host's bodies registered, a URP settings closure called, a UniTask chain awaited, and a destroy token
+// cancelled by Object.Destroy.
 using System;
 using System.Threading;
 using Cysharp.Threading.Tasks;
@@ -36,6 +37,16 @@ namespace Example
             Console.WriteLine("Cysharp.Threading.Tasks.UniTask: chain completed, result=" + awaiter.GetResult() + " status=" + chain.Status);
             UniTask.CompletedTask.Forget();
             Console.WriteLine("Cysharp.Threading.Tasks.UniTaskExtensions: Forget reached the host=" + NativeHost.Calls.Contains("Cysharp.Threading.Tasks.UniTaskExtensions::Forget"));
+
+            // 008 UniTask's destroy token: destroying an object cancels the token its child's script was handed; the wait on it ends.
+            var marker = new UnityEngine.GameObject("Marker");
+            var selecter = new UnityEngine.GameObject("Selecter");
+            selecter.transform.SetParent(marker.transform);
+            CancellationToken onDestroy = selecter.AddComponent<UnityGameFramework.Scripts.SortingLayerOrderControl>().GetCancellationTokenOnDestroy();
+            UniTask wait = UniTask.WaitForSeconds(60f, cancellationToken: onDestroy);
+            UnityEngine.Object.Destroy(marker);
+            while (wait.Status == UniTaskStatus.Pending) Thread.Sleep(1);
+            Console.WriteLine("Cysharp.Threading.Tasks.UniTaskCancellationExtensions: Object.Destroy cancelled the child's destroy token=" + onDestroy.IsCancellationRequested + ", the wait on it " + wait.Status);
         }
 
         private static async UniTask<int> Chain()

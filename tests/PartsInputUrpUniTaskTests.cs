@@ -1,5 +1,5 @@
-// Tests of parts 002, 003 and 008: an input device proxy, a URP settings closure, and UniTask's
-// awaitables that complete, fault and cancel.
+// Tests of parts 002, 003 and 008: an input device proxy, a URP settings closure, UniTask's
+// awaitables that complete, fault and cancel, and a destroy token.
 using System;
 using System.Threading;
 using System.Threading.Tasks;
@@ -70,6 +70,19 @@ namespace Game.Tests
             cts.Cancel();
             await Assert.ThrowsAnyAsync<OperationCanceledException>(async () => await wait);
             Assert.Equal(UniTaskStatus.Canceled, wait.Status);
+        }
+
+        [Fact]
+        public async Task DestroyingAnObjectCancelsTheDestroyTokenOfItsChildsScriptAndEndsTheWaitOnIt()
+        {
+            var parent = new UnityEngine.GameObject();
+            var child = new UnityEngine.GameObject();
+            child.transform.SetParent(parent.transform);
+            CancellationToken token = child.AddComponent<UnityGameFramework.Scripts.SortingLayerOrderControl>().GetCancellationTokenOnDestroy();
+            UniTask wait = UniTask.WaitForSeconds(60f, cancellationToken: token);
+            UnityEngine.Object.Destroy(parent);
+            await Assert.ThrowsAnyAsync<OperationCanceledException>(async () => await wait);
+            Assert.True(token.IsCancellationRequested);
         }
 
         private static async UniTask<int> Later(int value, int milliseconds)

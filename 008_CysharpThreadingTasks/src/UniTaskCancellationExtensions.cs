@@ -1,13 +1,11 @@
-// UniTask's UniTaskCancellationExtensions (missing from part 008): a component's destroy token, one per component.
-using System.Runtime.CompilerServices;
+// UniTask's UniTaskCancellationExtensions (missing from part 008): a component's destroy token, the one of the AsyncDestroyTrigger on its game object.
 using System.Threading;
+using Cysharp.Threading.Tasks.Triggers;
 
 namespace Cysharp.Threading.Tasks
 {
     public static class UniTaskCancellationExtensions
     {
-        static readonly ConditionalWeakTable<UnityEngine.Component, CancellationTokenSource> sources = new ConditionalWeakTable<UnityEngine.Component, CancellationTokenSource>();
-
-        public static CancellationToken GetCancellationTokenOnDestroy(this UnityEngine.Component component) => sources.GetValue(component, _ => new CancellationTokenSource()).Token;
+        public static CancellationToken GetCancellationTokenOnDestroy(this UnityEngine.Component component) => (component.GetComponent<AsyncDestroyTrigger>() ?? component.gameObject.AddComponent<AsyncDestroyTrigger>()).CancellationToken;
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the engine's native player loop (UnityEngine.CoreModule's native side): it calls a script
 // component's Awake and OnEnable when it is added to an active object, Start before its first Update,
-// then Update once per frame, as Unity does. Unity has no managed API for this; the example and tests call it.
+// then Update once per frame, and OnDestroy when Object.Destroy destroys it, as Unity does. Unity has no managed API for this; the example and tests call it.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -30,6 +30,14 @@ namespace UnityEngine
             Message(behaviour, "Awake");
             if (behaviour.enabled) Message(behaviour, "OnEnable");
             return true;
+        }
+
+        /// <summary>OnDestroy on every awoken script of the object and of its children, once, as Unity calls it on Object.Destroy.</summary>
+        public static void Destroy(GameObject gameObject)
+        {
+            foreach (Component component in gameObject.Components.ToArray())
+                if (component is MonoBehaviour behaviour && awoken.Remove(behaviour)) Message(behaviour, "OnDestroy");
+            foreach (Transform child in gameObject.transform.Children.ToArray()) Destroy(child.gameObject);
         }
 
         /// <summary>Runs one frame over the given objects: Start for components not started yet, then Update.</summary>

@@ -31,10 +31,10 @@ namespace UnityEngine
         // Unity's bool test: an unassigned object is false.
         public static implicit operator bool(Object exists) => !ReferenceEquals(exists, null);
 
-        // A destroyed game object leaves its parent and stops (no engine frees it here).
+        // A destroyed game object stops, its scripts and its children's get OnDestroy, and it leaves its parent (no engine frees it here).
         public static void Destroy(Object obj)
         {
-            if (obj is GameObject gameObject) { gameObject.SetActive(false); gameObject.transform.SetParent(null); }
+            if (obj is GameObject gameObject) { gameObject.SetActive(false); EngineLoop.Destroy(gameObject); gameObject.transform.SetParent(null); }
         }
 
         // The first active loaded object of type T (script components only here); null when none.
