@@ -187,6 +187,11 @@ namespace Example
                 + ", start button enabled " + form.startBtn.enabled + ", time text shown " + form.timeText.gameObject.activeSelf
                 + "; 10 frames moved it " + V(start) + " -> " + V(form.transform.position));
             Console.WriteLine("Entities: host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2)).Distinct()));
+
+            // The host moves the pointer: what the forms (BaseFormEntityLogic, GameEndingCardSlotEntityLogic) and widgets read from Mouse.current, and the links from Input.mousePosition.
+            UnityEngine.InputSystem.Mouse.current.WarpCursorPosition(new UnityEngine.Vector2(640f, 360f));
+            Console.WriteLine("Entities: pointer moved to " + V(UnityEngine.InputSystem.Mouse.current.position.ReadValue()) + ", its x axis " + UnityEngine.InputSystem.Mouse.current.position.x.value
+                + ", Input.mousePosition " + V(UnityEngine.Input.mousePosition));
         }
     }
 }

@@ -1,5 +1,5 @@
 // Tests of parts 002, 003 and 008: an input device proxy, a URP settings closure, UniTask's
-// awaitables that complete, fault and cancel, and a destroy token.
+// awaitables that complete, fault and cancel, a destroy token, and the pointer position.
 using System;
 using System.Threading;
 using System.Threading.Tasks;
@@ -83,6 +83,14 @@ namespace Game.Tests
             UnityEngine.Object.Destroy(parent);
             await Assert.ThrowsAnyAsync<OperationCanceledException>(async () => await wait);
             Assert.True(token.IsCancellationRequested);
+        }
+
+        [Fact]
+        public void PointerTheHostMovesIsWhatTheMouseAndLegacyInputGiveTheGame()
+        {
+            Mouse.current.WarpCursorPosition(new UnityEngine.Vector2(300f, 200f));
+            Assert.Equal((300f, 200f, 300f), (Mouse.current.position.ReadValue().x, Mouse.current.position.ReadValue().y, Mouse.current.position.x.value));
+            Assert.Equal(new UnityEngine.Vector3(300f, 200f, 0f), UnityEngine.Input.mousePosition);
         }
 
         private static async UniTask<int> Later(int value, int milliseconds)

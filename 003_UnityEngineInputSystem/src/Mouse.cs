@@ -9,5 +9,8 @@ namespace UnityEngine.InputSystem
         public static Mouse current { get; } = new Mouse();
 
         public Vector2Control position { get; } = new Vector2Control();
+
+        /// <summary>Moves the pointer to a screen position (the host's one way to set it here); position reads it from then on.</summary>
+        public void WarpCursorPosition(Vector2 position) => this.position.SetValue(position);
     }
 }

@@ -6,5 +6,7 @@ namespace UnityEngine.InputSystem.Controls
         private Vector2 m_Value;
 
         public Vector2 ReadValue() => m_Value;
+
+        internal void SetValue(Vector2 value) => m_Value = value;
     }
 }
