@@ -232,6 +232,12 @@ namespace Example
                 + " (" + form.timerProgresControl.realIncrease + "% done), running " + form.timerProgresControl.IsRunning() + ", " + updates + " updates (last left " + left + "s), ended " + ends + " time(s)");
             entityComponent.HideEntity(14);
             Console.WriteLine("Entities: timer form hidden after its timer ran: shown " + entityComponent.HasEntity(14) + ", recipe list " + form.baseRecipeInfoList.Count);
+
+
+            // The host moves the pointer: what the forms (BaseFormEntityLogic, GameEndingCardSlotEntityLogic) and widgets read from Mouse.current, and the links from Input.mousePosition.
+            UnityEngine.InputSystem.Mouse.current.WarpCursorPosition(new UnityEngine.Vector2(640f, 360f));
+            Console.WriteLine("Entities: pointer moved to " + V(UnityEngine.InputSystem.Mouse.current.position.ReadValue()) + ", its x axis " + UnityEngine.InputSystem.Mouse.current.position.x.value
+                + ", Input.mousePosition " + V(UnityEngine.Input.mousePosition));
         }
     }
 }
