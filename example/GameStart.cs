@@ -1,8 +1,8 @@
 // The start of the game: boots the stand-in host, builds the launch scene object with UGF's components and
 // the game's components that are in the build, runs Awake/OnEnable (on AddComponent), Start and a few frames
 // of Update, and prints what UGF's component registry holds, the GameEntry properties its Start filled, the current
-// procedure, an input action turned into its handler's event, the story form of a gate opened and the host calls
-// made. The game's ProcedureLaunch is the entrance procedure.
+// procedure, ProcedureMain's start game event changing to ProcedureLogin, an input action turned into its handler's
+// event, the story form of a gate opened and the host calls made. The game's ProcedureLaunch is the entrance procedure.
 using System;
 using System.Linq;
 using GameFramework.Fsm;
@@ -62,7 +62,7 @@ namespace Example
             Scene.AddComponent<ObjectPoolComponent>();
             ProcedureComponent procedure = Scene.AddComponent<ProcedureComponent>();
             // As the game's scene does: the game's procedures, ProcedureLaunch (a proxy: entering it reaches the host) the entrance.
-            procedure.m_AvailableProcedureTypeNames = new[] { typeof(ProcedureLaunch).FullName, typeof(ProcedureSplash).FullName };
+            procedure.m_AvailableProcedureTypeNames = new[] { typeof(ProcedureLaunch).FullName, typeof(ProcedureSplash).FullName, typeof(ProcedureMain).FullName, typeof(ProcedureLogin).FullName };
             procedure.m_EntranceProcedureTypeName = typeof(ProcedureLaunch).FullName;
             // The scene's resource settings: the table files ship in 001_UnityGameFramework/data/tables.
             Scene.AddComponent<ResourceComponent>().ReadOnlyPath = ConfigTablesStart.TablesFolder();
@@ -104,6 +104,15 @@ namespace Example
             foreach (var subscription in performed.Where(p => p.action == actions[100675174]).ToArray()) subscription.handler.Invoke(wheel);
             Console.WriteLine("GameStart: frames=" + EngineLoop.FrameCount + " current procedure=" + procedure.CurrentProcedure?.GetType().FullName
                 + " time=" + procedure.CurrentProcedureTime.ToString("0.000"));
+            // The host's part for the native procedure before ProcedureMain: it changes to ProcedureMain, and the start game
+            // event follows. GameFramework's ChangeState<ProcedureLogin>(fsm) is ChangeState(fsm, typeof(ProcedureLogin)).
+            IntPtr changeState = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FsmState<IProcedureManager>>.NativeClassPtr, 100666719);
+            NativeHost.Method(NativeHost.MakeGenericMethod(changeState, new[] { NativeHost.Class(Il2CppClassPointerStore<ProcedureLogin>.NativeClassPtr) })).Body =
+                (self, args) => { ProcedureComponent.FromFsm(args.Object<IFsm<IProcedureManager>>(0)).ChangeState(Il2CppType.From(typeof(ProcedureLogin))); return IntPtr.Zero; };
+            procedure.CurrentProcedure.ChangeState(procedure.Fsm, Il2CppType.From(typeof(ProcedureMain)));
+            UnityGameFramework.Scripts.GameEntry.Event.Fire(null, new StartGameEventArgs());
+            Console.WriteLine("GameStart: after ProcedureMain's start game event: scenes " + string.Join(", ", UnityGameFramework.Scripts.GameEntry.Scene.GetLoadedSceneAssetNames())
+                + ", current procedure=" + procedure.CurrentProcedure?.GetType().Name + " IsLoadAssetRes=" + procedure.GetProcedure<ProcedureLogin>().IsLoadAssetRes);
             // The record manager's rule: a save exists when a listed role's settings file holds a record head.
             string saves = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "GameStartSaves");
             if (System.IO.Directory.Exists(saves)) System.IO.Directory.Delete(saves, true);
@@ -113,6 +122,9 @@ namespace Example
             ES3.Save("RoleIdList", new[] { 0 }, records.globalSettings);
             ES3.Save("RecordHead_QuickSave_0", "quick", records.es3SettingsList[0]);
             Console.WriteLine("GameStart: RecordMgr HasSaveRecord before saving=" + before + " after=" + records.HasSaveRecord());
+            // Two manual saves of the role (slots 0 and 1), which its RecordSaveForm lists (UiStart).
+            ES3.Save("RecordHead_ManualSave_0", "first", records.es3SettingsList[0]);
+            ES3.Save("RecordHead_ManualSave_1", "second", records.es3SettingsList[0]);
             // The story form of gate 3, opened with the gate id as the game passes it (a native string): its opening lines
             // from the story config become dialog entries, and the last one, shown, offers the prize.
             string stories = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "GameStartStories");

@@ -2,8 +2,10 @@
 // start button runs the form's handler, a tips form opens beside it, toggle controls report to their owners, a hover opens and closes
 // a card tips form, a confirm tips form shows its flagged buttons and closes on a click, an adverse tips form closes itself when its
 // time runs out, the collect book closes, a highlight fades over frames, a card's tips (SpellTipsForm over BaseTipsForm)
-// opens with the card's show data and counts down its cooldown, and the forms close.
+// opens with the card's show data and counts down its cooldown, and the forms close; RecordSaveForm lists a role's saves
+// and the settings form keeps the auto sort chosen.
 using System;
+using System.Linq;
 using Il2CppInterop.Host;
 using UnityEngine;
 using UnityEngine.UI;
@@ -149,6 +151,53 @@ namespace Example
             ui.CloseUIForm(tipsId);
             ui.CloseUIForm(serialId);
             Console.WriteLine("UI: closed; menu form still open: " + ui.HasUIForm(serialId) + ", tips form still open: " + ui.HasUIForm(tipsId));
+
+            // The saves of GameStart's role: its role table row (id 0, "Hero"), and RecordSaveForm opened with the role as the
+            // record manager lists it, one slot (the prefab's one, cloned) per record.
+            byte[] roleRow = { 0, 4, 72, 101, 114, 111, 0, 0, 0, 0, 0, 0, 0, 0, 0 };   // Id 0, Name "Hero", the rest empty or 0
+            UnityGameFramework.Scripts.GameEntry.LubanTable.tables.TbRoleInfo.DataMap[0] = new cfg.baseConf.RoleInfo(new Bright.Serialization.ByteBuf(roleRow));
+            UIComponent.RegisterUIForm("RecordSaveForm", prefab =>
+            {
+                RecordSaveForm saves = prefab.AddComponent<RecordSaveForm>();
+                saves.roleIcon = prefab.AddComponent<Image>();
+                saves.roleName = new GameObject("RoleName").AddComponent<TMPro.TextMeshProUGUI>();
+                saves.roleDesc = new GameObject("RoleDesc").AddComponent<TMPro.TextMeshProUGUI>();
+                saves.manualSaveShowControlList = new[] { new GameObject("Slot").AddComponent<RecordSaveShowControl>() };
+            });
+            RoleData role = UnityGameFramework.Scripts.GameEntry.RecordMgr.GetRoleDataList()[0];
+            var recordSave = (RecordSaveForm)ui.GetUIForm(ui.OpenUIForm("RecordSaveForm", "Default", role)).Logic;
+            Console.WriteLine($"UI: RecordSaveForm of '{recordSave.roleName.text}' shows {recordSave.manualSaveShowControlList.Count(c => c.gameObject.activeSelf)} slots: "
+                + string.Join(", ", recordSave.manualSaveShowControlList.Select(c => c.recordHead._RecordType_k__BackingField + " " + c.recordHead._RecordIndex_k__BackingField)));
+
+            // The settings form. Its prefab's serialized fields, as Unity fills them: each control on its own object (with an image,
+            // a rect and a labelled child), the sliders at 1 (where the resolutions start) with their pointer-up events, the two run
+            // states, empty lists. "5" is chosen for auto sort and the form reopened.
+            TMPro.TMP_Dropdown autoSort = null;
+            UIComponent.RegisterUIForm("SettingForm", prefab =>
+            {
+                SettingForm setting = prefab.AddComponent<SettingForm>();
+                foreach (var field in typeof(SettingForm).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
+                {
+                    var control = new GameObject(field.Name);
+                    control.AddComponent<Image>();
+                    control.AddComponent<RectTransform>();
+                    new GameObject("Label").AddComponent<TMPro.TextMeshProUGUI>().transform.SetParent(control.transform);
+                    object value = field.FieldType == typeof(Transform) ? control.transform
+                        : field.FieldType.IsArray || field.FieldType.IsGenericType ? Activator.CreateInstance(field.FieldType, 0)
+                        : typeof(Component).IsAssignableFrom(field.FieldType) && field.FieldType != typeof(GameForm) ? control.AddComponent(field.FieldType)
+                        : field.GetValue(setting);
+                    if (value is SliderOnPointerUp slider) { slider.onPointerUp = new UnityEngine.Events.UnityEvent(); slider.value = 1f; }
+                    if (value is TMPro.TMP_Dropdown dropdown && field.Name.EndsWith("FormRunDropdown")) dropdown.AddOptions(new System.Collections.Generic.List<string> { "", "" });
+                    if (field.Name == "autoSortDropdown") autoSort = (TMPro.TMP_Dropdown)value;
+                    field.SetValue(setting, value);
+                }
+            });
+            int settingId = ui.OpenUIForm("SettingForm", "Default");
+            autoSort.value = autoSort.options.FindIndex(o => o.text == "5");
+            ui.CloseUIForm(settingId);
+            ui.OpenUIForm("SettingForm", "Default");
+            Console.WriteLine($"UI: SettingForm auto sort: chose '5', stored {UnityGameFramework.Scripts.GameEntry.CoreSetting.AutoSortIndex}"
+                + $", reopened showing '{autoSort.options[autoSort.value].text}'");
         }
 
         /// <summary>What a tips form's prefab holds: its texts, their groups, the cooldown overlay and the lists of its controls.</summary>

@@ -1,7 +1,8 @@
 // Tests of the start: the launch scene's components joining UGF's registry in Awake (what GameEntry.Start reads),
 // the procedure FSM over GameFramework's procedure proxies (part 005), the setting form's head toggle control and
-// RecordMgrComponent's rule for whether a save exists (ES3 files in a folder the test names), GameEntry.Start filling
-// its properties from the scene's components, InputMgrComponent turning an input action into its handler's event, and
+// RecordMgrComponent's rule for whether a save exists and its roles' manual record heads (ES3 files in a folder the test
+// names), ProcedureMain's start game event changing to ProcedureLogin, GameEntry.Start filling its properties from the
+// scene's components, InputMgrComponent turning an input action into its handler's event, and
 // StoryForm opened for a gate (its opening lines as dialog entries, First-place lines first, the prize offered) and its
 // prize (the gate's award row given, the gate's Eleven narration handed to the guide).
 using System;
@@ -52,6 +53,10 @@ namespace Game.Tests
                 ProcedureComponent.FromFsm(args.Object<IFsm<IProcedureManager>>(0)).ChangeState(args.Object<Il2CppSystem.Type>(1));
                 return IntPtr.Zero;
             });
+            // The host's part: GameFramework's ChangeState<ProcedureLogin>(fsm) is ChangeState(fsm, typeof(ProcedureLogin)).
+            IntPtr changeState = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FsmState<IProcedureManager>>.NativeClassPtr, 100666719);
+            NativeHost.Method(NativeHost.MakeGenericMethod(changeState, new[] { NativeHost.Class(Il2CppClassPointerStore<ProcedureLogin>.NativeClassPtr) })).Body =
+                (self, args) => { ProcedureComponent.FromFsm(args.Object<IFsm<IProcedureManager>>(0)).ChangeState(TypeOf<ProcedureLogin>()); return IntPtr.Zero; };
             // The host's part: RoleData's RoleId getter reads its backing field.
             NativeHost.Register<RoleData>(100674144, (self, args) => NativeHost.Box(new RoleData(self)._RoleId_k__BackingField));
             // The host's part for the input controls: InputControls.gameplay gives the action map, whose getters
@@ -221,6 +226,39 @@ namespace Game.Tests
             ES3.Save("RecordHead_QuickSave_0", "quick", records.es3SettingsList[0]);
 
             Assert.False(records.HasSaveRecord());
+        }
+
+        [Fact]
+        public void RecordMgrListsTheManualRecordHeadsOfARolesSettingsFileInSlotOrder()
+        {
+            string folder = System.IO.Directory.CreateTempSubdirectory("StartTestsRecords").FullName;
+            RecordMgrComponent records = Records(folder, 12);
+            ES3.Save("RecordHead_ManualSave_0", "slot 0", records.es3SettingsList[0]);
+            ES3.Save("RecordHead_ManualSave_1", "slot 1", records.es3SettingsList[0]);
+            ES3.Save("RecordHead_QuickSave_0", "quick", records.es3SettingsList[0]);
+
+            RoleData role = Assert.Single(records.GetRoleDataList());
+            Assert.Equal(new[] { 0, 1 }, role.RecordList.ConvertAll(head => head._RecordIndex_k__BackingField));
+            Assert.All(role.RecordList, head => Assert.Equal(cfg.ui.SaveRecordType.ManualSave, head._RecordType_k__BackingField));
+        }
+
+        [Fact]
+        public void ProcedureMainsStartGameEventLoadsTheStartSceneAndChangesToProcedureLogin()
+        {
+            UnityGameFramework.Runtime.GameEntry.Shutdown();
+            ProcedureComponent component = Procedures(typeof(ProcedureLaunch), typeof(ProcedureMain), typeof(ProcedureLogin));
+            var scene = new GameObject("GameFramework");
+            scene.AddComponent<EventComponent>();
+            scene.AddComponent<FsmComponent>();
+            scene.AddComponent<SceneComponent>();
+            scene.AddComponent<UnityGameFramework.Scripts.GameEntry>();
+            EngineLoop.Frame(scene);
+
+            component.CurrentProcedure.ChangeState(component.Fsm, TypeOf<ProcedureMain>());
+            UnityGameFramework.Scripts.GameEntry.Event.Fire(null, new StartGameEventArgs());
+
+            Assert.True(Assert.IsType<ProcedureLogin>(component.CurrentProcedure).IsLoadAssetRes);
+            Assert.Equal(new[] { "StartScene" }, UnityGameFramework.Scripts.GameEntry.Scene.GetLoadedSceneAssetNames());
         }
 
         [Fact]

@@ -79,11 +79,11 @@ namespace UnityGameFramework.Runtime
             CallState(CurrentProcedure, OnUpdateToken, Fsm, 1f / 60f, 1f / 60f);
         }
 
-        /// <summary>Leaves the current procedure and enters the one of the native type given (FsmState.ChangeState's job).</summary>
+        /// <summary>Leaves the current procedure and enters the one of the type given, managed or native (FsmState.ChangeState's job).</summary>
         public void ChangeState(Il2CppSystem.Type stateType)
         {
-            IntPtr stateClass = IL2CPP.il2cpp_class_from_type(stateType.TypeHandle.value);
-            ProcedureBase next = procedures.Find(p => NativeHost.ClassOfObject(p.Pointer).Handle == stateClass);
+            NativeClass klass = NativeHost.ClassOfTypeObject(stateType.Pointer);
+            ProcedureBase next = procedures.Find(p => (klass.Managed != null && klass.Managed.IsInstanceOfType(p)) || NativeHost.ClassOfObject(p.Pointer).Handle == klass.Handle);
             if (next == null) throw new InvalidOperationException("FSM can not change state to '" + stateType + "' which is not exist.");
             CallState(CurrentProcedure, OnLeaveToken, Fsm, false);
             Enter(next);

@@ -181,10 +181,21 @@ namespace UnityGameFramework.Scripts
         }
 
         /// <summary>
-        /// The roles that have saves: their ids are kept under "RoleIdList" in the global settings file.
+        /// The roles that have saves: their ids are kept under "RoleIdList" in the global settings file. Each role's
+        /// RecordList holds the manual record heads of its settings file (the one whose path holds the id, as
+        /// HasSaveRecord finds it), slot 0 up to the first empty slot.
         /// </summary>
         public List<RoleData> GetRoleDataList() =>
-            ES3.Load("RoleIdList", globalSettings, new List<int>()).Select(id => new RoleData { _RoleId_k__BackingField = id }).ToList();
+            ES3.Load("RoleIdList", globalSettings, new List<int>()).Select(id => new RoleData { _RoleId_k__BackingField = id,
+                RecordList = ManualRecordHeads(es3SettingsList.FirstOrDefault(x => x.FilePath.Contains(id.ToString()))) }).ToList();
+
+        private List<RecordHead> ManualRecordHeads(ES3Settings es3Settings)
+        {
+            var heads = new List<RecordHead>();
+            for (int i = 0; es3Settings != null && ExistsRecordHead(es3Settings, SaveRecordType.ManualSave, i); i++)
+                heads.Add(new RecordHead { _RecordType_k__BackingField = SaveRecordType.ManualSave, _RecordIndex_k__BackingField = i });
+            return heads;
+        }
 
         /// <summary>
         /// Whether the settings file holds the head of a record of this type (and slot).

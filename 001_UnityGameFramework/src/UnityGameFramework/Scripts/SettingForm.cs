@@ -450,7 +450,7 @@ namespace UnityGameFramework.Scripts
         }
         private void OnAutoSortChanged(int index)
         {
-            GameRoot.CoreSetting.AutoSortIndex = index;
+            GameRoot.CoreSetting.AutoSortIndex = index + 3;
         }
 
         /// <summary>
