@@ -53,8 +53,13 @@ namespace UnityGameFramework.Runtime
         public void ShowEntity(int entityId, Type entityLogicType, string entityAssetName, string entityGroupName, object userData = null)
             => ShowEntity(entityId, entityLogicType, entityAssetName, entityGroupName, 0, userData);
 
+        // A show asked for while another entity is being shown finishes on the next Update, as UGF's asset load does.
+        private readonly System.Collections.Generic.List<Action> m_PendingShows = new System.Collections.Generic.List<Action>();
+        private int m_Showing;
+
         public void ShowEntity(int entityId, Type entityLogicType, string entityAssetName, string entityGroupName, int priority, object userData)
         {
+            if (m_Showing > 0) { m_PendingShows.Add(() => ShowEntity(entityId, entityLogicType, entityAssetName, entityGroupName, priority, userData)); return; }
             if (HasEntity(entityId)) throw new InvalidOperationException($"Entity id '{entityId}' is already exist.");
             if (!m_EntityGroups.TryGetValue(entityGroupName ?? string.Empty, out var group)) throw new InvalidOperationException($"Entity group '{entityGroupName}' is not exist.");
             var gameObject = ResourceComponent.s_Assets.TryGetValue(entityAssetName ?? string.Empty, out var asset) ? UnityEngine.Object.Instantiate((UnityEngine.GameObject)asset) : new UnityEngine.GameObject(entityAssetName);
@@ -67,10 +72,15 @@ namespace UnityGameFramework.Runtime
             entity.Logic = (EntityLogic)(gameObject.Components.Find(entityLogicType.IsInstanceOfType) ?? gameObject.AddComponent(entityLogicType));
             m_Entities.Add(entityId, entity);
             var data = userData as Il2CppSystem.Object;
-            entity.Logic.OnInit(data);
-            entity.Logic.Available = true;
-            entity.Logic.Visible = true;
-            entity.Logic.OnShow(data);
+            m_Showing++;
+            try
+            {
+                entity.Logic.OnInit(data);
+                entity.Logic.Available = true;
+                entity.Logic.Visible = true;
+                entity.Logic.OnShow(data);
+            }
+            finally { m_Showing--; }
         }
 
         public void HideEntity(Entity entity, object userData = null) => HideEntity(entity.Id, userData);
@@ -126,6 +136,9 @@ namespace UnityGameFramework.Runtime
         /// <summary>One frame of the entity manager: every shown entity's logic gets OnUpdate.</summary>
         public void Update(float elapseSeconds, float realElapseSeconds)
         {
+            var pending = m_PendingShows.ToArray();
+            m_PendingShows.Clear();
+            foreach (var show in pending) show();
             foreach (var entity in GetAllLoadedEntities())
                 if (entity.Logic.Available) entity.Logic.OnUpdate(elapseSeconds, realElapseSeconds);
         }
