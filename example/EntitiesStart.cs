@@ -137,6 +137,25 @@ namespace Example
             spawner.DecLifeTime();
             spawner.DecLifeTime();
             Console.WriteLine("Entities: spawner life 2, card time 5, two DecLifeTime -> host got [" + string.Join(", ", mapCalls) + "], life " + spawner.entityLifeTime);
+
+            // Issue 16: a village widget shown from its asset (the prefab carries its logic, collider, tween and the form its
+            // logic names) as WidgetBaseEntityLogic, as a widget shows its model; the host's part gives the entity asset's path.
+            NativeHost.Register<AssetUtility>(100677038, (self, args) => IL2CPP.ManagedStringToIl2Cpp("Assets/Entities/" + args.String(0) + ".prefab"));
+            var villageAsset = new UnityEngine.GameObject("Village");
+            villageAsset.AddComponent<UnityEngine.BoxCollider>(); villageAsset.AddComponent<DG.Tweening.DOTweenAnimation>();
+            villageAsset.AddComponent<VillageWidgetEntityLogic>().widgetFormEntityLogic = villageAsset.AddComponent<WidgetResourceFormEntityLogic>();
+            ResourceComponent.RegisterAsset(ResConfig.GetAssetPath("Village"), villageAsset);
+            entityComponent.AddEntityGroup(Consts.SceneMap.DefaultGroup.Name, 60f, 16, 60f, 0);
+            int widgetId = entityComponent.GenerateSerialId();
+            entityComponent.ShowEntity(widgetId, typeof(WidgetBaseEntityLogic), ResConfig.GetAssetPath("Village"), Consts.SceneMap.DefaultGroup.Name,
+                new WidgetBaseEntityData(widgetId, 1, UnityEngine.Vector3.zero, UnityEngine.Quaternion.identity) { MapWidgetInfo = new cfg.map.MapWidgetInfo { AssetName = "Village" } });
+            var widget = (WidgetBaseEntityLogic)entityComponent.GetEntity(widgetId).Logic;
+            bool modelShown = entityComponent.GetAllLoadedEntities().Any(e => e.Logic is WidgetBaseEntityLogic && e.Id != widgetId);
+            entityComponent.Update(0.016f, 0.016f);
+            var model = entityComponent.GetAllLoadedEntities().First(e => e.Logic is WidgetBaseEntityLogic && e.Id != widgetId);
+            Console.WriteLine("Entities: widget " + widgetId + " from " + widget.Entity.EntityAssetName + " got " + widget.GetType().Name + ", CreateWidgetForm ran: EventTrigger with "
+                + widget.EventTrigger.triggers.Count + " " + widget.EventTrigger.triggers[0].eventID + " trigger; its model shown at once: " + modelShown
+                + ", after one frame: entity " + model.Id + " (" + model.EntityAssetName + ", " + model.Logic.GetType().Name + ")");
         }
 
         private static string V(UnityEngine.Vector3 v) => "(" + v.x.ToString("0.##") + ", " + v.y.ToString("0.##") + ", " + v.z.ToString("0.##") + ")";

@@ -74,5 +74,26 @@ namespace Game.Tests
             var bag = (CardBagEntityLogic)entities.GetEntity(1).Logic;
             Assert.Same(entities.GetEntity(2).Logic, Assert.Single(bag.GetAllBaseCardEntityLogic()));
         }
+
+        [Fact]
+        public void Widget_ShownFromItsAsset_GetsTheLogicItCarriesAndMakesItsForm()
+        {
+            var gameEntry = typeof(UnityGameFramework.Scripts.GameEntry);
+            if (UnityGameFramework.Scripts.GameEntry.Event == null) gameEntry.GetProperty("Event").SetValue(null, new GameObject().AddComponent<UnityGameFramework.Runtime.EventComponent>());
+            if (UnityGameFramework.Scripts.GameEntry.WidgetMapDataComponent == null) new GameObject().AddComponent<WidgetMapDataComponent>();
+            // Its own entity component as GameEntry.Entity, so the model show the widget asks for stays with it.
+            var sceneEntities = UnityGameFramework.Scripts.GameEntry.Entity;
+            var entities = new GameObject("Entity").AddComponent<UnityGameFramework.Runtime.EntityComponent>();
+            gameEntry.GetProperty("Entity").SetValue(null, entities);
+            entities.AddEntityGroup("Widget", 60f, 16, 60f, 0);
+            var asset = new GameObject("Village");
+            asset.AddComponent<VillageWidgetEntityLogic>();
+            UnityGameFramework.Runtime.ResourceComponent.RegisterAsset("Widget_Village", asset);
+            entities.ShowEntity(1, typeof(WidgetBaseEntityLogic), "Widget_Village", "Widget", new WidgetBaseEntityData(1, 1, Vector3.zero, Quaternion.identity) { MapWidgetInfo = new cfg.map.MapWidgetInfo() });
+            gameEntry.GetProperty("Entity").SetValue(null, sceneEntities);
+
+            var widget = Assert.IsType<VillageWidgetEntityLogic>(entities.GetEntity(1).Logic);
+            Assert.Equal(UnityEngine.EventSystems.EventTriggerType.PointerClick, Assert.Single(widget.EventTrigger.triggers).eventID);
+        }
     }
 }

@@ -41,15 +41,26 @@ namespace UnityEngine
         public static T FindObjectOfType<T>() where T : Object => EngineLoop.FindObjectOfType<T>();
 
         // A copy of a game object (or of the one a component sits on): same name, active flag and
-        // component types, a new Transform at the original's local place; field values are not copied.
+        // component types, a new Transform at the original's local place; as Unity's serialization, the
+        // components' public fields of values, strings and objects are copied, a reference to the original
+        // or one of its components pointing at the copy's.
         public static T Instantiate<T>(T original) where T : Object
         {
             GameObject source = original is Component component ? component.gameObject : original as GameObject;
             if (source == null) throw new ArgumentException("The Object you want to instantiate is null.");
             var copy = new GameObject(source.name + "(Clone)");
             copy.SetActive(false);
+            var copies = new System.Collections.Generic.Dictionary<object, object>(System.Collections.Generic.ReferenceEqualityComparer.Instance) { [source] = copy };
             foreach (Component part in source.Components.ToArray())
-                if (!(part is Transform)) copy.AddComponent(part.GetType());
+                if (!(part is Transform)) copies[part] = copy.AddComponent(part.GetType());
+            foreach (var pair in copies)
+                if (pair.Key is Component)
+                    foreach (var field in pair.Key.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
+                        if (field.FieldType.IsValueType || field.FieldType == typeof(string) || typeof(Object).IsAssignableFrom(field.FieldType))
+                        {
+                            object value = field.GetValue(pair.Key);
+                            field.SetValue(pair.Value, value != null && copies.TryGetValue(value, out object mine) ? mine : value);
+                        }
             copy.transform.localPosition = source.transform.localPosition;
             copy.transform.localScale = source.transform.localScale;
             copy.SetActive(source.activeSelf);
