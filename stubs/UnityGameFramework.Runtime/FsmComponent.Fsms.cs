@@ -84,14 +84,20 @@ namespace UnityGameFramework.Runtime
         /// <summary>The FSM's current state, or null when it is not running.</summary>
         public static Il2CppObjectBase CurrentStateOf(IntPtr fsm) => Find(fsm)?.Current;
 
-        /// <summary>Leaves the current state and enters the one of the native type given (FsmState.ChangeState's job).</summary>
+        /// <summary>Whether a state is of the type given, by its managed type or its native class.</summary>
+        internal static Predicate<Il2CppObjectBase> IsOfStateType(Il2CppSystem.Type stateType)
+        {
+            NativeClass klass = NativeHost.ClassOfTypeObject(stateType.Pointer);
+            return s => (klass.Managed != null && klass.Managed.IsInstanceOfType(s)) || NativeHost.ClassOfObject(s.Pointer).Handle == klass.Handle;
+        }
+
+        /// <summary>Leaves the current state and enters the one of the type given (FsmState.ChangeState's job).</summary>
         public static void ChangeState(IntPtr fsm, Il2CppSystem.Type stateType)
         {
             RunningFsm entry = Find(fsm) ?? throw new InvalidOperationException("FSM is invalid.");
             if (entry.Current == null) throw new InvalidOperationException("Current state is invalid.");
-            NativeClass klass = NativeHost.ClassOfTypeObject(stateType.Pointer);
-            Il2CppObjectBase next = entry.States.Find(s => (klass.Managed != null && klass.Managed.IsInstanceOfType(s)) || NativeHost.ClassOfObject(s.Pointer).Handle == klass.Handle);
-            if (next == null) throw new InvalidOperationException("FSM can not change state to '" + klass + "' which is not exist.");
+            Il2CppObjectBase next = entry.States.Find(IsOfStateType(stateType));
+            if (next == null) throw new InvalidOperationException("FSM can not change state to '" + NativeHost.ClassOfTypeObject(stateType.Pointer) + "' which is not exist.");
             entry.Call(entry.Current, StateOnLeaveToken, entry.Fsm, false);
             entry.Current = next;
             StateEntered?.Invoke(entry.Fsm, next);

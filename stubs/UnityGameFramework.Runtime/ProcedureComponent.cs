@@ -82,8 +82,7 @@ namespace UnityGameFramework.Runtime
         /// <summary>Leaves the current procedure and enters the one of the type given, managed or native (FsmState.ChangeState's job).</summary>
         public void ChangeState(Il2CppSystem.Type stateType)
         {
-            NativeClass klass = NativeHost.ClassOfTypeObject(stateType.Pointer);
-            ProcedureBase next = procedures.Find(p => (klass.Managed != null && klass.Managed.IsInstanceOfType(p)) || NativeHost.ClassOfObject(p.Pointer).Handle == klass.Handle);
+            ProcedureBase next = procedures.Find(FsmComponent.IsOfStateType(stateType));
             if (next == null) throw new InvalidOperationException("FSM can not change state to '" + stateType + "' which is not exist.");
             CallState(CurrentProcedure, OnLeaveToken, Fsm, false);
             Enter(next);
