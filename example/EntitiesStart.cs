@@ -156,6 +156,38 @@ namespace Example
             Console.WriteLine("Entities: widget " + widgetId + " from " + widget.Entity.EntityAssetName + " got " + widget.GetType().Name + ", CreateWidgetForm ran: EventTrigger with "
                 + widget.EventTrigger.triggers.Count + " " + widget.EventTrigger.triggers[0].eventID + " trigger; its model shown at once: " + modelShown
                 + ", after one frame: entity " + model.Id + " (" + model.EntityAssetName + ", " + model.Logic.GetType().Name + ")");
+
+            // Issue 20: a make timer card shown with its data (its recipe), and a make timer form shown from an asset that links
+            // that timer and holds its progress bar (the host's part, as the village widget's asset); the form's timer registered.
+            entityComponent.ShowEntity<MakeTimerEntityLogic>(201, "Timer_Make", "Card", new MakeTimerEntityData { RecipeId = 3001 });
+            var makeTimer = (MakeTimerEntityLogic)entityComponent.GetEntity(201).Logic;
+            var makeFormAsset = new UnityEngine.GameObject("MakeTimerForm");
+            var makeFormPrefab = makeFormAsset.AddComponent<MakeTimerFormEntityLogic>();
+            makeFormPrefab.makeTimerEntityLogic = makeTimer;
+            makeFormPrefab.timerProgresControl = makeFormAsset.AddComponent<TimerProgressControl>();
+            ResourceComponent.RegisterAsset(ResConfig.GetAssetPath("MakeTimerForm"), makeFormAsset);
+            var makeRow = new cfg.card.Timer2Form(new Bright.Serialization.ByteBuf(Timer2FormRow(1201, "Make timer", "Makes an item", "MakeTimer")));
+            makeRow.timeLimit = 4f;
+            makeRow.clockType = "Running";
+            var makeFormData = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
+            makeFormData.Add("timer2Form", makeRow);
+            entityComponent.ShowEntity(202, typeof(MakeTimerFormEntityLogic), ResConfig.GetAssetPath("MakeTimerForm"), "Card", 0, makeFormData);
+            var makeForm = (MakeTimerFormEntityLogic)entityComponent.GetEntity(202).Logic;
+            makeForm.RegisterTimerEntityLogic(makeForm.baseTimerEntityLogic);
+            var recipes = makeForm.baseRecipeInfoList;
+            Console.WriteLine("Entities: make timer " + makeTimer.Entity.EntityAssetName + " (recipe " + makeTimer.entityData.RecipeId + "), its form " + makeForm.Entity.EntityAssetName
+                + " with a " + makeForm.baseTimerEntityLogic.LimitTimeRunning + "s timer lists " + recipes.Count + " recipe(s): "
+                + string.Join(", ", Enumerable.Range(0, recipes.Count).Select(i => recipes[i].Id + " at slot " + recipes[i].baseSlotInfoOrder)));
+
+            // Issue 20: a widget form dragged: the input system gives the drag's point (the host's part: its ReadValue body),
+            // then one frame of the entity manager.
+            entityComponent.ShowEntity<WidgetResourceFormEntityLogic>(203, "WidgetForm_Resource", "Card", null);
+            var widgetForm = (WidgetResourceFormEntityLogic)entityComponent.GetEntity(203).Logic;
+            var from = widgetForm.transform.position;
+            NativeHost.Register<UnityEngine.InputSystem.InputAction.CallbackContext>("ReadValue", (self, args) => NativeHost.Box(new UnityEngine.Vector2(4f, 2f)));
+            widgetForm.OnDrag(context);
+            entityComponent.Update(0.016f, 0.016f);
+            Console.WriteLine("Entities: widget form " + widgetForm.Entity.EntityAssetName + " dragged to " + V(widgetForm.TargetPosition) + ", one frame moved it " + V(from) + " -> " + V(widgetForm.transform.position));
         }
 
         private static string V(UnityEngine.Vector3 v) => "(" + v.x.ToString("0.##") + ", " + v.y.ToString("0.##") + ", " + v.z.ToString("0.##") + ")";

@@ -22,6 +22,8 @@ namespace Game.Tests
                     IntPtr data = name == "OnRecycle" ? IntPtr.Zero : args.Object<Il2CppSystem.Object>(name.StartsWith("OnAttach") ? 2 : 0)?.Pointer ?? IntPtr.Zero;
                     if (name == "OnInit" && IsFailing(data)) throw new InvalidOperationException("bad entity data");
                     lock (Lifecycle) Lifecycle.Add(name + ":" + self + ":" + data);
+                    // As the game's native OnInit: the entity keeps its data.
+                    if (name == "OnInit" && args.Object<Il2CppSystem.Object>(0) is EntityData entityData) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<EntityLogicWithData>(self).m_EntityData = entityData;
                     return IntPtr.Zero;
                 });
         }
@@ -274,6 +276,45 @@ namespace Game.Tests
             for (int frame = 0; frame < 20; frame++) entities.Update(0.016f, 0.016f);
             Assert.InRange(afterOne, 0.4f, 0.6f);
             Assert.InRange(form.transform.position.x, 0.99f, 1f);
+        }
+
+        [Fact]
+        public void MakeTimerForm_ShownFromAnAssetLinkingItsTimer_ListsThatTimersRecipe()
+        {
+            var entities = GameEntities();
+            entities.ShowEntity<MakeTimerEntityLogic>(7031, "Timer_Make_7031", "Card", new MakeTimerEntityData { RecipeId = 3001 });
+            var asset = new UnityEngine.GameObject("MakeTimerForm");
+            var prefab = asset.AddComponent<MakeTimerFormEntityLogic>();
+            prefab.makeTimerEntityLogic = (MakeTimerEntityLogic)entities.GetEntity(7031).Logic;
+            prefab.timerProgresControl = asset.AddComponent<TimerProgressControl>();
+            ResourceComponent.RegisterAsset("MakeTimerForm_7032", asset);
+            var row = new cfg.card.Timer2Form(new Bright.Serialization.ByteBuf(new byte[] { 0x84, 0x4d, 0, 0, 0, 0, 0, 0, 0, 0 })) { timeLimit = 4f, clockType = "Running" };
+            var formData = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
+            formData.Add("timer2Form", row);
+
+            entities.ShowEntity(7032, typeof(MakeTimerFormEntityLogic), "MakeTimerForm_7032", "Card", 0, formData);
+            var form = (MakeTimerFormEntityLogic)entities.GetEntity(7032).Logic;
+            form.RegisterTimerEntityLogic(form.baseTimerEntityLogic);
+
+            var recipe = Assert.Single(form.baseRecipeInfoList);
+            Assert.Equal((3001, 0), (recipe.Id, recipe.baseSlotInfoOrder));
+        }
+
+        [Fact]
+        public void WidgetForm_Dragged_MovesTowardTheDragPointOnAFrame()
+        {
+            var entities = NewEntityComponent();
+            // The host's part: the input system's ReadValue<Vector2> gives the drag's point.
+            var readValue = (IntPtr)typeof(UnityEngine.InputSystem.InputAction.CallbackContext).GetField("NativeMethodInfoPtr_ReadValue_Public_TValue_0", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            NativeHost.Method(NativeHost.MakeGenericMethod(readValue, new[] { NativeHost.Class(Il2CppClassPointerStore<UnityEngine.Vector2>.NativeClassPtr) })).Body = (self, args) => NativeHost.Box(new UnityEngine.Vector2(4f, 2f));
+            entities.ShowEntity<WidgetResourceFormEntityLogic>(7041, "WidgetForm_7041", "Card", null);
+            var form = (WidgetResourceFormEntityLogic)entities.GetEntity(7041).Logic;
+
+            form.OnDrag(new UnityEngine.InputSystem.InputAction.CallbackContext(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.InputSystem.InputAction.CallbackContext>.NativeClassPtr)));
+            entities.Update(0.016f, 0.016f);
+
+            Assert.Equal(2.5f, form.transform.position.x, 2);
+            Assert.Equal(1.25f, form.transform.position.y, 2);
         }
     }
 }

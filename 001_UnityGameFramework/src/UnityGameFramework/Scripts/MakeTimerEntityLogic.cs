@@ -9,9 +9,13 @@ namespace UnityGameFramework.Scripts
     public class MakeTimerEntityLogic : BaseTimerEntityLogic
     {
         /// <summary>
-        /// The make timer's data (its recipe and state).
+        /// The entity's data as make timer data (its recipe and state).
         /// </summary>
-        public MakeTimerEntityData entityData;
+        public new MakeTimerEntityData entityData
+        {
+            get => m_EntityData as MakeTimerEntityData;
+            set => m_EntityData = value;
+        }
 
         public MakeTimerEntityLogic()
         {

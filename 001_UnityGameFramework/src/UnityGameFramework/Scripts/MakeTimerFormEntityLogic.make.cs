@@ -130,12 +130,13 @@ namespace UnityGameFramework.Scripts
             }
 
             /// <summary>
-            /// The registered form's recipe list becomes the one recipe of the timer's data, at
-            /// slot 0. Nothing happens with no data or no registered form.
+            /// The recipe list of the shown form whose make timer holds that data becomes the one
+            /// recipe of the data, at slot 0. Nothing happens with no data or no such form.
             /// </summary>
             public static void InitBaseRecipeInfoList(MakeTimerEntityData entityData)
             {
-                var form = Current;
+                var form = GameEntry.Entity.GetAllLoadedEntities().Select(entity => entity.Logic as MakeTimerFormEntityLogic)
+                    .FirstOrDefault(logic => logic != null && logic.makeTimerEntityLogic != null && logic.makeTimerEntityLogic.entityData == entityData);
                 if (form == null || entityData == null)
                 {
                     return;

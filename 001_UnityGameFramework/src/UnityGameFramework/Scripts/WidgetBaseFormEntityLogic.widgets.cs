@@ -1,4 +1,4 @@
-// Missing members of the project's WidgetBaseFormEntityLogic (its logic kind, progress icon, ascend forms, category and currency), written from their callers.
+// Missing members of the project's WidgetBaseFormEntityLogic (its logic kind, progress icon, ascend forms, category, currency and the frame that moves it toward its drag target), written from their callers.
 using System.Collections.Generic;
 using DG.Tweening;
 using UnityEngine;
@@ -31,6 +31,12 @@ namespace UnityGameFramework.Scripts
         public void ShowEnough()
         {
             IsEnough = true;
+        }
+
+        public override void OnUpdate(float elapseSeconds, float realElapseSeconds)
+        {
+            base.OnUpdate(elapseSeconds, realElapseSeconds);
+            UpdatePosition(realElapseSeconds);
         }
 
         /// <summary>Bounces the form: scales it up by a fifth and back over duration seconds (the tween ends at once).</summary>
