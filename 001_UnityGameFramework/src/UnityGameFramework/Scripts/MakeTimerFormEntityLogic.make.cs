@@ -109,24 +109,20 @@ namespace UnityGameFramework.Scripts
         }
 
         /// <summary>
-        /// The make timer form's shared helper: the form now shown, its recipes, quality sums and
-        /// level caps.
+        /// The make timer form's shared helper: the form's recipes, quality sums and level caps.
         /// </summary>
         public static class MakeTimerForm
         {
             /// <summary>
-            /// The make timer form now registered (null when none).
+            /// Keeps nothing: InitBaseRecipeInfoList finds its form by the timer's data, and nothing
+            /// else reads a registered form.
             /// </summary>
-            public static MakeTimerFormEntityLogic Current { get; private set; }
-
             public static void RegisterMakeTimerFormEntityLogic(MakeTimerFormEntityLogic formEntityLogic)
             {
-                Current = formEntityLogic;
             }
 
             public static void UnregisterMakeTimerFormEntityLogic()
             {
-                Current = null;
             }
 
             /// <summary>
