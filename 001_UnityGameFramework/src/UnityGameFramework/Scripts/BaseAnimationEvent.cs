@@ -62,6 +62,8 @@ namespace UnityGameFramework.Scripts
                 animator.Rebind();
                 animator.enabled = true;
             }
+            if (OnAnimationStart != null)
+                OnAnimationStart();
         }
         /// <summary>
         /// Called when the animation control finishes its last animation
@@ -72,6 +74,8 @@ namespace UnityGameFramework.Scripts
             // until OnShowAction enables it again.
             if (animator)
                 animator.enabled = false;
+            if (OnAnimationEnd != null)
+                OnAnimationEnd();
         }
         /// <summary>
         /// Play special effects
