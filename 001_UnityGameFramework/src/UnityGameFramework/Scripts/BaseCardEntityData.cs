@@ -137,9 +137,9 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public void AddNpcSkillIdList(List<int> npcSkillIdList)
         {
-            // Replaces the list reference instead of adding to it. The caller's list becomes
+            // Appends to the existing list, keeping earlier entries; the caller's list is not
             // shared with this card.
-            this.NpcSkillIdList = npcSkillIdList;
+            this.NpcSkillIdList.AddRange(npcSkillIdList);
         }
 
         protected int GetSkillId()
