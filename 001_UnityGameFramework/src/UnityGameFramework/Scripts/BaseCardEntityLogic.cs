@@ -271,9 +271,10 @@ namespace UnityGameFramework.Scripts
             if(vfx)
             {
                 Transform transform = GameEntry.Entity.GetEntityActor(baseCardEntityData.Id).transform;
-                Vector3 localScale = transform.localScale;
                 transform.DOComplete();
+                Vector3 localScale = transform.localScale;
                 transform.localScale = 1.1f * localScale;
+                transform.DOScale(localScale, 0.2f);
             }
         }
 
