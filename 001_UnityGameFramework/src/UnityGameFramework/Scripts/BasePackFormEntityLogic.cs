@@ -35,6 +35,7 @@ namespace UnityGameFramework.Scripts
         public bool IsPause { get; private set; }
         public SpriteRenderer zoneSpriteRenderer;
         public Vector2 zoneSize;
+        private Vector3 zoneLocalPos;
         public Vector3 boxSize;
         //展示的所有对象
         public Il2CppSystem.Collections.Generic.List<BaseEntityLogic> baseEntityLogicList;
@@ -98,6 +99,7 @@ namespace UnityGameFramework.Scripts
             zoneSpriteRenderer = transform.Find("Zone/BgZone").GetComponent<SpriteRenderer>();
             // This size, read at show time, is the base that every later relayout restores.
             zoneSize = zoneSpriteRenderer.size;
+            zoneLocalPos = zoneSpriteRenderer.transform.localPosition;
 
         }
 
@@ -120,6 +122,7 @@ namespace UnityGameFramework.Scripts
             boxCollider.size = boxSize;
             //背包展示范围厚度
             zoneSpriteRenderer.size = zoneSize;
+            zoneSpriteRenderer.transform.localPosition = zoneLocalPos;
             ResetGridPos();
             ((RectTransform)cardGridTF).anchoredPosition = Vector2.zero;
             posXSpace = 0f;
@@ -148,8 +151,8 @@ namespace UnityGameFramework.Scripts
             boxCollider.size = new Vector3(((RectTransform)cardGridTF).rect.width, 0,  ((RectTransform)cardGridTF).rect.height + 70);
             // The height grows by 0.15 per step less 0.2; z = 4 adds 0.4 to the base height.
             zoneSpriteRenderer.size = new Vector2(zoneSize.x, zoneSize.y + (-0.2f + 0.15f * z)); 
-            // This is a relative move: z = 4 subtracts 0.1 on y and z from wherever the zone sits
-            // now.
+            // This is a relative move: z = 4 subtracts 0.1 on y and z from the base position that
+            // ResetBagNum restores.
             zoneSpriteRenderer.transform.position -= new Vector3(0f, (z - 3) * 0.1f, (z - 3) * 0.1f);
         }
         
