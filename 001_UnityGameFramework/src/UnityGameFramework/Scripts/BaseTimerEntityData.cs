@@ -335,10 +335,9 @@ namespace UnityGameFramework.Scripts {
             List<BaseEntityData> result = new List<BaseEntityData>();
             OperateCardData operateCardData = new OperateCardData();
             List<CardInfo> newCardInfoList = new List<CardInfo>(cardInfoList);
-            // The loop ends only once num cards are counted. An empty cardInfoList never adds a
-            // card, so a positive num keeps it spinning; num of zero or below returns an empty
-            // list at once.
-            while (operateCardData.CardIdList.Count < num) {
+            // The loop ends once num cards are counted. An empty cardInfoList or num of zero or
+            // below returns an empty list at once.
+            while (newCardInfoList.Count > 0 && operateCardData.CardIdList.Count < num) {
                 foreach (CardInfo cardInfo in newCardInfoList) {
                     {
                         BaseEntityData model = EntityModelFactory.CreateEntityData((EntityType)cardInfo.EntityType);
@@ -401,8 +400,8 @@ namespace UnityGameFramework.Scripts {
             List<CardInfo> newCardInfoList = new List<CardInfo>(cardInfoList);
             OperateCardData operateCardData = new OperateCardData();
             // Same cycling rule as the weapon version: repeats the list in order until num cards
-            // exist, and an empty list with positive num never finishes.
-            while (operateCardData.CardIdList.Count < num) {
+            // exist, and an empty list returns an empty result.
+            while (newCardInfoList.Count > 0 && operateCardData.CardIdList.Count < num) {
                 foreach (CardInfo cardInfo in newCardInfoList) {
                     {
                         BaseEntityData model = EntityModelFactory.CreateEntityData((EntityType)cardInfo.EntityType);
