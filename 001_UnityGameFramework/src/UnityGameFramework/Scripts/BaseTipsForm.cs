@@ -260,8 +260,11 @@ namespace UnityGameFramework.Scripts
         [HideFromIl2Cpp]
         public override void OnClose(bool isShutdown, Il2CppSystem.Object userData)
         {
-            // This relies on cardInfo having been set in OnInit.
-            CombatDroneComponent.Instance.ResetCdTimeByTacticsCard(cardInfo.Id);
+            // The cooldown is reset only when cardInfo has been set in OnInit.
+            if (cardInfo != null)
+            {
+                CombatDroneComponent.Instance.ResetCdTimeByTacticsCard(cardInfo.Id);
+            }
             base.OnClose(isShutdown, userData);
         }
 
