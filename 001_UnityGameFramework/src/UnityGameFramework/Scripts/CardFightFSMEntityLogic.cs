@@ -146,19 +146,19 @@ namespace UnityGameFramework.Scripts
                 await target.DamageTargetByOther(-reflectDamage,
                     ImpactType.ReflectDamage, SkillInfo.defaultSkillInfo, this, FightType.Defend);
                 // Statistics are sent only when the target's fight damage dropped during the
-                // reflected hit; the amount is reflectDamage minus the target's value after the
-                // hit, so 10 reflected onto a target left at 4 reports 6.
+                // reflected hit; the amount is the target's value before the hit minus its value
+                // after the hit.
                 if (target.GetFightDamage() < oldFight)
                 {
                     GameEntry.Event.Fire(this, EventArgsCache<DamageSelfStatistics>.Get().SetData(
                         new DamageSelfStatistics()
                         {
-                            damageNum = reflectDamage - target.GetFightDamage(),
+                            damageNum = oldFight - target.GetFightDamage(),
                             damageTargetInfos = new List<DamageTargetInfo>
                             {
                                 new DamageTargetInfo()
                                 {
-                                    damage = reflectDamage - target.GetFightDamage(),
+                                    damage = oldFight - target.GetFightDamage(),
                                     damageTargetEntityData = target.techInfoEntityLogic.GetEntityData()
                                 }
                             },
