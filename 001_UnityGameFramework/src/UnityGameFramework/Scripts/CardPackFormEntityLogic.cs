@@ -183,6 +183,7 @@ public partial class CardPackFormEntityLogic : EntityLogicWithData, IFormHandler
 
     public void OnOpen()
     {
+        boxCollider.enabled = true;
         // Paired with the add in OnClose. Each open takes one from the pack count, and each close
         // gives it back.
         sortingLayerOrderControl.ChangeCurPackCount(isAdd: false);
