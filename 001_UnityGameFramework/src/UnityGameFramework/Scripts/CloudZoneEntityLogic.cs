@@ -30,8 +30,8 @@ namespace UnityGameFramework.Scripts
 		/// </summary>
 		public virtual EntityData SerializeRecordData()
 		{
-			// CloudidList is always saved empty here, so the covered-tile list is not written by
-			// this method; a record from it restores cloudids as an empty list.
+			// CloudidList is saved as a copy of the covered-tile list, so a record from it
+			// restores the same cloudids.
 			return new CloudRecordData
 			{
 				EntityName = base.Entity.name,
@@ -39,7 +39,7 @@ namespace UnityGameFramework.Scripts
 				AreaName = this.cloudZoneEntityData.areaName,
 				Pos = base.Entity.transform.position,
 				v3 = base.Entity.transform.rotation,
-				CloudidList = new List<int>(),
+				CloudidList = this.cloudZoneEntityData.cloudids != null ? new List<int>(this.cloudZoneEntityData.cloudids) : new List<int>(),
 				Row = this.rows,
 				Col = this.cols,
 				MinPos = this.minPos
