@@ -53,7 +53,7 @@ namespace UnityGameFramework.Scripts
                 
                 var findControl = collectToggleHeadControlList.Find((control => control.cardInfoId == monsterId));
                 if (findControl == null)
-                    return;
+                    continue;
                 findControl.InitInfo(cardInfo);
                 if (!index2UICollectMonsterInfoMap.ContainsKey(monsterId))
                 {
