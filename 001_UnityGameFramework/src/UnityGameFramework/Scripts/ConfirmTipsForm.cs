@@ -173,7 +173,8 @@ namespace UnityGameFramework.Scripts
         public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
-            // This reads the data stored by OnInit, not the userData argument passed here.
+            // This stores and reads the userData argument passed to this opening.
+            m_UserData = userData;
             var data = m_UserData.Cast<ConfirmTipsFormUserData>();
 
             titleText.text = data.titleText;
