@@ -45,6 +45,12 @@ namespace UnityGameFramework.Scripts
             CardListDic cardListDic = GameEntry.Skill.CardListDic;
             if (skillData.EnemyOrLocal)
             {
+                if (GameEntry.Conflict.Enemy.MonsterCards.Count == 0)
+                {
+                    Debug.LogError("“无魔物可以复制”");
+                    return;
+                }
+
                 // Integer Random.Range excludes its upper bound, so index stays inside the list.
                 index = Random.Range(0, GameEntry.Conflict.Enemy.MonsterCards.Count);
                 int num2 = Random.Range(0, cardListDic[GameEntry.Conflict.Enemy.MonsterCards[index].Id].Count);
