@@ -128,16 +128,11 @@ namespace UnityGameFramework.Scripts
                     cardGridBaseEntityLogicList.Insert(index, baseEntityLogic);
                     baseEntityLogic.transform.SetParent(coreEmptyCardSlotEntityLogic.transform, false);
                     coreEmptyCardSlotEntityLogic.cacheBaseEntityLogic = baseEntityLogic;
-                }
-                else if (i > index)
-                {
-                    // Each later item overwrites the cache, so the slot ends up caching the last
-                    // item visited.
-                    coreEmptyCardSlotEntityLogic.cacheBaseEntityLogic = cardGridBaseEntityLogicList[i];
+                    baseEntityLogic.hasSlot = true;
+                    baseEntityLogic.slotID = index;
                 }
             }
-            // Reached when index is at or past the grid count, including an empty grid; only this
-            // path sets hasSlot and slotID.
+            // Reached when index is at or past the grid count, including an empty grid.
             if (!isAdd)
             {
                 cardGridBaseEntityLogicList.Add(baseEntityLogic);
@@ -169,25 +164,29 @@ namespace UnityGameFramework.Scripts
                 return true;
             }
 
-            // Runs once per existing grid item, so on an empty grid the entity is neither parented
-            // nor positioned and the callback never fires.
+            baseEntityLogic.transform.SetParent(cardGridTF);
+            if (hasSlot)
+            {
+                // The bottom deck stack takes priority while it is active; otherwise the core
+                // memory stack is used.
+                if (coreEmptyTimerEntityLogic.cardCoreMainEntityLogic.bottomDeckTF.gameObject.activeSelf)
+                {
+                    baseEntityLogic.transform.SetParent(coreEmptyTimerEntityLogic.cardCoreMainEntityLogic.bottomDeckCoreMemoryCardListCoreMemoryCardMoveController.stackTF);
+                }
+                else
+                {
+                    baseEntityLogic.transform.SetParent(coreEmptyTimerEntityLogic.cardCoreMainEntityLogic.coreMemoryCardListCoreMemoryCardMoveController.stackTF);
+                }
+            }
+            if (coreEmptyTimerEntityLogic.cardGridBaseEntityLogicList.Count == 0)
+            {
+                baseEntityLogic.transform.localPosition = Vector3.zero;
+            }
+
+            // Positions against each existing grid item in turn.
             for (int j = 0; j < coreEmptyTimerEntityLogic.cardGridBaseEntityLogicList.Count; j++)
             {
                 BaseEntityLogic itemBaseEntityLogic = coreEmptyTimerEntityLogic.cardGridBaseEntityLogicList[j];
-                baseEntityLogic.transform.SetParent(cardGridTF);
-                if (hasSlot)
-                {
-                    // The bottom deck stack takes priority while it is active; otherwise the core
-                    // memory stack is used.
-                    if (coreEmptyTimerEntityLogic.cardCoreMainEntityLogic.bottomDeckTF.gameObject.activeSelf)
-                    {
-                        baseEntityLogic.transform.SetParent(coreEmptyTimerEntityLogic.cardCoreMainEntityLogic.bottomDeckCoreMemoryCardListCoreMemoryCardMoveController.stackTF);
-                    }
-                    else
-                    {
-                        baseEntityLogic.transform.SetParent(coreEmptyTimerEntityLogic.cardCoreMainEntityLogic.coreMemoryCardListCoreMemoryCardMoveController.stackTF);
-                    }
-                }
 
                 // The final position comes from the last item; j = 0 and j = 1 both give -50 and j
                 // = 2 gives -100.
@@ -230,10 +229,10 @@ namespace UnityGameFramework.Scripts
                         }
                     }
                 }
-
-                // Invoked once per existing grid item, not once per call.
-                onLoadEntityEntEnd?.Invoke(baseEntityLogic);
             }
+
+            // Invoked once per call.
+            onLoadEntityEntEnd?.Invoke(baseEntityLogic);
 
             // Registration happens after the loop, so the entity is not compared against itself
             // while positioning.
