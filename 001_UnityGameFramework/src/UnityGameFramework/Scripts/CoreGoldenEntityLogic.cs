@@ -80,9 +80,9 @@ namespace UnityGameFramework.Scripts
 
         private void OnCoreGoldenExpClear(object sender, GameEventArgs e)
         {
-            // A missing event, a missing entity or an entity id of zero means the crop is not
-            // placed yet, so the event is ignored.
-            if (e == null || Entity == null || Entity.Id == 0)
+            // A missing event, a missing entity, missing data or an entity id of zero means the
+            // crop is not placed yet, so the event is ignored.
+            if (e == null || Entity == null || Entity.Id == 0 || coreGoldenEntityData == null)
             {
                 return;
             }
@@ -230,7 +230,7 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         private void OnCoreGoldenFlyTime(object sender, GameEventArgs e)
         {
-            if (e == null || Entity == null || Entity.Id == 0)
+            if (e == null || Entity == null || Entity.Id == 0 || coreGoldenEntityData == null)
             {
                 return;
             }
@@ -241,7 +241,7 @@ namespace UnityGameFramework.Scripts
 
         private void OnCoreGoldenWishReset(object sender, GameEventArgs e)
         {
-            if (e == null || Entity == null || Entity.Id == 0)
+            if (e == null || Entity == null || Entity.Id == 0 || coreGoldenEntityData == null)
             {
                 return;
             }
