@@ -114,7 +114,7 @@ namespace UnityGameFramework.Scripts
 
             // 控制尾部一定要放卡槽
             var mainContoller = parentEntity.GetComponent<ParentDataCombineComponent>();
-            var endSplitGateEntityData = (parentEntity.GetChildEntity("71001")?.GetChild("0")).EntityData as EffectGateSplitGateEntityData;
+            var endSplitGateEntityData = (parentEntity.GetChildEntity("71001")?.GetChild("0"))?.EntityData as EffectGateSplitGateEntityData;
             if (endSplitGateEntityData is {GatePos: "10000"})
             {
                 // For example, CurEntityCount 5, CombineGrid.x 2 and combineSize 1.5 give curCount
@@ -287,6 +287,7 @@ namespace UnityGameFramework.Scripts
                 return;
             
             base.OnAttached(childEntity, parentTransform, userData);
+            effectGateSlotFormEntityLogic = (EffectGateSlotFormEntityLogic)childEntity;
             nameText.alpha = 0;
             nameText.DOFade(1f, 0.5f);
             // The text object's name stores the card ConfigId, which is then used as the TbItem
