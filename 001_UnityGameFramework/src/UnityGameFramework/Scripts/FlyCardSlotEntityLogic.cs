@@ -109,7 +109,10 @@ namespace UnityGameFramework.Scripts
             // This handler is the only place that turns the hit area on, so the slot can be hit
             // only after a drag-select event.
             boxCollider.enabled = true;
-            GameEntry.Event.Subscribe(FlyDragEntityShowSelectEventArgs.EventId, OnDragEntityShowSelect);
+            if (!GameEntry.Event.Check(FlyDragEntityShowSelectEventArgs.EventId, OnDragEntityShowSelect))
+            {
+                GameEntry.Event.Subscribe(FlyDragEntityShowSelectEventArgs.EventId, OnDragEntityShowSelect);
+            }
             this.GetComponent<SortingLayerOrderControl>().enabled = false;
         }
 
