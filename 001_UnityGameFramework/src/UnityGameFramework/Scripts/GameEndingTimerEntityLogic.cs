@@ -94,7 +94,7 @@ namespace UnityGameFramework.Scripts
             base.OnPointerClick(context);
             if (gameEndingTimerFormEntityLogic == null)
             {
-                GameEntry.Entity.HideEntity(this.Entity);
+                CreateFormEntityLogic();
                 return;
             }
             // A form that is still showing is hidden instead, so repeated clicks toggle it. A
