@@ -104,6 +104,11 @@ namespace UnityGameFramework.Scripts
 							cardEntityLogic.LocalRotationNeedSetIdentity = true;
 							cardObject.transform.SetParent(null, true);
 							await Game.Entity.ShowEntity(entityID, entityLogic.GetType(), assetName, entityData);
+							if (!Game.Entity.HasEntity(entityID) || cardObject == null)
+							{
+								Game.Variant.ConsumeEntityExtraIndex(entityID);
+								return null;
+							}
 							cardObject.transform.SetParent(Game.Camera.UICamera.transform, true);
 							cardObject.transform.localPosition = new Vector3(914, 0f, 0);
 
