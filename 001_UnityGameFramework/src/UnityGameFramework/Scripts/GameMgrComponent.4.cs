@@ -77,6 +77,8 @@ namespace UnityGameFramework.Scripts
                 {
                     bag.AddItemNpc(npcId, 1);
                 }
+                else
+                    return;
             }
 
             // Zero means no reward is pending. Clearing it means that of the several events that
