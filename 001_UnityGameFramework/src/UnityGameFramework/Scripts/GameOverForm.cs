@@ -17,6 +17,8 @@ namespace UnityGameFramework.Scripts
         public override void OnInit(Il2CppSystem.Object userData)
         {
             base.OnInit(userData);
+            restartBtn.onClick.AddListener(OnRestartGame);
+            exitEndBtn.onClick.AddListener(OnExitGame);
         }
 
         //打开面板时
