@@ -173,6 +173,7 @@ public class GetInsightCardImpactItem : Il2CppSystem.Object
 	static GetInsightCardImpactItem()
 	{
 		Il2CppClassPointerStore<GetInsightCardImpactItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UnityGameFramework.Scripts", "GetInsightCardImpactItem");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GetInsightCardImpactItem>.NativeClassPtr);
 		GetInsightCardImpactItem.NativeFieldInfoPtr_flyInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetInsightCardImpactItem>.NativeClassPtr, "flyInterval");
 		// The static list is resolved like an instance field; only its accessors differ.
 		GetInsightCardImpactItem.NativeFieldInfoPtr_insightCardInfoList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetInsightCardImpactItem>.NativeClassPtr, "insightCardInfoList");
