@@ -30,6 +30,8 @@ namespace UnityEngine.EventSystems
 
         public PointerEventData() { }
 
+        public PointerEventData(EventSystem eventSystem) { }
+
         public Vector2 position { get; set; }
     }
 

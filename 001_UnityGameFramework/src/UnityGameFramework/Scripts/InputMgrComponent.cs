@@ -71,6 +71,8 @@ namespace UnityGameFramework.Scripts
         protected override void Awake()
         {
             base.Awake();
+            eventDataCurrentPosition = new PointerEventData(EventSystem.current);
+            raycastResults = new List<RaycastResult>();
             EnableAllInput();
             // These assignments replace any masks set in the inspector, so editor values for the
             // three masks have no effect once Awake has run.
