@@ -31,7 +31,7 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public override int Id
         {
-            get;
+            get { return EventId; }
         }
 
         /// <summary>
@@ -55,6 +55,6 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// 加载Luban数据表成功事件编号。
         /// </summary>
-        public static readonly int EventId;
+        public static readonly int EventId = typeof(LoadLubanTableSuccessEventArgs).GetHashCode();
     }
 }
