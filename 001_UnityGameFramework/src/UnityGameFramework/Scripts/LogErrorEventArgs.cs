@@ -20,7 +20,7 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public override int Id
         {
-            get;
+            get { return EventId; }
         }
 
         public static LogErrorEventArgs Create()
@@ -39,6 +39,6 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// 记录错误事件编号。
         /// </summary>
-        public static readonly int EventId;
+        public static readonly int EventId = typeof(LogErrorEventArgs).GetHashCode();
     }
 }
