@@ -288,6 +288,7 @@ namespace UnityGameFramework.Scripts
                     return colorArr[0];
                 });
                 potionEffectNameList[i].text = string.Empty;
+                potionEffectNameList[i].gameObject.transform.parent.gameObject.SetActive(true);
             }
             if (null == effectMap) return;
             // Each effect entry takes the next row in dictionary order. The map is expected to
