@@ -52,7 +52,8 @@ namespace UnityGameFramework.Scripts
 
         public void SetSlotShowName(string name)
         {
-            nameText.gameObject.SetActive(false);
+            nameText.text = name;
+            nameText.gameObject.SetActive(true);
         }
 
 
