@@ -22,10 +22,10 @@ namespace UnityGameFramework.Scripts
 
         async UniTaskVoid CheckParentFly()
         {
-            // Completes as soon as targetEntity is null or its logicUI.uiRoot is null; cancelling
+            // Completes once targetEntity and its logicUI.uiRoot are present; cancelling
             // cts ends the wait, so no flags are shown and no handlers are added.
             await UniTask.WaitUntil(() => {
-                if (targetEntity?.logicUI.uiRoot == null)
+                if (targetEntity?.logicUI.uiRoot != null)
                     return true;
                 return false;
             }, cancellationToken: cts.Token);
@@ -49,6 +49,7 @@ namespace UnityGameFramework.Scripts
         {
             base.OnAttachTo(parentEntity, parentTransform, userData);
             // Not awaited, so attaching returns at once and the wait continues over later frames.
+            cts = new CancellationTokenSource();
             CheckParentFly();
         }
 
