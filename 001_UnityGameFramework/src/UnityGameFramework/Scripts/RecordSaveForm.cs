@@ -53,10 +53,11 @@ namespace UnityGameFramework.Scripts
                 manualSaveShowControlList = manualSaveShowControlList.Append(go.GetComponent<RecordSaveShowControl>()).ToArray();
             }
 
-            for (int i = 0; i < roleData.RecordList.Count; i++)
+            for (int i = 0; i < manualSaveShowControlList.Length; i++)
             {
-                // Only slots with a record are activated; extra slots keep their current state.
-                manualSaveShowControlList[i].gameObject.SetActive(true);
+                // Only slots with a record are activated; extra slots are hidden.
+                manualSaveShowControlList[i].gameObject.SetActive(i < roleData.RecordList.Count);
+                if (i >= roleData.RecordList.Count) continue;
                 // Each pass gets its own copy of the index for the click callback; the callback
                 // passes the role, the record and its position.
                 int recordIndex = i;
