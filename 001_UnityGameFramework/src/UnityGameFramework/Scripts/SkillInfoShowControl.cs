@@ -68,10 +68,10 @@ namespace UnityGameFramework.Scripts
         public void SetSkillInfo(SkillShowData skill, int Lv)
         {
 
-            // If the description has no "Lv.{0}" marker, a "{0}" is appended so the level still
-            // appears.
+            // If the description has no "Lv.{0}" marker, a placeholder at the level's index is
+            // appended so the level still appears.
             var descString = Utility.Json.ToJson(skill.Config.Desc);
-            if (descString.ToLower().Contains("lv.{0}") == false) descString += "{0}";
+            if (descString.ToLower().Contains("lv.{0}") == false) descString += "{" + GetEffectArgsList(skill.effectInfoList).Length + "}";
             charts.Localization.Localization.SingleDescArgs singleDescArgs = new charts.Localization.Localization.SingleDescArgs();
             singleDescArgs.key = descString;
             // Effect params fill the first placeholders and the level comes last, so the level's
