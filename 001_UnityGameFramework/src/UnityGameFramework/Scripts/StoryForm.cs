@@ -239,6 +239,7 @@ namespace UnityGameFramework.Scripts
             }
 
             var currentInfo = finalLineInfo[finalLineInfo.Count - 1];
+            newDialogControlList.Clear();
             for (int i = 0; i < finalLineInfo.Count; i++)
             {
                 storyDialogControlList[i].InitData(finalLineInfo[i]);
