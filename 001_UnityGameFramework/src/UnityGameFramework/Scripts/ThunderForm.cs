@@ -59,7 +59,7 @@ namespace UnityGameFramework.Scripts
                 var totalRoundCount = cardThunderInfo.RoundCount.Count;
 
                 // Reaching the last round closes the form and announces the result; the
-                // announcement returns only when the last round's Type is Thunder or Muffled.
+                // method returns there whatever the last round's Type is.
                 if (roundIndex + 1 >= totalRoundCount)
                 {
                     // 最后一个轮次
@@ -79,6 +79,8 @@ namespace UnityGameFramework.Scripts
                         BroadcastForm.ShowInformationArea(cardNumberRoundInfo);
                         return;
                     }
+
+                    return;
                 }
 
 
