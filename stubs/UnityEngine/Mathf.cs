@@ -28,6 +28,15 @@ namespace UnityEngine
 
         public static float Clamp01(float value) => Clamp(value, 0f, 1f);
 
+        // The shortest signed difference between two angles in degrees, in (-180, 180].
+        public static float DeltaAngle(float current, float target)
+        {
+            float delta = (target - current) % 360f;
+            if (delta < 0f)
+                delta += 360f;
+            return delta > 180f ? delta - 360f : delta;
+        }
+
         public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
 
         // Unity rounds halves to even, as System.Math.Round does by default.

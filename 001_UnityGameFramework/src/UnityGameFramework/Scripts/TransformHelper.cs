@@ -126,7 +126,7 @@ namespace UnityGameFramework.Scripts
             while (_time < 1f)
             {
                 //把_time从0递增到1
-                _time += Time.deltaTime / duration;
+                _time = Mathf.Min(_time + Time.deltaTime / duration, 1f);
                 //根据时间t结合贝塞尔曲线三个点的位置，求曲线上的点。给子弹应用
                 baseEntityLogic.m_EntityObject.transform.localPosition =
                     CalculateBezierPoint(_p0, _p1, _p2, _time);
@@ -168,7 +168,7 @@ namespace UnityGameFramework.Scripts
             while (!baseEntityLogic.tokenSource.IsCancellationRequested)
             {
                 //获取沿Z轴的差值
-                var num4 = baseEntityLogic.m_EntityObject.transform.localEulerAngles.z * Mathf.PI / 180;
+                var num4 = Mathf.DeltaAngle(0f, baseEntityLogic.m_EntityObject.transform.localEulerAngles.z) * Mathf.PI / 180;
                 //加速度和差值的乘积（单位是弧度）
                 var num5 = -rotWobbleSpringiness * num4;
                 // Spring step: velocity changes by -springiness times the current angle each
@@ -200,7 +200,7 @@ namespace UnityGameFramework.Scripts
             while (!baseEntityLogic.tokenSource.IsCancellationRequested)
             {
                 //获取沿Z轴的差值
-                var num4 = baseEntityLogic.m_EntityObject.transform.localRotation.z * Mathf.PI / 180;
+                var num4 = Mathf.DeltaAngle(0f, baseEntityLogic.m_EntityObject.transform.localEulerAngles.z) * Mathf.PI / 180;
                 //加速度和差值的乘积（单位是弧度）
                 var num5 = -rotWobbleSpringiness * num4;
                 wobbleRotVelo += num5 * Time.deltaTime;
@@ -252,7 +252,7 @@ namespace UnityGameFramework.Scripts
             if (baseEntityLogic == null)
                 return;
             Transform _parent = baseEntityLogic.m_EntityObject.transform.parent;
-            Vector3 originalVec = _parent.position;
+            Vector3 originalVec = _parent.localPosition;
 
             startFly?.Invoke();
 
