@@ -42,6 +42,7 @@ public class WeaponShowEffectEntityLogic : EntityLogicWithData
         // The class pointer has to be stored before any field or method lookup below, because
         // every one of them reads it.
         Il2CppClassPointerStore<WeaponShowEffectEntityLogic>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UnityGameFramework.Scripts", "WeaponShowEffectEntityLogic");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeaponShowEffectEntityLogic>.NativeClassPtr);
         NativeFieldInfoPtr_weaponNpcCardInfoList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponShowEffectEntityLogic>.NativeClassPtr, "weaponNpcCardInfoList");
         // Methods are looked up by metadata token, so these numbers must match the loaded game
         // assembly or the lookups come back wrong.
