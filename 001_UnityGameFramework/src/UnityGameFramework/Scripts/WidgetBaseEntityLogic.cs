@@ -449,6 +449,7 @@ namespace UnityGameFramework.Scripts
                              if (effectInfo.Magnitude < 0)
                              {
                                  var currencyNum = (int)-effectInfo.Magnitude;
+                                 lastEffectTime = Time.time;
 
                                  var mytimerInfoTimeData = TimerSequence.Create();
                                  mytimerInfoTimeData.SetDuration(entityData.mapData.OverTime + 2);
@@ -518,6 +519,7 @@ namespace UnityGameFramework.Scripts
                              else
                              {
                                  var currencyNum = (int)effectInfo.Magnitude;
+                                 lastEffectTime = Time.time;
 
                                  var timerSequenceInfoTimeData = TimerSequence.Create();
                                  timerSequenceInfoTimeData.SetDuration(1f);
