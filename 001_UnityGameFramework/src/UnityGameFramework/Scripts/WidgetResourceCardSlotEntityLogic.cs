@@ -47,13 +47,12 @@ namespace UnityGameFramework.Scripts
 
         public override void OnAttached(EntityLogic childEntity, Transform parentTransform, Il2CppSystem.Object userData)
         {
-            this.WidgetResourceFormEntityLogic = (WidgetResourceFormEntityLogic)childEntity;
+            base.OnAttached(childEntity, parentTransform, userData);
         }
 
         public override void OnDetached(EntityLogic childEntity, Il2CppSystem.Object userData)
         {
-            // Clears the panel reference so a detached slot holds no stale parent.
-            this.WidgetResourceFormEntityLogic = null;
+            base.OnDetached(childEntity, userData);
         }
 
         // 设置插槽名称
