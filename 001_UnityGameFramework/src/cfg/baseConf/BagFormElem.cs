@@ -39,6 +39,7 @@ public sealed class BagFormElem : Bright.Config.BeanBase
 
 	public  void TranslateText(System.Func<string, string, string> translator)
 	{
+		Name = translator(Name_l10n_key, Name);
 	}
 
 	public override string ToString()
