@@ -6,7 +6,7 @@ using cfg.entity;
 
 /// <summary>
 /// Table of energy levels read from config data. The map and the list are filled from two separate
-/// runs in the buffer, so Resolve and TranslateText reach only the list rows, never the map rows.
+/// runs in the buffer, so Resolve and TranslateText walk both the list rows and the map rows.
 /// </summary>
 public class TbMapEnergyLevel
 {
@@ -50,6 +50,10 @@ public class TbMapEnergyLevel
 
     public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
+        foreach(var _v in _dataMap.Values)
+        {
+            _v.Resolve(_tables);
+        }
         foreach(var _v in _dataList)
         {
             _v.Resolve(_tables);
@@ -58,6 +62,10 @@ public class TbMapEnergyLevel
 
     public void TranslateText(System.Func<string, string, string> translator)
     {
+        foreach(var _v in _dataMap.Values)
+        {
+            _v.TranslateText(translator);
+        }
         foreach(var _v in _dataList)
         {
             _v.TranslateText(translator);
