@@ -46,11 +46,15 @@ public class TbMapEventInfo
 
 
     /// <summary>
-    /// Links only the list rows to other tables; the map holds separate instances.
+    /// Links the list rows and the map rows to other tables; the map holds separate instances.
     /// </summary>
     public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
         foreach(var _v in _dataList)
+        {
+            _v.Resolve(_tables);
+        }
+        foreach(var _v in _dataMap.Values)
         {
             _v.Resolve(_tables);
         }
@@ -59,6 +63,10 @@ public class TbMapEventInfo
     public void TranslateText(System.Func<string, string, string> translator)
     {
         foreach(var _v in _dataList)
+        {
+            _v.TranslateText(translator);
+        }
+        foreach(var _v in _dataMap.Values)
         {
             _v.TranslateText(translator);
         }
