@@ -31,17 +31,15 @@ public sealed partial class DungeonRecoverRecipe :  Bright.Config.BeanBase
 
     public  void Resolve(Dictionary<string, object> _tables)
     {
-        Id_Ref = null;
-        RecipeInfo = null;
-        // Both links are cleared first, so a missing table leaves them null instead of keeping
-        // values read from the buffer; the recipe is looked up by the card Id too.
+        // Values read from the buffer are kept when a table or entry is missing; the recipe is
+        // looked up by the card Id too.
         if (_tables["cfg.card.CardInfoTable"] is cfg.card.TbCardInfo __tableId_Ref)
         {
-            Id_Ref = __tableId_Ref.GetOrDefault(Id);
+            Id_Ref = __tableId_Ref.GetOrDefault(Id) ?? Id_Ref;
         }
         if (_tables["cfg.recipe.BaseRecipeTable"] is cfg.recipe.TbRecipeInfo __tableRecipeInfo)
         {
-            RecipeInfo = __tableRecipeInfo.GetOrDefault(Id);
+            RecipeInfo = __tableRecipeInfo.GetOrDefault(Id) ?? RecipeInfo;
         }
         // Runs after both lookups, so PostResolve sees the resolved references.
         PostResolve();
