@@ -32,6 +32,7 @@ public sealed partial class RecoverRecipe : Bright.Config.BeanBase
         // calls its Get method by reflection with Id; a missing key throws KeyNotFoundException,
         // and a Get with no such method throws NullReferenceException.
         this.Id_Ref = (cfg.card.CardInfo)_tables[nameof(cfg.card)].GetType().GetMethod("Get").Invoke(_tables[nameof(cfg.card)], new object[]{ Id});
+        RecipeInfo?.Resolve(_tables);
     }
 
     public  void TranslateText(System.Func<string, string, string> translator)
