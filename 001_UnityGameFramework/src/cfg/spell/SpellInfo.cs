@@ -19,7 +19,7 @@ public sealed partial class SpellInfo :  Bright.Config.BeanBase
         CdTime = _buf.ReadInt();
         CostEnergy = _buf.ReadInt();
         {int n1 = System.Math.Min(_buf.ReadSize(), _buf.Size);Conds = new System.Collections.Generic.List<int>(n1);for(var i1 = 0 ; i1 < n1 ; i1++) { int _e1;  _e1 = _buf.ReadInt(); Conds.Add(_e1);}}
-        {int n2 = System.Math.Min(_buf.ReadSize(), _buf.Size);Impact = new System.Collections.Generic.Dictionary<cfg.entity.Lv, SpellImpactInfo>();for(var i2 = 0 ; i2 < n2 ; i2++) { SpellImpactInfo _v2;  if(!_buf.ReadBool()){ _v2 = null;} else { _v2 = new SpellImpactInfo(_buf);} Impact[(cfg.entity.Lv)_buf.ReadInt()] = _v2;}}
+        {int n2 = System.Math.Min(_buf.ReadSize(), _buf.Size);Impact = new System.Collections.Generic.Dictionary<cfg.entity.Lv, SpellImpactInfo>();for(var i2 = 0 ; i2 < n2 ; i2++) { cfg.entity.Lv _k2;  _k2 = (cfg.entity.Lv)_buf.ReadInt(); SpellImpactInfo _v2;  if(!_buf.ReadBool()){ _v2 = null;} else { _v2 = new SpellImpactInfo(_buf);} Impact[_k2] = _v2;}}
         // Runs after all fields, including Conds and Impact, are filled, so any extra setup can
         // rely on them.
         PostInit();
