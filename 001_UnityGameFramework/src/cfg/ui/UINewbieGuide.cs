@@ -58,6 +58,8 @@ public sealed class UINewbieGuide : Bright.Config.BeanBase
         // Throws if the tables lack "cfg.ui.UIForm". An unknown UiFormId leaves UiFormId_Ref null
         // instead of failing.
         this.UiFormId_Ref = ((cfg.ui.TbUIForm)_tables["cfg.ui.UIForm"]).GetOrDefault(UiFormId);
+        foreach(var _e in ActEnd) { _e?.Resolve(_tables); }
+        foreach(var _e in Desc) { _e?.Resolve(_tables); }
     }
 
     public void TranslateText(System.Func<string, string, string> translator)
