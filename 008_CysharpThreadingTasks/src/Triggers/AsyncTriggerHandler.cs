@@ -85,6 +85,7 @@ namespace Cysharp.Threading.Tasks.Triggers
         {
             var self = (AsyncTriggerHandler<T>)state;
             self.Dispose();
+            self.core.TrySetCanceled(self.cancellationToken);
         }
 
         /// <summary>
