@@ -27,6 +27,7 @@ namespace ProtoBuf
             // The class handle must be stored first, since every field and method lookup below
             // resolves against it.
             Il2CppClassPointerStore<SerializationContext>.NativeClassPtr = IL2CPP.GetIl2CppClass("protobuf-net.dll", "ProtoBuf", "SerializationContext");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SerializationContext>.NativeClassPtr);
             NativeFieldInfoPtr_frozen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializationContext>.NativeClassPtr, "frozen");
             NativeFieldInfoPtr_default = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializationContext>.NativeClassPtr, "default");
             // Methods are found by metadata token, so these numbers must match the loaded
