@@ -33,6 +33,7 @@ namespace cfg.recipe
             // Id_Ref stays null until Resolve runs, and afterwards is null whenever the card table
             // has no entry for Id.
             Id_Ref = ((cfg.card.TbCardInfo)_tables["Card.tabel_card"]).GetOrDefault(Id);
+            RecipeInfo?.Resolve(_tables);
         }
 
         public  void TranslateText(Il2CppSystem.Func<string, string, string> translator)
