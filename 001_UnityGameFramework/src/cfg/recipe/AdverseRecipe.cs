@@ -35,6 +35,7 @@ public sealed class AdverseRecipe : Bright.Config.BeanBase
         // no card has this id; the table must already be registered under this key or the indexer
         // throws.
         this.Id_Ref = _tables["cfg.card.CardInfo"].GetType().GetMethod("GetOrDefault").Invoke(_tables["cfg.card.CardInfo"], new object[] { Id }) as cfg.card.CardInfo;
+        RecipeInfo?.Resolve(_tables);
     }
     public void TranslateText(Func<string, string, string> translator)
     {
