@@ -114,6 +114,20 @@ namespace Game.Tests
             Assert.Equal((0f, 1, 100), (left[^1], ends, form.timerProgresControl.realIncrease));
         }
 
+        [Fact]
+        public void TimerData_MakePrizeOfAnEmptyCardListEnds()
+        {
+            var data = new BaseTimerEntityData();
+            var empty = new List<cfg.card.CardInfo>();
+
+            var prizes = System.Threading.Tasks.Task.Run(() => (data.GetMakeTimerWeaponPrize(false, cfg.entity.Qua.White, null, empty, 2),
+                data.GetMakeTimerPotionPrize(false, cfg.entity.Qua.White, null, empty, 2)));
+
+            Assert.True(prizes.Wait(5000));
+            Assert.Empty(prizes.Result.Item1);
+            Assert.Empty(prizes.Result.Item2);
+        }
+
         private static CardPackFormEntityLogic NewPackForm(out Entity entity)
         {
             var pack = new GameObject("Pack");
@@ -141,6 +155,19 @@ namespace Game.Tests
             Assert.False(logic.boxCollider.isTrigger);
             logic.sortingLayerOrderControl.PutOnTheTop();
             Assert.Equal(new Vector3(2, 3, logic.sortingLayerOrderControl.sortingOrder), logic.boxCollider.size);
+        }
+
+        [Fact]
+        public void CardPackForm_ShownAgainAfterItsCloseTakesClicks()
+        {
+            var logic = NewPackForm(out _);
+            logic.OnInit(null);
+            logic.OnShow(null);
+            logic.OnClose();
+
+            logic.OnShow(null);
+
+            Assert.True(logic.boxCollider.enabled);
         }
 
         [Fact]

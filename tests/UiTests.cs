@@ -218,6 +218,19 @@ namespace Game.Tests
             Assert.Equal(LocalizationConst.TIPS_STAT_CANCAST, tips.eventTriggerControlList[0].TriggerEventHelp.Content);
         }
 
+        [Fact]
+        public void CardTipsOpenedWithoutShowDataClose()
+        {
+            UIComponent.RegisterUIForm("Test/BareTips", prefab => TipsPrefab(prefab.AddComponent<SpellTipsForm>()));
+            var ui = new GameObject().AddComponent<UIComponent>();
+            ui.AddUIGroup("Tips");
+            int serialId = ui.OpenUIForm("Test/BareTips", "Tips");
+
+            ui.CloseUIForm(serialId);
+
+            Assert.False(ui.HasUIForm(serialId));
+        }
+
         /// <summary>What a tips form's prefab holds: its texts, their groups, the cooldown overlay and the lists of its controls.</summary>
         private static void TipsPrefab(BaseTipsForm form)
         {
