@@ -300,6 +300,44 @@ namespace Game.Tests
             Assert.Equal((3001, 0), (recipe.Id, recipe.baseSlotInfoOrder));
         }
 
+        // A cloud zone's record keeps the tiles still covering it, so the zone restored from it has them again.
+        [Fact]
+        public void CloudZone_RestoredFromItsRecord_KeepsItsCoveredTiles()
+        {
+            var entities = NewEntityComponent();
+            entities.ShowEntity<CloudZoneEntityLogic>(7051, "CloudZone_7051", "Card", null);
+            var zone = (CloudZoneEntityLogic)entities.GetEntity(7051).Logic;
+            zone.cloudZoneEntityData = new CloudZoneEntityData { areaName = "North" };
+            zone.cloudZoneEntityData.cloudids.AddRange(new[] { 3, 5 });
+
+            var restored = new UnityEngine.GameObject("Restored").AddComponent<CloudZoneEntityLogic>();
+            restored.cloudZoneEntityData = new CloudZoneEntityData { RecordData = zone.SerializeRecordData() };
+            restored.DeserializeRecordData();
+
+            Assert.Equal(new[] { 3, 5 }, restored.cloudZoneEntityData.cloudids);
+        }
+
+        // A fly form's card slot answers drag-selects while shown, and no more once hidden, however many came before.
+        [Fact]
+        public void FlyCardSlot_HiddenAfterDragSelects_NoLongerAnswersThem()
+        {
+            var gameEntry = typeof(UnityGameFramework.Scripts.GameEntry);
+            var sceneEvents = UnityGameFramework.Scripts.GameEntry.Event;
+            var events = new UnityEngine.GameObject("Event").AddComponent<EventComponent>();
+            gameEntry.GetProperty("Event").SetValue(null, events);
+            var slot = new UnityEngine.GameObject("FlySlot").AddComponent<FlyCardSlotEntityLogic>();
+            slot.boxCollider = slot.gameObject.AddComponent<UnityEngine.BoxCollider>();
+            slot.gameObject.AddComponent<SortingLayerOrderControl>();
+
+            slot.OnShow(null);
+            for (int i = 0; i < 3; i++) events.Fire(null, new DragEntityShowSelectEventArgs());
+            slot.OnHide(false, null);
+            events.Fire(null, new DragEntityShowSelectEventArgs());
+            gameEntry.GetProperty("Event").SetValue(null, sceneEvents);
+
+            Assert.False(slot.boxCollider.enabled);
+        }
+
         [Fact]
         public void WidgetForm_Dragged_MovesTowardTheDragPointOnAFrame()
         {

@@ -81,6 +81,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void CoreTimerForm_FirstCardOnAnEmptyGrid_IsPlacedUnderTheGridAndReportedOnce()
+        {
+            var form = new GameObject("Form").AddComponent<CoreEmptyTimerFormEntityLogic>();
+            form.cardGridTF = new GameObject("Grid").transform;
+            form.coreEmptyTimerEntityLogic = new GameObject("Timer").AddComponent<CoreEmptyTimerEntityLogic>();
+            var card = new GameObject("Card").AddComponent<PoolCardEntityLogic>();
+            card.gameObject.AddComponent<Entity>();
+            var loaded = new List<BaseEntityLogic>();
+
+            Assert.True(form.AddEntityForm(card, true, onLoadEntityEntEnd: loaded.Add));
+
+            Assert.Equal(new BaseEntityLogic[] { card }, loaded);
+            Assert.Same(form.cardGridTF, card.transform.parent);
+            Assert.Same(card, Assert.Single(form.coreEmptyTimerEntityLogic.cardGridBaseEntityLogicList));
+        }
+
+        [Fact]
         public void CoreTimerForm_WithoutMaterialDoesNotStart()
         {
             var form = new GameObject("Form").AddComponent<CoreEmptyTimerFormEntityLogic>();
