@@ -1,7 +1,12 @@
-// Tests of the core and pack timer forms (plain 001 code) on the stand-in host: the core card slot, the core timer form starting its round or refusing it, the card pack form, a timer form's progress counting down.
+// Tests of the core and pack timer forms (plain 001 code) on the stand-in host: the core card slot, the core timer form starting its round or refusing it, the card pack form, a timer form's progress counting down, the game-ending timer's first click opening its form.
+using System;
 using System.Collections.Generic;
+using Il2CppInterop.Host;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using TMPro;
 using UnityEngine;
+using UnityEngine.InputSystem;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;
 using UnityGameFramework.Scripts;
@@ -204,6 +209,45 @@ namespace Game.Tests
             Assert.True(data.IsOnce);
             Assert.True(data.IsHandled);
             Assert.Equal(new Vector3(5, 6, 7), data._Position_k__BackingField);
+        }
+
+        [Fact]
+        public void GameEndingTimer_FirstClickOpensItsFormAndKeepsTheTimer()
+        {
+            if (UnityGameFramework.Scripts.GameEntry.Entity == null)
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("Entity").SetValue(null, new GameObject("Entity").AddComponent<EntityComponent>());
+            var entities = UnityGameFramework.Scripts.GameEntry.Entity;
+            entities.AddEntityGroup("Card", 60f, 16, 60f, 0);
+            var procedures = new GameObject("GameFramework").AddComponent<ProcedureComponent>();
+            procedures.m_AvailableProcedureTypeNames = new[] { typeof(ProcedureSplash).FullName };
+            procedures.m_EntranceProcedureTypeName = typeof(ProcedureSplash).FullName;
+            EngineLoop.Frame(procedures.gameObject);
+            var procedureProperty = typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("Procedure");
+            object oldProcedures = procedureProperty.GetValue(null);
+            procedureProperty.SetValue(null, procedures);
+            // The host's part: the form's OnInit gives it its icon, as its prefab does.
+            NativeHost.Register<GameEndingTimerFormEntityLogic>(100672652, (self, args) =>
+            {
+                Il2CppObjectPool.Get<GameEndingTimerFormEntityLogic>(self).IconSprite = new GameObject("Icon").AddComponent<Image>();
+                return IntPtr.Zero;
+            });
+            try
+            {
+                entities.ShowEntity<GameEndingTimerEntityLogic>(7041, "GameEndingTimer_7041", "Card");
+                var timer = (GameEndingTimerEntityLogic)entities.GetEntity(7041).Logic;
+                timer.gameEndingTimerEntityData = new GameEndingTimerEntityData { RecipeId = 3001 };
+
+                timer.OnPointerClick(new InputAction.CallbackContext(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputAction.CallbackContext>.NativeClassPtr)));
+
+                Assert.True(entities.HasEntity(7041));
+                Assert.NotNull(timer.gameEndingTimerFormEntityLogic);
+                Assert.True(timer.gameEndingTimerFormEntityLogic.Available);
+                Assert.Same(timer.gameEndingTimerEntityData, timer.gameEndingTimerFormEntityLogic.gameEndingTimerEntityData);
+            }
+            finally
+            {
+                procedureProperty.SetValue(null, oldProcedures);
+            }
         }
     }
 }
