@@ -354,5 +354,23 @@ namespace Game.Tests
             Assert.Equal(2.5f, form.transform.position.x, 2);
             Assert.Equal(1.25f, form.transform.position.y, 2);
         }
+
+        // A quality tip attached while its target already shows its UI: the tip's wait ends at once, and it shows its flags.
+        [Fact]
+        public void QuaUpgradeTips_AttachedToATargetShowingItsUi_ShowsItsFlags()
+        {
+            var entities = NewEntityComponent();
+            entities.ShowEntity<BaseEntityLogic>(7051, "Card_7051", "Card");
+            entities.ShowEntity<QuaUpgradeTipsEntityLogic>(7052, "QuaUpgradeTips_7052", "Card");
+            var target = (BaseEntityLogic)entities.GetEntity(7051).Logic;
+            target.logicUI.uiRoot = target.transform;
+            target.logicUI.ui = target.gameObject.AddComponent<TargetUI>();
+            var tips = (QuaUpgradeTipsEntityLogic)entities.GetEntity(7052).Logic;
+            tips.targetEntity = target;
+
+            entities.AttachEntity(7052, 7051);
+
+            Assert.True(tips.FlagsShown);
+        }
     }
 }

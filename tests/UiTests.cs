@@ -231,6 +231,42 @@ namespace Game.Tests
             Assert.False(ui.HasUIForm(serialId));
         }
 
+        // The save form of UGF's pool opened again for a role with fewer saves: it shows that role's one save, no slot of the
+        // role before. The host's part: RoleData.RoleId is native (0 here), the role table's row 0 is given.
+        [Fact]
+        public void RecordSaveFormReopenedForARoleWithFewerSavesShowsOnlyItsSaves()
+        {
+            if (UnityGameFramework.Scripts.GameEntry.LubanTable?.tables == null)
+            {
+                var dir = new System.IO.DirectoryInfo(AppContext.BaseDirectory);
+                while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir.FullName, "001_UnityGameFramework"))) dir = dir.Parent;
+                string folder = System.IO.Path.Combine(dir.FullName, "001_UnityGameFramework", "data", "tables");
+                var luban = new LubanTableComponent { tables = new cfg.Tables(file => new Bright.Serialization.ByteBuf(System.IO.File.ReadAllBytes(System.IO.Path.Combine(folder, file + ".bytes")))) };
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("LubanTable").SetValue(null, luban);
+            }
+            if (UnityGameFramework.Scripts.GameEntry.Resource == null)
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("Resource").SetValue(null, new GameObject().AddComponent<ResourceComponent>());
+            UnityGameFramework.Scripts.GameEntry.LubanTable.tables.TbRoleInfo.DataMap[0] = new cfg.baseConf.RoleInfo(new Bright.Serialization.ByteBuf(new byte[] { 0, 4, 72, 101, 114, 111, 0, 0, 0, 0, 0, 0, 0, 0, 0 }));
+            UIComponent.RegisterUIForm("Test/RecordSave", prefab =>
+            {
+                RecordSaveForm saves = prefab.AddComponent<RecordSaveForm>();
+                saves.roleIcon = prefab.AddComponent<Image>();
+                saves.roleName = new GameObject("RoleName").AddComponent<TMPro.TextMeshProUGUI>();
+                saves.roleDesc = new GameObject("RoleDesc").AddComponent<TMPro.TextMeshProUGUI>();
+                saves.manualSaveShowControlList = new[] { new GameObject("Slot").AddComponent<RecordSaveShowControl>() };
+            });
+            RoleData Role(int saves) => new RoleData { RecordList = Enumerable.Range(0, saves).Select(i => new RecordHead { _RecordType_k__BackingField = cfg.ui.SaveRecordType.ManualSave, _RecordIndex_k__BackingField = i }).ToList() };
+            var ui = new GameObject().AddComponent<UIComponent>();
+            ui.AddUIGroup("Default");
+            int serialId = ui.OpenUIForm("Test/RecordSave", "Default", Role(2));
+            var form = (RecordSaveForm)ui.GetUIForm(serialId).Logic;
+            ui.CloseUIForm(serialId);
+
+            form.OnOpen(Role(1));
+
+            Assert.Equal(new[] { true, false }, form.manualSaveShowControlList.Select(c => c.gameObject.activeSelf));
+        }
+
         /// <summary>What a tips form's prefab holds: its texts, their groups, the cooldown overlay and the lists of its controls.</summary>
         private static void TipsPrefab(BaseTipsForm form)
         {
