@@ -95,5 +95,43 @@ namespace Game.Tests
             var widget = Assert.IsType<VillageWidgetEntityLogic>(entities.GetEntity(1).Logic);
             Assert.Equal(UnityEngine.EventSystems.EventTriggerType.PointerClick, Assert.Single(widget.EventTrigger.triggers).eventID);
         }
+
+        [Fact]
+        public void Widget_PictureEffect_GivesItsCurrencyOnceForEachEffect()
+        {
+            var gameEntry = typeof(UnityGameFramework.Scripts.GameEntry);
+            if (UnityGameFramework.Scripts.GameEntry.Event == null) gameEntry.GetProperty("Event").SetValue(null, new GameObject().AddComponent<UnityGameFramework.Runtime.EventComponent>());
+            if (UnityGameFramework.Scripts.GameEntry.WidgetMapDataComponent == null) new GameObject().AddComponent<WidgetMapDataComponent>();
+            if (UnityGameFramework.Scripts.GameEntry.DataManager == null) new GameObject().AddComponent<DataManager>();
+            // The host's part: the entity asset's path. The model the widget shows goes to GameEntry.Entity, kept apart.
+            Il2CppInterop.Host.NativeHost.Register<AssetUtility>(100677038, (self, args) => Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp("Assets/Entities/" + args.String(0) + ".prefab"));
+            var sceneEntities = UnityGameFramework.Scripts.GameEntry.Entity;
+            var models = new GameObject("Models").AddComponent<UnityGameFramework.Runtime.EntityComponent>();
+            models.AddEntityGroup(Consts.SceneMap.DefaultGroup.Name, 60f, 16, 60f, 0);
+            gameEntry.GetProperty("Entity").SetValue(null, models);
+            var entities = new GameObject("Entity").AddComponent<UnityGameFramework.Runtime.EntityComponent>();
+            entities.AddEntityGroup(Consts.SceneMap.DefaultGroup.Name, 60f, 16, 60f, 0);
+            var asset = new GameObject("Village");
+            asset.AddComponent<VillageWidgetEntityLogic>().widgetFormEntityLogic = asset.AddComponent<WidgetResourceFormEntityLogic>();
+            UnityGameFramework.Runtime.ResourceComponent.RegisterAsset(ResConfig.GetAssetPath("VillagePicture"), asset);
+            // Every half second the widget's picture gives 3 energy, one second after the effect is due.
+            var info = new cfg.map.MapWidgetInfo { AssetName = "VillagePicture", EffectCD = 0.5f };
+            info.EffectInfos.Add(new WidgetEffectInfo { EffectType = cfg.map.EffectType.EnergyShow, Magnitude = 3, Target = (int)ETarget.Picture, Weight = 1 });
+            var map = UnityGameFramework.Scripts.GameEntry.WidgetMapDataComponent;
+            int energy = UnityGameFramework.Scripts.GameEntry.DataManager.GetCurrency((int)cfg.map.EffectType.EnergyShow);
+            try
+            {
+                entities.ShowEntity(1, typeof(WidgetBaseEntityLogic), ResConfig.GetAssetPath("VillagePicture"), Consts.SceneMap.DefaultGroup.Name, new WidgetBaseEntityData(1, 1, Vector3.zero, Quaternion.identity) { MapWidgetInfo = info });
+                // Two seconds: the effect is due at 0.5 s and gives at 1.5 s; the next is due at 2 s.
+                for (int frame = 0; frame < 120; frame++)
+                {
+                    entities.Update(Time.deltaTime, Time.deltaTime);
+                    EngineLoop.Frame(map.gameObject);
+                }
+            }
+            finally { gameEntry.GetProperty("Entity").SetValue(null, sceneEntities); }
+
+            Assert.Equal(energy + 3, UnityGameFramework.Scripts.GameEntry.DataManager.GetCurrency((int)cfg.map.EffectType.EnergyShow));
+        }
     }
 }

@@ -372,5 +372,27 @@ namespace Game.Tests
 
             Assert.True(tips.FlagsShown);
         }
+
+        // A resource widget's card slot hangs under its form; a card laid in the slot and taken out again leaves the
+        // slot's form as it was.
+        [Fact]
+        public void ResourceCardSlot_ACardLaidInAndTakenOut_KeepsTheSlotsForm()
+        {
+            var entities = GameEntities();
+            entities.ShowEntity<WidgetResourceFormEntityLogic>(7051, "WidgetForm_7051", "Card", null);
+            entities.ShowEntity<WidgetResourceCardSlotEntityLogic>(7052, "CardSlot_7052", "Card", new WidgetResourceCardSlotEntityData());
+            entities.ShowEntity<BaseCardEntityLogic>(7053, "Card_7053", "Card", new BaseCardEntityData());
+            var slot = (WidgetResourceCardSlotEntityLogic)entities.GetEntity(7052).Logic;
+            // The slot's prefab holds its layer control under Lan.
+            var lan = new UnityEngine.GameObject("Lan");
+            lan.transform.SetParent(slot.transform);
+            new UnityEngine.GameObject("SortingLayerOrderControl").AddComponent<SortingLayerOrderControl>().transform.SetParent(lan.transform);
+            entities.AttachEntity(7052, 7051);
+
+            entities.AttachEntity(7053, 7052);
+            Assert.Same(entities.GetEntity(7051).Logic, slot.WidgetResourceFormEntityLogic);
+            entities.DetachEntity(7053);
+            Assert.Same(entities.GetEntity(7051).Logic, slot.WidgetResourceFormEntityLogic);
+        }
     }
 }
