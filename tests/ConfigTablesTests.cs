@@ -139,6 +139,73 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TwoSpellRowsReadEachImpactLevelBeforeItsImpact()
+        {
+            var b = new List<byte>();
+            foreach (var (id, desc) in new[] { (11, "Burn"), (12, "Freeze") })
+            {
+                Int(b, id); Str(b, "icon"); Int(b, 3); Int(b, 4); b.AddRange(BitConverter.GetBytes(1.5f)); b.Add(1); Int(b, 5); Int(b, 6);
+                Int(b, 0);
+                Int(b, 1); Int(b, (int)cfg.entity.Lv.Human); b.Add(1); Int(b, 0); b.Add(1); Str(b, desc); b.Add(0);
+            }
+            var buf = new ByteBuf(b.ToArray());
+
+            var first = cfg.spell.SpellInfo.DeserializeSpellInfo(buf);
+            var second = cfg.spell.SpellInfo.DeserializeSpellInfo(buf);
+
+            Assert.Equal("Burn", first.Impact[cfg.entity.Lv.Human].Desc);
+            Assert.Equal((12, 6, "Freeze"), (second.Id, second.CostEnergy, second.Impact[cfg.entity.Lv.Human].Desc));
+        }
+
+        [Fact]
+        public void AnEnergyLevelLookedUpByLevelIsResolvedAndTranslated()
+        {
+            // The host's part: MapEnergyLevel is a proxy, so its native reader, Level getter, Resolve and TranslateText are registered here.
+            var levels = new Dictionary<IntPtr, int>();
+            var resolved = new HashSet<IntPtr>();
+            var translated = new HashSet<IntPtr>();
+            NativeHost.Register<cfg.map.MapEnergyLevel>(100666063, (self, args) =>
+            {
+                IntPtr row = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.map.MapEnergyLevel>.NativeClassPtr);
+                lock (levels) levels[row] = args.Object<ByteBuf>(0).ReadInt();
+                return row;
+            });
+            NativeHost.Register<cfg.map.MapEnergyLevel>(100666064, (self, args) => { lock (levels) return NativeHost.Box((cfg.entity.Lv)levels[self]); });
+            NativeHost.Register<cfg.map.MapEnergyLevel>(100666069, (self, args) => { lock (resolved) resolved.Add(self); return IntPtr.Zero; });
+            NativeHost.Register<cfg.map.MapEnergyLevel>(100666070, (self, args) => { lock (translated) translated.Add(self); return IntPtr.Zero; });
+            var b = new List<byte>();
+            Int(b, 1); Int(b, (int)cfg.entity.Lv.Human);
+            Int(b, 1); Int(b, (int)cfg.entity.Lv.Human);
+
+            var table = new cfg.map.TbMapEnergyLevel(new ByteBuf(b.ToArray()));
+            table.Resolve(new Dictionary<string, object>());
+            table.TranslateText((key, text) => text);
+
+            var row = table.Get(cfg.entity.Lv.Human).Pointer;
+            Assert.Contains(row, resolved);
+            Assert.Contains(row, translated);
+        }
+
+        [Fact]
+        public void ADungeonRecoverRecipeKeepsTheRecipeItWasReadWithWhenTheTablesLackIt()
+        {
+            var b = new List<byte>();
+            Int(b, 9); b.Add(0); b.Add(1);
+            foreach (var field in new[] { "Title", "Desc", "Name", "Sub1", "Sub2", "Sub3", "Sub4" }) { Str(b, field); Str(b, field + "_key"); }
+            b.Add(0); Int(b, 0);
+            var recipe = cfg.recipe.DungeonRecoverRecipe.DeserializeDungeonRecoverRecipe(new ByteBuf(b.ToArray()));
+            var tables = new Dictionary<string, object>
+            {
+                ["cfg.card.CardInfoTable"] = new cfg.card.TbCardInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.card.TbCardInfo>.NativeClassPtr)),
+                ["cfg.recipe.BaseRecipeTable"] = new cfg.recipe.TbRecipeInfo(new ByteBuf(new byte[] { 0 })),
+            };
+
+            recipe.Resolve(tables);
+
+            Assert.Equal("Title", recipe.RecipeInfo?.Title);
+        }
+
+        [Fact]
         public void LubanTableComponentStartLoadsCfgTablesFromTheShippedTableFiles()
         {
             UnityGameFramework.Runtime.GameEntry.Shutdown();
