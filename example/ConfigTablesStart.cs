@@ -1,4 +1,4 @@
-// The start's join to the config tables (issue 5): the scene object's UGF ResourceComponent (reading the table
+// The start's join to the config tables: the scene object's UGF ResourceComponent (reading the table
 // files from 001_UnityGameFramework/data/tables) and LubanTableComponent; Awake and Start ran as Unity calls
 // them (GameStart), Start loaded cfg.Tables, and the example prints how many tables loaded, TbUIName's one row, a
 // long ByteBuf reads back, and the tables' row counts.

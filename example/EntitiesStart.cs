@@ -112,7 +112,7 @@ namespace Example
             dragged.OnBeginDrag(context); dragged.OnDrag(context); dragged.OnEndDrag(context); dragged.OnDrop(context);
             Console.WriteLine("Entities: card drag and drop host calls " + string.Join(", ", NativeHost.Calls.Skip(before).Select(c => c.Substring(c.LastIndexOf("::") + 2))));
 
-            // Issue 16: two plain cards attached to a bag through UGF and one detached, the bag counting its cards; a card
+            // Two plain cards attached to a bag through UGF and one detached, the bag counting its cards; a card
             // down at negative health; a card spawner (its NPC 77 as its map loaded it) counting its life down.
             entityComponent.ShowEntity<CardBagEntityLogic>(163, "CardBag_163", "Card", new CardBagEntityData());
             entityComponent.ShowEntity<BaseCardEntityLogic>(161, "Card_161", "Card", new BaseCardEntityData());
@@ -138,7 +138,7 @@ namespace Example
             spawner.DecLifeTime();
             Console.WriteLine("Entities: spawner life 2, card time 5, two DecLifeTime -> host got [" + string.Join(", ", mapCalls) + "], life " + spawner.entityLifeTime);
 
-            // Issue 16: a village widget shown from its asset (the prefab carries its logic, collider, tween and the form its
+            // A village widget shown from its asset (the prefab carries its logic, collider, tween and the form its
             // logic names) as WidgetBaseEntityLogic, as a widget shows its model; the host's part gives the entity asset's path.
             NativeHost.Register<AssetUtility>(100677038, (self, args) => IL2CPP.ManagedStringToIl2Cpp("Assets/Entities/" + args.String(0) + ".prefab"));
             var villageAsset = new UnityEngine.GameObject("Village");
@@ -157,7 +157,7 @@ namespace Example
                 + widget.EventTrigger.triggers.Count + " " + widget.EventTrigger.triggers[0].eventID + " trigger; its model shown at once: " + modelShown
                 + ", after one frame: entity " + model.Id + " (" + model.EntityAssetName + ", " + model.Logic.GetType().Name + ")");
 
-            // Issue 20: a make timer card shown with its data (its recipe), and a make timer form shown from an asset that links
+            // A make timer card shown with its data (its recipe), and a make timer form shown from an asset that links
             // that timer and holds its progress bar (the host's part, as the village widget's asset); the form's timer registered.
             entityComponent.ShowEntity<MakeTimerEntityLogic>(201, "Timer_Make", "Card", new MakeTimerEntityData { RecipeId = 3001 });
             var makeTimer = (MakeTimerEntityLogic)entityComponent.GetEntity(201).Logic;
@@ -179,7 +179,7 @@ namespace Example
                 + " with a " + makeForm.baseTimerEntityLogic.LimitTimeRunning + "s timer lists " + recipes.Count + " recipe(s): "
                 + string.Join(", ", Enumerable.Range(0, recipes.Count).Select(i => recipes[i].Id + " at slot " + recipes[i].baseSlotInfoOrder)));
 
-            // Issue 20: a widget form dragged: the input system gives the drag's point (the host's part: its ReadValue body),
+            // A widget form dragged: the input system gives the drag's point (the host's part: its ReadValue body),
             // then one frame of the entity manager.
             entityComponent.ShowEntity<WidgetResourceFormEntityLogic>(203, "WidgetForm_Resource", "Card", null);
             var widgetForm = (WidgetResourceFormEntityLogic)entityComponent.GetEntity(203).Logic;

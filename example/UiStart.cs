@@ -162,7 +162,7 @@ namespace Example
             setting.OnQuitButtonClick();
             Console.WriteLine("UI: the setting form's exit click opened the quit form: " + (ui.GetUIForm("QuitForm") != null));
 
-            // Issue 16: hovering a card opens its tips form (the TipsForm asset here a SpellTipsForm over BaseTipsForm) showing that card.
+            // Hovering a card opens its tips form (the TipsForm asset here a SpellTipsForm over BaseTipsForm) showing that card.
             UIComponent.RegisterUIForm("TipsForm", prefab => TipsPrefab(prefab.AddComponent<SpellTipsForm>()));
             var cardTrigger = new GameObject().AddComponent<EventTriggerControl>();
             cardTrigger.InitIconType(card, cfg.ui.IconType.None, default);

@@ -12,7 +12,7 @@ namespace UnityGameFramework.Runtime
 
         public EntityComponent() { }
 
-        // Entities (issue 8): entity groups, and entities shown and hidden by taking or creating their logic
+        // Entities: entity groups, and entities shown and hidden by taking or creating their logic
         // on a new game object (an instance of the asset registered under its name, if any) and calling its
         // lifecycle, attached to each other, updated per frame.
         private readonly System.Collections.Generic.Dictionary<string, UnityEngine.Transform> m_EntityGroups = new System.Collections.Generic.Dictionary<string, UnityEngine.Transform>();

@@ -13,7 +13,7 @@ namespace UnityGameFramework.Runtime
 
         public Entity() { }
 
-        // Entities (issue 8): what UGF's entity holds: its id, asset, group and logic.
+        // Entities: what UGF's entity holds: its id, asset, group and logic.
         public int Id { get; internal set; }
 
         /// <summary>The entity's type (its config id); set by the code that shows it, 0 until then.</summary>

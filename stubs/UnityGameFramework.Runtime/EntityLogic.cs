@@ -27,7 +27,7 @@ namespace UnityGameFramework.Runtime
 
         public virtual void OnDetachFrom(EntityLogic parentEntity, Il2CppSystem.Object userData) { }
 
-        // Entities (issue 8): the rest of the lifecycle the EntityComponent stand-in calls, and the entity it belongs to.
+        // Entities: the rest of the lifecycle the EntityComponent stand-in calls, and the entity it belongs to.
         public Entity Entity => gameObject?.GetComponent<Entity>();
 
         public string Name { get => gameObject?.name; set { if (gameObject != null) gameObject.name = value; } }
