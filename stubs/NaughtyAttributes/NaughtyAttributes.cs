@@ -1,4 +1,4 @@
-// Stand-in for the NaughtyAttributes namespace (NaughtyAttributes, editor attributes): GameMgrComponent.3 imports it
+// Stand-in for the NaughtyAttributes namespace (NaughtyAttributes, editor attributes): GameMgrComponent.saveLoad imports it
 // and uses none of its attributes yet.
 namespace NaughtyAttributes
 {

@@ -1,7 +1,7 @@
 // Stand-in for Unity engine module namespaces that 001 files import and use no type of yet:
-// UnityEngine.AI (GameMgrComponent.4), UnityEngine.Animations (EnemyBossEntityLogic), UnityEngine.Playables
+// UnityEngine.AI (GameMgrComponent.checks), UnityEngine.Animations (EnemyBossEntityLogic), UnityEngine.Playables
 // (WeaponEntityLogic), UnityEngine.UIElements (SpiritFarmCardSlotEntityLogic), Unity.Collections.LowLevel.Unsafe
-// (LubanTableComponent.4). Types go here, or in their own file, once a file uses them.
+// (LubanTableComponent.uiTables). Types go here, or in their own file, once a file uses them.
 namespace UnityEngine.AI
 {
 }

@@ -1,4 +1,4 @@
-// Piece of the project's BaseMapEntityLogic, written from its callers (GameMgrComponent.3: RemoveBaseMapEntityLogicList): taking a map off the scene.
+// Piece of the project's BaseMapEntityLogic, written from its callers (GameMgrComponent.saveLoad: RemoveBaseMapEntityLogicList): taking a map off the scene.
 namespace UnityGameFramework.Scripts
 {
     public partial class BaseMapEntityLogic

@@ -1,4 +1,4 @@
-// The binding of the CardFightFSMEntityLogic proxy (CardFightFSMEntityLogic.2.cs/.3.cs) that no piece holds: its static constructor binds the class, the fields and the methods those pieces call, by name since their tokens are not known; the handles no piece declares are declared here.
+// The binding of the CardFightFSMEntityLogic proxy (CardFightFSMEntityLogic.attackBuffs.cs/.3.cs) that no piece holds: its static constructor binds the class, the fields and the methods those pieces call, by name since their tokens are not known; the handles no piece declares are declared here.
 using System;
 
 namespace UnityGameFramework.Scripts;

@@ -1,4 +1,4 @@
-// The binding of the Conflict proxy that no piece holds: its static constructor binds the class, the fields Conflict.3.cs declares and the methods Conflict.cs/.2/.3 call, by name since their tokens are not known; the method handles no piece declares are declared here.
+// The binding of the Conflict proxy that no piece holds: its static constructor binds the class, the fields Conflict.fields.cs declares and the methods Conflict.cs/.2/.3 call, by name since their tokens are not known; the method handles no piece declares are declared here.
 using System;
 
 namespace UnityGameFramework.Scripts;

@@ -1,4 +1,4 @@
-// Piece of the project's Conflict, written from its callers (GameMgrComponent.3: CheckLoadEntityFinish, RegisterConflict): a conflict restored from its saved data, and entering it.
+// Piece of the project's Conflict, written from its callers (GameMgrComponent.saveLoad: CheckLoadEntityFinish, RegisterConflict): a conflict restored from its saved data, and entering it.
 namespace UnityGameFramework.Scripts
 {
     public partial class Conflict

@@ -1,4 +1,4 @@
-// Piece of the project's ConflictData, written from its callers (GameMgrComponent.3: CheckLoadEntityFinish, RegisterConflict): the saved conflict's id and whether it was entered and is over.
+// Piece of the project's ConflictData, written from its callers (GameMgrComponent.saveLoad: CheckLoadEntityFinish, RegisterConflict): the saved conflict's id and whether it was entered and is over.
 namespace UnityGameFramework.Scripts
 {
     public partial class ConflictData

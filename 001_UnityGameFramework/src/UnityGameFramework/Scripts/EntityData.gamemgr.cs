@@ -1,4 +1,4 @@
-// Piece of the project's EntityData, written from its callers (GameMgrComponent.3): its id and map id under the names the save code reads, and the game time it was saved at.
+// Piece of the project's EntityData, written from its callers (GameMgrComponent.saveLoad): its id and map id under the names the save code reads, and the game time it was saved at.
 namespace UnityGameFramework.Scripts
 {
     public partial class EntityData

@@ -1,4 +1,4 @@
-// Piece of the project's EntityLogicWithData, written from its callers (GameMgrComponent.3: SaveGlobalData): the entity's data under the name the save code reads.
+// Piece of the project's EntityLogicWithData, written from its callers (GameMgrComponent.saveLoad: SaveGlobalData): the entity's data under the name the save code reads.
 namespace UnityGameFramework.Scripts
 {
     public partial class EntityLogicWithData

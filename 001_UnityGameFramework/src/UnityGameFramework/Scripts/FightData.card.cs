@@ -1,4 +1,4 @@
-// Members of FightData that CardFightFSMEntityLogic.5.cs (DamageAllTarget, DamageTarget) calls but no file held, written from their callers.
+// Members of FightData that CardFightFSMEntityLogic.damage.cs (DamageAllTarget, DamageTarget) calls but no file held, written from their callers.
 using System.Collections.Generic;
 
 namespace UnityGameFramework.Scripts

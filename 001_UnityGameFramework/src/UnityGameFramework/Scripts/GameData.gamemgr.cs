@@ -1,4 +1,4 @@
-// Piece of the project's GameData, written from its callers (GameMgrComponent.3: SendGameLoadingFin): the game's progress log entity.
+// Piece of the project's GameData, written from its callers (GameMgrComponent.saveLoad: SendGameLoadingFin): the game's progress log entity.
 namespace UnityGameFramework.Scripts
 {
     public partial class GameData

@@ -1,4 +1,4 @@
-// Piece of the project's GameMgrComponent, written from its callers (GameMgrComponent.3): the state its save, load, conflict and map-list members keep; the fields of GameMgrComponent.cs that hold the same state are used under these names.
+// Piece of the project's GameMgrComponent, written from its callers (GameMgrComponent.saveLoad): the state its save, load, conflict and map-list members keep; the fields of GameMgrComponent.cs that hold the same state are used under these names.
 using System.Collections.Generic;
 
 namespace UnityGameFramework.Scripts
@@ -6,7 +6,7 @@ namespace UnityGameFramework.Scripts
     public partial class GameMgrComponent
     {
         /// <summary>
-        /// The global data as GameMgrComponent.3 saves it: an entity data (the one under id 11 in
+        /// The global data as GameMgrComponent.saveLoad saves it: an entity data (the one under id 11 in
         /// the entity data map) with the card types still marked new.
         /// </summary>
         public class GlobalData : EntityData

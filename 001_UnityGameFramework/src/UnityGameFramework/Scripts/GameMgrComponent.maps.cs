@@ -1,4 +1,4 @@
-// Missing members of the project's GameMgrComponent (CreateEntity, GetEntity), written from their callers (GameMgrComponent.7: CreateMap, GetEntityLogic).
+// Missing members of the project's GameMgrComponent (CreateEntity, GetEntity), written from their callers (GameMgrComponent.createMap: CreateMap, GetEntityLogic).
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// Missing class of the project: HallgressEntityLogic, the entity that shows the progress log one entry at a time, written from its callers (GameMgrComponent.3: SendGameLoadingFin).
+// Missing class of the project: HallgressEntityLogic, the entity that shows the progress log one entry at a time, written from its callers (GameMgrComponent.saveLoad: SendGameLoadingFin).
 using System;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;

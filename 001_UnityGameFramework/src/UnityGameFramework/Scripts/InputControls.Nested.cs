@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 namespace UnityGameFramework.Scripts;
 
 // Nested proxies of InputControls that no file holds (missing classes, bound by name since their
-// tokens are unknown): the head of GameBagFormKeyboardActions (its members are in InputControls.11.cs),
+// tokens are unknown): the head of GameBagFormKeyboardActions (its members are in InputControls.bagFormActions.cs),
 // GameStoryFormKeyboardActions, GameUISettingKeyboardActions, the IUIActions callback interface, the (IntPtr) constructors of
 // GameFormKeyboardActions, GameUIKeyboardActions and IGameWorldActions, and GameUITaskKeyboardActions' pointer fields.
 public partial class InputControls : Il2CppSystem.Object
@@ -95,7 +95,7 @@ public partial class InputControls : Il2CppSystem.Object
 		}
 	}
 
-	// The pointers that GameUITaskKeyboardActions' static constructor (InputControls.14.cs) sets.
+	// The pointers that GameUITaskKeyboardActions' static constructor (InputControls.uiTaskActions.cs) sets.
 	public sealed partial class GameUITaskKeyboardActions : Il2CppSystem.ValueType
 	{
 		internal static readonly IntPtr NativeFieldInfoPtr_m_Wrapper;

@@ -1,4 +1,4 @@
-// Missing class of the project: LocalData, the local save's data, written from its callers (GameMgrComponent.3: SaveGlobalData).
+// Missing class of the project: LocalData, the local save's data, written from its callers (GameMgrComponent.saveLoad: SaveGlobalData).
 namespace UnityGameFramework.Scripts
 {
     public class LocalData

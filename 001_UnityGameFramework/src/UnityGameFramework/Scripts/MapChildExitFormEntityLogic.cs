@@ -1,4 +1,4 @@
-// Missing class of the project: MapChildExitFormEntityLogic, the exit form of a child map, written from its callers (GameMgrComponent.3: RemoveBaseMapEntityLogicList keeps it when the maps are removed).
+// Missing class of the project: MapChildExitFormEntityLogic, the exit form of a child map, written from its callers (GameMgrComponent.saveLoad: RemoveBaseMapEntityLogicList keeps it when the maps are removed).
 using System;
 
 namespace UnityGameFramework.Scripts

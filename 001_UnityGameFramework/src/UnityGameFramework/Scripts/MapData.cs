@@ -1,4 +1,4 @@
-// Missing class of the project: MapData, one saved map and the entity data on it, written from its callers (GameMgrComponent.3: LoadEntity).
+// Missing class of the project: MapData, one saved map and the entity data on it, written from its callers (GameMgrComponent.saveLoad: LoadEntity).
 using System.Collections.Generic;
 
 namespace UnityGameFramework.Scripts

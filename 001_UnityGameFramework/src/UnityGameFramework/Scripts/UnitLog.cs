@@ -1,4 +1,4 @@
-// Missing class of the project: UnitLog, one entry of the progress log, written from its callers (GameMgrComponent.3, HallgressEntityLogic.Creat).
+// Missing class of the project: UnitLog, one entry of the progress log, written from its callers (GameMgrComponent.saveLoad, HallgressEntityLogic.Creat).
 namespace UnityGameFramework.Scripts
 {
     public class UnitLog

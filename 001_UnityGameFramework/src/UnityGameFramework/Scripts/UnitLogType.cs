@@ -1,4 +1,4 @@
-// Missing class of the project: the kinds of progress log (org.evnelix.fp.UnitLogType), written from its callers (GameMgrComponent.3: SendGameLoadingFin).
+// Missing class of the project: the kinds of progress log (org.evnelix.fp.UnitLogType), written from its callers (GameMgrComponent.saveLoad: SendGameLoadingFin).
 namespace org.evnelix.fp
 {
     public enum UnitLogType

@@ -1,4 +1,4 @@
-// Missing class of the project: GameFramework.Utility.Encryption.GetBytes, the bytes of a save password, written from its callers (GameMgrComponent.3: LoadEntity).
+// Missing class of the project: GameFramework.Utility.Encryption.GetBytes, the bytes of a save password, written from its callers (GameMgrComponent.saveLoad: LoadEntity).
 namespace GameFramework
 {
     public static partial class Utility
