@@ -60,12 +60,12 @@ public class BuffData : Object
 			{
 			case "Lancelot":
 			{
-				int num = Singleton<NSCardFightRMSystem>.Instance.pZombieCoreInformation.Light.Item1;
+				int current = Singleton<NSCardFightRMSystem>.Instance.pZombieCoreInformation.Light.Item1;
 				NSCardFightRMSystem instance = Singleton<NSCardFightRMSystem>.Instance;
 				// A null instance or a null Result both count as false, giving DataNum 0 rather
 				// than throwing.
-				bool? flag = instance?.pZombieCoreInformation.Light.LightFlag.Result(num, instance.pZombieCoreInformation.Light.Item2);
-				if (flag != null && flag.GetValueOrDefault())
+				bool? reached = instance?.pZombieCoreInformation.Light.LightFlag.Result(current, instance.pZombieCoreInformation.Light.Item2);
+				if (reached != null && reached.GetValueOrDefault())
 				{
 					buffData.DataNum = 1;
 				}
@@ -77,10 +77,10 @@ public class BuffData : Object
 			}
 			case "Tristan":
 			{
-				int num2 = Singleton<NSCardFightRMSystem>.Instance.pZombieCoreInformation.Liveness.Item1;
-				NSCardFightRMSystem instance2 = Singleton<NSCardFightRMSystem>.Instance;
-				bool? flag2 = instance2?.pZombieCoreInformation.Liveness.livenssFlag.Result(num2, instance2.pZombieCoreInformation.Liveness.Item2);
-				if (flag2 != null && flag2.GetValueOrDefault())
+				int current = Singleton<NSCardFightRMSystem>.Instance.pZombieCoreInformation.Liveness.Item1;
+				NSCardFightRMSystem instance = Singleton<NSCardFightRMSystem>.Instance;
+				bool? reached = instance?.pZombieCoreInformation.Liveness.livenssFlag.Result(current, instance.pZombieCoreInformation.Liveness.Item2);
+				if (reached != null && reached.GetValueOrDefault())
 				{
 					buffData.DataNum = 1;
 				}
@@ -92,10 +92,10 @@ public class BuffData : Object
 			}
 			case "Morgan":
 			{
-				int num3 = Singleton<NSCardFightRMSystem>.Instance.pZombieCoreInformation.Recovery.Item1;
-				NSCardFightRMSystem instance3 = Singleton<NSCardFightRMSystem>.Instance;
-				bool? flag3 = instance3?.pZombieCoreInformation.Recovery.RecoveryFlag.Result(num3, instance3.pZombieCoreInformation.Recovery.Item2);
-				if (flag3 != null && flag3.GetValueOrDefault())
+				int current = Singleton<NSCardFightRMSystem>.Instance.pZombieCoreInformation.Recovery.Item1;
+				NSCardFightRMSystem instance = Singleton<NSCardFightRMSystem>.Instance;
+				bool? reached = instance?.pZombieCoreInformation.Recovery.RecoveryFlag.Result(current, instance.pZombieCoreInformation.Recovery.Item2);
+				if (reached != null && reached.GetValueOrDefault())
 				{
 					buffData.DataNum = 1;
 				}
