@@ -34,16 +34,16 @@ namespace UnityGameFramework.Scripts
             {
                  
                moveDirection=pos-Camera.main.transform.position;
-               var num1=Vector3.Distance(pos,Camera.main.transform.position);
-               var num2=Vector3.Distance(pos,Camera.main.transform.position+moveDirection*(moveSpeed*2));
+               var distance=Vector3.Distance(pos,Camera.main.transform.position);
+               var probeDistance=Vector3.Distance(pos,Camera.main.transform.position+moveDirection*(moveSpeed*2));
                // When the camera already sits at pos both distances are equal, so the else branch
-               // runs and num1 is never used as a divisor.
-               if(num1-num2>0)
+               // runs and distance is never used as a divisor.
+               if(distance-probeDistance>0)
                {
-                    // Worked example: the probe step is moveDirection*(2*moveSpeed), so num1-num2
-                    // equals num1*2*moveSpeed and this reduces to (2*moveSpeed)^2, whatever the
+                    // Worked example: the probe step is moveDirection*(2*moveSpeed), so distance-probeDistance
+                    // equals distance*2*moveSpeed and this reduces to (2*moveSpeed)^2, whatever the
                     // distance; 0.005 gives 0.0001.
-                    moveMagnitude=1/num1*(num1-num2)*(moveSpeed*2);
+                    moveMagnitude=1/distance*(distance-probeDistance)*(moveSpeed*2);
                }
                else
                {
