@@ -53,11 +53,11 @@ namespace UnityGameFramework.Scripts
 
                 // Integer Random.Range excludes its upper bound, so index stays inside the list.
                 index = Random.Range(0, GameEntry.Conflict.Enemy.MonsterCards.Count);
-                int num2 = Random.Range(0, cardListDic[GameEntry.Conflict.Enemy.MonsterCards[index].Id].Count);
+                int entryIndex = Random.Range(0, cardListDic[GameEntry.Conflict.Enemy.MonsterCards[index].Id].Count);
                 // An entry with the source card's own Id is swapped for the previous one,
-                // wrapping: Count 4, num2 0 gives entry 3. A one-entry list still yields the
+                // wrapping: Count 4, entryIndex 0 gives entry 3. A one-entry list still yields the
                 // source card.
-                mapId = ((cardListDic[GameEntry.Conflict.Enemy.MonsterCards[index].Id][num2].Id == GameEntry.Conflict.Enemy.MonsterCards[index].Id) ? cardListDic[GameEntry.Conflict.Enemy.MonsterCards[index].Id][(num2 + cardListDic[GameEntry.Conflict.Enemy.MonsterCards[index].Id].Count - 1) % cardListDic[GameEntry.Conflict.Enemy.MonsterCards[index].Id].Count].MapId : cardListDic[GameEntry.Conflict.Enemy.MonsterCards[index].Id][num2].MapId);
+                mapId = ((cardListDic[GameEntry.Conflict.Enemy.MonsterCards[index].Id][entryIndex].Id == GameEntry.Conflict.Enemy.MonsterCards[index].Id) ? cardListDic[GameEntry.Conflict.Enemy.MonsterCards[index].Id][(entryIndex + cardListDic[GameEntry.Conflict.Enemy.MonsterCards[index].Id].Count - 1) % cardListDic[GameEntry.Conflict.Enemy.MonsterCards[index].Id].Count].MapId : cardListDic[GameEntry.Conflict.Enemy.MonsterCards[index].Id][entryIndex].MapId);
                 CardData addCardData = new CardData(GameEntry.Skill.GetCardData(mapId)._data);
                 // The spawned entity's logic is cast to MonsterCard before tweening.
                 conflict.AddCard(addCardData, delegate (Entity entity)
@@ -68,10 +68,10 @@ namespace UnityGameFramework.Scripts
             else
             {
                 index = Random.Range(0, conflict.MonsterCards.Count);
-                int num2 = Random.Range(0, cardListDic[conflict.MonsterCards[index].Id].Count);
-                mapId = ((cardListDic[conflict.MonsterCards[index].Id][num2].Id == conflict.MonsterCards[index].Id) ? cardListDic[conflict.MonsterCards[index].Id][(num2 + cardListDic[conflict.MonsterCards[index].Id].Count - 1) % cardListDic[conflict.MonsterCards[index].Id].Count].MapId : cardListDic[conflict.MonsterCards[index].Id][num2].MapId);
-                CardData addCardData2 = new CardData(GameEntry.Skill.GetCardData(mapId)._data);
-                conflict.AddCard(addCardData2, delegate (Entity entity)
+                int entryIndex = Random.Range(0, cardListDic[conflict.MonsterCards[index].Id].Count);
+                mapId = ((cardListDic[conflict.MonsterCards[index].Id][entryIndex].Id == conflict.MonsterCards[index].Id) ? cardListDic[conflict.MonsterCards[index].Id][(entryIndex + cardListDic[conflict.MonsterCards[index].Id].Count - 1) % cardListDic[conflict.MonsterCards[index].Id].Count].MapId : cardListDic[conflict.MonsterCards[index].Id][entryIndex].MapId);
+                CardData addCardData = new CardData(GameEntry.Skill.GetCardData(mapId)._data);
+                conflict.AddCard(addCardData, delegate (Entity entity)
                 {
                     (entity.Logic as MonsterCard).TweenGo();
                 });
