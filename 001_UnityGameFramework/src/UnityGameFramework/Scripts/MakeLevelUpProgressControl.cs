@@ -21,10 +21,10 @@ namespace UnityGameFramework.Scripts
         public void SetFillNum(float lastNum)
         {
             baseIconFill.fillAmount = lastNum;
-            var num1 = baseIconFill.fillAmount * 100;
+            var percent = baseIconFill.fillAmount * 100;
             var decimalPlaces = 1;
             var factor = Math.Pow(10, decimalPlaces);
-            var roundedNum = Math.Round(num1 * factor) / factor;
+            var roundedNum = Math.Round(percent * factor) / factor;
             fillNumText.text = $"{roundedNum}%";
         }
 
