@@ -168,12 +168,12 @@ namespace UnityGameFramework.Scripts
             while (!baseEntityLogic.tokenSource.IsCancellationRequested)
             {
                 //获取沿Z轴的差值
-                var num4 = Mathf.DeltaAngle(0f, baseEntityLogic.m_EntityObject.transform.localEulerAngles.z) * Mathf.PI / 180;
+                var angle = Mathf.DeltaAngle(0f, baseEntityLogic.m_EntityObject.transform.localEulerAngles.z) * Mathf.PI / 180;
                 //加速度和差值的乘积（单位是弧度）
-                var num5 = -rotWobbleSpringiness * num4;
+                var acceleration = -rotWobbleSpringiness * angle;
                 // Spring step: velocity changes by -springiness times the current angle each
                 // second, with no damping, so the wobble continues until the token is cancelled.
-                wobbleRotVelo += num5 * Time.deltaTime;
+                wobbleRotVelo += acceleration * Time.deltaTime;
                 baseEntityLogic.m_EntityObject.transform.RotateAround(_parent.position, Vector3.forward,
                     wobbleRotVelo * Time.deltaTime * Mathf.Rad2Deg);
                 await UniTask.Delay((TimeSpan.FromSeconds(Time.deltaTime)),
@@ -200,10 +200,10 @@ namespace UnityGameFramework.Scripts
             while (!baseEntityLogic.tokenSource.IsCancellationRequested)
             {
                 //获取沿Z轴的差值
-                var num4 = Mathf.DeltaAngle(0f, baseEntityLogic.m_EntityObject.transform.localEulerAngles.z) * Mathf.PI / 180;
+                var angle = Mathf.DeltaAngle(0f, baseEntityLogic.m_EntityObject.transform.localEulerAngles.z) * Mathf.PI / 180;
                 //加速度和差值的乘积（单位是弧度）
-                var num5 = -rotWobbleSpringiness * num4;
-                wobbleRotVelo += num5 * Time.deltaTime;
+                var acceleration = -rotWobbleSpringiness * angle;
+                wobbleRotVelo += acceleration * Time.deltaTime;
                 baseEntityLogic.m_EntityObject.transform.RotateAround(_parent.position, Vector3.forward,
                     wobbleRotVelo * Time.deltaTime * Mathf.Rad2Deg);
                 await UniTask.Delay((TimeSpan.FromSeconds(Time.deltaTime)),
