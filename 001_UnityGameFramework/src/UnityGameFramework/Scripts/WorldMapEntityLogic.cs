@@ -84,30 +84,30 @@ namespace UnityGameFramework.Scripts
 
                 if (item is SpawnWidgetBase)
                 {
-                    int tempNum = curlv.Min + item.num;
-                    Lv.RuntimeNet.AddNet(mapWidgetInfo.Id, tempNum);
+                    int count = curlv.Min + item.num;
+                    Lv.RuntimeNet.AddNet(mapWidgetInfo.Id, count);
                     needrand += item.num;
                     continue;
                 }
 
                 if (item is SpawnWidgetRand)
                 {
-                    SpawnWidgetRand temp = (SpawnWidgetRand)item;
-                    int randMin = temp.min + existnum;
-                    int randMax = temp.max + existnum;
-                    int tempNum = UnityGameFramework.Scripts.GameEntry.Random.Next(randMin, randMax);
+                    SpawnWidgetRand spawnWidgetRand = (SpawnWidgetRand)item;
+                    int randMin = spawnWidgetRand.min + existnum;
+                    int randMax = spawnWidgetRand.max + existnum;
+                    int count = UnityGameFramework.Scripts.GameEntry.Random.Next(randMin, randMax);
                     // Subtracting needrand takes away what earlier entries already claimed, and
                     // the remainder is then added to needrand for the entries after it.
-                    tempNum = (tempNum - needrand) ;
+                    count = (count - needrand) ;
 
-                    Lv.RuntimeNet.AddNet(mapWidgetInfo.Id, tempNum);
-                    needrand += tempNum;
+                    Lv.RuntimeNet.AddNet(mapWidgetInfo.Id, count);
+                    needrand += count;
                     continue;
                 }
                 if (item is SpawnWidgetSystem)
                 {
-                    SpawnWidgetSystem temp = (SpawnWidgetSystem)item;
-                    CreateSpawnWidgetSystem(curlv, temp.num);
+                    SpawnWidgetSystem spawnWidgetSystem = (SpawnWidgetSystem)item;
+                    CreateSpawnWidgetSystem(curlv, spawnWidgetSystem.num);
                 }
             }
         }
@@ -213,8 +213,7 @@ namespace UnityGameFramework.Scripts
                 {
                     // Each entry counts as its number times its area. For example, 3 pieces with
                     // an area of 4 take 12 blocks.
-                    int temp = item.num * item.GetAreaNum();
-                    sum = sum + temp;
+                    sum = sum + item.num * item.GetAreaNum();
                     continue;
                 }
             }
