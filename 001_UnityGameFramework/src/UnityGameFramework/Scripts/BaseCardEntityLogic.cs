@@ -484,12 +484,12 @@ namespace UnityGameFramework.Scripts
                         });
                         continue;
                     }
-                    foreach (var item2 in cardEntityLogics)
+                    foreach (var otherFight in cardEntityLogics)
                     {
-                        if (item2.cardFightType == CardFightFSMEntityLogic.CardFightType.BoxFight)
+                        if (otherFight.cardFightType == CardFightFSMEntityLogic.CardFightType.BoxFight)
                         {
-                            BaseCardEntityLogic cel2 = item2.CardParentEntityLogic as BaseCardEntityLogic;
-                            if(cel2.baseCardEntityData.CardData.building == null)
+                            BaseCardEntityLogic otherParent = otherFight.CardParentEntityLogic as BaseCardEntityLogic;
+                            if(otherParent.baseCardEntityData.CardData.building == null)
                             {
                                 DelayDoAction(0.5f, () =>
                                 {
@@ -530,9 +530,9 @@ namespace UnityGameFramework.Scripts
                     itemFlyMap.TryGetValue(prize.itemId, out Transform value);
                     if (value == null)
                     {
-                        if (throwTFMap.TryGetValue(count, out Transform value1))
+                        if (throwTFMap.TryGetValue(count, out Transform throwPoint))
                         {
-                            value = value1;
+                            value = throwPoint;
                             itemFlyMap.TryAdd(prize.itemId, value);
                         }
                     }
@@ -574,8 +574,8 @@ namespace UnityGameFramework.Scripts
                     {
                         item.RecordDamageCardType();
 
-                        var v2 = Camera.main.WorldToScreenPoint(GetEntity().transform.TransformPoint(Vector3.up * 0.4f)) / UIRoot.Scale.Value;
-                        var curPos = OverlayUIUtil.ScreenPosToAbsolutePos(v2);
+                        var screenPos = Camera.main.WorldToScreenPoint(GetEntity().transform.TransformPoint(Vector3.up * 0.4f)) / UIRoot.Scale.Value;
+                        var curPos = OverlayUIUtil.ScreenPosToAbsolutePos(screenPos);
                         var overlayUI = (UICharacterView)GameEntry.UI.Overlay.GetOverlayUI(UICharacter.UICharacterView);
                         overlayUI.PopupUITips(curPos, LocalizationExtension.GetText("材料飞入背包:") + item.Cfg.DescName.GetText());
 
@@ -583,8 +583,8 @@ namespace UnityGameFramework.Scripts
 
                         DelayDoAction(0.2f, () =>
                         {
-                            var v2 = Camera.main.WorldToScreenPoint(item.CardFightTransform.transform.TransformPoint(Vector3.up * 0.4f)) / UIRoot.Scale.Value;
-                            var curPos = OverlayUIUtil.ScreenPosToAbsolutePos(v2);
+                            var screenPos = Camera.main.WorldToScreenPoint(item.CardFightTransform.transform.TransformPoint(Vector3.up * 0.4f)) / UIRoot.Scale.Value;
+                            var curPos = OverlayUIUtil.ScreenPosToAbsolutePos(screenPos);
                             PrizeMgr.inst.PopItemFlyTween(0, GetEntity().transform, curPos, (item.CardFightTransform.transform.position - transform.position).normalized, function: () =>
                             {
                                 OnAddFightDeathPrize(item.CardFightTransform.data as IGridData, "_Award", item.Cfg.Id,
