@@ -95,8 +95,7 @@ namespace UnityGameFramework.Scripts
             list.Add(new Il2CppSystem.Int32 { m_value = Lv }.BoxIl2CppObject());
             singleDescArgs.args = list.ToArray();
 
-            var str = charts.Localization.Localization.CreateSingleCfgDesc(singleDescArgs);
-            skillDesc.text = str;
+            skillDesc.text = charts.Localization.Localization.CreateSingleCfgDesc(singleDescArgs);
         }
 
 
@@ -109,8 +108,7 @@ namespace UnityGameFramework.Scripts
             list.Add(new Il2CppSystem.Int32 { m_value = Lv }.BoxIl2CppObject());
             singleDescArgs.args = list.ToArray();
 
-            var str = charts.Localization.Localization.CreateSingleCfgDesc(singleDescArgs);
-            skillDesc.text = str;
+            skillDesc.text = charts.Localization.Localization.CreateSingleCfgDesc(singleDescArgs);
         }
     }
 }
