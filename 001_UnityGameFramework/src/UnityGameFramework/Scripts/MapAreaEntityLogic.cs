@@ -302,10 +302,10 @@ namespace UnityGameFramework.Scripts
             var count = mapAreaControl.mapAreaPointList != null ? mapAreaControl.mapAreaPointList.Count : 0;
             for (int i = 0; i < count; i++)
             {
-                Vector2Data v2 = new Vector2Data();
-                v2.x = mapAreaControl.mapAreaPointList[i].x;
-                v2.y = mapAreaControl.mapAreaPointList[i].y;
-                mapAreaEntityData.MapAreaPointList.Add(v2);
+                Vector2Data point = new Vector2Data();
+                point.x = mapAreaControl.mapAreaPointList[i].x;
+                point.y = mapAreaControl.mapAreaPointList[i].y;
+                mapAreaEntityData.MapAreaPointList.Add(point);
             }
             return mapAreaEntityData;
         }

@@ -167,7 +167,7 @@ namespace UnityGameFramework.Scripts
         /// <returns></returns>
         public List<CardRandInfo> SelectCardRandInfo(SpawnCard info)
         {
-            List<CardRandInfo> temp = new ();
+            List<CardRandInfo> selected = new ();
             float randf = RandomOne;
             foreach (var card in info.CardRandInfo)
             {
@@ -178,10 +178,10 @@ namespace UnityGameFramework.Scripts
                 randf -= card.RandWeight;
                 if (randf <= 0)
                 {
-                    temp.Add(card);
+                    selected.Add(card);
                 }
             }
-            return temp;
+            return selected;
         }
 
         public override void DecLifeTime()
