@@ -44,8 +44,7 @@ public partial class ConflictInitState : FsmState<Conflict>
     {
         // Instances come from ReferencePool, so a returned state may be a reused one; Clear leaves
         // initTime as it was.
-        ConflictInitState state = ReferencePool.Acquire<ConflictInitState>();
-        return state;
+        return ReferencePool.Acquire<ConflictInitState>();
     }
 
     public virtual void Clear()

@@ -39,8 +39,7 @@ namespace UnityGameFramework.Scripts
         /// <returns>创建的游戏年份开始事件参数。</returns>
         public static GameYearStartEventArgs Create()
         {
-            GameYearStartEventArgs sentenceStartEventArgs = new GameYearStartEventArgs();
-            return sentenceStartEventArgs;
+            return new GameYearStartEventArgs();
         }
     }
 }

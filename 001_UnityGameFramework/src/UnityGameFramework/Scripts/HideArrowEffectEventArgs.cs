@@ -37,8 +37,7 @@ namespace UnityGameFramework.Scripts
         public static HideArrowEffectEventArgs Create()
         {
             // This always allocates a new instance; nothing here draws from a pool.
-            HideArrowEffectEventArgs hideArrowEffectEventArgs = new HideArrowEffectEventArgs();
-            return hideArrowEffectEventArgs;
+            return new HideArrowEffectEventArgs();
         }
     }
 }

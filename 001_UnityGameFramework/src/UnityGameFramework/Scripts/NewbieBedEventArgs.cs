@@ -31,8 +31,7 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public static NewbieBedEventArgs Create()
         {
-            NewbieBedEventArgs newbieBedEventArgs = new NewbieBedEventArgs();
-            return newbieBedEventArgs;
+            return new NewbieBedEventArgs();
         }
     }
 }

@@ -91,8 +91,7 @@ namespace UnityGameFramework.Scripts
         {
             // This event has no payload, so Clear has nothing to reset and only its Id identifies
             // it.
-            RoleShakeEventArgs roleInfoUpdateEventArgs = ReferencePool.Acquire<RoleShakeEventArgs>();
-            return roleInfoUpdateEventArgs;
+            return ReferencePool.Acquire<RoleShakeEventArgs>();
         }
     }
 }

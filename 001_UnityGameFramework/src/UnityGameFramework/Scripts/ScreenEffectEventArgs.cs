@@ -14,8 +14,7 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public static ScreenEffectEventArgs Create()
         {
-            ScreenEffectEventArgs eventArgs = ReferencePool.Acquire<ScreenEffectEventArgs>();
-            return eventArgs;
+            return ReferencePool.Acquire<ScreenEffectEventArgs>();
         }
 
         public override int Id

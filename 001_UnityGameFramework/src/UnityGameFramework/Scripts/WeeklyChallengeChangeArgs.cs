@@ -23,8 +23,7 @@ namespace UnityGameFramework.Scripts
 
         public static WeeklyChallengeChangeArgs Create()
         {
-            WeeklyChallengeChangeArgs e = ReferencePool.Acquire<WeeklyChallengeChangeArgs>();
-            return e;
+            return ReferencePool.Acquire<WeeklyChallengeChangeArgs>();
         }
     }
 }

@@ -23,8 +23,7 @@ namespace UnityGameFramework.Scripts
 
         public static WeeklyChallengeForcedChangeArgs Create()
         {
-            WeeklyChallengeForcedChangeArgs e = ReferencePool.Acquire<WeeklyChallengeForcedChangeArgs>();
-            return e;
+            return ReferencePool.Acquire<WeeklyChallengeForcedChangeArgs>();
         }
     }
 }
