@@ -294,8 +294,7 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public float GetFlyBackTime()
         {
-            float waitTime = meleeFlyBackTime > meleeFlyBackScaleTime ? meleeFlyBackTime : meleeFlyBackScaleTime;
-            return waitTime;
+            return meleeFlyBackTime > meleeFlyBackScaleTime ? meleeFlyBackTime : meleeFlyBackScaleTime;
         }
 
         public async UniTask DeathFlyCardShow(CancellationTokenSource cts)

@@ -278,8 +278,7 @@ namespace UnityGameFramework.Scripts
 
         public override EntityData SerializeRecordData()
         {
-            EntityData entityData = (EntityData) base.SerializeRecordData();
-            return entityData;
+            return base.SerializeRecordData();
         }
 
         public override void DeserializeRecordData()
