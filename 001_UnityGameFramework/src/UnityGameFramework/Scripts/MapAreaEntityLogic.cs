@@ -66,8 +66,7 @@ namespace UnityGameFramework.Scripts
             // Order matters: GetCardDeathBounds fills corners with world points before the pick,
             // and GetCardAreaBounds then overwrites corners with collider-local points, after the
             // pick has been made.
-            var spawnPos = GetIntersectionPoint(ref areaBounds, (Vector2)tPos);
-            return spawnPos;
+            return GetIntersectionPoint(ref areaBounds, (Vector2)tPos);
         }
 
         Vector2 GetRandPointByRange(ref Bounds outBounds,ref Bounds rectBounds)
@@ -123,12 +122,10 @@ namespace UnityGameFramework.Scripts
                 colliderComp.points.CopyTo(corners, 0);
                 // The z size of 5 gives Contains room on z, so 2D points with a nearby z still
                 // count.
-                Bounds tBounds = new Bounds(colliderComp.bounds.center,new Vector3(colliderComp.bounds.size.x,colliderComp.bounds.size.y,5.0f));
-                return tBounds;
+                return new Bounds(colliderComp.bounds.center,new Vector3(colliderComp.bounds.size.x,colliderComp.bounds.size.y,5.0f));
             }
             // Without a collider, this returns a unit box centred at (1,1,1).
-            Bounds tempBounds = new Bounds(Vector3.one,Vector3.one);
-            return tempBounds;
+            return new Bounds(Vector3.one,Vector3.one);
         }
 
         /// <summary>
@@ -146,8 +143,7 @@ namespace UnityGameFramework.Scripts
                 // throws here. With fewer, the later entries keep older values.
                 corners[i] = worldPos;
             }
-            Bounds tBounds = new Bounds(transform.position, new Vector3(colliderComp.bounds.size.x, colliderComp.bounds.size.y, 5.0f));
-            return tBounds;
+            return new Bounds(transform.position, new Vector3(colliderComp.bounds.size.x, colliderComp.bounds.size.y, 5.0f));
         }
         
         public Bounds GetCardOutsideBounds()
@@ -170,8 +166,7 @@ namespace UnityGameFramework.Scripts
                 outLandCardSize.y = 0;
             }
 
-            Bounds tBounds = new Bounds(transform.position, new Vector3(outLandCardSize.x, outLandCardSize.y, 5.0f));
-            return tBounds;
+            return new Bounds(transform.position, new Vector3(outLandCardSize.x, outLandCardSize.y, 5.0f));
         }
         
         async UniTaskVoid ShowFlyCard(float flyTime, Vector3 oldPos, Vector3 newPos)
@@ -262,8 +257,7 @@ namespace UnityGameFramework.Scripts
                 offsetY = cameraBounds.min.y - newPosBounds.min.y;
             }
             // Keeps the current z, so only x and y are clamped.
-            var fixedPos = new Vector3(newPos.x + offsetX,newPos.y + offsetY,transform.position.z);
-            return fixedPos;
+            return new Vector3(newPos.x + offsetX,newPos.y + offsetY,transform.position.z);
         }
         
         /// <summary>
