@@ -367,18 +367,18 @@ namespace UnityGameFramework.Scripts
             GameRoot.Resolution.SaveScreenSize(resolution);
         }
 
-        private void OnMusicChange(float arg0)
+        private void OnMusicChange(float volume)
         {
             // The slider runs from 0 to 1 and is shown as a percentage; for example, 0.75 shows
             // "75". Convert.ToInt32 rounds to the nearest whole number.
-            musicText.text = Convert.ToInt32(arg0 * 100).ToString();
-            GameRoot.Sound.SetVolume(UGFExtension.SoundExtension.MusicBusName, arg0);
+            musicText.text = Convert.ToInt32(volume * 100).ToString();
+            GameRoot.Sound.SetVolume(UGFExtension.SoundExtension.MusicBusName, volume);
         }
 
-        private void OnSoundChange(float arg0)
+        private void OnSoundChange(float volume)
         {
-            soundText.text = Convert.ToInt32(arg0 * 100).ToString();
-            GameRoot.Sound.SetVolume(UGFExtension.SoundExtension.SoundBusName, arg0);
+            soundText.text = Convert.ToInt32(volume * 100).ToString();
+            GameRoot.Sound.SetVolume(UGFExtension.SoundExtension.SoundBusName, volume);
         }
 
         /// <summary>
@@ -397,11 +397,11 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// 出牌倒计时时间文本修改
         /// </summary>
-        /// <param name="arg0">出牌倒计时时间（单位：秒）</param>
-        private void OnSnapNumChange(float arg0)
+        /// <param name="seconds">出牌倒计时时间（单位：秒）</param>
+        private void OnSnapNumChange(float seconds)
         {
             // Convert.ToInt32 rounds, so 2.6 shows "3".
-            snapNumText.text = Convert.ToInt32(arg0).ToString();
+            snapNumText.text = Convert.ToInt32(seconds).ToString();
         }
 
         /// <summary>
@@ -499,11 +499,11 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// 发牌飞牌张数文本修改
         /// </summary>
-        /// <param name="arg0">飞牌张数</param>
-        private void OnCardFlyNumChange(float arg0)
+        /// <param name="count">飞牌张数</param>
+        private void OnCardFlyNumChange(float count)
         {
             // The cast truncates, so 2.6 shows "2".
-            cardFlyNumText.text = ((int)arg0).ToString();
+            cardFlyNumText.text = ((int)count).ToString();
         }
 
         /// <summary>
