@@ -16,8 +16,8 @@ namespace UnityGameFramework.Scripts
             // source is never cancelled, so the wait has no timeout.
             await UniTask.WaitUntil(() =>
             {
-                bool condition2 = m_FsmFight == null || !m_FsmFight.IsIdle();
-                return !condition2;
+                bool busy = m_FsmFight == null || !m_FsmFight.IsIdle();
+                return !busy;
             }, cancellationToken: cts.Token);
         }
 
@@ -75,8 +75,8 @@ namespace UnityGameFramework.Scripts
             // never overlap a hit on the same target.
             await UniTask.WaitUntil(() =>
             {
-                bool condition2 = target.m_FsmFight == null || !target.m_FsmFight.IsIdle();
-                return !condition2;
+                bool busy = target.m_FsmFight == null || !target.m_FsmFight.IsIdle();
+                return !busy;
             }, cancellationToken: cts.Token);
 
             if (target.Card == null)
