@@ -209,10 +209,10 @@ namespace UnityGameFramework.Scripts
         /// The offset is taken only while it is zero. Later calls keep the first value until
         /// something resets it.
         /// </summary>
-        public virtual new void SetPointerOffset(Vector3 v3)
+        public virtual new void SetPointerOffset(Vector3 offset)
         {
             if (globalPointerOffset == Vector3.zero)
-                globalPointerOffset = v3; 
+                globalPointerOffset = offset; 
         }
 
         /// <summary>
