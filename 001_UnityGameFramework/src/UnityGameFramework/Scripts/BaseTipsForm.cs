@@ -100,7 +100,7 @@ namespace UnityGameFramework.Scripts
                     }
 
                     // A quality outside these five cases leaves the help text unchanged.
-                    InitCardType((Qua)cardInfo.Qua); // 类型 比如武器 辅助卡 就是下面黄色小字那一行
+                    InitCardType(cardInfo.Qua); // 类型 比如武器 辅助卡 就是下面黄色小字那一行
                     SetCardNameText();
                     SetPriceAndCd(); 
                     SetCardDescText();
@@ -150,7 +150,7 @@ namespace UnityGameFramework.Scripts
         {
             string name = LocalizationComponent.Instance.GetLocalizationText(cardInfo.Name);
             headNameText.text = name;
-            headNameColorControl.SetQuaColor((Qua)cardInfo.Qua);
+            headNameColorControl.SetQuaColor(cardInfo.Qua);
         }
 
         /// <summary>

@@ -32,10 +32,10 @@ namespace UnityGameFramework.Scripts {
         /// </summary>
         private async UniTaskVoid ShowCatchEffect(int num) {
 
-            await UniTask.WaitForSeconds((float)Core.Utility.Random.Next(1, 3));
+            await UniTask.WaitForSeconds(Core.Utility.Random.Next(1, 3));
             for (int i = 0; i < num; i++) {
                 GameEntry.UI.ShowChatBoxSync("effect-2050 播放飞行动画");
-                await UniTask.WaitForSeconds((float)Core.Utility.Random.Next(1, 3));
+                await UniTask.WaitForSeconds(Core.Utility.Random.Next(1, 3));
             }
         }
 

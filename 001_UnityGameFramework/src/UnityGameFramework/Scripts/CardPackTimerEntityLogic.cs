@@ -67,9 +67,9 @@ namespace UnityGameFramework.Scripts {
                 // pack id; any other id is added without opening a window.
                 if (cardPackTimerEntityData.timerShowing)
                 {
-                    switch ((int)cardPackTimerEntityData.packId)
+                    switch (cardPackTimerEntityData.packId)
                     {
-                        case (int)EntityConfig.OfflineLoot:
+                        case EntityConfig.OfflineLoot:
                             {
                                 CreateCardPackFormEntityLogic();
                                 break;

@@ -71,7 +71,7 @@ namespace UnityGameFramework.Scripts
             for (int i = 0; i < cardGridBaseEntityLogicList.Count; i++)
             {
                 BaseEntityLogic baseEntityLogic = cardGridBaseEntityLogicList[i];
-                baseEntityLogic.transform.localPosition = new Vector2((float)i * posXSpace, 0);
+                baseEntityLogic.transform.localPosition = new Vector2(i * posXSpace, 0);
                 if (baseEntityLogic.entity != null)
                 {
                     Id2EntityLogicMap[baseEntityLogic.entity.Id] = baseEntityLogic;

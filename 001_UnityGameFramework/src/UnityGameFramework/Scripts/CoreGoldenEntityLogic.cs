@@ -108,7 +108,7 @@ namespace UnityGameFramework.Scripts
                 // same state change as the local data, so both stay in step. A CoreDead entry is
                 // never revived.
                 var goldenEntityData = DemonData.Inst.GoldenEntityDatas[i];
-                if (goldenEntityData.Data.entityId == (int)Entity.Id)
+                if (goldenEntityData.Data.entityId == Entity.Id)
                 {
                     if (goldenEntityData.Data.state != CoreConstant.CoreGoldenState.CoreDead)
                     {

@@ -305,7 +305,7 @@ namespace UnityGameFramework.Scripts
         public override void OnDetached(EntityLogic childEntity, Il2CppSystem.Object userData)
         {
             base.OnDetached(childEntity, userData);
-            (parentEntity as ParentDataCombineComponent)?.OnItemLogicChange();
+            parentEntity?.OnItemLogicChange();
         }
         
         public void DetachEntity()

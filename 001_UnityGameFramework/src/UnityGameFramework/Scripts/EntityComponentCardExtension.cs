@@ -114,7 +114,7 @@ namespace UnityGameFramework.Scripts
             Entity entity = entityComponent.GetEntity(entityId);
             if (entity == null)
             {
-                return new UniTask<EntityLogicWithData>((EntityLogicWithData)null);
+                return new UniTask<EntityLogicWithData>(null);
             }
             entity.transform.position = position;
             entity.transform.rotation = rotation;

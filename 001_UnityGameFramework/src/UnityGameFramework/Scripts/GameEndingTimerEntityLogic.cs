@@ -44,7 +44,7 @@ namespace UnityGameFramework.Scripts
         public void CreateFormEntityLogic()
         {
             // 窗口界面实体
-            GameEntry.Entity.ShowGameEndingTimerForm(new GameEndingTimerFormEntityData((int)gameEndingTimerEntityData.GetDataRow().Prefab, gameEndingTimerEntityData.recipeInfo.id, -gameEndingTimerEntityData.GetDataRow().Depth, entity =>
+            GameEntry.Entity.ShowGameEndingTimerForm(new GameEndingTimerFormEntityData(gameEndingTimerEntityData.GetDataRow().Prefab, gameEndingTimerEntityData.recipeInfo.id, -gameEndingTimerEntityData.GetDataRow().Depth, entity =>
             {
                 var gameEndingTimerFormEntityLogic = entity.Logic as GameEndingTimerFormEntityLogic;
                 gameEndingTimerFormEntityLogic.transform.localPosition = Vector3.zero;

@@ -18,7 +18,7 @@ namespace UnityGameFramework.Scripts
             EntityComponent entityComponent = GameEntry.Entity;
             if (entityComponent == null)
             {
-                return new UniTask<EntityLogicWithData>((EntityLogicWithData)null);
+                return new UniTask<EntityLogicWithData>(null);
             }
 
             Entity entity = entityComponent.ShowEntity((int)qua, nameof(SpiritBeastEntityLogic), Vector3.zero, null);

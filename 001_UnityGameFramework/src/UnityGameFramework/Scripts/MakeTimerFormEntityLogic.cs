@@ -221,7 +221,7 @@ namespace UnityGameFramework.Scripts
                 mainCountTMP.text = cardInfo.MainElemCount.ToString();
                 // Sprite name is "Frame_" + the Elem enum name + "_201" for the main element and
                 // "_202" for the support element.
-                SetIconSprite(mainIcon, "Frame_" + ((Elem)cardInfo.MainElem).ToString() + "_201");
+                SetIconSprite(mainIcon, "Frame_" + cardInfo.MainElem.ToString() + "_201");
 
             }
             if (cardInfo.AssistElem is not 0)
@@ -229,7 +229,7 @@ namespace UnityGameFramework.Scripts
                 var assistCountTMP = subTF.Find("Count").GetComponent<TextMeshPro>();
                 var assistIcon = subTF.GetComponent<SpriteRenderer>();
                 assistCountTMP.text = cardInfo.AssistElemCount.ToString();
-                SetIconSprite(assistIcon, "Frame_" + ((Elem)cardInfo.AssistElem).ToString() + "_202");
+                SetIconSprite(assistIcon, "Frame_" + cardInfo.AssistElem.ToString() + "_202");
             }
 
 

@@ -66,7 +66,7 @@ namespace UnityGameFramework.Scripts
             // Order matters: GetCardDeathBounds fills corners with world points before the pick,
             // and GetCardAreaBounds then overwrites corners with collider-local points, after the
             // pick has been made.
-            return GetIntersectionPoint(ref areaBounds, (Vector2)tPos);
+            return GetIntersectionPoint(ref areaBounds, tPos);
         }
 
         Vector2 GetRandPointByRange(ref Bounds outBounds,ref Bounds rectBounds)

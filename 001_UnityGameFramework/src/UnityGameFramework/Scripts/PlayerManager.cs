@@ -31,7 +31,7 @@ namespace UnityGameFramework.Scripts
         {
             if (MainGameEntity == null)
             {
-                return new UniTask<PlayerMainControl>((PlayerMainControl)null);
+                return new UniTask<PlayerMainControl>(null);
             }
             PlayerMainControl control = MainGameEntity.gameObject.AddComponent<PlayerMainControl>();
             control.target = MainGameEntity;

@@ -58,7 +58,7 @@ namespace UnityGameFramework.Scripts
         {
             m_sceneChange = true;
             //更新数据集合表
-            ResourceLoad.LoadAssetEntity(UpdateConstDefine.TableDataConfig, (OnAssetLoadComplet)delegate { }, null);
+            ResourceLoad.LoadAssetEntity(UpdateConstDefine.TableDataConfig, delegate { }, null);
             m_sceneId = ((OnSceneChangePara)e).SceneId;
             // Handles one scene change per OnEnter. A later request is ignored until the procedure
             // is entered again.

@@ -44,7 +44,7 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public static void CloseUIForm(this UIComponent uiComponent, UIFormId uiFormId, bool isShutdown)
         {
-            uiComponent.CloseUIForm(uiFormId, (Action<UIFormId>)null);
+            uiComponent.CloseUIForm(uiFormId, null);
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace UnityGameFramework.Scripts
                 // The listener is added once in Awake and never removed, so a card reused across
                 // enable cycles keeps a single subscription.
                 roleToggle.onValueChanged.AddListener(
-                    (UnityEngine.Events.UnityAction<bool>)OnToggleValueChanged
+                    OnToggleValueChanged
                 );
             }
 

@@ -173,7 +173,7 @@ namespace UnityGameFramework.Scripts
 
                 if (effectEntity!=null)
                 {
-                        return (impactEffectType == SpellEffectType.Buff ? effectEntity as ImpactEffectBuff : effectEntity as ImpactEffect).PerformEffect(this, tarLogic);
+                        return (impactEffectType == SpellEffectType.Buff ? effectEntity as ImpactEffectBuff : effectEntity).PerformEffect(this, tarLogic);
                 }
             }
 

@@ -107,7 +107,7 @@ namespace UnityGameFramework.Scripts
         {
             // The prize is due once ReachDoneCount has caught up with ReachCount. For example, 5 -
             // 5 = 0 gives true, and 5 - 3 = 2 gives false.
-            return (int)storyline.ReachCount - (int)storyline.ReachDoneCount <= 0;
+            return storyline.ReachCount - storyline.ReachDoneCount <= 0;
         }
 
         void OnPrize()

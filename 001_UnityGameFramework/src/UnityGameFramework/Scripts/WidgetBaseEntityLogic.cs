@@ -343,7 +343,7 @@ namespace UnityGameFramework.Scripts
 
                      if (effectInfo.Target == (int)ETarget.Currency)
                      {
-                         if (effectInfo.TrackId != 0 && GameEntry.WidgetMapDataComponent.IsTheTrackNeeded((int)GameEntry.WidgetMapDataComponent.currencyToTrack((int)effectInfo.EffectType), effectInfo.TrackId) == false)
+                         if (effectInfo.TrackId != 0 && GameEntry.WidgetMapDataComponent.IsTheTrackNeeded(GameEntry.WidgetMapDataComponent.currencyToTrack((int)effectInfo.EffectType), effectInfo.TrackId) == false)
                          {
                              return;
                          }
@@ -362,7 +362,7 @@ namespace UnityGameFramework.Scripts
                                  {
                                         lastEffectTime = Time.time;
                                      {
-                                         GameEntry.DataManager.addCurrency((int)effectInfo.EffectType, -(int)removeCurrencyNum.Value, false);
+                                         GameEntry.DataManager.addCurrency((int)effectInfo.EffectType, -removeCurrencyNum.Value, false);
                                          GameEntry.WidgetMapDataComponent.RegisterAction("OnCurrencyAdd");
                                      }
                                  }

@@ -175,7 +175,7 @@ namespace UnityGameFramework.Scripts
                 {
                     return randInfoList[i].MapId;
                 }
-                lastWeight += (int)randInfoList[i].Weight;
+                lastWeight += randInfoList[i].Weight;
             }
             return 0;
 
@@ -202,7 +202,7 @@ namespace UnityGameFramework.Scripts
                             {
                                 userMapItem.Time = 3;
                                 userMapItem.State = (int)STEP_STATE.E_MS_REST;
-                                GameEntry.DataNode.SetData<VarInt32>(widgetMapId + GameDefine.RestTime, (int)(userMapItem.RestTime));
+                                GameEntry.DataNode.SetData<VarInt32>(widgetMapId + GameDefine.RestTime, userMapItem.RestTime);
                             }
                             else
                             {
@@ -210,7 +210,7 @@ namespace UnityGameFramework.Scripts
                                 // 400 + 86400 = 86800.
                                 userMapItem.Time -= (int)timeSpan.TotalSeconds;
                                 userMapItem.RestTime = (int)(userMapItem.Time + TimeSpan.FromHours(24).TotalSeconds);
-                                GameEntry.DataNode.SetData<VarInt32>(widgetMapId + GameDefine.RestTime, (int)userMapItem.RestTime);
+                                GameEntry.DataNode.SetData<VarInt32>(widgetMapId + GameDefine.RestTime, userMapItem.RestTime);
                             }
                             break;
                         case STEP_STATE.E_MS_REST:
@@ -221,7 +221,7 @@ namespace UnityGameFramework.Scripts
                                 //仍然处于今日炼制好，可以点击
                                 userMapItem.Time = 180;
                                 userMapItem.RestTime = (int)(TimeSpan.FromHours(24).TotalSeconds + userMapItem.Time);
-                                GameEntry.DataNode.SetData<VarInt32>(widgetMapId + GameDefine.RestTime, (int)userMapItem.RestTime);
+                                GameEntry.DataNode.SetData<VarInt32>(widgetMapId + GameDefine.RestTime, userMapItem.RestTime);
 
                             }
                             else if (userMapItem.Time > 0)//这个时候还没有刷新
@@ -229,7 +229,7 @@ namespace UnityGameFramework.Scripts
                                 userMapItem.Time = 0;
                                 userMapItem.RestTime = 0;
                                 userMapItem.State = (int)STEP_STATE.E_MS_COUNTDOWN;
-                                GameEntry.DataNode.SetData<VarInt32>(widgetMapId + GameDefine.RestTime, (int)userMapItem.RestTime);
+                                GameEntry.DataNode.SetData<VarInt32>(widgetMapId + GameDefine.RestTime, userMapItem.RestTime);
 
                             }
 
