@@ -192,14 +192,7 @@ namespace Game.Tests
             var card = CardRow(1002, "Stone Axe", "", costNum: 0, reCdTime: 4);
             NativeHost.Register<UIShowData>(100676865, (self, args) => NativeHost.Box(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UIShowData>(self)._CardId_k__BackingField));
             NativeHost.Register<cfg.card.TbCardInfo>(100667462, (self, args) => args.Value<int>(0) == card.Id ? card.Pointer : IntPtr.Zero);
-            if (UnityGameFramework.Scripts.GameEntry.LubanTable?.tables == null)
-            {
-                var dir = new System.IO.DirectoryInfo(AppContext.BaseDirectory);
-                while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir.FullName, "001_UnityGameFramework"))) dir = dir.Parent;
-                string folder = System.IO.Path.Combine(dir.FullName, "001_UnityGameFramework", "data", "tables");
-                var luban = new LubanTableComponent { tables = new cfg.Tables(file => new Bright.Serialization.ByteBuf(System.IO.File.ReadAllBytes(System.IO.Path.Combine(folder, file + ".bytes")))) };
-                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("LubanTable").SetValue(null, luban);
-            }
+            LoadTables();
             if (UnityGameFramework.Scripts.GameEntry.Event == null)
                 typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("Event").SetValue(null, new GameObject().AddComponent<EventComponent>());
             if (LocalizationComponent.Instance == null) new GameObject().AddComponent<LocalizationComponent>();
@@ -236,14 +229,7 @@ namespace Game.Tests
         [Fact]
         public void RecordSaveFormReopenedForARoleWithFewerSavesShowsOnlyItsSaves()
         {
-            if (UnityGameFramework.Scripts.GameEntry.LubanTable?.tables == null)
-            {
-                var dir = new System.IO.DirectoryInfo(AppContext.BaseDirectory);
-                while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir.FullName, "001_UnityGameFramework"))) dir = dir.Parent;
-                string folder = System.IO.Path.Combine(dir.FullName, "001_UnityGameFramework", "data", "tables");
-                var luban = new LubanTableComponent { tables = new cfg.Tables(file => new Bright.Serialization.ByteBuf(System.IO.File.ReadAllBytes(System.IO.Path.Combine(folder, file + ".bytes")))) };
-                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("LubanTable").SetValue(null, luban);
-            }
+            LoadTables();
             if (UnityGameFramework.Scripts.GameEntry.Resource == null)
                 typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("Resource").SetValue(null, new GameObject().AddComponent<ResourceComponent>());
             UnityGameFramework.Scripts.GameEntry.LubanTable.tables.TbRoleInfo.DataMap[0] = new cfg.baseConf.RoleInfo(new Bright.Serialization.ByteBuf(new byte[] { 0, 4, 72, 101, 114, 111, 0, 0, 0, 0, 0, 0, 0, 0, 0 }));
@@ -265,6 +251,19 @@ namespace Game.Tests
             form.OnOpen(Role(1));
 
             Assert.Equal(new[] { true, false }, form.manualSaveShowControlList.Select(c => c.gameObject.activeSelf));
+        }
+
+        /// <summary>GameEntry's LubanTable with the tables of the data folder, once.</summary>
+        private static void LoadTables()
+        {
+            if (UnityGameFramework.Scripts.GameEntry.LubanTable?.tables == null)
+            {
+                var dir = new System.IO.DirectoryInfo(AppContext.BaseDirectory);
+                while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir.FullName, "001_UnityGameFramework"))) dir = dir.Parent;
+                string folder = System.IO.Path.Combine(dir.FullName, "001_UnityGameFramework", "data", "tables");
+                var luban = new LubanTableComponent { tables = new cfg.Tables(file => new Bright.Serialization.ByteBuf(System.IO.File.ReadAllBytes(System.IO.Path.Combine(folder, file + ".bytes")))) };
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("LubanTable").SetValue(null, luban);
+            }
         }
 
         /// <summary>What a tips form's prefab holds: its texts, their groups, the cooldown overlay and the lists of its controls.</summary>
