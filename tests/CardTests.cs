@@ -27,6 +27,16 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AddEnergy_StopsAtTheMaximum()
+        {
+            var (_, data) = NewCard();
+            data.AddEnergy(data.GetEnergyMax() + 2);
+
+            Assert.Equal(data.GetEnergyMax(), data.GetEnergy());
+            Assert.True(data.IsEnergyFull());
+        }
+
+        [Fact]
         public void RecoverHealth_HealsToFull()
         {
             var (logic, data) = NewCard();

@@ -494,9 +494,8 @@ namespace UnityGameFramework.Scripts
         public void AddEnergy(int energyAdd)
         {
             this.Energy += energyAdd;
-            // Energy is floored at 0 but has no upper cap here. EnergyMax is only enforced by
-            // AddEnergyFull.
-            this.Energy = Mathf.Max(0, this.Energy);
+            // Energy is kept between 0 and EnergyMax.
+            this.Energy = Mathf.Clamp(this.Energy, 0, this.EnergyMax);
             OnEnergyNumCallback?.Invoke(this.GetEnergy(), this.GetEnergyMax());
         }
 
