@@ -508,6 +508,7 @@ namespace UnityGameFramework.Scripts
         {
             this.EnergyMax += energyMaxAdd;
             this.EnergyMax = Mathf.Max(0, this.EnergyMax);
+            this.Energy = Mathf.Min(this.Energy, this.EnergyMax);
             OnEnergyNumCallback?.Invoke(this.GetEnergy(), this.GetEnergyMax());
         }
 
@@ -515,6 +516,7 @@ namespace UnityGameFramework.Scripts
         {
             this.EnergyMax -= energyMaxAdd;
             this.EnergyMax = Mathf.Max(0, this.EnergyMax);
+            this.Energy = Mathf.Min(this.Energy, this.EnergyMax);
             OnEnergyNumCallback?.Invoke(this.GetEnergy(), this.GetEnergyMax());
         }
 
