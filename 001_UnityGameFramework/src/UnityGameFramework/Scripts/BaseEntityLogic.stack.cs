@@ -148,16 +148,16 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public BaseEntityLogic GetRootBaseEntityLogic()
         {
-            // This follows Child links the same way as GetLeafBaseEntityLogic, so both return the
-            // last card of the chain. A looped Child chain would never end.
+            // This follows Parent links up to the card that has no parent, the top of the chain.
+            // A looped Parent chain would never end.
             var currentBase=this;
             while (true)
             {
-                if(currentBase.Child==null)
+                if(currentBase.Parent==null)
                 {
                     return currentBase;
                 }
-                currentBase = currentBase.Child;
+                currentBase = currentBase.Parent;
             }
         }
 
