@@ -394,5 +394,20 @@ namespace Game.Tests
             entities.DetachEntity(7053);
             Assert.Same(entities.GetEntity(7051).Logic, slot.WidgetResourceFormEntityLogic);
         }
+
+        // A spirit beast's list of eaten cores shows and hides every core it holds.
+        [Fact]
+        public void EatCoreList_HidesAndShowsItsCores()
+        {
+            var list = new UnityEngine.GameObject("EatCoreList").AddComponent<EatCoreListControl>();
+            var core = new UnityEngine.GameObject("Core").AddComponent<EatCoreControl>();
+            core.coreShowTF = new UnityEngine.GameObject("CoreShow").transform;
+            list.coreList = new[] { core };
+
+            list.SetEatCoreActive(false);
+            Assert.False(core.coreShowTF.gameObject.activeSelf);
+            list.SetEatCoreActive(true);
+            Assert.True(core.coreShowTF.gameObject.activeSelf);
+        }
     }
 }

@@ -13,12 +13,12 @@ public partial class EatCoreListControl : MonoBehaviour
 
 	public void SetEatCoreActive(bool bl)
 	{
-		SetCoreActiveNum(-1, bl ? 1 : 0);
+		SetCoreActiveNum(coreList.Length, bl ? 1 : 0);
 	}
 
 	/// <summary>
-	/// A negative coreNum returns at once. A value equal to coreList.Length passes the bounds
-	/// check.
+	/// Shows (bl 1) or hides (bl 0) the first coreNum cores. A negative coreNum returns at once.
+	/// A value equal to coreList.Length passes the bounds check and takes every core.
 	/// </summary>
 	public void SetCoreActiveNum(int coreNum, int bl)
 	{
@@ -30,6 +30,10 @@ public partial class EatCoreListControl : MonoBehaviour
 		{
 			Debug.Log("coreNum > coreList.Length");
 			return;
+		}
+		for (int i = 0; i < coreNum; i++)
+		{
+			coreList[i].SetCoreShow(bl == 1);
 		}
 	}
 }
