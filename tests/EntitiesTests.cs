@@ -409,5 +409,38 @@ namespace Game.Tests
             list.SetEatCoreActive(true);
             Assert.True(core.coreShowTF.gameObject.activeSelf);
         }
+
+        // A spirit beast with one free core slot, dropped on a core with another core in front, has no room for the
+        // two: it eats neither and stays out of its delete depot.
+        [Fact]
+        public void SpiritBeast_DroppedOnTwoCoresWithOneSlotLeft_EatsNeither()
+        {
+            var beast = new UnityEngine.GameObject("Beast").AddComponent<SpiritBeastEntityLogic>();
+            beast.eatCoreListControl = new UnityEngine.GameObject("EatCoreList").AddComponent<EatCoreListControl>();
+            beast.eatCoreListControl.coreList = new EatCoreControl[0];
+            for (int i = 1; i < SpiritBeastCore.DefaultEatCoreMax; i++)
+                beast.eatCoreListControl.AddCoreItem(new UnityEngine.GameObject("Eaten").AddComponent<CoreEntityLogic>());
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            var cells = (Dictionary<int, UnityEngine.Vector2>)typeof(SpiritBeastGridCom).GetField("m_Cells", flags).GetValue(SpiritBeastGridCom.Instance);
+            var onGrid = (Dictionary<int, BaseEntityLogic>)typeof(SpiritBeastGridCom).GetField("m_Entities", flags).GetValue(SpiritBeastGridCom.Instance);
+            int id = beast.EntityUniqueInstanceId;
+            cells[id] = new UnityEngine.Vector2(0f, 0f);
+            onGrid[id] = beast;
+            cells[9101] = new UnityEngine.Vector2(0f, 0f);
+            onGrid[9101] = new UnityEngine.GameObject("Core").AddComponent<CoreEntityLogic>();
+            cells[9102] = new UnityEngine.Vector2(0f, 1f);
+            onGrid[9102] = new UnityEngine.GameObject("FrontCore").AddComponent<CoreEntityLogic>();
+            try
+            {
+                beast.OnMoveDropOverlappingBehavior();
+
+                Assert.Equal(SpiritBeastCore.DefaultEatCoreMax - 1, beast.eatCoreListControl.eatCoreList.Count);
+                Assert.False(beast.IsInDelDepot);
+            }
+            finally
+            {
+                foreach (var key in new[] { id, 9101, 9102 }) SpiritBeastGridCom.Instance.Remove(key);
+            }
+        }
     }
 }

@@ -177,18 +177,15 @@ namespace UnityGameFramework.Scripts
             else
             {
                 // 两个吸都不是机械，检查有无同类吸收块
-                bool targetCanEatThis = eatCoreListControl.eatCoreList.Count < Core.EatCoreMaxCount() &&
+                bool targetCanEatThis = eatCoreListControl.eatCoreList.Count + 2 <= Core.EatCoreMaxCount() &&
                                         !targetLogic.HasDraging &&
                                         !targetLogic1.HasDraging &&
-                                        targetLogic is not MachineEntityLogic &&
-                                        targetLogic1 is not MachineEntityLogic;
-                // Neither cell is a machine, and neither piece is being dragged. This block adds
-                // two cores, but it only checks that one free slot remains, so the list can end up
-                // one above the max.
+                                        targetLogic is CoreEntityLogic &&
+                                        targetLogic1 is CoreEntityLogic;
+                // Both pieces are cores, neither is being dragged, and two free slots remain for
+                // the two cores this block adds.
                 if (targetCanEatThis)
                 {
-                    // If a piece is not a core, the as cast yields null, and that null is passed
-                    // to AddCoreItem.
                     CoreEntityLogic targetCoreLogic = targetLogic as CoreEntityLogic;
                     CoreEntityLogic targetCoreLogic1 = targetLogic1 as CoreEntityLogic;
                     
