@@ -278,6 +278,26 @@ namespace Game.Tests
             Assert.InRange(form.transform.position.x, 0.99f, 1f);
         }
 
+        // With the pointer's ray on nothing (the stand-in's raycast finds nothing) the form keeps to its drag position.
+        [Fact]
+        public void PlainTimerForm_WithThePointerOffTheLayer_EasesToItsDragPositionNotTheOrigin()
+        {
+            var entities = GameEntities();
+            if (UnityEngine.Camera.main == null) new UnityEngine.GameObject("Main Camera").AddComponent<UnityEngine.Camera>();
+            if (UnityGameFramework.Scripts.GameEntry.InputMgr == null)
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("InputMgr").SetValue(null, new InputMgrComponent());
+            var formData = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
+            formData.Add("timer2Form", new cfg.card.Timer2Form(new Bright.Serialization.ByteBuf(new byte[] { 0x84, 0x4d, 0, 0, 0, 0, 0, 0, 0, 0 })) { timeLimit = 4f, clockType = "Running" });
+            entities.ShowEntity<OnceTimerFormEntityLogic>(7022, "TimerForm_7022", "Card", formData);
+            var form = (OnceTimerFormEntityLogic)entities.GetEntity(7022).Logic;
+
+            form.SetLastDragPosition(new UnityEngine.Vector3(5f, 2f, 0f));
+            for (int frame = 0; frame < 30; frame++) entities.Update(0.016f, 0.016f);
+
+            Assert.InRange(form.transform.position.x, 4.99f, 5f);
+            Assert.InRange(form.transform.position.y, 1.99f, 2f);
+        }
+
         [Fact]
         public void MakeTimerForm_ShownFromAnAssetLinkingItsTimer_ListsThatTimersRecipe()
         {

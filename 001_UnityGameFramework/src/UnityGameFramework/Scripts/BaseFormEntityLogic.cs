@@ -666,8 +666,8 @@ namespace UnityGameFramework.Scripts
             // exist while dragging.
             var mousePosition = (Vector3)Mouse.current.position.ReadValue();
             Ray ray = Camera.main.ScreenPointToRay(mousePosition);
-            //當Raycast沒有射到任何東西時
-            if (!Physics.Raycast(ray, out RaycastHit hit, Mathf.Infinity, GameEntry.InputMgr.layerMask))
+            //當Raycast射到層上的東西時；沒有射到時保留原位置
+            if (Physics.Raycast(ray, out RaycastHit hit, Mathf.Infinity, GameEntry.InputMgr.layerMask))
                 pos = hit.point + offset;
 
             return pos;
