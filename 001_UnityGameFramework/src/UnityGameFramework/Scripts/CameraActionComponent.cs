@@ -105,12 +105,12 @@ namespace UnityGameFramework.Scripts
         /// <summary>
         /// 移动到角色位置
         /// </summary>
-        public void MoveToRolePos()
+        public async void MoveToRolePos()
         {
             if (GameEntry.Base.EditorResourceMode)
                 return;
-            // GetResult blocks this call until the player entity has been built.
-            DoMovePositionAsync(GameEntry.Entity.BuildPlayerEntity().GetAwaiter().GetResult().gameObject
+            // Awaits the player entity's build, then moves to it.
+            DoMovePositionAsync((await GameEntry.Entity.BuildPlayerEntity()).gameObject
                 .transform.position).Forget();
         }
 
