@@ -337,6 +337,36 @@ namespace Game.Tests
             Assert.Equal(new[] { 3, 5 }, restored.cloudZoneEntityData.cloudids);
         }
 
+        // A thunder's second marker avoids the first one's cell and its neighbours: of two showable cells one above the
+        // other, a repeat is drawn again and the other cell is moved one cell away (cells 3 and 4 lie below and above them).
+        [Fact]
+        public void Thunder_SecondRoundsMarker_NeitherRepeatsNorTouchesTheFirst()
+        {
+            if (UnityGameFramework.Scripts.GameEntry.DataTable == null)
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("DataTable").SetValue(null, new UnityEngine.GameObject("DataTable").AddComponent<DataTableComponent>());
+            var showable = new GameFramework.DataTable.DataTable<EffectThunderEntityLogic.CommonConfig>();
+            var cells = new GameFramework.DataTable.DataTable<EffectThunderEntityLogic.Entity>();
+            foreach (var (id, y) in new[] { (1, 0), (2, 1), (3, -1), (4, 2) })
+            {
+                if (id <= 2) showable.AddDataRow(id, new EffectThunderEntityLogic.CommonConfig { Id = id });
+                cells.AddDataRow(id, new EffectThunderEntityLogic.Entity { ID = id, Item1 = new EffectThunderEntityLogic.Axis(0, y) });
+            }
+            UnityGameFramework.Scripts.GameEntry.DataTable.AddDataTable(showable);
+            UnityGameFramework.Scripts.GameEntry.DataTable.AddDataTable(new GameFramework.DataTable.DataTable<EffectThunderEntityLogic.Plant>());
+            UnityGameFramework.Scripts.GameEntry.DataTable.AddDataTable(cells);
+            GameEntities();
+            var effect = new UnityEngine.GameObject("Thunder").AddComponent<EffectThunderEntityLogic>();
+            effect.gameObject.AddComponent<TimerTickControl>();
+            effect.thunderGateList = new GateStyle[3];
+            // Id 1, no names, a tick each second, 3 rounds, the rest empty.
+            effect.StartTimerTick(new cfg.card.CardThunderInfo(new Bright.Serialization.ByteBuf(new byte[] { 1, 0, 0, 1, 3, 0, 0, 0, 0, 0, 0, 0, 0, 0 })));
+
+            for (int frame = 0; frame < 150 && effect.thunderGateList[1] == null; frame++) UnityEngine.EngineLoop.Frame(effect.gameObject);
+
+            int firstY = cells[effect.thunderGateList[0].Id].Item1.y, secondY = cells[effect.thunderGateList[1].Id].Item1.y;
+            Assert.True(Math.Abs(firstY - secondY) > 1, $"markers on rows {firstY} and {secondY}");
+        }
+
         // A fly form's card slot answers drag-selects while shown, and no more once hidden, however many came before.
         [Fact]
         public void FlyCardSlot_HiddenAfterDragSelects_NoLongerAnswersThem()

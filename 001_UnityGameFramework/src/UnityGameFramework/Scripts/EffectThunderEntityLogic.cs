@@ -24,6 +24,9 @@ public partial class EffectThunderEntityLogic : EntityLogicWithData
 
 	public HashSet<ThunderCardSlotEntityLogic> thunderCardSlotEntityLogicSet;
 
+	// The cells of this effect's markers so far, so each round's pick avoids the earlier ones.
+	private List<int> showIdList = new List<int>();
+
 	public override void OnInit(Il2CppSystem.Object userData)
 	{
 		base.OnInit(userData);
@@ -46,6 +49,7 @@ public partial class EffectThunderEntityLogic : EntityLogicWithData
 		Debug.Log("发动雷电效果:" + cardThunderInfo.Num);
 		roundIndex = 0;
 		roundNum = cardThunderInfo.Num;
+		showIdList.Clear();
 		if (!timerTickControl)
 		{
 			timerTickControl = GetComponent<TimerTickControl>();
@@ -61,7 +65,6 @@ public partial class EffectThunderEntityLogic : EntityLogicWithData
 
 	private void CreateCardSlot(CardThunderInfo cardThunderInfo)
 	{
-		List<int> showIdList = new List<int>();
 		int showId = GetShowId(showIdList);
 		showIdList.Add(showId);
 		GameEntry.Entity.ShowEntity(typeof(GateStyle), "GateStyle" + showId, showId, new ParentEntityData(base.Id, base.transform)
