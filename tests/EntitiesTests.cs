@@ -367,6 +367,22 @@ namespace Game.Tests
             Assert.True(Math.Abs(firstY - secondY) > 1, $"markers on rows {firstY} and {secondY}");
         }
 
+        // A map area tile sent to a spot inside the camera's view of the floor goes there (the tile without a collider is a unit box).
+        [Fact]
+        public void MapArea_CenterSentInsideTheCameraView_IsKeptThere()
+        {
+            if (UnityEngine.Camera.main == null) new UnityEngine.GameObject("Main Camera").AddComponent<UnityEngine.Camera>();
+            UnityEngine.Transform camera = UnityEngine.Camera.main.transform;
+            UnityEngine.Vector3 cameraWas = camera.position;
+            camera.position = new UnityEngine.Vector3(0f, 0f, -10f);
+            var area = new UnityEngine.GameObject("MapArea").AddComponent<MapAreaEntityLogic>();
+
+            UnityEngine.Vector3 target = area.ClampPosBounds(new UnityEngine.Vector3(3f, 2f, 0f));
+
+            camera.position = cameraWas;
+            Assert.Equal((3f, 2f), (target.x, target.y));
+        }
+
         // A fly form's card slot answers drag-selects while shown, and no more once hidden, however many came before.
         [Fact]
         public void FlyCardSlot_HiddenAfterDragSelects_NoLongerAnswersThem()

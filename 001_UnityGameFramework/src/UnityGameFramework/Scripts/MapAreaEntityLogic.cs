@@ -231,7 +231,10 @@ namespace UnityGameFramework.Scripts
         /// </summary>
         public Vector3 ClampPosBounds(Vector3 newPos)
         {
-            var cameraBounds = GetCardAreaBounds();
+            // 摄像机看到的地面范围（屏幕边际坐标）
+            Vector3 worldBoundaryRightUp = UnityUtil.GetScreeRatio2FloorPoint(new Vector2(1, 1));
+            Vector3 worldBoundaryLeftDown = UnityUtil.GetScreeRatio2FloorPoint(new Vector2(0, 0));
+            var cameraBounds = new Bounds((worldBoundaryRightUp + worldBoundaryLeftDown) / 2, worldBoundaryRightUp - worldBoundaryLeftDown);
             var areaBounds = GetCardAreaBounds();
             var newPosBounds = new Bounds(newPos, areaBounds.size);
             
