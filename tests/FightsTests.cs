@@ -1,16 +1,19 @@
 // Tests of the fights group through the classes as built: a damage impact (plain) on its target card, a buff made
 // from its config (BuffData, plain) applied and released, a selector (plain) picking its targets, and the
 // Conflict's FSM (Conflict and its round states are proxies: their native bodies are the host's part, registered
-// here) entering its first state, changing state over frames, and refusing a state it does not hold.
+// here) entering its first state, changing state over frames, refusing a state it does not hold, and its round-end
+// state reporting a round the other side won.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Bright.Serialization;
 using cfg.skill;
+using Cysharp.Threading.Tasks;
 using GameFramework;
 using GameFramework.Fsm;
 using Il2CppInterop.Host;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityGameFramework.Runtime;
@@ -148,6 +151,29 @@ namespace Game.Tests
             var thrown = Assert.Throws<Il2CppException>(() => conflict.ChangeState<ConflictAttackState>(conflict.fsm));
             Assert.Contains("not exist", thrown.Message);
             Assert.IsType<ConflictInitState>(FsmComponent.CurrentStateOf(conflict.fsm.Pointer));
+        }
+
+        [Fact]
+        public void RoundEnd_WonByTheOtherSide_FiresTheFailEvent()
+        {
+            FsmComponent fsms = StartConflictHost();
+            var conflict = new Conflict();
+            // The host's part: the round's result index, 1 (the other side won).
+            NativeHost.Register<Conflict>("RoundEndAsync", (self, args) => self == conflict.Pointer ? ((Il2CppObjectBase)new UniTask<int>(1)).Pointer : IntPtr.Zero);
+            var gameEntry = typeof(UnityGameFramework.Scripts.GameEntry);
+            var sceneEvents = UnityGameFramework.Scripts.GameEntry.Event;
+            var events = new GameObject("Event").AddComponent<EventComponent>();
+            gameEntry.GetProperty("Event").SetValue(null, events);
+            var fired = new List<string>();
+            // Each handler stops the conflict, so the state returns before it closes the round's forms.
+            events.Subscribe(ConflictSuccessEventArgs.EventId, (s, e) => { fired.Add("success"); conflict.Token.Cancel(); });
+            events.Subscribe(ConflictFailEventArgs.EventId, (s, e) => { fired.Add("fail"); conflict.Token.Cancel(); });
+
+            conflict.fsm = fsms.CreateFsm(conflict, new ConflictRoundEndState());
+            FsmComponent.Start(conflict.fsm, typeof(ConflictRoundEndState));
+            gameEntry.GetProperty("Event").SetValue(null, sceneEvents);
+
+            Assert.Equal(new[] { "fail" }, fired);
         }
 
         [Fact]

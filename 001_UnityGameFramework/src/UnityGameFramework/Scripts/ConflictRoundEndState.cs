@@ -34,7 +34,7 @@ namespace UnityGameFramework.Scripts
             if (index == 0)
                 GameEntry.Event.FireNow(this, ConflictSuccessEventArgs.Create());
             else
-                GameEntry.Event.FireNow(this, ConflictSuccessEventArgs.Create());
+                GameEntry.Event.FireNow(this, ConflictFailEventArgs.Create());
             
             // Checked again after the event, since a handler run by FireNow can cancel the
             // conflict; the round is then not cleared or restarted.
