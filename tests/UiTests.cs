@@ -253,6 +253,25 @@ namespace Game.Tests
             Assert.Equal(new[] { true, false }, form.manualSaveShowControlList.Select(c => c.gameObject.activeSelf));
         }
 
+        // The settings form's frame rate list, made while the rate is unlimited (-1, Unity's default): it shows the Infinite
+        // entry (the last) and leaves the rate unlimited.
+        [Fact]
+        public void FrameRateListMadeWhileTheRateIsUnlimitedShowsTheInfiniteEntry()
+        {
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            var setting = new GameObject("SettingForm").AddComponent<SettingForm>();
+            var dropdown = new GameObject("FrameRate").AddComponent<TMPro.TMP_Dropdown>();
+            typeof(SettingForm).GetField("frameRateDropdown", flags).SetValue(setting, dropdown);
+            int before = Application.targetFrameRate;
+            Application.targetFrameRate = -1;
+
+            typeof(SettingForm).GetMethod("InitFrameRateDropdown", flags).Invoke(setting, null);
+            int rate = Application.targetFrameRate;
+            Application.targetFrameRate = before;
+
+            Assert.Equal((6, -1), (dropdown.value, rate));
+        }
+
         /// <summary>GameEntry's LubanTable with the tables of the data folder, once.</summary>
         private static void LoadTables()
         {

@@ -104,8 +104,9 @@ namespace UnityGameFramework.Scripts
             frameRateDropdown.ClearOptions();
             frameRateDropdown.AddOptions(options);
             // Options 60..360 sit at indices 0..5, so the stored rate divided by 60 minus one
-            // gives the index; for example, 120 / 60 - 1 = 1, which shows "120".
-            frameRateDropdown.value = frameRate / 60 - 1;
+            // gives the index; for example, 120 / 60 - 1 = 1, which shows "120". The unlimited
+            // rate (-1, also Unity's default) is the Infinite entry, the last one.
+            frameRateDropdown.value = frameRate < 0 ? options.Count - 1 : frameRate / 60 - 1;
             frameRateDropdown.RefreshShownValue();
         }
 
