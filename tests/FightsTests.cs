@@ -1,8 +1,8 @@
 // Tests of the fights group through the classes as built: a damage impact (plain) on its target card, a buff made
-// from its config (BuffData, plain) applied and released, a selector (plain) picking its targets, and the
-// Conflict's FSM (Conflict and its round states are proxies: their native bodies are the host's part, registered
-// here) entering its first state, changing state over frames, refusing a state it does not hold, and its round-end
-// state reporting a round the other side won.
+// from its config (BuffData, plain) applied and released, a spell effect (plain) with no conditions running its impact,
+// a selector (plain) picking its targets, and the Conflict's FSM (Conflict and its round states are proxies: their
+// native bodies are the host's part, registered here) entering its first state, changing state over frames, refusing
+// a state it does not hold, and its round-end state reporting a round the other side won.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -42,6 +42,37 @@ namespace Game.Tests
             new DamageTargetImpactSpell().Execute(spell, target);
 
             Assert.Equal(2, target.baseCardEntityData.GetHealth());
+        }
+
+        // An impact effect that keeps the targets it ran on.
+        private sealed class KeptImpact : IImpactSpellEffect
+        {
+            public readonly List<BaseEntityLogic> Targets = new List<BaseEntityLogic>();
+
+            public void Execute(SpellEntityLogic spellEntityLogic, BaseEntityLogic targetEntityLogic) => Targets.Add(targetEntityLogic);
+
+            public void Init(SpellEffectEntityLogic entityLogic, List<int> args)
+            {
+            }
+        }
+
+        [Fact]
+        public void SpellEffectWithNoConditions_PerformedOnACard_RunsItsImpact()
+        {
+            // The spell's config as its table holds it: no conditions, one impact level (Human) with one DamageTarget effect.
+            var info = new cfg.spell.SpellInfo(new ByteBuf(new byte[] { 1, 0, 0, 0 }.Concat(BitConverter.GetBytes(0f))
+                .Concat(new byte[] { 0, 0, 0, 0, 1, (byte)cfg.entity.Lv.Human, 1, 1, (byte)cfg.spell.SpellType.DamageTarget, 0, 0, 0 }).ToArray()));
+            var spell = new GameObject("Spell").AddComponent<SpellEntityLogic>();
+            spell.spellInfo = info;
+            var impact = new KeptImpact();
+            var effect = new GameObject("SpellEffect").AddComponent<SpellEffectEntityLogic>();
+            effect.spellInfo = info;
+            effect.spellEntityLogic = spell;
+            effect.impactSpellEffects = new IImpactSpellEffect[] { impact };
+            CardFightFSMEntityLogic target = Card("Target");
+
+            Assert.True(effect.PerformEffect(target));
+            Assert.Equal(new BaseEntityLogic[] { target }, impact.Targets);
         }
 
         [Fact]

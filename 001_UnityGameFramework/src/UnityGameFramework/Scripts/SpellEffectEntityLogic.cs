@@ -127,9 +127,9 @@ namespace UnityGameFramework.Scripts
         }
 
         /// <summary>
-        /// Conditions are checked in list order, and only the first one the check reports as
-        /// handled decides the result: a result of 0 allows the spell. If the list is empty or no
-        /// condition is handled, this returns false, so the effect is never applied.
+        /// Conditions are checked in list order: each one the check reports as handled must give
+        /// 0 to allow the spell, and the first that gives anything else refuses it. If the list is
+        /// empty or no condition is handled, nothing refuses the spell.
         /// </summary>
         private bool CanSpellByConds(BaseEntityLogic tarLogic)
         {
@@ -137,12 +137,12 @@ namespace UnityGameFramework.Scripts
             for (int i = 0; i < conds.Count; i++)
             {
                 var condId = conds[i];
-                if (GameEntry.BuffCond.CheckBuffCondByType(condId, tarLogic, out int result))
+                if (GameEntry.BuffCond.CheckBuffCondByType(condId, tarLogic, out int result) && result != 0)
                 {
-                    return result == 0;
+                    return false;
                 }
             }
-            return false;
+            return true;
         }
 
         public bool PerformEffect(BaseEntityLogic tarLogic)
