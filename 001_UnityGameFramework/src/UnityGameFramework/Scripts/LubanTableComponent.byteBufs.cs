@@ -12,11 +12,10 @@ namespace UnityGameFramework.Scripts
     public partial class LubanTableComponent : GameFrameworkComponent
     {
         /// <summary>
-        /// Holds one ByteBuf per loaded table file, in the order the load callbacks arrive. Every
-        /// property below reads this list by a fixed position, so position N must hold the file for
-        /// entry N of TableNames. For example, tables[0] is read as BaseConfig and tables[145] as
-        /// NpcWishInfo. If files finish loading in a different order, each property decodes another
-        /// table's bytes.
+        /// Holds one ByteBuf per loaded table file, at the index it was requested with, whatever
+        /// order the load callbacks arrive in. Every property below reads this list by a fixed
+        /// position, so position N must hold the file for entry N of TableNames. For example,
+        /// tables[0] is read as BaseConfig and tables[145] as NpcWishInfo.
         /// </summary>
         public List<ByteBuf> tables = new List<ByteBuf>();
         public IResourceManager m_ResourceManager = null;
@@ -252,11 +251,11 @@ namespace UnityGameFramework.Scripts
         //二进制数据 加载成功
         private void LoadBinaryData(string assetName, byte[] bytes, int index, int binaryCount, object userData)
         {
-            // Appends instead of storing at index, so the list position comes only from arrival
-            // order. The index and binaryCount arguments are received here but do not decide where
-            // the buffer goes. Loading the same file twice adds a second entry and moves every
-            // later table one place along.
-            tables.Add(new ByteBuf(bytes));
+            // Stores at index, growing the list with empty entries up to it, so the list position
+            // comes from the request and not from arrival order. Loading the same file twice
+            // replaces its own entry.
+            while (tables.Count <= index) tables.Add(null);
+            tables[index] = new ByteBuf(bytes);
         }
 
 		public TbBaseConfig BaseConfig {
@@ -264,7 +263,8 @@ namespace UnityGameFramework.Scripts
 				// Each get builds a new TbBaseConfig from the shared ByteBuf. Callers that read a
 				// property many times should keep the returned table rather than fetch it again.
 				// Reading any property before its file has been added throws
-				// ArgumentOutOfRangeException from List indexing.
+				// ArgumentOutOfRangeException from List indexing, or NullReferenceException when a
+				// later file has already filled the list past it.
 				return new TbBaseConfig(tables[0]); }
 		}
 		public TbFrameRates FrameRates {
@@ -857,8 +857,8 @@ namespace UnityGameFramework.Scripts
 		}
 		public TbNpcWishInfo NpcWishInfo {
 			get {
-				// This is the highest index read, so every property is valid only once the list
-				// holds at least 146 entries.
+				// This is the highest index read, so every property is valid only once all 146
+				// files have been stored.
 				return new TbNpcWishInfo(tables[145]); }
 		}
     }
