@@ -508,5 +508,17 @@ namespace Game.Tests
                 foreach (var key in new[] { id, 9101, 9102 }) SpiritBeastGridCom.Instance.Remove(key);
             }
         }
+
+        // A resource widget's card slot saves the data it was shown with.
+        [Fact]
+        public void ResourceCardSlot_SavesTheDataItWasShownWith()
+        {
+            var entities = NewEntityComponent();
+            var data = new WidgetResourceCardSlotEntityData();
+            entities.ShowEntity<WidgetResourceCardSlotEntityLogic>(7061, "CardSlot_7061", "Card", data);
+            var slot = (WidgetResourceCardSlotEntityLogic)entities.GetEntity(7061).Logic;
+
+            Assert.Same(data, slot.SerializeRecordData());
+        }
     }
 }

@@ -101,8 +101,9 @@ namespace UnityGameFramework.Scripts
         
         public virtual EntityData SerializeRecordData()
         {
-            // Always returns fresh data built with 1, whatever this slot's current state.
-            return new WidgetResourceCardSlotEntityData(1);
+            // Returns the same data object received in OnShow, so later edits to it show up in
+            // what is saved.
+            return widgetResourceCardSlotEntityData;
         }
 
         public virtual void FixRecordData()
