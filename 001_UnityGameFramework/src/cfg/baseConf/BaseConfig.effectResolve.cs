@@ -80,8 +80,9 @@ public sealed partial class BaseConfig : Bright.Config.BeanBase
     public override int GetTypeId() => __ID__;
 
     /// <summary>
-    /// Passes resolution on to each linked entry and skips the ones whose lookup found nothing. The
-    /// int locals are not used here. EffectTimerSelect has no linked entry to resolve.
+    /// Passes resolution on to each linked entry and skips the ones whose lookup found nothing, then
+    /// signals completion. The int locals are not used here. EffectTimerSelect has no linked entry
+    /// to resolve.
     /// </summary>
     public void Resolve(Dictionary<string, object> _tables)
     {
@@ -97,15 +98,15 @@ public sealed partial class BaseConfig : Bright.Config.BeanBase
         {int __ref_row = EffectBroken;if (EffectBroken_Ref != null) { EffectBroken_Ref.Resolve(_tables); }}
         {int __ref_row = EffectThunder;if (EffectThunder_Ref != null) { EffectThunder_Ref.Resolve(_tables); }}
         {int __ref_row = EffectAlert;if (EffectAlert_Ref != null) { EffectAlert_Ref.Resolve(_tables); }}
+        OnResolveSuccess();
     }
 
     /// <summary>
-    /// The translator is never called here, because this record holds no text fields. The only
-    /// thing this method does is signal completion.
+    /// The translator is never called here, because this record holds no text fields, so this
+    /// method does nothing.
     /// </summary>
     public void TranslateText(System.Func<string, string, string> translator)
     {
-        OnResolveSuccess();
     }
 
     /// <summary>
