@@ -103,6 +103,30 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void CoreTimerForm_ACardPlacedInTheNextSlot_LeavesTheFirstCardInItsOwnSlot()
+        {
+            var form = new GameObject("Form").AddComponent<CoreEmptyTimerFormEntityLogic>();
+            form.cardGridBaseEntityLogicList = new List<BaseEntityLogic>();
+            form.cardSlotEntityLogicList = new List<CoreEmptyCardSlotEntityLogic>
+            {
+                new GameObject("Slot0").AddComponent<CoreEmptyCardSlotEntityLogic>(),
+                new GameObject("Slot1").AddComponent<CoreEmptyCardSlotEntityLogic>(),
+            };
+            var first = new GameObject("First").AddComponent<PoolCardEntityLogic>();
+            var second = new GameObject("Second").AddComponent<PoolCardEntityLogic>();
+            foreach (var card in new[] { first, second })
+            {
+                card.gameObject.AddComponent<Entity>();
+                card.boardRoundElementCfg = new BoardRoundElementCfg();
+            }
+
+            form.AddBaseEntityLogicByIndexSlot(0, first);
+            form.AddBaseEntityLogicByIndexSlot(1, second);
+
+            Assert.Same(form.cardSlotEntityLogicList[0].transform, first.transform.parent);
+        }
+
+        [Fact]
         public void CoreTimerForm_WithoutMaterialDoesNotStart()
         {
             var form = new GameObject("Form").AddComponent<CoreEmptyTimerFormEntityLogic>();

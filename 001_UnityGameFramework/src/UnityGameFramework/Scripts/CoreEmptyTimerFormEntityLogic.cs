@@ -118,7 +118,8 @@ namespace UnityGameFramework.Scripts
             bool isAdd = false;
             for (int i = 0; i < cardGridBaseEntityLogicList.Count; i++)
             {
-                cardGridBaseEntityLogicList[i].transform.SetParent(coreEmptyCardSlotEntityLogic.transform, false);
+                // Each grid card stays under the slot it was placed in (its slotID).
+                cardGridBaseEntityLogicList[i].transform.SetParent(cardSlotEntityLogicList[cardGridBaseEntityLogicList[i].slotID].transform, false);
                 // Inserting grows the list while it is being walked, so items after index are
                 // visited again at their shifted positions.
                 if (i == index)
