@@ -30,6 +30,14 @@ namespace Game.Tests
             b.AddRange(Encoding.UTF8.GetBytes(s));
         }
 
+        // Luban's type id of a bean: the 31-hash of its full name (module.Name), as card.Num2IconInfo's __ID__ is.
+        private static int LubanTypeId(string fullName)
+        {
+            int id = 0;
+            foreach (char c in fullName) id = unchecked(31 * id + c);
+            return id;
+        }
+
         private static void SoundGroupRow(List<byte> b, int id, string name, int agents, bool mute, float volume, bool avoid)
         {
             Int(b, id); Str(b, name); Int(b, agents); b.Add(mute ? (byte)1 : (byte)0);
@@ -203,6 +211,18 @@ namespace Game.Tests
             recipe.Resolve(tables);
 
             Assert.Equal("Title", recipe.RecipeInfo?.Title);
+        }
+
+        [Fact]
+        public void ACardToEntityRowHasLubansTypeIdOfItsFullName()
+        {
+            var b = new List<byte>();
+            Int(b, 3); b.AddRange(BitConverter.GetBytes(1f)); b.AddRange(BitConverter.GetBytes(2f)); b.AddRange(BitConverter.GetBytes(3f)); Int(b, 4);
+
+            var row = cfg.card.CardId2EntityIdInfo.DeserializeCardId2EntityIdInfo(new ByteBuf(b.ToArray()));
+
+            Assert.Equal(cfg.card.Num2IconInfo.__ID__, LubanTypeId("card.Num2IconInfo"));
+            Assert.Equal((4, LubanTypeId("card.CardId2EntityIdInfo")), (row.EntityId, row.GetTypeId()));
         }
 
         [Fact]

@@ -20,7 +20,7 @@ public sealed class CardId2EntityIdInfo :  Bright.Config.BeanBase
         return new cfg.card.CardId2EntityIdInfo(_buf);
     }
 
-    public static readonly int __ID__;
+    public const int __ID__ = -291551979;
 
     public int Id { get; private set; }
     /// <summary>
