@@ -226,6 +226,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AnExpRowResolvesItsTimerAndTipsCardsFromTheCardTable()
+        {
+            // The host's part: the card table is a proxy, so its native GetOrDefault is registered here.
+            var card = new cfg.card.CardInfo(21);
+            NativeHost.Register<cfg.card.TbCardInfo>(100667462, (self, args) => args.Value<int>(0) == card.Id ? card.Pointer : IntPtr.Zero);
+            var b = new List<byte>();
+            Int(b, (int)cfg.entity.Lv.Human); Int(b, (int)cfg.entity.Lv.Human); Int(b, 10); Int(b, 21); Int(b, 22);
+            for (int i = 0; i < 7; i++) Int(b, i);
+            var row = cfg.card.ExpInfo.DeserializeExpInfo(new ByteBuf(b.ToArray()));
+            var tables = new Dictionary<string, object> { ["card.TbCardInfo"] = new cfg.card.TbCardInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.card.TbCardInfo>.NativeClassPtr)) };
+
+            row.Resolve(tables);
+
+            Assert.Same(card, row.TimerCardId_Ref);
+            Assert.Null(row.TipsCardId_Ref);
+        }
+
+        [Fact]
         public void LubanTableComponentStartLoadsCfgTablesFromTheShippedTableFiles()
         {
             UnityGameFramework.Runtime.GameEntry.Shutdown();

@@ -48,8 +48,8 @@ public sealed partial class ExpInfo :  Bright.Config.BeanBase
     {
         // GetOrDefault leaves the reference null when the id has no card in the table, so callers
         // should check it.
-        TimerCardId_Ref = (_tables["test.CardTableDTO.xlsx"] as card.TbCardInfo).GetOrDefault(TimerCardId);
-        TipsCardId_Ref = (_tables["test.CardTableDTO.xlsx"] as card.TbCardInfo).GetOrDefault(TipsCardId);
+        TimerCardId_Ref = (_tables["card.TbCardInfo"] as card.TbCardInfo).GetOrDefault(TimerCardId);
+        TipsCardId_Ref = (_tables["card.TbCardInfo"] as card.TbCardInfo).GetOrDefault(TipsCardId);
         // The nested record must resolve its own references too, or its links stay unset.
         UpInfo.Resolve(_tables);
     }
