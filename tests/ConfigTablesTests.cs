@@ -244,6 +244,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TwoMapSlotRowsReadTheirCardIdAndNumWithoutACardRecordBetween()
+        {
+            var b = new List<byte>();
+            foreach (var (name, card, num) in new[] { ("Gate", 31, 2), ("门", 32, 5) }) { Str(b, name); Str(b, "key"); Int(b, card); Int(b, num); }
+            var buf = new ByteBuf(b.ToArray());
+
+            var first = cfg.map.SlotInfo.DeserializeSlotInfo(buf);
+            var second = cfg.map.SlotInfo.DeserializeSlotInfo(buf);
+
+            Assert.Equal((31, 2), (first.CardId, first.Num));
+            Assert.Equal(("门", 32, 5), (second.Name, second.CardId, second.Num));
+        }
+
+        [Fact]
         public void LubanTableComponentStartLoadsCfgTablesFromTheShippedTableFiles()
         {
             UnityGameFramework.Runtime.GameEntry.Shutdown();

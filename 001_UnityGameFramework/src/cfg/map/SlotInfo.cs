@@ -11,8 +11,6 @@ public sealed class SlotInfo : Bright.Config.BeanBase
         Name = _buf.ReadString();
         Name_l10n_key = _buf.ReadString();
         CardId = _buf.ReadInt();
-        // A full card record is read inline here, so its bytes must be consumed before Num.
-        CardId_Ref = cfg.card.CardInfo.DeserializeCardInfo(_buf);
         Num = _buf.ReadInt();
     }
 
@@ -32,8 +30,7 @@ public sealed class SlotInfo : Bright.Config.BeanBase
 
     public  void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
-        // Replaces the inline card with the table entry for CardId; a missing "TbCardInfo" key
-        // throws.
+        // Looks the card up in the card table by CardId; a missing "TbCardInfo" key throws.
         CardId_Ref = ((cfg.card.TbCardInfo)_tables["TbCardInfo"]).Get(CardId);
         CardId_Ref?.Resolve(_tables);
     }
