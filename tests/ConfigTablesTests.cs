@@ -258,6 +258,25 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ATalkRecipeReadsItsCardIdListsAloneAndResolveLooksTheirCardsUp()
+        {
+            // The host's part: the card table is a proxy, so its native GetOrDefault is registered here.
+            var card = new cfg.card.CardInfo(21);
+            NativeHost.Register<cfg.card.TbCardInfo>(100667462, (self, args) => args.Value<int>(0) == card.Id ? card.Pointer : IntPtr.Zero);
+            var b = new List<byte>();
+            Int(b, 0); Int(b, 0); Int(b, 1); Int(b, 21); Int(b, 1); Int(b, 22);
+            for (int i = 0; i < 4; i++) Int(b, 0);
+            Int(b, 3); Int(b, 4);
+            var recipe = cfg.npc.TalkRecipe.DeserializeTalkRecipe(new ByteBuf(b.ToArray()));
+
+            recipe.Resolve(new Dictionary<string, object> { ["card.TbCardInfo"] = new cfg.card.TbCardInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.card.TbCardInfo>.NativeClassPtr)) });
+
+            Assert.Equal((22, 3, 4), (recipe.Cond[0], recipe.RandNum, recipe.TalkId));
+            Assert.Equal(new[] { card }, recipe.CostCard_Ref);
+            Assert.Equal(new cfg.card.CardInfo[] { null }, recipe.Cond_Ref);
+        }
+
+        [Fact]
         public void LubanTableComponentStartLoadsCfgTablesFromTheShippedTableFiles()
         {
             UnityGameFramework.Runtime.GameEntry.Shutdown();

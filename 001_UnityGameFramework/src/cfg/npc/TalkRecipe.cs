@@ -18,9 +18,7 @@ public sealed partial class TalkRecipe :  Bright.Config.BeanBase
         NpcType = (cfg.card.TalkNpcType)_buf.ReadInt();
         { int _n0 = _buf.ReadSize(); CostPrice = new System.Collections.Generic.List<cfg.card.PriceInfo>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { cfg.card.PriceInfo _e0;  _e0 = new cfg.card.PriceInfo(_buf); CostPrice.Add(_e0); }}
         { int _n0 = _buf.ReadSize(); CostCard = new System.Collections.Generic.List<int>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { int _e0;  _e0 = _buf.ReadInt(); CostCard.Add(_e0); }}
-        { int _n0 = _buf.ReadSize(); CostCard_Ref = new System.Collections.Generic.List<cfg.card.CardInfo>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { cfg.card.CardInfo _e0;  _e0 = new cfg.card.CardInfo(_buf); CostCard_Ref.Add(_e0); }}
         { int _n0 = _buf.ReadSize(); Cond = new System.Collections.Generic.List<int>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { int _e0;  _e0 = _buf.ReadInt(); Cond.Add(_e0); }}
-        { int _n0 = _buf.ReadSize(); Cond_Ref = new System.Collections.Generic.List<cfg.card.CardInfo>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { cfg.card.CardInfo _e0;  _e0 = new cfg.card.CardInfo(_buf); Cond_Ref.Add(_e0); }}
         { int _n0 = _buf.ReadSize(); TaskNodeStatusNum = new System.Collections.Generic.List<int>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { int _e0;  _e0 = _buf.ReadInt(); TaskNodeStatusNum.Add(_e0); }}
         { int _n0 = _buf.ReadSize(); Prize = new System.Collections.Generic.List<cfg.map.CondInfo>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { cfg.map.CondInfo _e0;  _e0 =  cfg.map.CondInfo.DeserializeCondInfo(_buf); Prize.Add(_e0); }}
         { int _n0 = _buf.ReadSize(); PrizeR = new System.Collections.Generic.List<cfg.recipe.CondRandInfo>(_n0); for(var _i0 = 0 ; _i0 < _n0 ; _i0++) { cfg.recipe.CondRandInfo _e0;  _e0 = new cfg.recipe.CondRandInfo(_buf); PrizeR.Add(_e0); }}
@@ -63,15 +61,16 @@ public sealed partial class TalkRecipe :  Bright.Config.BeanBase
     public override int GetTypeId() => __ID__;
 
     /// <summary>
-    /// Passes the loaded tables down to every nested record that can hold links. Lists of plain ids
-    /// (CostCard, Cond, TaskNodeStatusNum, RandStoneNum) are skipped because they hold no records.
-    /// Null elements are skipped.
+    /// Passes the loaded tables down to every nested record that can hold links, and fills
+    /// CostCard_Ref and Cond_Ref with the cards of the ids in CostCard and Cond, looked up in the
+    /// card table. The other lists of plain ids (TaskNodeStatusNum, RandStoneNum) are skipped
+    /// because they hold no records. Null elements are skipped.
     /// </summary>
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
         {int _len0 = CostPrice.Count; for(int __i0 = 0; __i0 < _len0; __i0++) { var _e0 = CostPrice[__i0];  _e0?.Resolve(_tables); }}
-        {int _len0 = CostCard_Ref.Count; for(int __i0 = 0; __i0 < _len0; __i0++) { var _e0 = CostCard_Ref[__i0];  _e0?.Resolve(_tables); }}
-        {int _len0 = Cond_Ref.Count; for(int __i0 = 0; __i0 < _len0; __i0++) { var _e0 = Cond_Ref[__i0];  _e0?.Resolve(_tables); }}
+        { var _t = _tables["card.TbCardInfo"] as cfg.card.TbCardInfo; CostCard_Ref = new System.Collections.Generic.List<cfg.card.CardInfo>(CostCard.Count); foreach(var _e0 in CostCard) { CostCard_Ref.Add(_t.GetOrDefault(_e0)); }}
+        { var _t = _tables["card.TbCardInfo"] as cfg.card.TbCardInfo; Cond_Ref = new System.Collections.Generic.List<cfg.card.CardInfo>(Cond.Count); foreach(var _e0 in Cond) { Cond_Ref.Add(_t.GetOrDefault(_e0)); }}
         {int _len0 = Prize.Count; for(int __i0 = 0; __i0 < _len0; __i0++) { var _e0 = Prize[__i0];  _e0?.Resolve(_tables); }}
         {int _len0 = PrizeR.Count; for(int __i0 = 0; __i0 < _len0; __i0++) { var _e0 = PrizeR[__i0];  _e0?.Resolve(_tables); }}
         // TalkId_Ref may be null when TalkId matched nothing, hence the null check.
@@ -81,8 +80,8 @@ public sealed partial class TalkRecipe :  Bright.Config.BeanBase
     }
 
     /// <summary>
-    /// Walks the same nested records as Resolve and hands each one the translator; this record
-    /// holds no text of its own.
+    /// Walks the nested records and the cards that Resolve looked up, and hands each one the
+    /// translator; this record holds no text of its own.
     /// </summary>
     public  void TranslateText(System.Func<string, string, string> translator)
     {
