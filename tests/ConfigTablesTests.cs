@@ -277,6 +277,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AOnceRecipeRowHasLubansTypeIdOfItsFullName()
+        {
+            var b = new List<byte>();
+            Int(b, 8);
+            for (int i = 0; i < 14; i++) Str(b, "text");
+            b.Add(0); Int(b, 0);
+
+            var recipe = cfg.recipe.OnceRecipe.DeserializeOnceRecipe(new ByteBuf(b.ToArray()));
+
+            Assert.Equal((8, LubanTypeId("recipe.OnceRecipe")), (recipe.Id, recipe.GetTypeId()));
+        }
+
+        [Fact]
         public void LubanTableComponentStartLoadsCfgTablesFromTheShippedTableFiles()
         {
             UnityGameFramework.Runtime.GameEntry.Shutdown();

@@ -53,6 +53,6 @@ public sealed class OnceRecipe :  Bright.Config.BeanBase
         + "}";
     }
     
-    public static readonly int __ID__;
+    public const int __ID__ = 640351215;
 }
 }
