@@ -13,7 +13,7 @@ using entity = cfg.entity;
 
 public sealed partial class ExpInfo :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -681500819;
     public ExpInfo(ByteBuf _buf) 
     {
         // Fields are read in a fixed order that must match the packed table layout; reordering
