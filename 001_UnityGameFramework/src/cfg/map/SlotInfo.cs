@@ -24,7 +24,7 @@ public sealed class SlotInfo : Bright.Config.BeanBase
     public int CardId { get; private set; }
     public cfg.card.CardInfo CardId_Ref { get; private set; }
     public int Num { get; private set; }
-    public static readonly int __ID__;
+    public const int __ID__ = -120943554;
 
     public override int GetTypeId() => __ID__;
 
