@@ -3,7 +3,7 @@ using Bright.Serialization;
 namespace cfg.npc {
 public sealed partial class TalkRecipe :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -128536921;
     partial void PostInit();
     partial void PostResolve();
     /// <summary>
