@@ -6,15 +6,13 @@ public sealed partial class InitLockInfo : Bright.Config.BeanBase
 {
     partial void PostResolve();
     /// <summary>
-    /// Reads fields in stream order: Id, its card record, Cond, its card record. The order must
-    /// match the serialized layout, or every later read is misaligned.
+    /// Reads fields in stream order: Id, then Cond. The order must match the serialized layout, or
+    /// every later read is misaligned.
     /// </summary>
     public InitLockInfo(Bright.Serialization.ByteBuf _buf) 
     {
         Id = _buf.ReadInt();
-        Id_Ref = new cfg.card.CardInfo(_buf); 
         Cond = _buf.ReadInt(); 
-        Cond_Ref = new cfg.card.CardInfo(_buf); 
     }
 
     public static InitLockInfo DeserializeInitLockInfo(Bright.Serialization.ByteBuf _buf)
@@ -35,10 +33,10 @@ public sealed partial class InitLockInfo : Bright.Config.BeanBase
 
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
-        // Resolves both linked card records against the tables before PostResolve runs. Null
-        // references are skipped.
-        this.Id_Ref?.Resolve(_tables);
-        this.Cond_Ref?.Resolve(_tables);
+        // Looks both cards up in the card table before PostResolve runs; an id with no card
+        // leaves its reference null.
+        this.Id_Ref = (_tables["card.TbCardInfo"] as cfg.card.TbCardInfo).GetOrDefault(Id);
+        this.Cond_Ref = (_tables["card.TbCardInfo"] as cfg.card.TbCardInfo).GetOrDefault(Cond);
         PostResolve();
     }
 
