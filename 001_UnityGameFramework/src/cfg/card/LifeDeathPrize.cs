@@ -8,15 +8,13 @@ public sealed partial class LifeDeathPrize :  Bright.Config.BeanBase
 {
     partial void PostInit();
     /// <summary>
-    /// Fields are read in the exact order they were serialized: Id, the embedded card, then four
-    /// length-prefixed lists; reordering any read shifts every later field. Each list count is
-    /// capped by the buffer size so a corrupt length cannot preallocate a huge list.
+    /// Fields are read in the exact order they were serialized: Id, then four length-prefixed
+    /// lists; reordering any read shifts every later field. Each list count is capped by the
+    /// buffer size so a corrupt length cannot preallocate a huge list.
     /// </summary>
     public LifeDeathPrize(bright.ByteBuf _buf) 
     {
         Id = _buf.ReadInt();
-        // The referenced card is deserialized inline from the same buffer, not looked up by Id.
-        Id_Ref = cfg.card.CardInfo.DeserializeCardInfo(_buf);
         {int __n6 = System.Math.Min(_buf.ReadSize(), _buf.Size);StoneNum = new System.Collections.Generic.List<int>(__n6);for(var __i6 = 0 ; __i6 < __n6 ; __i6++) { int _e6;  _e6 = _buf.ReadInt(); StoneNum.Add(_e6);}}
         {int __n6 = System.Math.Min(_buf.ReadSize(), _buf.Size);PrizeR = new System.Collections.Generic.List<cfg.recipe.CondRandInfo>(__n6);for(var __i6 = 0 ; __i6 < __n6 ; __i6++) { cfg.recipe.CondRandInfo _e6;  _e6 = (cfg.recipe.CondRandInfo.DeserializeCondRandInfo(_buf)); PrizeR.Add(_e6);}}
         {int __n6 = System.Math.Min(_buf.ReadSize(), _buf.Size);PrizeE = new System.Collections.Generic.List<cfg.map.CondInfo>(__n6);for(var __i6 = 0 ; __i6 < __n6 ; __i6++) { cfg.map.CondInfo _e6;  _e6 = (cfg.map.CondInfo.DeserializeCondInfo(_buf)); PrizeE.Add(_e6);}}
@@ -43,6 +41,7 @@ public sealed partial class LifeDeathPrize :  Bright.Config.BeanBase
     public override int GetTypeId() => __ID__;
 
     public void Resolve(Dictionary<string, object> _tables) {
+        Id_Ref = (_tables["card.TbCardInfo"] as cfg.card.TbCardInfo).GetOrDefault(Id);
         foreach (var _e in PrizeR) { _e?.Resolve(_tables); }
         foreach (var _e in PrizeE) { _e?.Resolve(_tables); }
     }
