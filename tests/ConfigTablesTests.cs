@@ -290,6 +290,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TwoRowsOfTheCollectStoryTableReadOnceIntoItsListAndMap()
+        {
+            var b = new List<byte>();
+            Int(b, 2);
+            foreach (int id in new[] { 3, 8 }) { Int(b, id); Str(b, "Story" + id); Str(b, "key"); Int(b, 1); Int(b, id * 10); }
+
+            var table = new TbUICollectStoryInfo(new ByteBuf(b.ToArray()));
+
+            Assert.Equal(2, table.DataList.Count);
+            Assert.Same(table.DataMap[8], table.DataList[1]);
+            Assert.Equal(new[] { 80 }, table.DataList[1].StoryList);
+        }
+
+        [Fact]
         public void LubanTableComponentStartLoadsCfgTablesFromTheShippedTableFiles()
         {
             UnityGameFramework.Runtime.GameEntry.Shutdown();

@@ -16,13 +16,12 @@ public class TbUICollectStoryInfo : Il2CppSystem.Object
     private readonly Il2CppSystem.Collections.Generic.List<UICollectStoryInfo> _dataList;
 
     /// <summary>
-    /// Reads two sections from the same buffer in this order: the map's entries, then the list's.
-    /// Each section has its own size prefix. A duplicate Id makes Add throw.
+    /// Reads one size prefix, then that many entries; each entry goes into both the map and the
+    /// list. A duplicate Id makes Add throw.
     /// </summary>
     public TbUICollectStoryInfo(ByteBuf _buf) 
     {
-        {int n0 = _buf.ReadSize();_dataMap = new Il2CppSystem.Collections.Generic.Dictionary<System.Int32,ui.UICollectStoryInfo>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { ui.UICollectStoryInfo _v0;  _v0 = new cfg.ui.UICollectStoryInfo(_buf); _dataMap.Add(_v0.Id, _v0);}}
-        {int n0 = _buf.ReadSize();_dataList = new Il2CppSystem.Collections.Generic.List<ui.UICollectStoryInfo>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { ui.UICollectStoryInfo _v0;  _v0 = new cfg.ui.UICollectStoryInfo(_buf); _dataList.Add(_v0);}}
+        {int n0 = _buf.ReadSize();_dataMap = new Il2CppSystem.Collections.Generic.Dictionary<System.Int32,ui.UICollectStoryInfo>(n0);_dataList = new Il2CppSystem.Collections.Generic.List<ui.UICollectStoryInfo>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { ui.UICollectStoryInfo _v0;  _v0 = new cfg.ui.UICollectStoryInfo(_buf); _dataMap.Add(_v0.Id, _v0); _dataList.Add(_v0);}}
     }
 
     /// <summary>
