@@ -304,6 +304,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TwoRowsOfTheCollectWeaponTableReadOnceIntoItsListAndMap()
+        {
+            var b = new List<byte>();
+            Int(b, 2);
+            foreach (int id in new[] { 5, 9 }) { Int(b, id); b.Add(1); Str(b, "Sword" + id); b.Add(0); }
+
+            var table = new TbUICollectWeaponInfo(new ByteBuf(b.ToArray()));
+
+            Assert.Equal(2, table.DataList.Count);
+            Assert.Same(table.DataMap[9], table.DataList[1]);
+            Assert.Equal("Sword9", table.DataList[1].Name);
+        }
+
+        [Fact]
         public void LubanTableComponentStartLoadsCfgTablesFromTheShippedTableFiles()
         {
             UnityGameFramework.Runtime.GameEntry.Shutdown();

@@ -16,14 +16,12 @@ public class TbUICollectWeaponInfo : Il2CppSystem.Object
     private readonly Il2CppSystem.Collections.Generic.List<UICollectWeaponInfo> _dataList;
 
     /// <summary>
-    /// Reads the map section before the list section, because both come from one buffer in
-    /// sequence. Each section parses its own entries, so map and list values are separate objects.
-    /// A repeated Id makes Add throw.
+    /// Reads one row count, then that many rows; each row goes into both the map and the list, so
+    /// they hold the same objects. A repeated Id makes Add throw.
     /// </summary>
     public TbUICollectWeaponInfo(ByteBuf _buf) 
     {
-        {int n0 = _buf.ReadSize();_dataMap = new Il2CppSystem.Collections.Generic.Dictionary<System.Int32,ui.UICollectWeaponInfo>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { ui.UICollectWeaponInfo _v0;  _v0 = new cfg.ui.UICollectWeaponInfo(_buf); _dataMap.Add(_v0.Id, _v0);}}
-        {int n0 = _buf.ReadSize();_dataList = new Il2CppSystem.Collections.Generic.List<ui.UICollectWeaponInfo>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { ui.UICollectWeaponInfo _v0;  _v0 = new cfg.ui.UICollectWeaponInfo(_buf); _dataList.Add(_v0);}}
+        {int n0 = _buf.ReadSize();_dataMap = new Il2CppSystem.Collections.Generic.Dictionary<System.Int32,ui.UICollectWeaponInfo>(n0);_dataList = new Il2CppSystem.Collections.Generic.List<ui.UICollectWeaponInfo>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { ui.UICollectWeaponInfo _v0;  _v0 = new cfg.ui.UICollectWeaponInfo(_buf); _dataMap.Add(_v0.Id, _v0); _dataList.Add(_v0);}}
     }
 
     /// <summary>
