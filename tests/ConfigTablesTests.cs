@@ -318,6 +318,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void SceneNamesReadThreeIdsAndResolveThemFromTheSceneInfoTable()
+        {
+            // The host's part: TbSceneInfo is a proxy, so its native DataMap getter is registered here.
+            var menu = new cfg.scene.SceneInfo(new ByteBuf(new byte[] { 2, 0, 0, 0 }));
+            var scenes = new Il2CppSystem.Collections.Generic.Dictionary<int, cfg.scene.SceneInfo>();
+            scenes.Add(2, menu);
+            NativeHost.Register<cfg.scene.TbSceneInfo>(100664932, (self, args) => scenes.Pointer);
+            var sceneInfos = new cfg.scene.TbSceneInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.scene.TbSceneInfo>.NativeClassPtr));
+
+            var names = new cfg.scene.SceneName(new ByteBuf(new byte[] { 1, 2, 3 }));
+            names.Resolve(new Dictionary<string, object> { ["cfg.TbSceneInfo"] = sceneInfos });
+
+            Assert.Equal((1, 2, 3), (names.Main, names.Menu, names.World));
+            Assert.Equal((null, menu, null), (names.Main_Ref, names.Menu_Ref, names.World_Ref));
+        }
+
+        [Fact]
         public void LubanTableComponentStartLoadsCfgTablesFromTheShippedTableFiles()
         {
             UnityGameFramework.Runtime.GameEntry.Shutdown();

@@ -9,17 +9,14 @@ public sealed partial class SceneName :  Bright.Config.BeanBase
 {
     public static readonly int __ID__;
     /// <summary>
-    /// Fields are read in a fixed order: each scene id, then its SceneInfo, for main, menu and
-    /// world map. Reordering these reads misaligns every later field in the buffer.
+    /// Fields are read in a fixed order: the main, menu and world map scene ids; their SceneInfo
+    /// links are set by Resolve. Reordering these reads misaligns every later field in the buffer.
     /// </summary>
     public SceneName(ByteBuf _buf) 
     {
        Main = _buf.ReadInt();
-       Main_Ref = SceneInfo.DeserializeSceneInfo(_buf);
        Menu = _buf.ReadInt();
-       Menu_Ref = SceneInfo.DeserializeSceneInfo(_buf);
        World = _buf.ReadInt();
-       World_Ref = SceneInfo.DeserializeSceneInfo(_buf);
     }
 
     /// <summary>
@@ -59,11 +56,11 @@ public sealed partial class SceneName :  Bright.Config.BeanBase
 
     public void Resolve(Dictionary<string, object> _tables)
     {
-        // Each link is resolved only if it was deserialized; a null reference is skipped rather
-        // than failing the whole entry.
-        this.Main_Ref?.Resolve(_tables);
-        this.Menu_Ref?.Resolve(_tables);
-        this.World_Ref?.Resolve(_tables);
+        // Each link is the scene-info table's entry for its id; an id with no entry leaves it null.
+        var __sceneInfos = ((TbSceneInfo)_tables["cfg.TbSceneInfo"]).DataMap;
+        this.Main_Ref = __sceneInfos.TryGetValue(Main, out var __main) ? __main : null;
+        this.Menu_Ref = __sceneInfos.TryGetValue(Menu, out var __menu) ? __menu : null;
+        this.World_Ref = __sceneInfos.TryGetValue(World, out var __world) ? __world : null;
     }
 
     public void TranslateText(System.Func<string, string, string> translator)
