@@ -318,6 +318,22 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ResolvingTheCollectWeaponTableLinksEachRowToItsCard()
+        {
+            // The host's part: the card table's GetOrDefault is native.
+            var sword = new cfg.card.CardInfo(5);
+            NativeHost.Register<cfg.card.TbCardInfo>(100667462, (self, args) => args.Value<int>(0) == 5 ? sword.Pointer : IntPtr.Zero);
+            var b = new List<byte>();
+            Int(b, 1); Int(b, 5); b.Add(0); b.Add(0);
+            var table = new TbUICollectWeaponInfo(new ByteBuf(b.ToArray()));
+            var cards = new cfg.card.TbCardInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.card.TbCardInfo>.NativeClassPtr));
+
+            table.Resolve(new Dictionary<string, object> { ["card.TbCardInfo"] = cards });
+
+            Assert.Same(sword, table.DataList[0].Id_Ref);
+        }
+
+        [Fact]
         public void SceneNamesReadThreeIdsAndResolveThemFromTheSceneInfoTable()
         {
             // The host's part: TbSceneInfo is a proxy, so its native DataMap getter is registered here.

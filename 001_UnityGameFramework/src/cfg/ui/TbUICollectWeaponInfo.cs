@@ -37,6 +37,10 @@ public class TbUICollectWeaponInfo : Il2CppSystem.Object
 
     public void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
+        foreach(var v in _dataList)
+        {
+            v.Resolve(_tables);
+        }
     }
 
     /// <summary>
