@@ -256,18 +256,24 @@ namespace Game.Tests
             Assert.Equal(top.transform.localPosition, top.CurrentUsePos);
         }
 
-        [Fact]
-        public void PlainTimerForm_TakesItsTimerFromItsRow_AndEasesToThePointerOverUpdate()
+        // A plain timer form shown from a Timer2Form row of 4 s, running, with a main camera and the input manager it drags with.
+        private static OnceTimerFormEntityLogic ShowPlainTimerForm(EntityComponent entities, int id)
         {
-            var entities = GameEntities();
             if (UnityEngine.Camera.main == null) new UnityEngine.GameObject("Main Camera").AddComponent<UnityEngine.Camera>();
             if (UnityGameFramework.Scripts.GameEntry.InputMgr == null)
                 typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("InputMgr").SetValue(null, new InputMgrComponent());
             var row = new cfg.card.Timer2Form(new Bright.Serialization.ByteBuf(new byte[] { 0x84, 0x4d, 0, 0, 0, 0, 0, 0, 0, 0 })) { timeLimit = 4f, clockType = "Running" };
             var formData = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
             formData.Add("timer2Form", row);
-            entities.ShowEntity<OnceTimerFormEntityLogic>(7021, "TimerForm_7021", "Card", formData);
-            var form = (OnceTimerFormEntityLogic)entities.GetEntity(7021).Logic;
+            entities.ShowEntity<OnceTimerFormEntityLogic>(id, "TimerForm_" + id, "Card", formData);
+            return (OnceTimerFormEntityLogic)entities.GetEntity(id).Logic;
+        }
+
+        [Fact]
+        public void PlainTimerForm_TakesItsTimerFromItsRow_AndEasesToThePointerOverUpdate()
+        {
+            var entities = GameEntities();
+            var form = ShowPlainTimerForm(entities, 7021);
             Assert.Equal((4f, BaseTimerStatus.Running, (BaseFormEntityLogic)form), (form.baseTimerEntityLogic.LimitTimeRunning, form.baseTimerEntityLogic.TimerStatus, form.baseTimerEntityLogic.BaseFormEntityLogic));
 
             form.SetPointerOffset(new UnityEngine.Vector3(1f, 0f, 0f));
@@ -283,13 +289,7 @@ namespace Game.Tests
         public void PlainTimerForm_WithThePointerOffTheLayer_EasesToItsDragPositionNotTheOrigin()
         {
             var entities = GameEntities();
-            if (UnityEngine.Camera.main == null) new UnityEngine.GameObject("Main Camera").AddComponent<UnityEngine.Camera>();
-            if (UnityGameFramework.Scripts.GameEntry.InputMgr == null)
-                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("InputMgr").SetValue(null, new InputMgrComponent());
-            var formData = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
-            formData.Add("timer2Form", new cfg.card.Timer2Form(new Bright.Serialization.ByteBuf(new byte[] { 0x84, 0x4d, 0, 0, 0, 0, 0, 0, 0, 0 })) { timeLimit = 4f, clockType = "Running" });
-            entities.ShowEntity<OnceTimerFormEntityLogic>(7022, "TimerForm_7022", "Card", formData);
-            var form = (OnceTimerFormEntityLogic)entities.GetEntity(7022).Logic;
+            var form = ShowPlainTimerForm(entities, 7022);
 
             form.SetLastDragPosition(new UnityEngine.Vector3(5f, 2f, 0f));
             for (int frame = 0; frame < 30; frame++) entities.Update(0.016f, 0.016f);
