@@ -30,6 +30,14 @@ namespace Game.Tests
             b.AddRange(Encoding.UTF8.GetBytes(s));
         }
 
+        // The card table as the tables hand it on, holding one card. The host's part: the table is a proxy, so its
+        // native GetOrDefault is registered here.
+        private static cfg.card.TbCardInfo CardTableHolding(cfg.card.CardInfo card)
+        {
+            NativeHost.Register<cfg.card.TbCardInfo>(100667462, (self, args) => args.Value<int>(0) == card.Id ? card.Pointer : IntPtr.Zero);
+            return new cfg.card.TbCardInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.card.TbCardInfo>.NativeClassPtr));
+        }
+
         // Luban's type id of a bean: the 31-hash of its full name (module.Name), as card.Num2IconInfo's __ID__ is.
         private static int LubanTypeId(string fullName)
         {
@@ -228,14 +236,12 @@ namespace Game.Tests
         [Fact]
         public void AnExpRowResolvesItsTimerAndTipsCardsFromTheCardTable()
         {
-            // The host's part: the card table is a proxy, so its native GetOrDefault is registered here.
             var card = new cfg.card.CardInfo(21);
-            NativeHost.Register<cfg.card.TbCardInfo>(100667462, (self, args) => args.Value<int>(0) == card.Id ? card.Pointer : IntPtr.Zero);
             var b = new List<byte>();
             Int(b, (int)cfg.entity.Lv.Human); Int(b, (int)cfg.entity.Lv.Human); Int(b, 10); Int(b, 21); Int(b, 22);
             for (int i = 0; i < 7; i++) Int(b, i);
             var row = cfg.card.ExpInfo.DeserializeExpInfo(new ByteBuf(b.ToArray()));
-            var tables = new Dictionary<string, object> { ["card.TbCardInfo"] = new cfg.card.TbCardInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.card.TbCardInfo>.NativeClassPtr)) };
+            var tables = new Dictionary<string, object> { ["card.TbCardInfo"] = CardTableHolding(card) };
 
             row.Resolve(tables);
 
@@ -260,16 +266,14 @@ namespace Game.Tests
         [Fact]
         public void ATalkRecipeReadsItsCardIdListsAloneAndResolveLooksTheirCardsUp()
         {
-            // The host's part: the card table is a proxy, so its native GetOrDefault is registered here.
             var card = new cfg.card.CardInfo(21);
-            NativeHost.Register<cfg.card.TbCardInfo>(100667462, (self, args) => args.Value<int>(0) == card.Id ? card.Pointer : IntPtr.Zero);
             var b = new List<byte>();
             Int(b, 0); Int(b, 0); Int(b, 1); Int(b, 21); Int(b, 1); Int(b, 22);
             for (int i = 0; i < 4; i++) Int(b, 0);
             Int(b, 3); Int(b, 4);
             var recipe = cfg.npc.TalkRecipe.DeserializeTalkRecipe(new ByteBuf(b.ToArray()));
 
-            recipe.Resolve(new Dictionary<string, object> { ["card.TbCardInfo"] = new cfg.card.TbCardInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.card.TbCardInfo>.NativeClassPtr)) });
+            recipe.Resolve(new Dictionary<string, object> { ["card.TbCardInfo"] = CardTableHolding(card) });
 
             Assert.Equal((22, 3, 4), (recipe.Cond[0], recipe.RandNum, recipe.TalkId));
             Assert.Equal(new[] { card }, recipe.CostCard_Ref);
@@ -320,13 +324,11 @@ namespace Game.Tests
         [Fact]
         public void ResolvingTheCollectWeaponTableLinksEachRowToItsCard()
         {
-            // The host's part: the card table's GetOrDefault is native.
             var sword = new cfg.card.CardInfo(5);
-            NativeHost.Register<cfg.card.TbCardInfo>(100667462, (self, args) => args.Value<int>(0) == 5 ? sword.Pointer : IntPtr.Zero);
             var b = new List<byte>();
             Int(b, 1); Int(b, 5); b.Add(0); b.Add(0);
             var table = new TbUICollectWeaponInfo(new ByteBuf(b.ToArray()));
-            var cards = new cfg.card.TbCardInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.card.TbCardInfo>.NativeClassPtr));
+            var cards = CardTableHolding(sword);
 
             table.Resolve(new Dictionary<string, object> { ["card.TbCardInfo"] = cards });
 
