@@ -258,46 +258,53 @@ namespace UnityGameFramework.Scripts
             tables[index] = new ByteBuf(bytes);
         }
 
+        // Sets the stored ByteBuf back to its start, so each read of a table decodes the whole file.
+        private ByteBuf ReadTable(int index)
+        {
+            tables[index].ReaderIndex = 0;
+            return tables[index];
+        }
+
 		public TbBaseConfig BaseConfig {
 			get {
-				// Each get builds a new TbBaseConfig from the shared ByteBuf. Callers that read a
-				// property many times should keep the returned table rather than fetch it again.
+				// Each get builds a new TbBaseConfig from the stored ByteBuf, read from its start,
+				// so a property can be read any number of times.
 				// Reading any property before its file has been added throws
 				// ArgumentOutOfRangeException from List indexing, or NullReferenceException when a
 				// later file has already filled the list past it.
-				return new TbBaseConfig(tables[0]); }
+				return new TbBaseConfig(ReadTable(0)); }
 		}
 		public TbFrameRates FrameRates {
 			get {
-				return new TbFrameRates(tables[1]); }
+				return new TbFrameRates(ReadTable(1)); }
 		}
 		public TbVSyncCount VSyncCount {
 			get {
-				return new TbVSyncCount(tables[2]); }
+				return new TbVSyncCount(ReadTable(2)); }
 		}
 		public TbBagFormCardType BagFormCardType {
 			get {
-				return new TbBagFormCardType(tables[3]); }
+				return new TbBagFormCardType(ReadTable(3)); }
 		}
 		public TbBagFormElem BagFormElem {
 			get {
-				return new TbBagFormElem(tables[4]); }
+				return new TbBagFormElem(ReadTable(4)); }
 		}
 		public TbBagFormQua BagFormQua {
 			get {
-				return new TbBagFormQua(tables[5]); }
+				return new TbBagFormQua(ReadTable(5)); }
 		}
 		public TbOpenCloseName OpenCloseName {
 			get {
-				return new TbOpenCloseName(tables[6]); }
+				return new TbOpenCloseName(ReadTable(6)); }
 		}
 		public TbLevel2Name Level2Name {
 			get {
-				return new TbLevel2Name(tables[7]); }
+				return new TbLevel2Name(ReadTable(7)); }
 		}
 		public TbLevel2FixNum Level2FixNum {
 			get {
-				return new TbLevel2FixNum(tables[8]); }
+				return new TbLevel2FixNum(ReadTable(8)); }
 		}
 		/// <summary>
 		/// The indices below follow the position of each name in TableNames. Adding, removing or
@@ -306,560 +313,560 @@ namespace UnityGameFramework.Scripts
 		/// </summary>
 		public TbRoleInfo RoleInfo {
 			get {
-				return new TbRoleInfo(tables[9]); }
+				return new TbRoleInfo(ReadTable(9)); }
 		}
 		public TbGameModeInfo GameModeInfo {
 			get {
-				return new TbGameModeInfo(tables[10]); }
+				return new TbGameModeInfo(ReadTable(10)); }
 		}
 		public TbGameEndingInfo GameEndingInfo {
 			get {
-				return new TbGameEndingInfo(tables[11]); }
+				return new TbGameEndingInfo(ReadTable(11)); }
 		}
 		public TbOverlapTypeInfo OverlapTypeInfo {
 			get {
-				return new TbOverlapTypeInfo(tables[12]); }
+				return new TbOverlapTypeInfo(ReadTable(12)); }
 		}
 		public TbPotionDamageNumInfo PotionDamageNumInfo {
 			get {
-				return new TbPotionDamageNumInfo(tables[13]); }
+				return new TbPotionDamageNumInfo(ReadTable(13)); }
 		}
 		public TbAchievement2Name Achievement2Name {
 			get {
-				return new TbAchievement2Name(tables[14]); }
+				return new TbAchievement2Name(ReadTable(14)); }
 		}
 		public TbSubType2Achievement SubType2Achievement {
 			get {
-				return new TbSubType2Achievement(tables[15]); }
+				return new TbSubType2Achievement(ReadTable(15)); }
 		}
 		public TbLoadingTipsShowName LoadingTipsShowName {
 			get {
-				return new TbLoadingTipsShowName(tables[16]); }
+				return new TbLoadingTipsShowName(ReadTable(16)); }
 		}
 		public TbTextMapper TextMapper {
 			get {
-				return new TbTextMapper(tables[17]); }
+				return new TbTextMapper(ReadTable(17)); }
 		}
 		public TbLanguages Languages {
 			get {
-				return new TbLanguages(tables[18]); }
+				return new TbLanguages(ReadTable(18)); }
 		}
 		public TbCNS CNS {
 			get {
-				return new TbCNS(tables[19]); }
+				return new TbCNS(ReadTable(19)); }
 		}
 		public TbUIName UIName {
 			get {
-				return new TbUIName(tables[20]); }
+				return new TbUIName(ReadTable(20)); }
 		}
 		public TbUIForm UIForm {
 			get {
-				return new TbUIForm(tables[21]); }
+				return new TbUIForm(ReadTable(21)); }
 		}
 		public TbUIFormGroup UIFormGroup {
 			get {
-				return new TbUIFormGroup(tables[22]); }
+				return new TbUIFormGroup(ReadTable(22)); }
 		}
 		public TbUILevel2Name UILevel2Name {
 			get {
-				return new TbUILevel2Name(tables[23]); }
+				return new TbUILevel2Name(ReadTable(23)); }
 		}
 		public TbUIElement2Name UIElement2Name {
 			get {
-				return new TbUIElement2Name(tables[24]); }
+				return new TbUIElement2Name(ReadTable(24)); }
 		}
 		public TbUISubType2Name UISubType2Name {
 			get {
-				return new TbUISubType2Name(tables[25]); }
+				return new TbUISubType2Name(ReadTable(25)); }
 		}
 		public TbUIQua2Name UIQua2Name {
 			get {
-				return new TbUIQua2Name(tables[26]); }
+				return new TbUIQua2Name(ReadTable(26)); }
 		}
 		public TbUISaveRecordType2Name UISaveRecordType2Name {
 			get {
-				return new TbUISaveRecordType2Name(tables[27]); }
+				return new TbUISaveRecordType2Name(ReadTable(27)); }
 		}
 		public TbUINarration UINarration {
 			get {
-				return new TbUINarration(tables[28]); }
+				return new TbUINarration(ReadTable(28)); }
 		}
 		public TbUINewbieGuide UINewbieGuide {
 			get {
-				return new TbUINewbieGuide(tables[29]); }
+				return new TbUINewbieGuide(ReadTable(29)); }
 		}
 		public TbUICollectBookInfo UICollectBookInfo {
 			get {
-				return new TbUICollectBookInfo(tables[30]); }
+				return new TbUICollectBookInfo(ReadTable(30)); }
 		}
 		public TbUICollectCardType UICollectCardType {
 			get {
-				return new TbUICollectCardType(tables[31]); }
+				return new TbUICollectCardType(ReadTable(31)); }
 		}
 		public TbUICollectCardInfo UICollectCardInfo {
 			get {
-				return new TbUICollectCardInfo(tables[32]); }
+				return new TbUICollectCardInfo(ReadTable(32)); }
 		}
 		public TbUICollectStoryInfo UICollectStoryInfo {
 			get {
-				return new TbUICollectStoryInfo(tables[33]); }
+				return new TbUICollectStoryInfo(ReadTable(33)); }
 		}
 		public TbUICollectWeaponInfo UICollectWeaponInfo {
 			get {
-				return new TbUICollectWeaponInfo(tables[34]); }
+				return new TbUICollectWeaponInfo(ReadTable(34)); }
 		}
 		public TbUICollectSpiritBeastInfo UICollectSpiritBeastInfo {
 			get {
-				return new TbUICollectSpiritBeastInfo(tables[35]); }
+				return new TbUICollectSpiritBeastInfo(ReadTable(35)); }
 		}
 		public TbUICollectMonsterInfo UICollectMonsterInfo {
 			get {
-				return new TbUICollectMonsterInfo(tables[36]); }
+				return new TbUICollectMonsterInfo(ReadTable(36)); }
 		}
 		public TbUICollectBossInfo UICollectBossInfo {
 			get {
-				return new TbUICollectBossInfo(tables[37]); }
+				return new TbUICollectBossInfo(ReadTable(37)); }
 		}
 		public TbUIIconType2Name UIIconType2Name {
 			get {
-				return new TbUIIconType2Name(tables[38]); }
+				return new TbUIIconType2Name(ReadTable(38)); }
 		}
 		public TbUICardType2Name UICardType2Name {
 			get {
-				return new TbUICardType2Name(tables[39]); }
+				return new TbUICardType2Name(ReadTable(39)); }
 		}
 		public TbUIOverlapTypeName UIOverlapTypeName {
 			get {
-				return new TbUIOverlapTypeName(tables[40]); }
+				return new TbUIOverlapTypeName(ReadTable(40)); }
 		}
 		public TbSceneName SceneName {
 			get {
-				return new TbSceneName(tables[41]); }
+				return new TbSceneName(ReadTable(41)); }
 		}
 		public TbSceneInfo SceneInfo {
 			get {
-				return new TbSceneInfo(tables[42]); }
+				return new TbSceneInfo(ReadTable(42)); }
 		}
 		public TbEntityInfo EntityInfo {
 			get {
-				return new TbEntityInfo(tables[43]); }
+				return new TbEntityInfo(ReadTable(43)); }
 		}
 		public TbEntityGroup EntityGroup {
 			get {
-				return new TbEntityGroup(tables[44]); }
+				return new TbEntityGroup(ReadTable(44)); }
 		}
 		public TbGateEntityInfo GateEntityInfo {
 			get {
-				return new TbGateEntityInfo(tables[45]); }
+				return new TbGateEntityInfo(ReadTable(45)); }
 		}
 		public TbCardInfo CardInfo {
 			get {
 				// CardInfo is position 46 in TableNames.
-				return new TbCardInfo(tables[46]); }
+				return new TbCardInfo(ReadTable(46)); }
 		}
 		public TbFightDeathPrize FightDeathPrize {
 			get {
-				return new TbFightDeathPrize(tables[47]); }
+				return new TbFightDeathPrize(ReadTable(47)); }
 		}
 		public TbLifeDeathPrize LifeDeathPrize {
 			get {
-				return new TbLifeDeathPrize(tables[48]); }
+				return new TbLifeDeathPrize(ReadTable(48)); }
 		}
 		public TbExpInfo ExpInfo {
 			get {
-				return new TbExpInfo(tables[49]); }
+				return new TbExpInfo(ReadTable(49)); }
 		}
 		public TbInsightInfo InsightInfo {
 			get {
-				return new TbInsightInfo(tables[50]); }
+				return new TbInsightInfo(ReadTable(50)); }
 		}
 		public TbItemEffectInfo ItemEffectInfo {
 			get {
-				return new TbItemEffectInfo(tables[51]); }
+				return new TbItemEffectInfo(ReadTable(51)); }
 		}
 		public TbMaterialsQua MaterialsQua {
 			get {
-				return new TbMaterialsQua(tables[52]); }
+				return new TbMaterialsQua(ReadTable(52)); }
 		}
 		public TbQuaUpgrade QuaUpgrade {
 			get {
-				return new TbQuaUpgrade(tables[53]); }
+				return new TbQuaUpgrade(ReadTable(53)); }
 		}
 		public TbCardType2Info CardType2Info {
 			get {
-				return new TbCardType2Info(tables[54]); }
+				return new TbCardType2Info(ReadTable(54)); }
 		}
 		public TbCardId2UIForm CardId2UIForm {
 			get {
-				return new TbCardId2UIForm(tables[55]); }
+				return new TbCardId2UIForm(ReadTable(55)); }
 		}
 		public TbTimer2Form Timer2Form {
 			get {
-				return new TbTimer2Form(tables[56]); }
+				return new TbTimer2Form(ReadTable(56)); }
 		}
 		public TbEventNpc2Prize EventNpc2Prize {
 			get {
-				return new TbEventNpc2Prize(tables[57]); }
+				return new TbEventNpc2Prize(ReadTable(57)); }
 		}
 		public TbCardFSMInfo CardFSMInfo {
 			get {
-				return new TbCardFSMInfo(tables[58]); }
+				return new TbCardFSMInfo(ReadTable(58)); }
 		}
 		public TbCardPackInfo CardPackInfo {
 			get {
-				return new TbCardPackInfo(tables[59]); }
+				return new TbCardPackInfo(ReadTable(59)); }
 		}
 		public TbCardRangedInfo CardRangedInfo {
 			get {
-				return new TbCardRangedInfo(tables[60]); }
+				return new TbCardRangedInfo(ReadTable(60)); }
 		}
 		public TbCardSoundInfo CardSoundInfo {
 			get {
-				return new TbCardSoundInfo(tables[61]); }
+				return new TbCardSoundInfo(ReadTable(61)); }
 		}
 		public TbMass2Force Mass2Force {
 			get {
-				return new TbMass2Force(tables[62]); }
+				return new TbMass2Force(ReadTable(62)); }
 		}
 		public TbSpiritStoneInfo SpiritStoneInfo {
 			get {
-				return new TbSpiritStoneInfo(tables[63]); }
+				return new TbSpiritStoneInfo(ReadTable(63)); }
 		}
 		public TbPriceNum2Icon PriceNum2Icon {
 			get {
-				return new TbPriceNum2Icon(tables[64]); }
+				return new TbPriceNum2Icon(ReadTable(64)); }
 		}
 		public TbQuaFixInfo QuaFixInfo {
 			get {
-				return new TbQuaFixInfo(tables[65]); }
+				return new TbQuaFixInfo(ReadTable(65)); }
 		}
 		public TbFlyControlInfo FlyControlInfo {
 			get {
-				return new TbFlyControlInfo(tables[66]); }
+				return new TbFlyControlInfo(ReadTable(66)); }
 		}
 		public TbFlyRecipeInfo FlyRecipeInfo {
 			get {
-				return new TbFlyRecipeInfo(tables[67]); }
+				return new TbFlyRecipeInfo(ReadTable(67)); }
 		}
 		public TbCardId2EntityIdInfo CardId2EntityIdInfo {
 			get {
-				return new TbCardId2EntityIdInfo(tables[68]); }
+				return new TbCardId2EntityIdInfo(ReadTable(68)); }
 		}
 		public TbInitLockInfo InitLockInfo {
 			get {
-				return new TbInitLockInfo(tables[69]); }
+				return new TbInitLockInfo(ReadTable(69)); }
 		}
 		public TbCardAttackHealth CardAttackHealth {
 			get {
-				return new TbCardAttackHealth(tables[70]); }
+				return new TbCardAttackHealth(ReadTable(70)); }
 		}
 		public TbCardIdLifeBoundId CardIdLifeBoundId {
 			get {
-				return new TbCardIdLifeBoundId(tables[71]); }
+				return new TbCardIdLifeBoundId(ReadTable(71)); }
 		}
 		public TbCardPackPrize CardPackPrize {
 			get {
-				return new TbCardPackPrize(tables[72]); }
+				return new TbCardPackPrize(ReadTable(72)); }
 		}
 		public TbCardThunderInfo CardThunderInfo {
 			get {
-				return new TbCardThunderInfo(tables[73]); }
+				return new TbCardThunderInfo(ReadTable(73)); }
 		}
 		public TbCardType2Prize CardType2Prize {
 			get {
-				return new TbCardType2Prize(tables[74]); }
+				return new TbCardType2Prize(ReadTable(74)); }
 		}
 		public TbCoreGoldenExpNum2Icon CoreGoldenExpNum2Icon {
 			get {
-				return new TbCoreGoldenExpNum2Icon(tables[75]); }
+				return new TbCoreGoldenExpNum2Icon(ReadTable(75)); }
 		}
 		public TbCoreGoldenPrizeInfo CoreGoldenPrizeInfo {
 			get {
-				return new TbCoreGoldenPrizeInfo(tables[76]); }
+				return new TbCoreGoldenPrizeInfo(ReadTable(76)); }
 		}
 		public TbCoreGoldenWishInfo CoreGoldenWishInfo {
 			get {
-				return new TbCoreGoldenWishInfo(tables[77]); }
+				return new TbCoreGoldenWishInfo(ReadTable(77)); }
 		}
 		public TbCoreSoulInfo CoreSoulInfo {
 			get {
-				return new TbCoreSoulInfo(tables[78]); }
+				return new TbCoreSoulInfo(ReadTable(78)); }
 		}
 		public TbCoreSoulId2Icon CoreSoulId2Icon {
 			get {
-				return new TbCoreSoulId2Icon(tables[79]); }
+				return new TbCoreSoulId2Icon(ReadTable(79)); }
 		}
 		public TbWorkRecipe WorkRecipe {
 			get {
 				// WorkRecipe, at position 80, starts the run of recipe tables. That run continues
 				// through SwordSectWorkRecipe at position 108.
-				return new TbWorkRecipe(tables[80]); }
+				return new TbWorkRecipe(ReadTable(80)); }
 		}
 		public TbMakeRecipe MakeRecipe {
 			get {
-				return new TbMakeRecipe(tables[81]); }
+				return new TbMakeRecipe(ReadTable(81)); }
 		}
 		public TbElemRelation ElemRelation {
 			get {
-				return new TbElemRelation(tables[82]); }
+				return new TbElemRelation(ReadTable(82)); }
 		}
 		public TbMakeLevel MakeLevel {
 			get {
-				return new TbMakeLevel(tables[83]); }
+				return new TbMakeLevel(ReadTable(83)); }
 		}
 		public TbMakeLevelUp MakeLevelUp {
 			get {
-				return new TbMakeLevelUp(tables[84]); }
+				return new TbMakeLevelUp(ReadTable(84)); }
 		}
 		public TbMakeCardCount MakeCardCount {
 			get {
-				return new TbMakeCardCount(tables[85]); }
+				return new TbMakeCardCount(ReadTable(85)); }
 		}
 		public TbMakeQuaScore MakeQuaScore {
 			get {
-				return new TbMakeQuaScore(tables[86]); }
+				return new TbMakeQuaScore(ReadTable(86)); }
 		}
 		public TbElemPurityNum ElemPurityNum {
 			get {
-				return new TbElemPurityNum(tables[87]); }
+				return new TbElemPurityNum(ReadTable(87)); }
 		}
 		public TbAdverseRecipe AdverseRecipe {
 			get {
-				return new TbAdverseRecipe(tables[88]); }
+				return new TbAdverseRecipe(ReadTable(88)); }
 		}
 		public TbRecoverRecipe RecoverRecipe {
 			get {
-				return new TbRecoverRecipe(tables[89]); }
+				return new TbRecoverRecipe(ReadTable(89)); }
 		}
 		public TbProduceRecipe ProduceRecipe {
 			get {
-				return new TbProduceRecipe(tables[90]); }
+				return new TbProduceRecipe(ReadTable(90)); }
 		}
 		public TbCultivateRecipe CultivateRecipe {
 			get {
-				return new TbCultivateRecipe(tables[91]); }
+				return new TbCultivateRecipe(ReadTable(91)); }
 		}
 		public TbExploreRecipe ExploreRecipe {
 			get {
-				return new TbExploreRecipe(tables[92]); }
+				return new TbExploreRecipe(ReadTable(92)); }
 		}
 		public TbSealRecipe SealRecipe {
 			get {
-				return new TbSealRecipe(tables[93]); }
+				return new TbSealRecipe(ReadTable(93)); }
 		}
 		public TbTeleportRecipe TeleportRecipe {
 			get {
-				return new TbTeleportRecipe(tables[94]); }
+				return new TbTeleportRecipe(ReadTable(94)); }
 		}
 		public TbRevengeRecipe RevengeRecipe {
 			get {
-				return new TbRevengeRecipe(tables[95]); }
+				return new TbRevengeRecipe(ReadTable(95)); }
 		}
 		public TbExpLevelUpRecipe ExpLevelUpRecipe {
 			get {
-				return new TbExpLevelUpRecipe(tables[96]); }
+				return new TbExpLevelUpRecipe(ReadTable(96)); }
 		}
 		public TbOnceRecipe OnceRecipe {
 			get {
-				return new TbOnceRecipe(tables[97]); }
+				return new TbOnceRecipe(ReadTable(97)); }
 		}
 		public TbDungeonWorkRecipe DungeonWorkRecipe {
 			get {
-				return new TbDungeonWorkRecipe(tables[98]); }
+				return new TbDungeonWorkRecipe(ReadTable(98)); }
 		}
 		public TbDungeonMakeRecipe DungeonMakeRecipe {
 			get {
-				return new TbDungeonMakeRecipe(tables[99]); }
+				return new TbDungeonMakeRecipe(ReadTable(99)); }
 		}
 		public TbDungeonRecoverRecipe DungeonRecoverRecipe {
 			get {
-				return new TbDungeonRecoverRecipe(tables[100]); }
+				return new TbDungeonRecoverRecipe(ReadTable(100)); }
 		}
 		public TbDungeonCultivateRecipe DungeonCultivateRecipe {
 			get {
-				return new TbDungeonCultivateRecipe(tables[101]); }
+				return new TbDungeonCultivateRecipe(ReadTable(101)); }
 		}
 		public TbNewbieWorkRecipe NewbieWorkRecipe {
 			get {
-				return new TbNewbieWorkRecipe(tables[102]); }
+				return new TbNewbieWorkRecipe(ReadTable(102)); }
 		}
 		public TbNewbieMakeRecipe NewbieMakeRecipe {
 			get {
-				return new TbNewbieMakeRecipe(tables[103]); }
+				return new TbNewbieMakeRecipe(ReadTable(103)); }
 		}
 		public TbRecoverArenaRecipe RecoverArenaRecipe {
 			get {
-				return new TbRecoverArenaRecipe(tables[104]); }
+				return new TbRecoverArenaRecipe(ReadTable(104)); }
 		}
 		public TbDungeonExploreRecipe DungeonExploreRecipe {
 			get {
-				return new TbDungeonExploreRecipe(tables[105]); }
+				return new TbDungeonExploreRecipe(ReadTable(105)); }
 		}
 		public TbBigDungeonExploreRecipe BigDungeonExploreRecipe {
 			get {
-				return new TbBigDungeonExploreRecipe(tables[106]); }
+				return new TbBigDungeonExploreRecipe(ReadTable(106)); }
 		}
 		public TbSpiritFarmRecipe SpiritFarmRecipe {
 			get {
-				return new TbSpiritFarmRecipe(tables[107]); }
+				return new TbSpiritFarmRecipe(ReadTable(107)); }
 		}
 		public TbSwordSectWorkRecipe SwordSectWorkRecipe {
 			get {
-				return new TbSwordSectWorkRecipe(tables[108]); }
+				return new TbSwordSectWorkRecipe(ReadTable(108)); }
 		}
 		public TbSkillInfo SkillInfo {
 			get {
 				// SkillInfo is position 109, right after the recipe tables.
-				return new TbSkillInfo(tables[109]); }
+				return new TbSkillInfo(ReadTable(109)); }
 		}
 		public TbEffectParams EffectParams {
 			get {
-				return new TbEffectParams(tables[110]); }
+				return new TbEffectParams(ReadTable(110)); }
 		}
 		public TbSkillEffectParams SkillEffectParams {
 			get {
-				return new TbSkillEffectParams(tables[111]); }
+				return new TbSkillEffectParams(ReadTable(111)); }
 		}
 		public TbSkillPick SkillPick {
 			get {
-				return new TbSkillPick(tables[112]); }
+				return new TbSkillPick(ReadTable(112)); }
 		}
 		public TbBuffInfo BuffInfo {
 			get {
-				return new TbBuffInfo(tables[113]); }
+				return new TbBuffInfo(ReadTable(113)); }
 		}
 		public TbBuffType2Info BuffType2Info {
 			get {
-				return new TbBuffType2Info(tables[114]); }
+				return new TbBuffType2Info(ReadTable(114)); }
 		}
 		public TbTalentInfo TalentInfo {
 			get {
-				return new TbTalentInfo(tables[115]); }
+				return new TbTalentInfo(ReadTable(115)); }
 		}
 		public TbTalentBaseInfo TalentBaseInfo {
 			get {
-				return new TbTalentBaseInfo(tables[116]); }
+				return new TbTalentBaseInfo(ReadTable(116)); }
 		}
 		public TbTalentEffect2Name TalentEffect2Name {
 			get {
-				return new TbTalentEffect2Name(tables[117]); }
+				return new TbTalentEffect2Name(ReadTable(117)); }
 		}
 		public TbSoundGroup SoundGroup {
 			get {
-				return new TbSoundGroup(tables[118]); }
+				return new TbSoundGroup(ReadTable(118)); }
 		}
 		public TbSoundParam SoundParam {
 			get {
-				return new TbSoundParam(tables[119]); }
+				return new TbSoundParam(ReadTable(119)); }
 		}
 		public TbSoundInfo SoundInfo {
 			get {
-				return new TbSoundInfo(tables[120]); }
+				return new TbSoundInfo(ReadTable(120)); }
 		}
 		public TbSpellInfo SpellInfo {
 			get {
-				return new TbSpellInfo(tables[121]); }
+				return new TbSpellInfo(ReadTable(121)); }
 		}
 		public TbMapMonsterSpawnInfo MapMonsterSpawnInfo {
 			get {
-				return new TbMapMonsterSpawnInfo(tables[122]); }
+				return new TbMapMonsterSpawnInfo(ReadTable(122)); }
 		}
 		public TbMapMonsterLevelNormal MapMonsterLevelNormal {
 			get {
-				return new TbMapMonsterLevelNormal(tables[123]); }
+				return new TbMapMonsterLevelNormal(ReadTable(123)); }
 		}
 		public TbMapEnergyLevel MapEnergyLevel {
 			get {
-				return new TbMapEnergyLevel(tables[124]); }
+				return new TbMapEnergyLevel(ReadTable(124)); }
 		}
 		public TbMapInfo MapInfo {
 			get {
 				// MapInfo is position 125. The map tables fill positions 122 to 132.
-				return new TbMapInfo(tables[125]); }
+				return new TbMapInfo(ReadTable(125)); }
 		}
 		public TbMapShowPrizeInfo MapShowPrizeInfo {
 			get {
-				return new TbMapShowPrizeInfo(tables[126]); }
+				return new TbMapShowPrizeInfo(ReadTable(126)); }
 		}
 		public TbMapRecipeInfo MapRecipeInfo {
 			get {
-				return new TbMapRecipeInfo(tables[127]); }
+				return new TbMapRecipeInfo(ReadTable(127)); }
 		}
 		public TbMapEventInfo MapEventInfo {
 			get {
-				return new TbMapEventInfo(tables[128]); }
+				return new TbMapEventInfo(ReadTable(128)); }
 		}
 		public TbMapResourceRecipeInfo MapResourceRecipeInfo {
 			get {
-				return new TbMapResourceRecipeInfo(tables[129]); }
+				return new TbMapResourceRecipeInfo(ReadTable(129)); }
 		}
 		public TbMapWidgetInfo MapWidgetInfo {
 			get {
-				return new TbMapWidgetInfo(tables[130]); }
+				return new TbMapWidgetInfo(ReadTable(130)); }
 		}
 		public TbMapMonsterRoundInfo MapMonsterRoundInfo {
 			get {
-				return new TbMapMonsterRoundInfo(tables[131]); }
+				return new TbMapMonsterRoundInfo(ReadTable(131)); }
 		}
 		public TbMapGateShowInfo MapGateShowInfo {
 			get {
-				return new TbMapGateShowInfo(tables[132]); }
+				return new TbMapGateShowInfo(ReadTable(132)); }
 		}
 		public TbStoryline Storyline {
 			get {
-				return new TbStoryline(tables[133]); }
+				return new TbStoryline(ReadTable(133)); }
 		}
 		public TbTaskInfo TaskInfo {
 			get {
-				return new TbTaskInfo(tables[134]); }
+				return new TbTaskInfo(ReadTable(134)); }
 		}
 		public TbTaskName2TaskId TaskName2TaskId {
 			get {
-				return new TbTaskName2TaskId(tables[135]); }
+				return new TbTaskName2TaskId(ReadTable(135)); }
 		}
 		public TbNpcCardInfo NpcCardInfo {
 			get {
 				// The NPC tables fill positions 136 to 145, the last entries in TableNames. So a
 				// full load must leave exactly 146 buffers in the list.
-				return new TbNpcCardInfo(tables[136]); }
+				return new TbNpcCardInfo(ReadTable(136)); }
 		}
 		public TbNpcTalkInfo NpcTalkInfo {
 			get {
-				return new TbNpcTalkInfo(tables[137]); }
+				return new TbNpcTalkInfo(ReadTable(137)); }
 		}
 		public TbNpcTalkRecipe NpcTalkRecipe {
 			get {
-				return new TbNpcTalkRecipe(tables[138]); }
+				return new TbNpcTalkRecipe(ReadTable(138)); }
 		}
 		public TbNpcStoryInfo NpcStoryInfo {
 			get {
-				return new TbNpcStoryInfo(tables[139]); }
+				return new TbNpcStoryInfo(ReadTable(139)); }
 		}
 		public TbNpcExpInfo NpcExpInfo {
 			get {
-				return new TbNpcExpInfo(tables[140]); }
+				return new TbNpcExpInfo(ReadTable(140)); }
 		}
 		public TbNpcGiftRecipe NpcGiftRecipe {
 			get {
-				return new TbNpcGiftRecipe(tables[141]); }
+				return new TbNpcGiftRecipe(ReadTable(141)); }
 		}
 		public TbNpcBagInfo NpcBagInfo {
 			get {
-				return new TbNpcBagInfo(tables[142]); }
+				return new TbNpcBagInfo(ReadTable(142)); }
 		}
 		public TbNpcWeaponInfo NpcWeaponInfo {
 			get {
-				return new TbNpcWeaponInfo(tables[143]); }
+				return new TbNpcWeaponInfo(ReadTable(143)); }
 		}
 		public TbNpcSkillInfo NpcSkillInfo {
 			get {
-				return new TbNpcSkillInfo(tables[144]); }
+				return new TbNpcSkillInfo(ReadTable(144)); }
 		}
 		public TbNpcWishInfo NpcWishInfo {
 			get {
 				// This is the highest index read, so every property is valid only once all 146
 				// files have been stored.
-				return new TbNpcWishInfo(tables[145]); }
+				return new TbNpcWishInfo(ReadTable(145)); }
 		}
     }
 }
