@@ -294,6 +294,14 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AnNpcExpRowHasLubansTypeIdOfItsFullName()
+        {
+            var row = cfg.npc.NpcExpInfo.DeserializeNpcExpInfo(new ByteBuf(new byte[] { (byte)cfg.entity.Lv.Human, (byte)cfg.entity.Lv.Human, 10, 20 }));
+
+            Assert.Equal((10, LubanTypeId("npc.NpcExpInfo")), (row.NeedExp, row.GetTypeId()));
+        }
+
+        [Fact]
         public void TwoRowsOfTheCollectStoryTableReadOnceIntoItsListAndMap()
         {
             var b = new List<byte>();

@@ -28,7 +28,7 @@ public sealed class NpcExpInfo : Bright.Config.BeanBase
     public int NeedExp { get; private set; }
     public int AgeYear { get; private set; }
 
-    public static readonly int __ID__;
+    public const int __ID__ = -1359965289;
     public override int GetTypeId() => __ID__;
 
     public void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
