@@ -5,7 +5,7 @@ namespace cfg.npc
 
 public sealed partial class BagWeightInfo :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 512623873;
     public BagWeightInfo(Bright.Serialization.ByteBuf _buf) 
     {
         // Field read order must match the binary layout: Id, then Weight.

@@ -4,7 +4,7 @@ namespace cfg.npc
 {
 public sealed partial class NpcBagInfo :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -394291198;
     /// <summary>
     /// Reads fields in a fixed order: Id, FixItem, RandItem, RandItemNum. The order must match the
     /// table's binary layout, since each read advances the buffer.
@@ -30,7 +30,7 @@ public sealed partial class NpcBagInfo :  Bright.Config.BeanBase
     public System.Collections.Generic.List<int> RandItemNum { get; private set; }
 
     /// <summary>
-    /// __ID__ is declared outside this file.
+    /// Returns __ID__, Luban's type id of npc.NpcBagInfo.
     /// </summary>
     public override int GetTypeId() => __ID__;
 

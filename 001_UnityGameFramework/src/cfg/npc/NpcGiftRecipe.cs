@@ -1,6 +1,6 @@
 namespace cfg.npc {
 public sealed partial class NpcGiftRecipe : Bright.Config.BeanBase {
-    public static readonly int __ID__;
+    public const int __ID__ = -893509582;
     partial void PostInit();
     partial void PostResolve();
     public NpcGiftRecipe(Bright.Serialization.ByteBuf _buf) 

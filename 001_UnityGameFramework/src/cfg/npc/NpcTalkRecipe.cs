@@ -7,7 +7,7 @@ namespace cfg.npc
 {
     public sealed partial class NpcTalkRecipe :  Bright.Config.BeanBase 
     {
-        public static readonly int __ID__;
+        public const int __ID__ = 595877550;
         /// <summary>
         /// Fields are read in the fixed binary order Id, IsShow, then a size-prefixed list of
         /// TalkRecipe entries; reordering these reads misaligns every later value. A size of zero

@@ -9,7 +9,7 @@ namespace cfg.npc
 {
 public sealed partial class SkillWeightInfo :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -1511967926;
     public SkillWeightInfo(Bright.Serialization.ByteBuf _buf) 
     {
         // Fields are read in declaration order, Id then Weight, so this order must match the

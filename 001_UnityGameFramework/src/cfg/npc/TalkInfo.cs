@@ -1,7 +1,7 @@
 namespace cfg.npc {
 public sealed partial class TalkInfo :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 1854353415;
     public TalkInfo(Bright.Serialization.ByteBuf _buf) 
     {
         // Field reads must stay in this order (two strings, then a float) because the buffer is
@@ -21,7 +21,7 @@ public sealed partial class TalkInfo :  Bright.Config.BeanBase
     public float ShowTime { get; private set; }
 
     /// <summary>
-    /// __ID__ is declared in another part of this partial class.
+    /// Returns __ID__, Luban's type id of npc.TalkInfo.
     /// </summary>
     public override int GetTypeId() => __ID__;
 

@@ -11,7 +11,7 @@ using UnityEngine.Scripting;
 
 public sealed partial class WishWeightInfo :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -912702950;
     partial void PostInit();
     [Preserve]
     public WishWeightInfo(ByteBuf _buf) 
