@@ -302,6 +302,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AnExpLevelUpRecipeResolvesFromTheTablesUnderTheirLubanNames()
+        {
+            var card = new cfg.card.CardInfo(21);
+            var recipe = cfg.recipe.ExpLevelUpRecipe.DeserializeExpLevelUpRecipe(new ByteBuf(new byte[] { 21, 3 }));
+            var tables = new Dictionary<string, object>
+            {
+                ["card.TbCardInfo"] = CardTableHolding(card),
+                ["entity.TbEntityInfo"] = new cfg.entity.TbEntityInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.entity.TbEntityInfo>.NativeClassPtr)),
+                ["recipe.TbRecipeInfo"] = new cfg.recipe.TbRecipeInfo(new ByteBuf(new byte[] { 0 })),
+            };
+
+            recipe.Resolve(tables);
+
+            Assert.Same(card, recipe.Id_Ref);
+            Assert.Equal((3, null, null), (recipe.EffectId, recipe.EffectId_Ref, recipe.RecipeInfo));
+        }
+
+        [Fact]
         public void TwoRowsOfTheCollectStoryTableReadOnceIntoItsListAndMap()
         {
             var b = new List<byte>();

@@ -32,11 +32,11 @@ public sealed partial class ExpLevelUpRecipe :  Bright.Config.BeanBase
 	/// </summary>
 	public  void Resolve(Dictionary<string, object> _tables)
 	{
-		Id_Ref = (_tables["card.tables.tbcardinfo"] as cfg.card.TbCardInfo).GetOrDefault(Id);
-		EffectId_Ref = (_tables["entity.tables.tbentityinfo"] as cfg.entity.TbEntityInfo).GetOrDefault(EffectId);
+		Id_Ref = (_tables["card.TbCardInfo"] as cfg.card.TbCardInfo).GetOrDefault(Id);
+		EffectId_Ref = (_tables["entity.TbEntityInfo"] as cfg.entity.TbEntityInfo).GetOrDefault(EffectId);
 		// RecipeInfo is looked up by Id, not EffectId, so a card id must also be a recipe id;
 		// GetOrDefault leaves it null when absent.
-		RecipeInfo = (_tables["recipe.tables.tbrecipeinfo"] as cfg.recipe.TbRecipeInfo).GetOrDefault(Id);
+		RecipeInfo = (_tables["recipe.TbRecipeInfo"] as cfg.recipe.TbRecipeInfo).GetOrDefault(Id);
 		OnResolveFinish(_tables);
 		
 		
