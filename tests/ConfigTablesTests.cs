@@ -212,8 +212,8 @@ namespace Game.Tests
             var recipe = cfg.recipe.DungeonRecoverRecipe.DeserializeDungeonRecoverRecipe(new ByteBuf(b.ToArray()));
             var tables = new Dictionary<string, object>
             {
-                ["cfg.card.CardInfoTable"] = new cfg.card.TbCardInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.card.TbCardInfo>.NativeClassPtr)),
-                ["cfg.recipe.BaseRecipeTable"] = new cfg.recipe.TbRecipeInfo(new ByteBuf(new byte[] { 0 })),
+                ["card.TbCardInfo"] = new cfg.card.TbCardInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.card.TbCardInfo>.NativeClassPtr)),
+                ["recipe.TbRecipeInfo"] = new cfg.recipe.TbRecipeInfo(new ByteBuf(new byte[] { 0 })),
             };
 
             recipe.Resolve(tables);

@@ -34,7 +34,7 @@ public sealed class AdverseRecipe : Bright.Config.BeanBase
         // Looks up the card table by reflection on its GetOrDefault method, so Id_Ref is null when
         // no card has this id; the table must already be registered under this key or the indexer
         // throws.
-        this.Id_Ref = _tables["cfg.card.CardInfo"].GetType().GetMethod("GetOrDefault").Invoke(_tables["cfg.card.CardInfo"], new object[] { Id }) as cfg.card.CardInfo;
+        this.Id_Ref = _tables["card.TbCardInfo"].GetType().GetMethod("GetOrDefault").Invoke(_tables["card.TbCardInfo"], new object[] { Id }) as cfg.card.CardInfo;
         RecipeInfo?.Resolve(_tables);
     }
     public void TranslateText(Func<string, string, string> translator)

@@ -32,7 +32,7 @@ public sealed partial class CultivateRecipe : Bright.Config.BeanBase
     
         // Resolve must run after all tables are loaded, because Id is looked up in the card table
         // keyed by that exact name.
-        Id_Ref = (_tables["cfg.card.CardInfoTable"] as cfg.card.TbCardInfo).GetOrDefault(Id);
+        Id_Ref = (_tables["card.TbCardInfo"] as cfg.card.TbCardInfo).GetOrDefault(Id);
         // RecipeInfo may be null, so its references are resolved only when present.
         RecipeInfo?.Resolve(_tables);
         

@@ -30,10 +30,10 @@ public sealed partial class DungeonCultivateRecipe :  Bright.Config.BeanBase
     {
         // GetOrDefault leaves Id_Ref null when no card has this Id, and an absent table key throws
         // before any lookup.
-        this.Id_Ref = _tables["TbCardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(Id);
+        this.Id_Ref = _tables["card.TbCardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(Id);
         // The same Id keys both tables, so a card and its base recipe must share one identifier;
         // Convert.ToInt32 on an int returns it unchanged.
-        this.RecipeInfo = _tables["TbBaseRecipe"].Cast<cfg.recipe.TbRecipeInfo>().GetOrDefault(Convert.ToInt32(Id));
+        this.RecipeInfo = _tables["recipe.TbRecipeInfo"].Cast<cfg.recipe.TbRecipeInfo>().GetOrDefault(Convert.ToInt32(Id));
     }
 
     public  void TranslateText(Il2CppSystem.Func<string, string, string> translator)

@@ -33,11 +33,11 @@ public sealed partial class DungeonRecoverRecipe :  Bright.Config.BeanBase
     {
         // Values read from the buffer are kept when a table or entry is missing; the recipe is
         // looked up by the card Id too.
-        if (_tables["cfg.card.CardInfoTable"] is cfg.card.TbCardInfo __tableId_Ref)
+        if (_tables["card.TbCardInfo"] is cfg.card.TbCardInfo __tableId_Ref)
         {
             Id_Ref = __tableId_Ref.GetOrDefault(Id) ?? Id_Ref;
         }
-        if (_tables["cfg.recipe.BaseRecipeTable"] is cfg.recipe.TbRecipeInfo __tableRecipeInfo)
+        if (_tables["recipe.TbRecipeInfo"] is cfg.recipe.TbRecipeInfo __tableRecipeInfo)
         {
             RecipeInfo = __tableRecipeInfo.GetOrDefault(Id) ?? RecipeInfo;
         }

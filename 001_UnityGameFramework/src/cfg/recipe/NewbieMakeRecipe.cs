@@ -44,7 +44,7 @@ public sealed class NewbieMakeRecipe : Bright.Config.BeanBase
     {
         // Id_Ref stays null when the card table has no entry for Id, so later users must check it;
         // the cast throws if the table is registered under another type.
-        Id_Ref = ((cfg.card.TbCardInfo)_tables["cfg.card.CardInfoTable"]).GetOrDefault(Id);
+        Id_Ref = ((cfg.card.TbCardInfo)_tables["card.TbCardInfo"]).GetOrDefault(Id);
         this.RecipeInfo?.Resolve(_tables);
     }
 

@@ -33,9 +33,9 @@ public sealed class OnceRecipe :  Bright.Config.BeanBase
 
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
-        // Id must also be a key of the "CardInfo" table, which must be present. An Id with no card leaves Id_Ref
+        // Id must also be a key of the "card.TbCardInfo" table, which must be present. An Id with no card leaves Id_Ref
         // at the default from GetOrDefault.
-        Id_Ref = ((cfg.card.TbCardInfo)_tables["CardInfo"]).GetOrDefault(Id);
+        Id_Ref = ((cfg.card.TbCardInfo)_tables["card.TbCardInfo"]).GetOrDefault(Id);
         // RecipeInfo may be null and is then skipped.
         RecipeInfo?.Resolve(_tables);
     }

@@ -28,7 +28,7 @@ public sealed partial class TeleportRecipe : Bright.Config.BeanBase
     public  void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
         // Id is looked up in the card table; Id_Ref stays null when no card has this id.
-        Id_Ref = _tables["cfg.card.CardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(Id);
+        Id_Ref = _tables["card.TbCardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(Id);
         // RecipeInfo may be null, so resolution is skipped then.
         RecipeInfo?.Resolve(_tables);
     }
