@@ -38,6 +38,14 @@ namespace Game.Tests
             return new cfg.card.TbCardInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.card.TbCardInfo>.NativeClassPtr));
         }
 
+        // The talk table as the tables hand it on, holding one talk (or none). The host's part: the table is a proxy, so
+        // its native GetOrDefault is registered here.
+        private static cfg.npc.TbNpcTalkInfo TalkTableHolding(cfg.npc.NpcTalkInfo talk)
+        {
+            NativeHost.Register<cfg.npc.TbNpcTalkInfo>(100665968, (self, args) => talk != null && args.Value<int>(0) == talk.Id ? talk.Pointer : IntPtr.Zero);
+            return new cfg.npc.TbNpcTalkInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.npc.TbNpcTalkInfo>.NativeClassPtr));
+        }
+
         // Luban's type id of a bean: the 31-hash of its full name (module.Name), as card.Num2IconInfo's __ID__ is.
         private static int LubanTypeId(string fullName)
         {
@@ -273,11 +281,26 @@ namespace Game.Tests
             Int(b, 3); Int(b, 4);
             var recipe = cfg.npc.TalkRecipe.DeserializeTalkRecipe(new ByteBuf(b.ToArray()));
 
-            recipe.Resolve(new Dictionary<string, object> { ["card.TbCardInfo"] = CardTableHolding(card) });
+            recipe.Resolve(new Dictionary<string, object> { ["card.TbCardInfo"] = CardTableHolding(card), ["npc.TbNpcTalkInfo"] = TalkTableHolding(null) });
 
             Assert.Equal((22, 3, 4), (recipe.Cond[0], recipe.RandNum, recipe.TalkId));
             Assert.Equal(new[] { card }, recipe.CostCard_Ref);
             Assert.Equal(new cfg.card.CardInfo[] { null }, recipe.Cond_Ref);
+        }
+
+        [Fact]
+        public void ATalkRecipeResolvesItsTalkFromTheTalkTable()
+        {
+            var talk = new cfg.npc.NpcTalkInfo(new ByteBuf(new byte[] { 4, 0 }));
+            var b = new List<byte>();
+            Int(b, 0);
+            for (int i = 0; i < 7; i++) Int(b, 0);
+            Int(b, 3); Int(b, 4);
+            var recipe = cfg.npc.TalkRecipe.DeserializeTalkRecipe(new ByteBuf(b.ToArray()));
+
+            recipe.Resolve(new Dictionary<string, object> { ["card.TbCardInfo"] = CardTableHolding(new cfg.card.CardInfo(21)), ["npc.TbNpcTalkInfo"] = TalkTableHolding(talk) });
+
+            Assert.Same(talk, recipe.TalkId_Ref);
         }
 
         [Fact]

@@ -28,7 +28,7 @@ public sealed partial class TalkRecipe :  Bright.Config.BeanBase
         RandNum = _buf.ReadInt();
         {
             TalkId = _buf.ReadInt();
-            // No table is at hand while reading, so TalkId_Ref stays null here.
+            // No table is at hand while reading, so TalkId_Ref stays null until Resolve.
         }
         // PostInit runs only after every field is assigned, so it may rely
         // on all of them.
@@ -61,10 +61,11 @@ public sealed partial class TalkRecipe :  Bright.Config.BeanBase
     public override int GetTypeId() => __ID__;
 
     /// <summary>
-    /// Passes the loaded tables down to every nested record that can hold links, and fills
+    /// Passes the loaded tables down to every nested record that can hold links, fills
     /// CostCard_Ref and Cond_Ref with the cards of the ids in CostCard and Cond, looked up in the
-    /// card table. The other lists of plain ids (TaskNodeStatusNum, RandStoneNum) are skipped
-    /// because they hold no records. Null elements are skipped.
+    /// card table, and TalkId_Ref with the talk of TalkId from the talk table. The other lists of
+    /// plain ids (TaskNodeStatusNum, RandStoneNum) are skipped because they hold no records. Null
+    /// elements are skipped.
     /// </summary>
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
@@ -73,6 +74,7 @@ public sealed partial class TalkRecipe :  Bright.Config.BeanBase
         { var _t = _tables["card.TbCardInfo"] as cfg.card.TbCardInfo; Cond_Ref = new System.Collections.Generic.List<cfg.card.CardInfo>(Cond.Count); foreach(var _e0 in Cond) { Cond_Ref.Add(_t.GetOrDefault(_e0)); }}
         {int _len0 = Prize.Count; for(int __i0 = 0; __i0 < _len0; __i0++) { var _e0 = Prize[__i0];  _e0?.Resolve(_tables); }}
         {int _len0 = PrizeR.Count; for(int __i0 = 0; __i0 < _len0; __i0++) { var _e0 = PrizeR[__i0];  _e0?.Resolve(_tables); }}
+        TalkId_Ref = (_tables["npc.TbNpcTalkInfo"] as cfg.npc.TbNpcTalkInfo).GetOrDefault(TalkId);
         // TalkId_Ref may be null when TalkId matched nothing, hence the null check.
         TalkId_Ref?.Resolve(_tables);
         // PostResolve comes last so that it sees every nested record already resolved.

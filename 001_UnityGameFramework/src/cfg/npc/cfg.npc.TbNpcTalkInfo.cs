@@ -124,6 +124,18 @@ namespace cfg.npc
         #region Methods
 
         /// <summary>
+        /// The row with this id, or null when there is none.
+        /// </summary>
+        public unsafe NpcTalkInfo GetOrDefault(int key)
+        {
+            void** param_1 = stackalloc void*[1];
+            param_1[0] = &key;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(TbNpcTalkInfo.NativeMethodInfoPtr_GetOrDefault_Public_NpcTalkInfo_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<NpcTalkInfo>(result);
+        }
+
+        /// <summary>
         /// Links each row's references to rows in other tables, looked up by table name in _tables.
         /// Call it only after every table named there has been loaded.
         /// </summary>
