@@ -108,6 +108,21 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ResolvingTheSealRecipeTableLinksEachRowToItsCard()
+        {
+            var card = new cfg.card.CardInfo(5);
+            var b = new List<byte>();
+            Int(b, 1); Int(b, 5);
+            for (int i = 0; i < 7; i++) { Str(b, "Seal"); Str(b, "key"); }
+            b.Add(0); Int(b, 0);
+            var table = new cfg.recipe.TbSealRecipe(new ByteBuf(b.ToArray()));
+
+            table.Resolve(new Dictionary<string, object> { ["card.TbCardInfo"] = CardTableHolding(card) });
+
+            Assert.Same(card, table.DataList[0].Id_Ref);
+        }
+
+        [Fact]
         public void LongsOfFiveToEightBytesReadBackWhole()
         {
             var buf = new ByteBuf(new byte[] { 0xf1, 0, 0, 0, 0, 0xf9, 0, 0, 0, 0, 0, 0xfd, 0, 0, 0, 0, 0, 0, 0xfe, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff });

@@ -27,10 +27,10 @@ public sealed partial class SealRecipe :  Bright.Config.BeanBase
 
     public  void Resolve(Dictionary<string, object> _tables)
     {
-        // Id_Ref may still be null here, so the card link is skipped rather than dereferenced.
-        Id_Ref?.Resolve(_tables);
+        // Id is looked up in the card table; Id_Ref stays null when no card has this id.
+        Id_Ref = (_tables["card.TbCardInfo"] as cfg.card.TbCardInfo).GetOrDefault(Id);
         RecipeInfo?.Resolve(_tables);
-        // Runs only after both children have resolved against the loaded tables.
+        // Runs only after the card link is set and the recipe details have resolved.
         PostResolve();
     }
 
