@@ -123,6 +123,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void MakeNewbieWorkAndRevengeRecipesResolveTheirCardFromTheCardTable()
+        {
+            var card = new cfg.card.CardInfo(6);
+            var b = new List<byte>();
+            for (int r = 0; r < 3; r++) { Int(b, 6); for (int i = 0; i < 14; i++) Str(b, "text"); b.Add(0); Int(b, 0); }
+            var buf = new ByteBuf(b.ToArray());
+            var make = cfg.recipe.MakeRecipe.DeserializeMakeRecipe(buf);
+            var newbie = cfg.recipe.NewbieWorkRecipe.DeserializeNewbieWorkRecipe(buf);
+            var revenge = cfg.recipe.RevengeRecipe.DeserializeRevengeRecipe(buf);
+            var tables = new Dictionary<string, object> { ["card.TbCardInfo"] = CardTableHolding(card) };
+
+            make.Resolve(tables); newbie.Resolve(tables); revenge.Resolve(tables);
+
+            Assert.Equal(new[] { card, card, card }, new[] { make.Id_Ref, newbie.Id_Ref, revenge.Id_Ref });
+        }
+
+        [Fact]
         public void LongsOfFiveToEightBytesReadBackWhole()
         {
             var buf = new ByteBuf(new byte[] { 0xf1, 0, 0, 0, 0, 0xf9, 0, 0, 0, 0, 0, 0xfd, 0, 0, 0, 0, 0, 0, 0xfe, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff });

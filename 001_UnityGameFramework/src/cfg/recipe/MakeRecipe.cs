@@ -32,9 +32,9 @@ public sealed partial class MakeRecipe :  Bright.Config.BeanBase
 
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
-        // Id_Ref is never assigned in the shown code, so this branch runs only if something else
-        // sets it; Resolve and TranslateText both tolerate it staying null.
-        if (this.Id_Ref != null) { this.Id_Ref.Resolve(_tables); }
+        // Id is looked up in the card table; Id_Ref stays null when no card has this id, and
+        // TranslateText tolerates that.
+        this.Id_Ref = (_tables["card.TbCardInfo"] as cfg.card.TbCardInfo).GetOrDefault(Id);
         if (this.RecipeInfo != null) { this.RecipeInfo.Resolve(_tables); }
     }
 

@@ -27,9 +27,8 @@ public sealed partial class NewbieWorkRecipe :  Bright.Config.BeanBase
 
     public  void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
-        // Id_Ref is never assigned here, so this call only runs if it was set elsewhere; the null
-        // checks skip unset parts.
-        Id_Ref?.Resolve(_tables);
+        // Id is looked up in the card table; Id_Ref stays null when no card has this id.
+        Id_Ref = _tables["card.TbCardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(Id);
         RecipeInfo?.Resolve(_tables);
         // PostResolve runs only after both parts are resolved.
         PostResolve();

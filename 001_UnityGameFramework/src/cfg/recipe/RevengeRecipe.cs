@@ -24,8 +24,8 @@ namespace cfg.recipe {
         public override int GetTypeId() => __ID__;
 
         public void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables) {
-            // Id_Ref is never assigned here, so this step runs only if it was set elsewhere.
-            if (Id_Ref != null) Id_Ref.Resolve(_tables);
+            // Id is looked up in the card table; Id_Ref stays null when no card has this id.
+            Id_Ref = _tables["card.TbCardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(Id);
             if (RecipeInfo != null) RecipeInfo.Resolve(_tables);
             PostResolve();
         }
