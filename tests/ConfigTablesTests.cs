@@ -140,6 +140,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AWorkRecipeResolvesItsCardFromTheCardTable()
+        {
+            var card = new cfg.card.CardInfo(8);
+            var b = new List<byte>();
+            Int(b, 8); for (int i = 0; i < 14; i++) Str(b, "text"); b.Add(0); Int(b, 0);
+            var recipe = cfg.recipe.WorkRecipe.DeserializeWorkRecipe(new ByteBuf(b.ToArray()));
+
+            recipe.Resolve(new Dictionary<string, object> { ["card.TbCardInfo"] = CardTableHolding(card) });
+
+            Assert.Same(card, recipe.Id_Ref);
+        }
+
+        [Fact]
         public void LongsOfFiveToEightBytesReadBackWhole()
         {
             var buf = new ByteBuf(new byte[] { 0xf1, 0, 0, 0, 0, 0xf9, 0, 0, 0, 0, 0, 0xfd, 0, 0, 0, 0, 0, 0, 0xfe, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff });

@@ -32,7 +32,7 @@ namespace cfg.recipe
         {
             // Id_Ref stays null until Resolve runs, and afterwards is null whenever the card table
             // has no entry for Id.
-            Id_Ref = ((cfg.card.TbCardInfo)_tables["card.TbCardInfo"]).GetOrDefault(Id);
+            Id_Ref = _tables["card.TbCardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(Id);
             RecipeInfo?.Resolve(_tables);
         }
 
