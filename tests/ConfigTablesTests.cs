@@ -153,6 +153,30 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheOtherRecipesFindTheirCardUnderTheSameTableKeyAsTheWorkRecipe()
+        {
+            var card = new cfg.card.CardInfo(9);
+            var tables = new Dictionary<string, object> { ["card.TbCardInfo"] = CardTableHolding(card) };
+            NativeHost.Register<cfg.card.TbCardInfo>(100667463, (self, args) => args.Value<int>(0) == card.Id ? card.Pointer : IntPtr.Zero);
+            var b = new List<byte>();
+            for (int r = 0; r < 6; r++) { Int(b, 9); for (int i = 0; i < 14; i++) Str(b, "text"); b.Add(0); Int(b, 0); }
+            Int(b, 9); Int(b, 0); Int(b, 0);
+            var buf = new ByteBuf(b.ToArray());
+            var adverse = cfg.recipe.AdverseRecipe.DeserializeAdverseRecipe(buf);
+            var cultivate = cfg.recipe.CultivateRecipe.DeserializeCultivateRecipe(buf);
+            var newbieMake = cfg.recipe.NewbieMakeRecipe.DeserializeNewbieMakeRecipe(buf);
+            var once = cfg.recipe.OnceRecipe.DeserializeOnceRecipe(buf);
+            var recover = cfg.recipe.RecoverRecipe.DeserializeRecoverRecipe(buf);
+            var teleport = cfg.recipe.TeleportRecipe.DeserializeTeleportRecipe(buf);
+            var dungeonWork = cfg.recipe.DungeonWorkRecipe.DeserializeDungeonWorkRecipe(buf);
+
+            adverse.Resolve(tables); cultivate.Resolve(tables); newbieMake.Resolve(tables); once.Resolve(tables);
+            recover.Resolve(tables); teleport.Resolve(tables); dungeonWork.Resolve(tables);
+
+            Assert.All(new[] { adverse.Id_Ref, cultivate.Id_Ref, newbieMake.Id_Ref, once.Id_Ref, recover.Id_Ref, teleport.Id_Ref, dungeonWork.Id_Ref }, r => Assert.Same(card, r));
+        }
+
+        [Fact]
         public void LongsOfFiveToEightBytesReadBackWhole()
         {
             var buf = new ByteBuf(new byte[] { 0xf1, 0, 0, 0, 0, 0xf9, 0, 0, 0, 0, 0, 0xfd, 0, 0, 0, 0, 0, 0, 0xfe, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff });

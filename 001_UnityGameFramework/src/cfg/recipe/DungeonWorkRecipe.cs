@@ -32,7 +32,7 @@ public sealed class DungeonWorkRecipe : Bright.Config.BeanBase
 
     public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
-        {if (_tables.TryGetValue("TbCard", out object __var_8) && __var_8 is cfg.card.TbCardInfo __var_8_table) Id_Ref = __var_8_table.Get(Id);}
+        {if (_tables.TryGetValue("card.TbCardInfo", out object __var_8) && __var_8 is cfg.card.TbCardInfo __var_8_table) Id_Ref = __var_8_table.Get(Id);}
         // Recipe parts may hold their own references, so resolution is passed down.
         RecipeInfo?.Resolve(_tables);
     }

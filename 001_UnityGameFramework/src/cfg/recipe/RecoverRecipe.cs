@@ -28,10 +28,10 @@ public sealed partial class RecoverRecipe : Bright.Config.BeanBase
 
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
-        // Looks up the table stored under the key "card" (nameof yields only the last segment) and
-        // calls its Get method by reflection with Id; a missing key throws KeyNotFoundException,
-        // and a Get with no such method throws NullReferenceException.
-        this.Id_Ref = (cfg.card.CardInfo)_tables[nameof(cfg.card)].GetType().GetMethod("Get").Invoke(_tables[nameof(cfg.card)], new object[]{ Id});
+        // Looks up the card table stored under the key "card.TbCardInfo" and calls its Get method
+        // by reflection with Id; a missing key throws KeyNotFoundException, and a Get with no such
+        // method throws NullReferenceException.
+        this.Id_Ref = (cfg.card.CardInfo)_tables["card.TbCardInfo"].GetType().GetMethod("Get").Invoke(_tables["card.TbCardInfo"], new object[]{ Id});
         RecipeInfo?.Resolve(_tables);
     }
 
