@@ -299,6 +299,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ADungeonMakeRecipeKeepsAndResolvesTheRecipeItWasReadWith()
+        {
+            var b = new List<byte>();
+            Int(b, 4); b.Add(0); b.Add(1);
+            foreach (var field in new[] { "Title", "Desc", "Name", "Sub1", "Sub2", "Sub3", "Sub4" }) { Str(b, field); Str(b, field + "_key"); }
+            b.Add(0); Int(b, 0);
+            var recipe = cfg.recipe.DungeonMakeRecipe.DeserializeDungeonMakeRecipe(new ByteBuf(b.ToArray()));
+
+            recipe.Resolve(new Dictionary<string, object>());
+
+            Assert.Equal("Title", recipe.RecipeInfo?.Title);
+        }
+
+        [Fact]
         public void ACardToEntityRowHasLubansTypeIdOfItsFullName()
         {
             var b = new List<byte>();

@@ -31,7 +31,7 @@ public sealed partial class DungeonMakeRecipe :  Bright.Config.BeanBase
     public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
         this.Id_Ref?.Resolve(_tables);
-        {if(!_tables.TryGetValue("TbRecipes", out var __v) || __v is not cfg.recipe.TbRecipeInfo __v0) throw new System.Runtime.Serialization.SerializationException(); else RecipeInfo = __v0.Get(Id);}
+        RecipeInfo?.Resolve(_tables);
         PostResolve();
     }
 
