@@ -341,6 +341,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ACoreSoulIconRowResolvesItsCardAndItsPackPrize()
+        {
+            // The host's part: the pack prize table is a proxy, so its native GetOrDefault is registered here.
+            var card = new cfg.card.CardInfo(30);
+            var prize = new cfg.card.CardPackPrize(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.card.CardPackPrize>.NativeClassPtr));
+            NativeHost.Register<cfg.card.TbCardPackPrize>(100667478, (self, args) => args.Value<int>(0) == 7 ? prize.Pointer : IntPtr.Zero);
+            var prizes = new cfg.card.TbCardPackPrize(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.card.TbCardPackPrize>.NativeClassPtr));
+            var b = new List<byte>();
+            Int(b, 30); Int(b, 1); Int(b, 7); Str(b, "soul_icon");
+            var row = cfg.card.CoreSoulId2Icon.DeserializeCoreSoulId2Icon(new ByteBuf(b.ToArray()));
+
+            row.Resolve(new Dictionary<string, object> { ["card.TbCardInfo"] = CardTableHolding(card), ["card.TbCardPackPrize"] = prizes });
+
+            Assert.Same(card, row.Id_Ref);
+            Assert.Same(prize, row.CardPackId_Ref);
+        }
+
+        [Fact]
         public void TwoMapSlotRowsReadTheirCardIdAndNumWithoutACardRecordBetween()
         {
             var b = new List<byte>();

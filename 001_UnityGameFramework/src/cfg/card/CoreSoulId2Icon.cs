@@ -44,10 +44,10 @@ public sealed partial class CoreSoulId2Icon :  Bright.Config.BeanBase
     {
         // GetOrDefault leaves Id_Ref null when no card has this Id, so callers must check it
         // before use.
-        Id_Ref = ((cfg.card.TbCardInfo)_tables["cfg.card.CardInfoTable"]).GetOrDefault(Id);
+        Id_Ref = ((cfg.card.TbCardInfo)_tables["card.TbCardInfo"]).GetOrDefault(Id);
         // CardPackId is looked up in the card pack prize table, and CardPackId_Ref stays null when that
         // table has no matching entry.
-        CardPackId_Ref = ((cfg.card.TbCardPackPrize)_tables["cfg.card.CardPackInfoTable"]).GetOrDefault(CardPackId);
+        CardPackId_Ref = ((cfg.card.TbCardPackPrize)_tables["card.TbCardPackPrize"]).GetOrDefault(CardPackId);
     }
     #endregion //ResolveRef
     
