@@ -359,6 +359,16 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void SealWorkDungeonMakeCardPackAndCoreSoulIconRowsHaveLubansTypeIdsOfTheirFullNames()
+        {
+            var dungeonMake = cfg.recipe.DungeonMakeRecipe.DeserializeDungeonMakeRecipe(new ByteBuf(new byte[] { 4, 0, 0 }));
+
+            Assert.Equal(
+                new[] { LubanTypeId("recipe.SealRecipe"), LubanTypeId("recipe.WorkRecipe"), LubanTypeId("recipe.DungeonMakeRecipe"), LubanTypeId("card.CardPackInfo"), LubanTypeId("card.CoreSoulId2Icon") },
+                new[] { cfg.recipe.SealRecipe.__ID__, cfg.recipe.WorkRecipe.__ID__, dungeonMake.GetTypeId(), cfg.card.CardPackInfo.__ID__, cfg.card.CoreSoulId2Icon.__ID__ });
+        }
+
+        [Fact]
         public void TwoMapSlotRowsReadTheirCardIdAndNumWithoutACardRecordBetween()
         {
             var b = new List<byte>();

@@ -27,7 +27,7 @@ public sealed partial class CardPackInfo :  Bright.Config.BeanBase
     /// <summary>
     /// Fixed type id returned by GetTypeId.
     /// </summary>
-    public const int __ID__ = 1530017199;
+    public const int __ID__ = 369087445;
     public override int GetTypeId() => __ID__;
 
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)

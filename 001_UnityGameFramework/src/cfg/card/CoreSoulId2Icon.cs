@@ -4,7 +4,7 @@ namespace cfg.card
 {
 public sealed partial class CoreSoulId2Icon :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 1394937344;
     /// <summary>
     /// Fields are read in a fixed order, Id, SoulType, CardPackId, then Icon, which must match the
     /// order they were written to the binary data; reordering shifts every later read.

@@ -21,12 +21,12 @@ public sealed partial class DungeonMakeRecipe :  Bright.Config.BeanBase
     public cfg.card.CardInfo Id_Ref { get; private set; }
     public cfg.recipe.BaseRecipe RecipeInfo { get; private set; }
 
-    public const int __ID__ = 1384189235;
+    public const int __ID__ = 1793172214;
 
     /// <summary>
     /// Returns the same value as __ID__.
     /// </summary>
-    public override int GetTypeId() => 1384189235;
+    public override int GetTypeId() => 1793172214;
 
     public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {

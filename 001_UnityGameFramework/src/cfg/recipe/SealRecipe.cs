@@ -22,7 +22,7 @@ public sealed partial class SealRecipe :  Bright.Config.BeanBase
     public int Id { get; private set; }
     public cfg.card.CardInfo Id_Ref { get; private set; }
     public cfg.recipe.BaseRecipe RecipeInfo { get; private set; }
-    public const int __ID__ = 56954384;
+    public const int __ID__ = 1668423275;
     public override int GetTypeId() => __ID__;
 
     public  void Resolve(Dictionary<string, object> _tables)

@@ -24,7 +24,7 @@ namespace cfg.recipe
 
         public BaseRecipe RecipeInfo { get; private set; }
          
-        public static readonly int __ID__;
+        public const int __ID__ = -1336805249;
 
         public override int GetTypeId() => __ID__;
 
