@@ -272,6 +272,38 @@ namespace Game.Tests
             Assert.Equal((6, -1), (dropdown.value, rate));
         }
 
+        // The settings form's language list made a second time (as a settings load or a language change does), then a
+        // language chosen (the build's one language, so the dropdown's event is raised as a choice raises it): the switch
+        // runs once, so an open form shows its texts again once. The host's part: UGuiForm's UpdateLanguage is native.
+        [Fact]
+        public void LanguageChosenAfterTheListIsMadeAgainSwitchesOnce()
+        {
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            if (UnityGameFramework.Scripts.GameEntry.UI == null)
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("UI").SetValue(null, new GameObject("UI").AddComponent<UIComponent>());
+            if (UnityGameFramework.Scripts.GameEntry.Setting == null)
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("Setting").SetValue(null, new GameObject().AddComponent<SettingComponent>());
+            if (UnityGameFramework.Scripts.GameEntry.Localization == null)
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("Localization").SetValue(null, LocalizationComponent.Instance ?? new GameObject().AddComponent<LocalizationComponent>());
+            UIComponent.RegisterUIForm("Test/LanguageShown", prefab => prefab.AddComponent<UGuiForm>());
+            UIComponent ui = UnityGameFramework.Scripts.GameEntry.UI;
+            ui.AddUIGroup("Default");
+            int serialId = ui.OpenUIForm("Test/LanguageShown", "Default");
+            IntPtr shown = ui.GetUIForm(serialId).Logic.Pointer;
+            int updates = 0;
+            NativeHost.Register<UGuiForm>(100676471, (self, args) => { if (self == shown) updates++; return IntPtr.Zero; });
+            var setting = new GameObject("SettingForm").AddComponent<SettingForm>();
+            var dropdown = new GameObject("Language").AddComponent<TMPro.TMP_Dropdown>();
+            typeof(SettingForm).GetField("languageDropdown", flags).SetValue(setting, dropdown);
+            typeof(SettingForm).GetMethod("InitLanguageDropdown", flags).Invoke(setting, null);
+            typeof(SettingForm).GetMethod("InitLanguageDropdown", flags).Invoke(setting, null);
+
+            dropdown.onValueChanged.Invoke(0);
+            ui.CloseUIForm(serialId);
+
+            Assert.Equal(1, updates);
+        }
+
         /// <summary>GameEntry's LubanTable with the tables of the data folder, once.</summary>
         private static void LoadTables()
         {

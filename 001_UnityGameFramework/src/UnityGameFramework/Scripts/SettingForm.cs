@@ -155,6 +155,7 @@ namespace UnityGameFramework.Scripts
         {
             var languageSettingHelper = GameRoot.LanguageSettingHelper;
 
+            languageDropdown.onValueChanged.RemoveAllListeners();
             languageDropdown.onValueChanged.AddListener(OnLanguageChanged);
 
             var currentLanguageString = languageSettingHelper.GetLanguageString(GameRoot.Localization.Language);
