@@ -304,6 +304,27 @@ namespace Game.Tests
             Assert.Equal(1, updates);
         }
 
+        // The settings form's resolution slider released while the game is windowed: the chosen size is applied in a window.
+        [Fact]
+        public void ResolutionChosenWhileWindowedKeepsTheGameWindowed()
+        {
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            if (UnityGameFramework.Scripts.GameEntry.Resolution == null) new GameObject().AddComponent<ResolutionComponent>();
+            var setting = new GameObject("SettingForm").AddComponent<SettingForm>();
+            var slider = new GameObject("Resolution").AddComponent<SliderOnPointerUp>();
+            slider.value = 1f;
+            typeof(SettingForm).GetField("resolutionSlider", flags).SetValue(setting, slider);
+            typeof(SettingForm).GetField("resolutionList", flags).SetValue(setting, new System.Collections.Generic.List<UnityEngine.Resolution>(Screen.resolutions));
+            FullScreenMode before = Screen.fullScreenMode;
+            Screen.fullScreenMode = FullScreenMode.Windowed;
+
+            typeof(SettingForm).GetMethod("OnResolutionPointerUp", flags).Invoke(setting, null);
+            FullScreenMode mode = Screen.fullScreenMode;
+            Screen.fullScreenMode = before;
+
+            Assert.Equal(FullScreenMode.Windowed, mode);
+        }
+
         /// <summary>GameEntry's LubanTable with the tables of the data folder, once.</summary>
         private static void LoadTables()
         {

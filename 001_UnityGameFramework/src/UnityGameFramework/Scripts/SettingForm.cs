@@ -364,8 +364,8 @@ namespace UnityGameFramework.Scripts
         private void OnResolutionPointerUp()
         {
             Resolution resolution = resolutionList[(int)resolutionSlider.value - 1];
-            // Always applies in FullScreenWindow mode, whatever mode was in use before.
-            Screen.SetResolution(resolution.width, resolution.height, FullScreenMode.FullScreenWindow);
+            // Applies in the screen mode in use, so a windowed game stays windowed.
+            Screen.SetResolution(resolution.width, resolution.height, Screen.fullScreenMode);
             GameRoot.Resolution.SaveScreenSize(resolution);
         }
 
