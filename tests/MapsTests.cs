@@ -9,16 +9,17 @@ namespace Game.Tests
     public class MapsTests
     {
         [Fact]
-        public void SpawnCard_SelectsEveryCardOnceTheRollIsUsedUp()
+        public void SpawnCard_SelectsOnlyTheCardWhereTheRollIsUsedUp()
         {
             var spawner = new GameObject("Spawner").AddComponent<SpawnCardMapEntityLogic>();
             var card = new GameObject("Card").AddComponent<SpawnCard>();
-            card.cardInfoList = new List<CardRandInfo> { new CardRandInfo { weight = 1 }, new CardRandInfo { weight = 1 } };
+            var first = new CardRandInfo { weight = 1 };
+            card.cardInfoList = new List<CardRandInfo> { first, new CardRandInfo { weight = 1 } };
 
-            // Any roll in [0, 1) is used up by the first weight of 1, so both cards are chosen.
+            // Any roll in [0, 1) is used up by the first weight of 1, so only the first card is chosen.
             List<CardRandInfo> chosen = spawner.SelectCardRandInfo(card);
 
-            Assert.Equal(2, chosen.Count);
+            Assert.Equal(new[] { first }, chosen);
         }
 
         [Fact]

@@ -171,14 +171,15 @@ namespace UnityGameFramework.Scripts
             float randf = RandomOne;
             foreach (var card in info.CardRandInfo)
             {
-                // Each weight is subtracted in table order. Once the running value reaches zero,
-                // that card and every later card are added. For example, a roll of 0.5 with
-                // weights 0.3, 0.3, 0.4 leaves 0.2, -0.1, -0.5, so the second and third cards are
-                // returned. If the weights sum to less than the roll, the list is empty.
+                // Each weight is subtracted in table order. The card at which the running value
+                // first reaches zero is the one added, and the loop stops there. For example, a
+                // roll of 0.5 with weights 0.3, 0.3, 0.4 leaves 0.2, -0.1, so only the second card
+                // is returned. If the weights sum to less than the roll, the list is empty.
                 randf -= card.RandWeight;
                 if (randf <= 0)
                 {
                     selected.Add(card);
+                    break;
                 }
             }
             return selected;
