@@ -509,6 +509,29 @@ namespace Game.Tests
             }
         }
 
+        // A spirit beast added to the grid twice takes in its cores once for one add-core event.
+        [Fact]
+        public void SpiritBeast_AddedTwice_TakesInItsCoresOncePerEvent()
+        {
+            if (UnityGameFramework.Scripts.GameEntry.Event == null)
+                typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("Event").SetValue(null, new UnityEngine.GameObject().AddComponent<EventComponent>());
+            var beast = new UnityEngine.GameObject("Beast").AddComponent<SpiritBeastEntityLogic>();
+            beast.eatCoreListControl = new UnityEngine.GameObject("EatCoreList").AddComponent<EatCoreListControl>();
+            beast.eatCoreListControl.coreList = new EatCoreControl[0];
+
+            var core = new UnityEngine.GameObject("Core").AddComponent<CoreEntityLogic>();
+            beast.AddEntity(core, false, true);
+            beast.AddEntity(core, false, true);
+            UnityGameFramework.Scripts.GameEntry.Event.Fire(null, new AddCoreEvent());
+
+            Assert.Equal(1, beast.Core.BlueprintPanelRefreshCount);
+        }
+
+        private sealed class AddCoreEvent : GameFramework.Event.GameEventArgs
+        {
+            public override int Id => SpiritBeastGridCom.AddCoreEventId;
+        }
+
         // A resource widget's card slot saves the data it was shown with.
         [Fact]
         public void ResourceCardSlot_SavesTheDataItWasShownWith()

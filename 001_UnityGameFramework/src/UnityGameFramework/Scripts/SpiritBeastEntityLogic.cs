@@ -235,9 +235,9 @@ namespace UnityGameFramework.Scripts
         {
             bool result = base.AddEntity(entityLogic, isDrop, isInit);
 
-            // A subscription is made on every AddEntity call and is never removed in this class.
-            // Repeated calls can therefore run OnAddCoreSlot more than once for a single event.
-            GameEntry.Event.Subscribe(SpiritBeastGridCom.AddCoreEventId, OnAddCoreSlot);
+            // The handler is subscribed once only, so repeated AddEntity calls still run
+            // OnAddCoreSlot once for a single event.
+            GameEntry.Event.CheckSubscribe(SpiritBeastGridCom.AddCoreEventId, OnAddCoreSlot);
 
             return result;
         }
