@@ -532,6 +532,35 @@ namespace Game.Tests
             public override int Id => SpiritBeastGridCom.AddCoreEventId;
         }
 
+        // With the end gate at the end, the last slot ("9999") is pushed by its distance to the end of the line
+        // (BorderX, 1 here), not by that plus its 9999, and the slot to its right goes on by the same distance.
+        [Fact]
+        public void EffectGateLastSlot_WithTheEndGateAtTheEnd_IsPushedToTheEndOfTheLine()
+        {
+            var parent = new UnityEngine.GameObject("Gate").AddComponent<ParentDataCombineComponent>();
+            var endGate = new UnityEngine.GameObject("71001").AddComponent<BaseEntityLogic>();
+            endGate.transform.SetParent(parent.transform);
+            var endSplit = new UnityEngine.GameObject("0").AddComponent<BaseEntityLogic>();
+            endSplit.transform.SetParent(endGate.transform);
+            endSplit.entityData = new EffectGateSplitGateEntityData { GatePos = "10000" };
+            var dataField = typeof(EffectGateMainSlotEntityLogic).GetField("effectGateMainSlotEntityData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            EffectGateMainSlotEntityLogic Slot(string gatePos, float x)
+            {
+                var slot = new UnityEngine.GameObject("Slot" + gatePos).AddComponent<EffectGateMainSlotEntityLogic>();
+                slot.transform.localPosition = new UnityEngine.Vector3(x, 0f, 0f);
+                dataField.SetValue(slot, new EffectGateMainSlotEntityData { GatePos = gatePos, ParentEntity = gatePos == "9999" ? parent : null });
+                parent.itemLogics.Add(slot);
+                return slot;
+            }
+            var last = Slot("9999", 0f);
+            var next = Slot("3", 1.5f);
+            Slot("2", -1f);
+
+            typeof(EffectGateMainSlotEntityLogic).GetMethod("PushOthers", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(last, new object[] { 0f });
+
+            Assert.Equal((1f, 2f), (last.transform.localPosition.x, next.transform.localPosition.x));
+        }
+
         // A resource widget's card slot saves the data it was shown with.
         [Fact]
         public void ResourceCardSlot_SavesTheDataItWasShownWith()

@@ -122,10 +122,10 @@ namespace UnityGameFramework.Scripts
                 var curCount = mainContoller.CurEntityCount - 1;
                 var initLength = (mainContoller.CombineGrid.x * (mainContoller.combineSize));
                 var BorderX = (curCount - 1) * initLength;
-                // For slot "9999" the passed distance is replaced. It is clamped at zero so the
-                // slot is never pulled back.
+                // For slot "9999" the passed distance is replaced by the slot's distance to BorderX.
+                // It is clamped at zero so the slot is never pulled back.
                 if (effectGateMainSlotEntityData.GatePos == "9999")
-                    pushDistance = Mathf.Max(0, BorderX + Convert.ToInt32(effectGateMainSlotEntityData.GatePos) - transform.localPosition.x);
+                    pushDistance = Mathf.Max(0, BorderX - transform.localPosition.x);
             }
             else if (endSplitGateEntityData is {GatePos: "1"})
             {
