@@ -256,13 +256,13 @@ namespace Game.Tests
             Assert.Equal(top.transform.localPosition, top.CurrentUsePos);
         }
 
-        // A plain timer form shown from a Timer2Form row of 4 s, running, with a main camera and the input manager it drags with.
-        private static OnceTimerFormEntityLogic ShowPlainTimerForm(EntityComponent entities, int id)
+        // A plain timer form shown from a Timer2Form row of 4 s (or the given time limit), running, with a main camera and the input manager it drags with.
+        private static OnceTimerFormEntityLogic ShowPlainTimerForm(EntityComponent entities, int id, float? timeLimit = 4f)
         {
             if (UnityEngine.Camera.main == null) new UnityEngine.GameObject("Main Camera").AddComponent<UnityEngine.Camera>();
             if (UnityGameFramework.Scripts.GameEntry.InputMgr == null)
                 typeof(UnityGameFramework.Scripts.GameEntry).GetProperty("InputMgr").SetValue(null, new InputMgrComponent());
-            var row = new cfg.card.Timer2Form(new Bright.Serialization.ByteBuf(new byte[] { 0x84, 0x4d, 0, 0, 0, 0, 0, 0, 0, 0 })) { timeLimit = 4f, clockType = "Running" };
+            var row = new cfg.card.Timer2Form(new Bright.Serialization.ByteBuf(new byte[] { 0x84, 0x4d, 0, 0, 0, 0, 0, 0, 0, 0 })) { timeLimit = timeLimit, clockType = "Running" };
             var formData = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
             formData.Add("timer2Form", row);
             entities.ShowEntity<OnceTimerFormEntityLogic>(id, "TimerForm_" + id, "Card", formData);
@@ -296,6 +296,20 @@ namespace Game.Tests
 
             Assert.InRange(form.transform.position.x, 4.99f, 5f);
             Assert.InRange(form.transform.position.y, 1.99f, 2f);
+        }
+
+        // A plain timer form whose row has no time limit gets no timer, and pressing start runs it all the same.
+        [Fact]
+        public void PlainTimerForm_WithoutATimeLimit_StartsRunning()
+        {
+            var form = ShowPlainTimerForm(GameEntities(), 7023, null);
+            form.timeText = new UnityEngine.GameObject("Time").AddComponent<TMPro.TextMeshPro>();
+            form.startBtn = new UnityEngine.GameObject("Start").AddComponent<UnityEngine.UI.Button>();
+            form.startText = new UnityEngine.GameObject("StartText").AddComponent<TMPro.TextMeshProUGUI>();
+
+            form.OnStart();
+
+            Assert.True(form.isFormRunning && form.startBtn.enabled);
         }
 
         [Fact]

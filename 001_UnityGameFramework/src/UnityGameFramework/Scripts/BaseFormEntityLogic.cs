@@ -193,13 +193,14 @@ namespace UnityGameFramework.Scripts
                         else
                         {
                             this.SetAnimatorTrigger(triggerOnce);
-                            // Relies on baseTimerEntityLogic having been built in OnInit, which
-                            // only happens when the Timer2Form has a timeLimit.
+                            // baseTimerEntityLogic is built in OnInit only when the Timer2Form has
+                            // a timeLimit. Without one, the progress is sized to 0 and the status
+                            // is None.
                             this.RegisterTimerEntityLogic(baseTimerEntityLogic);
 
                             // isFormRunning is left unchanged here, so the start button and text
                             // keep their current enabled state.
-                            SetFormStatus(this.baseTimerEntityLogic.TimerStatus);
+                            SetFormStatus(this.baseTimerEntityLogic?.TimerStatus ?? BaseTimerStatus.None);
                         }
                     }
 
@@ -225,8 +226,9 @@ namespace UnityGameFramework.Scripts
         public virtual void RegisterTimerEntityLogic(BaseTimerEntityLogic entityLogic)
         {
             this.baseTimerEntityLogic = entityLogic;
-            // The progress bar is sized to the timer's LimitTimeRunning.
-            timerProgresControl.InitProgress(entityLogic.LimitTimeRunning);
+            // The progress bar is sized to the timer's LimitTimeRunning, or to 0 when the form
+            // has no timer (its Timer2Form has no timeLimit).
+            timerProgresControl.InitProgress(entityLogic?.LimitTimeRunning ?? 0);
         }
 
         public virtual void UnregisterTimerEntityLogic()
@@ -512,7 +514,8 @@ namespace UnityGameFramework.Scripts
         public void OnStart()
         {
             this.isFormRunning = true;
-            this.SetFormStatus(this.baseTimerEntityLogic.TimerStatus);
+            // A form without a timeLimit has no timer, so its status is None.
+            this.SetFormStatus(this.baseTimerEntityLogic?.TimerStatus ?? BaseTimerStatus.None);
             this.OnFormRunning(true);
         }
 
