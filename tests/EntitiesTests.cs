@@ -575,6 +575,26 @@ namespace Game.Tests
             Assert.Equal((1f, 2f), (last.transform.localPosition.x, next.transform.localPosition.x));
         }
 
+        // A resource widget's card slot, unlocked, reports the index and recipe of the data it was shown with.
+        [Fact]
+        public void ResourceCardSlot_Unlocked_ReportsTheIndexAndRecipeOfItsData()
+        {
+            // The host's part: the data's Index and RecipeId getters read their backing fields.
+            NativeHost.Register<WidgetResourceCardSlotEntityData>(100670793, (self, args) => NativeHost.Box(new WidgetResourceCardSlotEntityData(self)._Index_k__BackingField));
+            NativeHost.Register<WidgetResourceCardSlotEntityData>(100670791, (self, args) => NativeHost.Box(new WidgetResourceCardSlotEntityData(self)._RecipeId_k__BackingField));
+            if (UnityGameFramework.Scripts.GameEntry.DropSkillSystem == null) new UnityEngine.GameObject().AddComponent<DropSkillSystem>();
+            var entities = NewEntityComponent();
+            entities.ShowEntity<WidgetResourceCardSlotEntityLogic>(7062, "CardSlot_7062", "Card", new WidgetResourceCardSlotEntityData { _Index_k__BackingField = 2, _RecipeId_k__BackingField = 3001 });
+            var slot = (WidgetResourceCardSlotEntityLogic)entities.GetEntity(7062).Logic;
+            slot.cardSlot = new UnityEngine.GameObject("CardSlot").transform;
+            slot.cardSlotLock = new UnityEngine.GameObject("CardSlotLock").transform;
+
+            slot.SetIsLock(false);
+
+            var check = UnityGameFramework.Scripts.GameEntry.DropSkillSystem.Checks[^1];
+            Assert.Equal((2, 1, 3001), (check.SlotIndex, check.Num, check.RecipeId));
+        }
+
         // A resource widget's card slot saves the data it was shown with.
         [Fact]
         public void ResourceCardSlot_SavesTheDataItWasShownWith()

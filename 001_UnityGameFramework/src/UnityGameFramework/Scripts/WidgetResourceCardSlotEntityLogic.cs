@@ -31,8 +31,11 @@ namespace UnityGameFramework.Scripts
 
         public override void OnShow(Il2CppSystem.Object userData)
         {
-            // A direct cast, so userData of another type throws; null is stored as null.
+            // A direct cast, so userData of another type throws. The slot takes its index and
+            // recipe from the data.
             widgetResourceCardSlotEntityData = (WidgetResourceCardSlotEntityData)userData;
+            Index = widgetResourceCardSlotEntityData.Index;
+            recipeId = widgetResourceCardSlotEntityData.RecipeId;
         }
         
         public override void OnAttachTo(EntityLogic parentEntity, Transform parentTransform, Il2CppSystem.Object userData)
