@@ -523,6 +523,32 @@ namespace Game.Tests
             }
         }
 
+        // A gate slot shown a second time ends its timer once: its card is hidden and the card's icon stays, not
+        // overwritten by the slot's number from a second run of the end handler.
+        [Fact]
+        public void EffectGateSlot_ShownTwice_EndsItsTimerOnce()
+        {
+            var slot = new UnityEngine.GameObject("GateSlot").AddComponent<EffectGateMainSlotEntityLogic>();
+            slot.cardSlot = new UnityEngine.GameObject("CardSlot").transform;
+            slot.cardSlotLock = new UnityEngine.GameObject("CardSlotLock").transform;
+            slot.nameText = new UnityEngine.GameObject("Name").AddComponent<TMPro.TextMeshPro>();
+            slot.timerProgressControl = new UnityEngine.GameObject("Timer").AddComponent<TimerProgressControl>();
+            var data = new EffectGateMainSlotEntityData { GatePos = "3" };
+            GlobalSettingComponent.configManager.Tables.TbItem.Add(new Item { Id = "4101", Name = "Fire" });
+            GlobalSettingComponent.configManager.Tables.TbItemArt.Add(new ItemArt { Id = "50000119", Icon2 = "<sprite=1>" });
+            var entities = NewEntityComponent();
+            entities.ShowEntity<EffectGateSlotFormEntityLogic>(7063, "GateCard_7063", "Card", new EffectGateSlotFormEntityData { ConfigId = 4101 });
+            var card = (EffectGateSlotFormEntityLogic)entities.GetEntity(7063).Logic;
+
+            slot.OnShow(data);
+            slot.OnShow(data);
+            slot.OnAttached(card, slot.transform, null);
+            slot.timerProgressControl.InitProgress(0.001f);
+            slot.timerProgressControl.Update();
+
+            Assert.Equal("<sprite=1>", slot.nameText.text);
+        }
+
         // A spirit beast added to the grid twice takes in its cores once for one add-core event.
         [Fact]
         public void SpiritBeast_AddedTwice_TakesInItsCoresOncePerEvent()

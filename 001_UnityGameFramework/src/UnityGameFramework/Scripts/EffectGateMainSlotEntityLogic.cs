@@ -87,6 +87,8 @@ namespace UnityGameFramework.Scripts
             effectGateMainSlotEntityData = ((EffectGateMainSlotEntityData)userData);
             timerProgressControl.gameObject.SetActive(false);
 
+            // Taken off before it is added, so a slot shown again runs it once per timer end.
+            timerProgressControl.CallBack -= OnTimerProgressEnd;
             timerProgressControl.CallBack += OnTimerProgressEnd;
             
             // The cast above throws for any other type, so this check fails only when userData is
