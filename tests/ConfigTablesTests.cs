@@ -436,6 +436,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void SoundGroupLanguageCultivateElemAndOverlapNameRowsHaveLubansTypeIdsOfTheirFullNames()
+        {
+            var b = new List<byte>();
+            SoundGroupRow(b, 1, "Music", 300, false, 0.5f, true);
+            Str(b, "en"); Str(b, "English");
+            Int(b, 7);
+            Int(b, (int)cfg.entity.Elem.Fire); Int(b, 5);
+            Int(b, 3); Int(b, 0); Str(b, "Overlap"); Str(b, "key");
+            var buf = new ByteBuf(b.ToArray());
+
+            var rows = new Bright.Config.BeanBase[] { SoundGroup.DeserializeSoundGroup(buf), cfg.lang.Languages.DeserializeLanguages(buf), cfg.recipe.DungeonCultivateRecipe.DeserializeDungeonCultivateRecipe(buf), cfg.entity.ElemInfo.DeserializeElemInfo(buf), UIOverlapTypeName.DeserializeUIOverlapTypeName(buf) };
+
+            Assert.Equal(
+                new[] { LubanTypeId("sound.SoundGroup"), LubanTypeId("lang.Languages"), LubanTypeId("recipe.DungeonCultivateRecipe"), LubanTypeId("entity.ElemInfo"), LubanTypeId("ui.UIOverlapTypeName") },
+                Array.ConvertAll(rows, row => row.GetTypeId()));
+        }
+
+        [Fact]
         public void AnExpLevelUpRecipeResolvesFromTheTablesUnderTheirLubanNames()
         {
             var card = new cfg.card.CardInfo(21);

@@ -24,7 +24,7 @@ public sealed partial class ElemInfo : Bright.Config.BeanBase
     public short Num { get; private set; }
 
     public override int GetTypeId() => __ID__;
-    public static readonly int __ID__;
+    public const int __ID__ = 1376462504;
 
     public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {

@@ -3,7 +3,7 @@ namespace cfg.baseConf {
 public sealed partial class Achievement2Name :  Bright.Config.BeanBase 
 {
     partial void OnResolveFinished();
-    public static readonly int __ID__;
+    public const int __ID__ = -1323063449;
     public Achievement2Name(Bright.Serialization.ByteBuf _buf) 
     {
         // Fields are read in stream order, Id then Name; reordering these reads or the properties'
@@ -21,7 +21,7 @@ public sealed partial class Achievement2Name :  Bright.Config.BeanBase
     public string Name { get; private set; }
 
     /// <summary>
-    /// __ID__ is not declared in this file.
+    /// Returns __ID__, Luban's type id of this bean (the hash of its full name).
     /// </summary>
     public override int GetTypeId() => __ID__;
 

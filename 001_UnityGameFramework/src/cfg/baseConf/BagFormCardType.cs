@@ -9,7 +9,7 @@ using System.Collections.Generic;
 
 public sealed partial class BagFormCardType :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 937561341;
     partial void PostResolve();
     public BagFormCardType(ByteBuf _buf) 
     {

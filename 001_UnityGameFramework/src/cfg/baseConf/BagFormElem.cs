@@ -30,7 +30,7 @@ public sealed class BagFormElem : Bright.Config.BeanBase
 	/// </summary>
 	public string Name_l10n_key { get; }
 
-	public static readonly int __ID__;
+	public const int __ID__ = -349215838;
 	public override int GetTypeId() => __ID__;
 
 	public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)

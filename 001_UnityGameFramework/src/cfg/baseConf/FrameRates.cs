@@ -3,7 +3,7 @@ namespace cfg.baseConf
 
 public sealed partial class FrameRates :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -1726884801;
     public FrameRates(Bright.Serialization.ByteBuf _buf) 
     {
         // Fields are read in the fixed order Rate, Name, Name_l10n_key, and this must match the

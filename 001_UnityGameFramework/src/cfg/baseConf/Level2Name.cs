@@ -2,7 +2,7 @@ namespace cfg.baseConf
 {
 public sealed class Level2Name : Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -1279410446;
 
     public Level2Name(Bright.Serialization.ByteBuf _buf) 
     {

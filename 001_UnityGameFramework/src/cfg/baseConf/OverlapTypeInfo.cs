@@ -2,7 +2,7 @@ namespace cfg.baseConf
 {
 public sealed class OverlapTypeInfo : Bright.Config.BeanBase 
 {
-    public static int __ID__ { get; }
+    public const int __ID__ = 1646383606;
 
     public OverlapTypeInfo(Bright.Serialization.ByteBuf _buf) 
         {

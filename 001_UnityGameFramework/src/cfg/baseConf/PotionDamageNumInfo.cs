@@ -7,7 +7,7 @@ namespace cfg.baseConf
 {
 public sealed partial class PotionDamageNumInfo : Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -735196647;
     partial void PostInit();
     public PotionDamageNumInfo(Bright.Serialization.ByteBuf _buf) 
     {
@@ -30,7 +30,7 @@ public sealed partial class PotionDamageNumInfo : Bright.Config.BeanBase
     public float NumP { get; private set; }
 
     /// <summary>
-    /// __ID__ is not declared in this file.
+    /// Returns __ID__, Luban's type id of this bean (the hash of its full name).
     /// </summary>
     public override int GetTypeId() => __ID__;
 

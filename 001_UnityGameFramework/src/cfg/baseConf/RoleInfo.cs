@@ -12,7 +12,7 @@ public sealed partial class RoleInfo :  Bright.Config.BeanBase
     public void TranslateText(System.Func<string, string, string> translator) {
         Name = translator(Name_l10n_key, Name); Desc = translator(Desc_l10n_key, Desc);
     }
-    public static readonly int __ID__;
+    public const int __ID__ = 2104763037;
     public int Id { get; private set; }
     public string Name { get; private set; }
     public string Name_l10n_key { get; }

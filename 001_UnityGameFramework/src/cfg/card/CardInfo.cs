@@ -281,7 +281,7 @@ public unsafe Il2CppSystem.Collections.Generic.List<cfg.entity.ElemInfo> Element
     public unsafe string Desc_l10n_key { get; private set; }
 
     public override unsafe int GetTypeId() => __ID__;
-    public static readonly int __ID__;
+    public const int __ID__ = -1993959140;
 
     
     public unsafe void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)

@@ -9,7 +9,7 @@ using Bright.Serialization;
 namespace cfg.card{
 public sealed partial class CardThunderInfo : Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 1098545028;
     /// <summary>
     /// The constructor reads one record from the buffer and advances it past that record.
     /// </summary>

@@ -81,7 +81,7 @@ namespace cfg.card {
         public string Desc { get; private set; }
         public string Desc_l10n_key { get; }
 
-        public static int __ID__ { get; }
+        public const int __ID__ = 1548203352;
 
         public override int GetTypeId() => __ID__;
 

@@ -56,6 +56,6 @@ public sealed partial class CoreGoldenPrizeInfo :  Bright.Config.BeanBase
     public CoreGoldenPrizeInfo(System.IntPtr pointer) : base(pointer) { }
     public int _Id_k__BackingField { get => Id; set => Id = value; }
     public List<CoreCondInfo> _Prize_k__BackingField { get => Prize; set => Prize = value; }
-    public static int __ID__ { get; }
+    public const int __ID__ = 1312984890;
 }
 }

@@ -5,7 +5,7 @@ namespace cfg.card
 
 public sealed partial class FightDeathPrize : Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 1180842800;
     partial void PostInit();
     partial void PostResolve();
     /// <summary>

@@ -27,9 +27,9 @@ public sealed class FlyControlInfo :  Bright.Config.BeanBase
     public int ShowWidgetNum { get; private set; }
 
     /// <summary>
-    /// Never assigned here, so GetTypeId returns 0.
+    /// Luban's type id of this bean, the hash of its full name "card.FlyControlInfo"; GetTypeId returns it.
     /// </summary>
-    public static readonly int __ID__;
+    public const int __ID__ = 876745718;
     public override int GetTypeId() => __ID__;
 
     /// <summary>

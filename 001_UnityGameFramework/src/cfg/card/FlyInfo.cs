@@ -21,7 +21,7 @@ public cfg.card.CardInfo CardId_Ref { get; private set; }
 public string Name { get; private set; }
 public string Name_l10n_key { get; }
 
-public static readonly int __ID__;
+public const int __ID__ = -129235261;
 
 public override int GetTypeId() => __ID__;
 

@@ -7,7 +7,7 @@ namespace cfg.card
 {
 public sealed partial class InsightInfo :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 216549992;
     /// <summary>
     /// Fields are read in stream order: Id, Num, then the entry count and each Lv key/BaseInsight
     /// pair; changing this order misreads all later bytes. The count is capped at the buffer's

@@ -35,9 +35,9 @@ public sealed partial class LifeDeathPrize :  Bright.Config.BeanBase
     public List<cfg.map.CondInfo> PrizeE { get; private set; }
     public List<int> RandNum { get; private set; }
     /// <summary>
-    /// Never assigned here, so it stays at the default value of zero.
+    /// Luban's type id of this bean, the hash of its full name "card.LifeDeathPrize"; GetTypeId returns it.
     /// </summary>
-    public static readonly int __ID__;
+    public const int __ID__ = 1342865624;
     public override int GetTypeId() => __ID__;
 
     public void Resolve(Dictionary<string, object> _tables) {

@@ -1,7 +1,7 @@
 namespace cfg.card { 
 public sealed partial class NewbieInit :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 2110185292;
     /// <summary>
     /// Static entry point so table loaders can build this record straight from a ByteBuf.
     /// </summary>

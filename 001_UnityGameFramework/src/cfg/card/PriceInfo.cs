@@ -2,7 +2,7 @@ namespace cfg.card
 {
 public sealed partial class PriceInfo :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 751245337;
     partial void PostInit();
     partial void PostResolve();
     /// <summary>

@@ -8,7 +8,7 @@ using Bright.Serialization;
  
 public sealed partial class SpiritStoneInfo :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -516359484;
     /// <summary>
     /// Fields are read in a fixed order: two ints, then two floats after Id. This must match the
     /// layout of the packed table data, or every later value is misread.

@@ -31,9 +31,9 @@ public sealed class TalentEffectInfo : Bright.Config.BeanBase
     public int Num { get; private set; }
 
     /// <summary>
-    /// Has only a getter and no initializer, so it stays the default zero.
+    /// Luban's type id of this bean, the hash of its full name "card.TalentEffectInfo"; GetTypeId returns it.
     /// </summary>
-    public static int __ID__ { get; }
+    public const int __ID__ = -1759123671;
     public override int GetTypeId() => __ID__;
 
     public  void Resolve(Dictionary<string, object> _tables)

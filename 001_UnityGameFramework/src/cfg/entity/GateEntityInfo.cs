@@ -1,7 +1,7 @@
 namespace cfg.entity {
 public sealed partial class GateEntityInfo :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -24225817;
     partial void PostResolve();
     public GateEntityInfo(Bright.Serialization.ByteBuf _buf) 
     {

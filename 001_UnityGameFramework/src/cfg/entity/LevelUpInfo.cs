@@ -2,7 +2,7 @@ namespace cfg.entity
 {
 public sealed partial class LevelUpInfo : Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -1900643102;
     public LevelUpInfo(Bright.Serialization.ByteBuf _buf) 
     {
         // Fields are read in this exact order, so it must match the binary layout written for this

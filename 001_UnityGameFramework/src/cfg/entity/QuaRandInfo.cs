@@ -31,9 +31,9 @@ public sealed partial class QuaRandInfo : Bright.Config.BeanBase
     public int Weight { get; private set; }
 
     /// <summary>
-    /// Never assigned here, so GetTypeId returns the default of zero.
+    /// Luban's type id of this bean, the hash of its full name "entity.QuaRandInfo"; GetTypeId returns it.
     /// </summary>
-    public static readonly int __ID__;
+    public const int __ID__ = -1064493403;
     
     public override int GetTypeId() => __ID__;
 

@@ -25,9 +25,9 @@ public sealed class SoulInfo : Bright.Config.BeanBase
     public byte Num { get; private set; }
 
     /// <summary>
-    /// Never assigned here, so GetTypeId returns zero.
+    /// Luban's type id of this bean, the hash of its full name "entity.SoulInfo"; GetTypeId returns it.
     /// </summary>
-    public static readonly int __ID__;
+    public const int __ID__ = -1169309940;
    
     public override int GetTypeId() => __ID__;
 

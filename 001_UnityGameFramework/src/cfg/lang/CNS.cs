@@ -23,9 +23,9 @@ public sealed class CNS :  Bright.Config.BeanBase
     public string Name_l10n_key { get; }
 
     /// <summary>
-    /// Never assigned here, so GetTypeId returns the int default, zero.
+    /// Luban's type id of this bean, the hash of its full name "lang.CNS"; GetTypeId returns it.
     /// </summary>
-    public static readonly int __ID__;
+    public const int __ID__ = -1615734456;
     public override int GetTypeId() => __ID__;
 
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)

@@ -5,7 +5,7 @@ namespace cfg.lang
 {
 public sealed partial class Languages :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -1766601733;
     public Languages(Bright.Serialization.ByteBuf _buf) 
     {
         // Read order must match the binary layout: Lang first, then Name; swapping these lines

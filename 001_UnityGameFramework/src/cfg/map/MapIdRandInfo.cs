@@ -32,7 +32,7 @@ public sealed class MapIdRandInfo : Bright.Config.BeanBase
     /// 权重
     /// </summary>
     public int Weight { get; private set; }
-    public static readonly int __ID__;
+    public const int __ID__ = 681225720;
     public override int GetTypeId() => __ID__;
 
     public  void Resolve(Dictionary<string, object> _tables)

@@ -2,7 +2,7 @@ namespace cfg.map
 {
 public sealed partial class MapMonsterLevelNormal : Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -140412773;
     partial void PostResolve();
     public MapMonsterLevelNormal(Bright.Serialization.ByteBuf _buf) 
     {

@@ -58,7 +58,7 @@ public sealed partial class MapMonsterRoundInfo :  Bright.Config.BeanBase
     ///</summary>
     public int NextTime { get; private set; }
 
-    public static readonly int __ID__;
+    public const int __ID__ = -816152980;
 
     public override int GetTypeId() => __ID__;
 

@@ -38,7 +38,7 @@ public sealed class MapShowPrizeInfo : Bright.Config.BeanBase
     public Il2CppSystem.Collections.Generic.List<int> ShowPrize { get; private set; }
     public Il2CppSystem.Collections.Generic.List<cfg.card.CardInfo> ShowPrize_Ref { get; private set; }
 
-    public static readonly int __ID__;
+    public const int __ID__ = 1942424537;
     public override int GetTypeId() => __ID__;
 
     public void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)

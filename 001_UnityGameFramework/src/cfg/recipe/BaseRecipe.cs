@@ -1,6 +1,6 @@
 namespace cfg.recipe {
     public sealed partial class BaseRecipe : Bright.Config.BeanBase {
-        public static readonly int __ID__;
+        public const int __ID__ = -1257674689;
         public BaseRecipe(Bright.Serialization.ByteBuf _buf) {
             Title = _buf.ReadString(); Title_l10n_key = _buf.ReadString();
             Desc = _buf.ReadString(); Desc_l10n_key = _buf.ReadString();

@@ -24,7 +24,7 @@ public sealed partial class CultivateRecipe : Bright.Config.BeanBase
     public int Id { get; private set; }
     public cfg.card.CardInfo Id_Ref { get; private set; }
     public BaseRecipe RecipeInfo { get; private set; }
-    public static readonly int __ID__;
+    public const int __ID__ = 1612281337;
     public override int GetTypeId() => __ID__;
 
     public  void Resolve(Dictionary<string, object> _tables)

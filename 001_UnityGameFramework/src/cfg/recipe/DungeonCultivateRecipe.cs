@@ -6,7 +6,7 @@ namespace cfg.recipe
 {
 public sealed partial class DungeonCultivateRecipe :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 1514600671;
     /// <summary>
     /// Reads exactly one int, so the buffer layout must match this single field.
     /// </summary>

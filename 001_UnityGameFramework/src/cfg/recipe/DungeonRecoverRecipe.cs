@@ -8,7 +8,7 @@ namespace cfg.recipe
 {
 public sealed partial class DungeonRecoverRecipe :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 1575274488;
     partial void PostResolve();
     public DungeonRecoverRecipe(ByteBuf _buf) 
     {

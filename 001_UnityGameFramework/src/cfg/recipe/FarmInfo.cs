@@ -13,7 +13,7 @@ namespace cfg.recipe
 {
 public sealed partial class FarmInfo : Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -376699260;
     public FarmInfo(Bright.Serialization.ByteBuf _buf) 
     {
         CostId = _buf.ReadInt();

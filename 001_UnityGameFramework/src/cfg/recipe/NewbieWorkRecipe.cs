@@ -2,7 +2,7 @@ namespace cfg.recipe
 {
 public sealed partial class NewbieWorkRecipe :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -1557641603;
     partial void PostResolve();
     /// <summary>
     /// Reads fields in stream order: the int Id first, then the nested BaseRecipe; swapping the two

@@ -3,7 +3,7 @@ namespace cfg.recipe
 
 public sealed partial class RecoverRecipe : Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -2138586222;
     public RecoverRecipe(Bright.Serialization.ByteBuf _buf) 
     {
         // Read order must match the binary layout: Id first, then the nested recipe.

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace cfg.recipe {
     public sealed partial class RevengeRecipe : Bright.Config.BeanBase {
-        public static readonly int __ID__;
+        public const int __ID__ = -2138014696;
         partial void PostResolve();
         public RevengeRecipe(ByteBuf _buf)  {
             // Fields are read in stored order: the integer id first, then the recipe body, so this

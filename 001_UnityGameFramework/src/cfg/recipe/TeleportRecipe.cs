@@ -2,7 +2,7 @@ namespace cfg.recipe
 {
 public sealed partial class TeleportRecipe : Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -1078924007;
     public TeleportRecipe(Bright.Serialization.ByteBuf _buf) 
     {
         // Field order must match the binary layout: the destination realm id comes first, then the

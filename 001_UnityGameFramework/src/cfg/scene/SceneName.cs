@@ -7,7 +7,7 @@ namespace cfg.scene
 {
 public sealed partial class SceneName :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -1605620171;
     /// <summary>
     /// Fields are read in a fixed order: the main, menu and world map scene ids; their SceneInfo
     /// links are set by Resolve. Reordering these reads misaligns every later field in the buffer.

@@ -18,7 +18,7 @@ public sealed class BuffType2Info :  Bright.Config.BeanBase
     public ImpactBuffType CardType { get; private set; }
     public string Icon { get; private set; }
 
-    public static readonly int __ID__;
+    public const int __ID__ = -2007489290;
     public override int GetTypeId() => __ID__;
 
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)

@@ -37,9 +37,9 @@ public sealed partial class EffectInfo : Bright.Config.BeanBase
     public System.Collections.Generic.List<float> Args { get; private set; }
 
     /// <summary>
-    /// Never assigned here, so it stays zero.
+    /// Luban's type id of this bean, the hash of its full name "skill.EffectInfo"; GetTypeId returns it.
     /// </summary>
-    public static readonly int __ID__;
+    public const int __ID__ = 60204476;
 
     public override int GetTypeId() => __ID__;
 

@@ -9,7 +9,7 @@ namespace cfg.skill {
 /// </summary>
 public sealed partial class ImpactInfo :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 500057841;
 	/// <summary>
 	/// Each list count is clamped to the buffer size, so a corrupt count cannot preallocate more
 	/// entries than there are bytes left.

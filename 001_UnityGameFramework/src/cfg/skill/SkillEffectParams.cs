@@ -22,9 +22,9 @@ namespace cfg.skill
         public float WaitTime { get; private set; }
 
         /// <summary>
-        /// Never assigned here, so GetTypeId returns zero.
+        /// Luban's type id of this bean, the hash of its full name "skill.SkillEffectParams"; GetTypeId returns it.
         /// </summary>
-        public static readonly int __ID__;
+        public const int __ID__ = -1495026453;
         
         public override int GetTypeId() => __ID__;
         

@@ -37,7 +37,7 @@ public sealed partial class SkillPick : Bright.Config.BeanBase
     public Il2CppSystem.Collections.Generic.List<cfg.entity.Elem> Element { get; private set; }
     public Il2CppSystem.Collections.Generic.List<cfg.entity.SubType> SubType { get; private set; }
 
-    public static readonly int __ID__;
+    public const int __ID__ = 2076211861;
 
     public override int GetTypeId() => __ID__;
 

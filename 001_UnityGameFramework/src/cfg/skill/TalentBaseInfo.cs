@@ -2,7 +2,7 @@ namespace cfg.skill
 {
 public sealed class TalentBaseInfo : Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 935495048;
 
     public TalentBaseInfo(Bright.Serialization.ByteBuf _buf) 
     {

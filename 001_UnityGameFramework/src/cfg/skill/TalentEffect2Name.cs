@@ -2,7 +2,7 @@ using System;
 namespace cfg.skill {
 public sealed partial class TalentEffect2Name :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 956933091;
     public TalentEffect2Name(Bright.Serialization.ByteBuf _buf) 
     {
         // Fields are read in packed order: an int cast to TalentEffect for Id, then ShowName, then

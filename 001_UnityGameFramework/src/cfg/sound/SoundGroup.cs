@@ -51,7 +51,7 @@ public sealed class SoundGroup :  Bright.Config.BeanBase
     /// </summary>
     public bool AvoidBeingReplacedBySamePriority { get; private set; }
 
-    public static readonly int __ID__;
+    public const int __ID__ = 619041039;
 
     public override int GetTypeId() => __ID__;
 

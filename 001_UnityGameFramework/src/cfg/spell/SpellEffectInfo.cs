@@ -12,7 +12,7 @@ namespace cfg.spell
 {
 public sealed partial class SpellEffectInfo :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -1702611903;
     partial void PostInit();
     partial void PostResolve();
     public SpellEffectInfo(ByteBuf _buf) 

@@ -34,7 +34,7 @@ public sealed partial class SpellImpactInfo : Bright.Config.BeanBase
     /// </summary>
     public string Desc { get; private set; }
     public string Desc_l10n_key { get; }
-    public static readonly int __ID__;
+    public const int __ID__ = -1262758538;
     public override int GetTypeId() => __ID__;
 
     public void Resolve(Dictionary<string, object> _tables)

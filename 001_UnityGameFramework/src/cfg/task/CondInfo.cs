@@ -7,7 +7,7 @@ namespace cfg.task
 {
 public sealed partial class CondInfo :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = -2138788519;
     partial void PostInit();
     partial void PostResolve();
     public CondInfo(ByteBuf _buf) 

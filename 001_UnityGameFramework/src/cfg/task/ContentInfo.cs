@@ -8,9 +8,9 @@ namespace cfg.task
 public sealed class ContentInfo :  Bright.Config.BeanBase 
 {
     /// <summary>
-    /// Never assigned here, so GetTypeId returns 0 unless set elsewhere.
+    /// Luban's type id of this bean, the hash of its full name "task.ContentInfo"; GetTypeId returns it.
     /// </summary>
-    public static readonly int __ID__;
+    public const int __ID__ = 398433726;
 
     public ContentInfo(Bright.Serialization.ByteBuf _buf) 
     {

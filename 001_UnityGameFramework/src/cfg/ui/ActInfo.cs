@@ -27,9 +27,9 @@ public sealed class ActInfo : Bright.Config.BeanBase
     public System.Collections.Generic.List<int> Args { get; private set; }
 
     /// <summary>
-    /// Never assigned here, so GetTypeId returns 0.
+    /// Luban's type id of this bean, the hash of its full name "ui.ActInfo"; GetTypeId returns it.
     /// </summary>
-    public static readonly int __ID__;
+    public const int __ID__ = 1040358118;
     public override int GetTypeId() => __ID__;
 
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)

@@ -44,9 +44,9 @@ public sealed class TitleDescInfo : Bright.Config.BeanBase
     public string Desc_l10n_key { get; }
 
     /// <summary>
-    /// Never assigned here, so it stays at the int default of zero.
+    /// Luban's type id of this bean, the hash of its full name "ui.TitleDescInfo"; GetTypeId returns it.
     /// </summary>
-    public static readonly int __ID__;
+    public const int __ID__ = 963853149;
     public override int GetTypeId() => __ID__;
 
     public  void Resolve(Dictionary<string, object> _tables)

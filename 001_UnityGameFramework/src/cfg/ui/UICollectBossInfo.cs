@@ -49,7 +49,7 @@ public sealed partial class UICollectBossInfo :  Bright.Config.BeanBase
 
     public System.Collections.Generic.List<cfg.card.CardInfo> ActiveList_Ref { get;private set; }
    
-    public static readonly int __ID__;
+    public const int __ID__ = -552077577;
     public override int GetTypeId() => __ID__;
 
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)

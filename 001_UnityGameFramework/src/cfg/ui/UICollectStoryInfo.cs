@@ -24,7 +24,7 @@ namespace cfg.ui
 		public string Name_l10n_key { get; }
 		public System.Collections.Generic.List<int> StoryList { get; private set; }
 
-		public static readonly int __ID__;
+		public const int __ID__ = 287184263;
 		public override int GetTypeId() => __ID__;
 
 		/// <summary>

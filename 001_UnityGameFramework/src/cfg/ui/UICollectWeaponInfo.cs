@@ -2,7 +2,7 @@ namespace cfg.ui
 {
 public sealed partial class UICollectWeaponInfo : Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 210972454;
     partial void PostInit();
     partial void PostResolve();
     /// <summary>

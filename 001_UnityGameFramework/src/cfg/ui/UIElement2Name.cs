@@ -54,7 +54,7 @@ public sealed partial class UIElement2Name : Bright.Config.BeanBase
 
     public override int GetTypeId() => __ID__;
 
-    public static readonly int __ID__;
+    public const int __ID__ = 1861882799;
 
     // Il2CppInterop
     public UIElement2Name(System.IntPtr pointer) : base(pointer) { }

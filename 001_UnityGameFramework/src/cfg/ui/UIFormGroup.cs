@@ -6,7 +6,7 @@ namespace cfg.ui
 /// </summary>
 public sealed partial class UIFormGroup :  Bright.Config.BeanBase 
 {
-    public static readonly int __ID__;
+    public const int __ID__ = 1793365901;
     public UIFormGroup(Bright.Serialization.ByteBuf _buf) 
     {
         // Fields are read in a fixed order, GroupName then Depth, which must match the order the
@@ -30,7 +30,7 @@ public sealed partial class UIFormGroup :  Bright.Config.BeanBase
     public int Depth { get; private set; }
     
     /// <summary>
-    /// __ID__ is declared in another part of this partial class.
+    /// Returns __ID__, Luban's type id of this bean (the hash of its full name).
     /// </summary>
     public override int GetTypeId() => __ID__;
 

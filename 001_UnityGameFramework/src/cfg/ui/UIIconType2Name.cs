@@ -30,7 +30,7 @@ public sealed partial class UIIconType2Name :  Bright.Config.BeanBase
         return new UIIconType2Name(_buf);
     }
 
-    public static readonly int __ID__;
+    public const int __ID__ = -901087012;
 
     /// <summary>
     /// 类型

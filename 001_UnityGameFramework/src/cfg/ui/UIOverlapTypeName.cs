@@ -21,7 +21,7 @@ namespace cfg.ui {
         public string Name { get; private set; }
         public string Name_l10n_key { get; }
 
-        public override int GetTypeId() => Id;
+        public override int GetTypeId() => __ID__;
 
         public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables) {
             PostResolve();
@@ -42,6 +42,6 @@ namespace cfg.ui {
             + "}";
         }
 
-        public static int __ID__ { get; }
+        public const int __ID__ = 479471678;
     }
 }

@@ -61,9 +61,9 @@ public sealed class UISubType2Name : Bright.Config.BeanBase
     public string Desc_l10n_key { get; }
 
     /// <summary>
-    /// Never assigned, so GetTypeId returns the default zero.
+    /// Luban's type id of this bean, the hash of its full name "ui.UISubType2Name"; GetTypeId returns it.
     /// </summary>
-    public static readonly int __ID__;
+    public const int __ID__ = 754680785;
 
     public override int GetTypeId() => __ID__;
 
