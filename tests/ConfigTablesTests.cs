@@ -415,6 +415,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ANpcGiftRecipeReadsItsStoryIdAloneAndResolveLooksTheStoryUp()
+        {
+            var b = new List<byte>();
+            Int(b, 1); Int(b, 5); Int(b, 20); Int(b, (int)cfg.entity.Lv.Human);
+            for (int i = 0; i < 7; i++) Int(b, 0);
+            var stories = new cfg.npc.TbNpcStoryInfo(new ByteBuf(b.ToArray()));
+            var recipe = cfg.npc.NpcGiftRecipe.DeserializeNpcGiftRecipe(new ByteBuf(new byte[] { 5, 0 }));
+
+            recipe.Resolve(new Dictionary<string, object> { ["npc.TbNpcStoryInfo"] = stories });
+
+            Assert.Same(stories.Get(5), recipe.Id_Ref);
+        }
+
+        [Fact]
         public void AOnceRecipeRowHasLubansTypeIdOfItsFullName()
         {
             var b = new List<byte>();

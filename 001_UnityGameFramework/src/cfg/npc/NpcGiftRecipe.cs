@@ -6,9 +6,7 @@ public sealed partial class NpcGiftRecipe : Bright.Config.BeanBase {
     public NpcGiftRecipe(Bright.Serialization.ByteBuf _buf) 
     {
         Id = _buf.ReadInt();
-        // A flag byte precedes the optional story entry; when it is false nothing more is read for
-        // it and the reference stays null.
-        if(_buf.ReadBool()){ Id_Ref = NpcStoryInfo.DeserializeNpcStoryInfo(_buf); } else { Id_Ref = null; }
+        // Only the story's id is stored; Id_Ref stays null until Resolve looks it up.
         {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);RecipeInfo = new System.Collections.Generic.Dictionary<int, entity.NpcGiftInfo>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { int _k0;  _k0 = _buf.ReadInt();  entity.NpcGiftInfo _v0;  _v0 = entity.NpcGiftInfo.DeserializeNpcGiftInfo(_buf);  RecipeInfo[_k0] = _v0;   }}
         // Runs only after every field has been read.
         PostInit();
@@ -35,6 +33,7 @@ public sealed partial class NpcGiftRecipe : Bright.Config.BeanBase {
 
     public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
+        Id_Ref = (_tables["npc.TbNpcStoryInfo"] as cfg.npc.TbNpcStoryInfo).GetOrDefault(Id);
         Id_Ref?.Resolve(_tables);
         // Null gift entries are skipped rather than resolved.
         foreach(var _e in RecipeInfo.Values) { _e?.Resolve(_tables); }
