@@ -429,6 +429,17 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ABagWeightRowResolvesItsBagFromTheBagTable()
+        {
+            var bags = new cfg.npc.TbNpcBagInfo(new ByteBuf(new byte[] { 1, 7, 0, 0, 0 }));
+            var row = cfg.npc.BagWeightInfo.DeserializeBagWeightInfo(new ByteBuf(new byte[] { 7, 30 }));
+
+            row.Resolve(new Dictionary<string, object> { ["npc.TbNpcBagInfo"] = bags });
+
+            Assert.Same(bags.DataMap[7], row.Id_Ref);
+        }
+
+        [Fact]
         public void AOnceRecipeRowHasLubansTypeIdOfItsFullName()
         {
             var b = new List<byte>();

@@ -10,7 +10,7 @@ public sealed partial class BagWeightInfo :  Bright.Config.BeanBase
     {
         // Field read order must match the binary layout: Id, then Weight.
         Id = _buf.ReadInt();
-        // No table is at hand while reading, so Id_Ref stays null here.
+        // No table is at hand while reading, so Id_Ref stays null until Resolve.
         Weight = _buf.ReadInt();
     }
 
@@ -27,8 +27,8 @@ public sealed partial class BagWeightInfo :  Bright.Config.BeanBase
 
     public void Resolve(Dictionary<string, object> _tables)
     {
-        // Null-conditional because Id_Ref is null when Id had no matching entry.
-        Id_Ref?.Resolve(_tables);
+        // Id is looked up in the bag table; Id_Ref stays null when no bag has this id.
+        Id_Ref = (_tables["npc.TbNpcBagInfo"] as cfg.npc.TbNpcBagInfo).DataMap.TryGetValue(Id, out var _v) ? _v : null;
     }
 
     public void TranslateText(Func<string, string, string> translator)
