@@ -177,6 +177,74 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheOtherBeansFindTheirTablesUnderTheSameTableKeysAsTheRecipes()
+        {
+            var card = new cfg.card.CardInfo(9);
+            NativeHost.Register<cfg.card.TbCardInfo>(100667463, (self, args) => args.Value<int>(0) == card.Id ? card.Pointer : IntPtr.Zero);
+            var s = new List<byte>(); Int(s, 1); Int(s, 2); Str(s, "bgm"); Int(s, 0); Int(s, 0);
+            var sounds = new TbSoundInfo(new ByteBuf(s.ToArray()));
+            var l = new List<byte>(); Int(l, 1); Int(l, 5); Str(l, "key"); Str(l, "Lv"); Int(l, 0);
+            var levels = new cfg.baseConf.TbLevel2Name(new ByteBuf(l.ToArray()));
+            var skills = new cfg.npc.TbNpcSkillInfo(new ByteBuf(new byte[] { 0 }));
+            var skill = new cfg.npc.NpcSkillInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.npc.NpcSkillInfo>.NativeClassPtr));
+            skills._dataMap[9] = skill;
+            var empty = new ByteBuf(new byte[] { 0, 0, 0, 0 });
+            var tables = new Dictionary<string, object>
+            {
+                ["card.TbCardInfo"] = CardTableHolding(card), ["sound.TbSoundInfo"] = sounds, ["baseConf.TbLevel2Name"] = levels, ["npc.TbNpcSkillInfo"] = skills,
+                ["entity.TbEntityInfo"] = new cfg.entity.TbEntityInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.entity.TbEntityInfo>.NativeClassPtr)),
+                ["sound.TbSoundParam"] = new TbSoundParam(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TbSoundParam>.NativeClassPtr)),
+                ["map.TbMapInfo"] = new cfg.map.TbMapInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.map.TbMapInfo>.NativeClassPtr)),
+                ["npc.TbNpcWeaponInfo"] = new cfg.npc.TbNpcWeaponInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.npc.TbNpcWeaponInfo>.NativeClassPtr)),
+                ["npc.TbNpcWishInfo"] = new cfg.npc.TbNpcWishInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.npc.TbNpcWishInfo>.NativeClassPtr)),
+                ["sound.TbSoundGroup"] = new TbSoundGroup(empty), ["ui.TbUIForm"] = new TbUIForm(empty), ["baseConf.TbAchievement2Name"] = new cfg.baseConf.TbAchievement2Name(empty),
+            };
+            var b = new List<byte>();
+            foreach (int x in new[] { 1, 9, 1, 9 }) Int(b, x);
+            Int(b, 1); Str(b, "key"); Int(b, 9); Int(b, 0);
+            Int(b, 9); Str(b, "fly"); Str(b, "key");
+            foreach (int x in new[] { 9, 0, 9, 9 }) Int(b, x);
+            Int(b, 9); b.AddRange(new byte[12]); Int(b, 4);
+            foreach (int x in new[] { 9, 1, 9, 0, 0 }) Int(b, x);
+            b.AddRange(new byte[8]); foreach (int x in new[] { 1, 9, 0 }) Int(b, x);
+            Str(b, "slot"); Str(b, "key"); Int(b, 9); Int(b, 1);
+            Int(b, 9); Str(b, "icon"); Int(b, 4); Int(b, 4); b.AddRange(new byte[5]); foreach (int x in new[] { 0, 0, 0, 0 }) Int(b, x);
+            Int(b, 9); Int(b, 2); for (int i = 0; i < 6; i++) Str(b, "text"); Int(b, 4);
+            foreach (int x in new[] { 1, 0, 0, 1, 9, 0, 0 }) Int(b, x); b.AddRange(new byte[4]); for (int i = 0; i < 6; i++) Str(b, "text");
+            foreach (int x in new[] { 1, 0, 0, 5 }) Int(b, x); b.Add(1); foreach (int x in new[] { 0, 0, 0 }) Int(b, x); Str(b, "desc"); b.Add(0);
+            foreach (int x in new[] { 9, 1, 9, 1, 9, 1, 1, 4 }) Int(b, x); Str(b, "gate"); Str(b, "key"); Int(b, 3); Int(b, 1);
+            var buf = new ByteBuf(b.ToArray());
+            var collectCard = cfg.ui.UICollectCardInfo.DeserializeUICollectCardInfo(buf);
+            var monster = cfg.ui.UICollectMonsterInfo.DeserializeUICollectMonsterInfo(buf);
+            var fly = cfg.card.FlyInfo.DeserializeFlyInfo(buf);
+            var materials = cfg.card.MaterialsQua.DeserializeMaterialsQua(buf);
+            var lifeBound = cfg.card.CardIdLifeBoundId.DeserializeCardIdLifeBoundId(buf);
+            var toEntity = cfg.card.CardId2EntityIdInfo.DeserializeCardId2EntityIdInfo(buf);
+            var price = cfg.card.PriceInfo.DeserializePriceInfo(buf);
+            var stone = cfg.card.SpiritStoneInfo.DeserializeSpiritStoneInfo(buf);
+            var showPrize = cfg.map.MapShowPrizeInfo.DeserializeMapShowPrizeInfo(buf);
+            var slot = cfg.map.SlotInfo.DeserializeSlotInfo(buf);
+            var spell = cfg.spell.SpellInfo.DeserializeSpellInfo(buf);
+            var timer = cfg.card.Timer2Form.DeserializeTimer2Form(buf);
+            var ending = new cfg.baseConf.GameEndingInfo(buf);
+            var content = cfg.task.ContentInfo.DeserializeContentInfo(buf);
+            var skillWeight = cfg.npc.SkillWeightInfo.DeserializeSkillWeightInfo(buf);
+            var weapon = cfg.npc.WeaponWeightInfo.DeserializeWeaponWeightInfo(buf);
+            var wish = cfg.npc.WishWeightInfo.DeserializeWishWeightInfo(buf);
+            var gate = cfg.entity.GateEntityInfo.DeserializeGateEntityInfo(buf);
+            var mapRand = cfg.map.MapIdRandInfo.DeserializeMapIdRandInfo(buf);
+
+            collectCard.Resolve(tables); monster.Resolve(tables); fly.Resolve(tables); materials.Resolve(tables); lifeBound.Resolve(tables); toEntity.Resolve(tables);
+            price.Resolve(tables); stone.Resolve(tables); showPrize.Resolve(tables); slot.Resolve(tables); spell.Resolve(tables); timer.Resolve(tables); ending.Resolve(tables);
+            content.Resolve(tables); skillWeight.Resolve(tables); weapon.Resolve(tables); wish.Resolve(tables); gate.Resolve(tables); mapRand.Resolve(tables);
+            sounds.DataList[0].Resolve(tables);
+
+            Assert.All(new[] { collectCard.ShowCardId_Ref, monster.Id2_Ref, fly.CardId_Ref, materials.Id_Ref, lifeBound.LifeCardId_Ref, toEntity.Id_Ref, price.PriceId_Ref,
+                stone.Id_Ref, showPrize.ShowId_Ref, slot.CardId_Ref, spell.Id_Ref, timer.Id_Ref, Assert.Single(ending.CardIdSet_Ref) }, r => Assert.Same(card, r));
+            Assert.Equal(new object[] { sounds.DataList[0], levels.DataList[0], skill }, new object[] { timer.SoundId_Ref, content.LevelId_Ref, skillWeight.Id_Ref });
+        }
+
+        [Fact]
         public void LongsOfFiveToEightBytesReadBackWhole()
         {
             var buf = new ByteBuf(new byte[] { 0xf1, 0, 0, 0, 0, 0xf9, 0, 0, 0, 0, 0, 0xfd, 0, 0, 0, 0, 0, 0, 0xfe, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff });
@@ -205,7 +273,7 @@ namespace Game.Tests
 
             var formTable = new TbUIForm(new ByteBuf(forms.ToArray()));
             var guideTable = new TbUINewbieGuide(new ByteBuf(guides.ToArray()));
-            var tables = new Dictionary<string, object> { ["cfg.ui.UIForm"] = formTable };
+            var tables = new Dictionary<string, object> { ["ui.TbUIForm"] = formTable };
             guideTable.DataList[0].Resolve(tables);
             guideTable.DataList[1].Resolve(tables);
 
@@ -549,7 +617,7 @@ namespace Game.Tests
             var sceneInfos = new cfg.scene.TbSceneInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<cfg.scene.TbSceneInfo>.NativeClassPtr));
 
             var names = new cfg.scene.SceneName(new ByteBuf(new byte[] { 1, 2, 3 }));
-            names.Resolve(new Dictionary<string, object> { ["cfg.TbSceneInfo"] = sceneInfos });
+            names.Resolve(new Dictionary<string, object> { ["scene.TbSceneInfo"] = sceneInfos });
 
             Assert.Equal((1, 2, 3), (names.Main, names.Menu, names.World));
             Assert.Equal((null, menu, null), (names.Main_Ref, names.Menu_Ref, names.World_Ref));

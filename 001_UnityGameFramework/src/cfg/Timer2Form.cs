@@ -61,9 +61,9 @@ public sealed partial class Timer2Form :  Bright.Config.BeanBase
     /// </summary>
     public  void Resolve(Dictionary<string, object> _tables)
     {
-        this.Id_Ref = (_tables["cfg.card.CardTable"] as cfg.card.TbCardInfo).GetOrDefault(Id);
-        this.SoundId_Ref = (_tables["cfg.sound.SoundTable"] as cfg.sound.TbSoundInfo).GetOrDefault(SoundId);
-        this.EntityId_Ref = (_tables["cfg.entity.EntityTable"] as cfg.entity.TbEntityInfo).GetOrDefault(EntityId);
+        this.Id_Ref = (_tables["card.TbCardInfo"] as cfg.card.TbCardInfo).GetOrDefault(Id);
+        this.SoundId_Ref = (_tables["sound.TbSoundInfo"] as cfg.sound.TbSoundInfo).GetOrDefault(SoundId);
+        this.EntityId_Ref = (_tables["entity.TbEntityInfo"] as cfg.entity.TbEntityInfo).GetOrDefault(EntityId);
     }
 
     /// <summary>

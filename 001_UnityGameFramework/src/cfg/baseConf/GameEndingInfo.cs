@@ -118,11 +118,11 @@ public sealed partial class GameEndingInfo : Bright.Config.BeanBase
     /// </summary>
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
-        this.UiFormId_Ref = (_tables["GameDataConfig.json:UIForm"] as cfg.ui.TbUIForm).GetOrDefault(UiFormId);
-        this.AchievementId_Ref = (_tables["Achievement2Name.json:Achievement2Name"] as cfg.baseConf.TbAchievement2Name).GetOrDefault(AchievementId);
+        this.UiFormId_Ref = (_tables["ui.TbUIForm"] as cfg.ui.TbUIForm).GetOrDefault(UiFormId);
+        this.AchievementId_Ref = (_tables["baseConf.TbAchievement2Name"] as cfg.baseConf.TbAchievement2Name).GetOrDefault(AchievementId);
         // GetOrDefault's result is added for each id, so the Ref set can hold fewer entries than
         // CardIdSet.
-        foreach(var _e in CardIdSet) { CardIdSet_Ref.Add((_tables["CardInEvent.xlsx:CardInfo"] as cfg.card.TbCardInfo).GetOrDefault(_e)); }
+        foreach(var _e in CardIdSet) { CardIdSet_Ref.Add((_tables["card.TbCardInfo"] as cfg.card.TbCardInfo).GetOrDefault(_e)); }
         PostResolve();
     }
 

@@ -44,8 +44,8 @@ public sealed class CardId2EntityIdInfo :  Bright.Config.BeanBase
     /// </summary>
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
-        {if(!_tables.TryGetValue("cfg.TbCard", out var _t)) throw new System.Runtime.Serialization.SerializationException("table not found: cfg.TbCard"); Id_Ref = (_t as cfg.card.TbCardInfo).Get(Id);}
-        {if(!_tables.TryGetValue("cfg.TbEntity", out var _t)) throw new System.Runtime.Serialization.SerializationException("table not found: cfg.TbEntity"); EntityId_Ref = (_t as cfg.entity.TbEntityInfo).GetOrDefault(EntityId);}
+        {if(!_tables.TryGetValue("card.TbCardInfo", out var _t)) throw new System.Runtime.Serialization.SerializationException("table not found: card.TbCardInfo"); Id_Ref = (_t as cfg.card.TbCardInfo).Get(Id);}
+        {if(!_tables.TryGetValue("entity.TbEntityInfo", out var _t)) throw new System.Runtime.Serialization.SerializationException("table not found: entity.TbEntityInfo"); EntityId_Ref = (_t as cfg.entity.TbEntityInfo).GetOrDefault(EntityId);}
     }
 
     public  void TranslateText(System.Func<string, string, string> translator)

@@ -35,8 +35,8 @@ public sealed partial class CardIdLifeBoundId :  Bright.Config.BeanBase
     {
         // GetOrDefault leaves the reference null when no card has this number, so Id_Ref may be
         // null after resolving.
-        this.Id_Ref = ((cfg.card.TbCardInfo)_tables["TbCardInfo"]).GetOrDefault(Id);
-        this.LifeCardId_Ref = ((cfg.card.TbCardInfo)_tables["TbCardInfo"]).GetOrDefault(LifeCardId);
+        this.Id_Ref = _tables["card.TbCardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(Id);
+        this.LifeCardId_Ref = _tables["card.TbCardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(LifeCardId);
         PostResolve();
     }
 

@@ -28,9 +28,9 @@ public override int GetTypeId() => __ID__;
 	public  void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
 	{
 		// Replaces CardId_Ref on every call; GetOrDefault gives null when CardId has no row in
-		// TbCard, so callers must null-check it. The cast throws if the
-		// "Assembly-CSharp.cfg.TbCard" entry holds another table type.
-		this.CardId_Ref = ((cfg.card.TbCardInfo)_tables["Assembly-CSharp.cfg.TbCard"]).GetOrDefault(CardId);
+		// the card table, so callers must null-check it. The cast throws if the
+		// "card.TbCardInfo" entry holds another table type.
+		this.CardId_Ref = _tables["card.TbCardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(CardId);
 	}
 
 	public  void TranslateText(Il2CppSystem.Func<string, string, string> translator)

@@ -52,7 +52,7 @@ public sealed partial class MaterialsQua : Bright.Config.BeanBase
     {
         cfg.card.TbCardInfo __card_cardInfo;
         // A missing CardInfo table fails the whole load rather than leaving Id_Ref unset.
-        if (!_tables.ContainsKey("cfg.card.CardInfo")) throw new SerializationException("table not found: card.CardInfo"); else __card_cardInfo = _tables["cfg.card.CardInfo"].TryCast<cfg.card.TbCardInfo>();
+        if (!_tables.ContainsKey("card.TbCardInfo")) throw new SerializationException("table not found: card.TbCardInfo"); else __card_cardInfo = _tables["card.TbCardInfo"].TryCast<cfg.card.TbCardInfo>();
         // GetOrDefault leaves Id_Ref as the default when no card has this Id, so callers must
         // allow for that.
         Id_Ref = __card_cardInfo.GetOrDefault(Id);

@@ -28,9 +28,9 @@ public sealed partial class PriceInfo :  Bright.Config.BeanBase
 
     public  void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
-        // GetOrDefault leaves PriceId_Ref null when no card has this PriceId. The cast also gives
-        // null if the table entry is another type, so the call would throw.
-        this.PriceId_Ref = (_tables["cfg.card.TbCard"] as cfg.card.TbCardInfo).GetOrDefault(PriceId);
+        // GetOrDefault leaves PriceId_Ref null when no card has this PriceId. The cast throws if
+        // the table entry is another type.
+        this.PriceId_Ref = _tables["card.TbCardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(PriceId);
         PostResolve();
     }
 

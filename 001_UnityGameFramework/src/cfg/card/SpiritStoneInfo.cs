@@ -38,9 +38,9 @@ public sealed partial class SpiritStoneInfo :  Bright.Config.BeanBase
 
     public void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
-        // Throws if "card.CardTable" is absent. A missing card Id leaves Id_Ref null instead of
+        // Throws if "card.TbCardInfo" is absent. A missing card Id leaves Id_Ref null instead of
         // failing.
-        Id_Ref = _tables["card.CardTable"].Cast<cfg.card.TbCardInfo>().GetOrDefault(Id);
+        Id_Ref = _tables["card.TbCardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(Id);
         // Nested resolve lets the linked card fill its own references. It is skipped when the card
         // was not found.
         Id_Ref?.Resolve(_tables);

@@ -31,9 +31,9 @@ public sealed partial class GateEntityInfo :  Bright.Config.BeanBase
 
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
-        // Throws if the tables lack "entity.EntityInfo"; an EntityId with no matching row leaves
+        // Throws if the tables lack "entity.TbEntityInfo"; an EntityId with no matching row leaves
         // EntityId_Ref null.
-        EntityId_Ref = (_tables["entity.EntityInfo"] as cfg.entity.TbEntityInfo).GetOrDefault(EntityId);
+        EntityId_Ref = (_tables["entity.TbEntityInfo"] as cfg.entity.TbEntityInfo).GetOrDefault(EntityId);
         PostResolve();
     }
 

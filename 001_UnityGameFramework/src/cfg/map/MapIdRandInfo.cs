@@ -39,7 +39,7 @@ public sealed class MapIdRandInfo : Bright.Config.BeanBase
     {
         // MapId_Ref stays null until Resolve runs, and stays at the lookup's default when no map
         // record matches MapId.
-        this.MapId_Ref = (_tables["LocalTable_MapInfo"] as cfg.map.TbMapInfo).GetOrDefault(MapId);
+        this.MapId_Ref = (_tables["map.TbMapInfo"] as cfg.map.TbMapInfo).GetOrDefault(MapId);
     }
 
     public  void TranslateText(System.Func<string, string, string> translator)

@@ -44,7 +44,7 @@ public sealed class MapShowPrizeInfo : Bright.Config.BeanBase
     public void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
         // Resolve must run after the card table is loaded into _tables.
-        var cardTable = _tables["cfg.card.TbCardInfo"] as cfg.card.TbCardInfo;
+        var cardTable = _tables["card.TbCardInfo"].Cast<cfg.card.TbCardInfo>();
         this.ShowId_Ref = cardTable.GetOrDefault(ShowId);
         this.ShowPrize_Ref = new Il2CppSystem.Collections.Generic.List<cfg.card.CardInfo>();
         {int _index = 0; while(_index < ShowPrize.Count) { this.ShowPrize_Ref.Add(cardTable.GetOrDefault(this.ShowPrize[_index])); _index++; }}

@@ -30,8 +30,8 @@ public sealed class SlotInfo : Bright.Config.BeanBase
 
     public  void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
-        // Looks the card up in the card table by CardId; a missing "TbCardInfo" key throws.
-        CardId_Ref = ((cfg.card.TbCardInfo)_tables["TbCardInfo"]).Get(CardId);
+        // Looks the card up in the card table by CardId; a missing "card.TbCardInfo" key throws.
+        CardId_Ref = _tables["card.TbCardInfo"].Cast<cfg.card.TbCardInfo>().Get(CardId);
         CardId_Ref?.Resolve(_tables);
     }
 

@@ -41,7 +41,7 @@ public sealed partial class SkillWeightInfo :  Bright.Config.BeanBase
     {
                 // Id_Ref stays null until Resolve runs, and it needs the NpcSkillInfo table
                 // already loaded.
-                this.Id_Ref = (_tables["cfg.npc.NpcSkillInfo"] as cfg.npc.TbNpcSkillInfo).Get(Id);
+                this.Id_Ref = (_tables["npc.TbNpcSkillInfo"] as cfg.npc.TbNpcSkillInfo).Get(Id);
     }
 
     public void TranslateText(System.Func<string, string, string> translator)

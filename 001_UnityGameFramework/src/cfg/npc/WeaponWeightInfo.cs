@@ -29,7 +29,7 @@ public sealed class WeaponWeightInfo :  Bright.Config.BeanBase
     {
         // Throws if the weapon table is not loaded; an Id missing from that table leaves Id_Ref
         // null.
-        Id_Ref = ((cfg.npc.TbNpcWeaponInfo)_tables["cfg.npc.TbNpcWeaponInfo"]).GetOrDefault(Id);
+        Id_Ref = ((cfg.npc.TbNpcWeaponInfo)_tables["npc.TbNpcWeaponInfo"]).GetOrDefault(Id);
     }
 
     public  void TranslateText(System.Func<string, string, string> translator)

@@ -58,7 +58,7 @@ public sealed partial class WishWeightInfo :  Bright.Config.BeanBase
 
         // Runs only after all tables load; an Id missing from TbNpcWishInfo leaves Id_Ref as
         // GetOrDefault's fallback instead of throwing.
-        Id_Ref = ((cfg.npc.TbNpcWishInfo)_tables["cfg.npc.TbNpcWishInfo"]).GetOrDefault(Id);
+        Id_Ref = _tables["npc.TbNpcWishInfo"].Cast<cfg.npc.TbNpcWishInfo>().GetOrDefault(Id);
     }
 
     public void TranslateText(Il2CppSystem.Func<string, string, string> translator)

@@ -55,7 +55,7 @@ public sealed class SceneInfo :  Bright.Config.BeanBase
     {
         // Resolve must run after every table is loaded, because it looks up the sound table by
         // name and casts it; BgMusicId_Ref stays null until this runs.
-        BgMusicId_Ref = _tables["cfg.TbSoundInfo"].Cast<cfg.sound.TbSoundInfo>().Get(BgMusicId);
+        BgMusicId_Ref = _tables["sound.TbSoundInfo"].Cast<cfg.sound.TbSoundInfo>().Get(BgMusicId);
     }
 
     public  void TranslateText(Il2CppSystem.Func<string, string, string> translator)

@@ -57,7 +57,7 @@ public sealed partial class SceneName :  Bright.Config.BeanBase
     public void Resolve(Dictionary<string, object> _tables)
     {
         // Each link is the scene-info table's entry for its id; an id with no entry leaves it null.
-        var __sceneInfos = ((TbSceneInfo)_tables["cfg.TbSceneInfo"]).DataMap;
+        var __sceneInfos = ((TbSceneInfo)_tables["scene.TbSceneInfo"]).DataMap;
         this.Main_Ref = __sceneInfos.TryGetValue(Main, out var __main) ? __main : null;
         this.Menu_Ref = __sceneInfos.TryGetValue(Menu, out var __menu) ? __menu : null;
         this.World_Ref = __sceneInfos.TryGetValue(World, out var __world) ? __world : null;

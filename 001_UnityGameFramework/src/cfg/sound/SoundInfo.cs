@@ -43,8 +43,8 @@ public sealed partial class SoundInfo :  Bright.Config.BeanBase
     {
         // Resolve must run after every table is loaded. GetOrDefault leaves the reference null
         // when no row has that id, so callers check GroupId_Ref and ParamId_Ref before use.
-        this.GroupId_Ref = (_tables["cfg.sound.TbSoundGroup"] as cfg.sound.TbSoundGroup).GetOrDefault(GroupId);
-        this.ParamId_Ref = (_tables["cfg.sound.TbSoundParam"] as cfg.sound.TbSoundParam).GetOrDefault(ParamId);
+        this.GroupId_Ref = (_tables["sound.TbSoundGroup"] as cfg.sound.TbSoundGroup).GetOrDefault(GroupId);
+        this.ParamId_Ref = (_tables["sound.TbSoundParam"] as cfg.sound.TbSoundParam).GetOrDefault(ParamId);
         OnResolveSucc();
     }
 

@@ -54,13 +54,13 @@ public sealed partial class SpellInfo :  Bright.Config.BeanBase
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
         // Id doubles as a card key; GetOrDefault leaves Id_Ref null when no card has this Id.
-        Id_Ref = (_tables["cfg.card.CardTable"] as cfg.card.TbCardInfo).GetOrDefault(Id);
-        EntityId_Ref = (_tables["cfg.entity.EntityTable"] as cfg.entity.TbEntityInfo).GetOrDefault(EntityId);
-        EffectId_Ref = (_tables["cfg.entity.EntityTable"] as cfg.entity.TbEntityInfo).GetOrDefault(EffectId);
+        Id_Ref = (_tables["card.TbCardInfo"] as cfg.card.TbCardInfo).GetOrDefault(Id);
+        EntityId_Ref = (_tables["entity.TbEntityInfo"] as cfg.entity.TbEntityInfo).GetOrDefault(EntityId);
+        EffectId_Ref = (_tables["entity.TbEntityInfo"] as cfg.entity.TbEntityInfo).GetOrDefault(EffectId);
         // Conds_Ref keeps Conds' order and length, holding null for any condition id with no
         // matching card.
         Conds_Ref = new System.Collections.Generic.List<cfg.card.CardInfo>();
-        Conds.ForEach(_e=>Conds_Ref.Add((_tables["cfg.card.CardTable"] as cfg.card.TbCardInfo).GetOrDefault(_e)));
+        Conds.ForEach(_e=>Conds_Ref.Add((_tables["card.TbCardInfo"] as cfg.card.TbCardInfo).GetOrDefault(_e)));
         // Impact entries read with a false presence flag are null and skipped here, so their
         // references stay unresolved.
         foreach(var _v in Impact.Values) {if(_v!=null) _v.Resolve(_tables);}

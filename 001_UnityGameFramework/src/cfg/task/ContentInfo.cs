@@ -76,9 +76,9 @@ public sealed class ContentInfo :  Bright.Config.BeanBase
 
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
-        // Throws if the "cfg.baseConf.Level2Name" table is absent from _tables; the result depends
-        // on that table's GetValue for LevelId.
-        this.LevelId_Ref = (cfg.baseConf.Level2Name)((dynamic)_tables["cfg.baseConf.Level2Name"]).GetValue(this.LevelId);
+        // Throws if the "baseConf.TbLevel2Name" table is absent from _tables; the result is that
+        // table's GetOrDefault for LevelId.
+        this.LevelId_Ref = (cfg.baseConf.Level2Name)((dynamic)_tables["baseConf.TbLevel2Name"]).GetOrDefault(this.LevelId);
         // The null checks let an unmatched LevelId leave LevelId_Ref null without failing.
         LevelId_Ref?.Resolve(_tables);
         Cond?.Resolve(_tables);

@@ -54,11 +54,11 @@ public sealed partial class UICollectCardInfo :  Bright.Config.BeanBase
     {
         // GetOrDefault means an id with no matching card leaves the reference null instead of
         // throwing.
-        this.ShowCardId_Ref = (_tables["cfg.card.CardInfo"] as cfg.card.TbCardInfo).GetOrDefault(this.ShowCardId);
+        this.ShowCardId_Ref = (_tables["card.TbCardInfo"] as cfg.card.TbCardInfo).GetOrDefault(this.ShowCardId);
         this.ActiveList_Ref = new List<cfg.card.CardInfo>(ActiveList.Count);
         // ActiveList_Ref stays index-aligned with ActiveList, holding null where a card id is
         // missing.
-        foreach(var _e in this.ActiveList) { this.ActiveList_Ref.Add((_tables["cfg.card.CardInfo"] as cfg.card.TbCardInfo).GetOrDefault(_e)); }
+        foreach(var _e in this.ActiveList) { this.ActiveList_Ref.Add((_tables["card.TbCardInfo"] as cfg.card.TbCardInfo).GetOrDefault(_e)); }
     }
 
     public  void TranslateText(Func<string, string, string> translator)

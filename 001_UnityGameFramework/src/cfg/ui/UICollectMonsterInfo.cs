@@ -34,14 +34,14 @@ public sealed partial class UICollectMonsterInfo : Bright.Config.BeanBase
 
     public  void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
-        Id2_Ref = (cfg.card.CardInfo)((cfg.card.TbCardInfo)_tables["_CridTable"]).GetOrDefault(Id2);
+        Id2_Ref = (cfg.card.CardInfo)_tables["card.TbCardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(Id2);
         // If ActiveList is null the comparison is false and the loop is skipped, so ActiveList_Ref
         // stays null; an empty list also leaves it null.
         for(int i = 0; i < ActiveList?.Count; i++)
         {
             // Entries stay in ActiveList order, so ActiveList_Ref[i] pairs with ActiveList[i],
             // including whatever GetOrDefault returns for unknown ids.
-            var ActiveListList_ele_Ref = ((cfg.card.TbCardInfo)_tables["_CridTable"]).GetOrDefault(ActiveList[i]);
+            var ActiveListList_ele_Ref = _tables["card.TbCardInfo"].Cast<cfg.card.TbCardInfo>().GetOrDefault(ActiveList[i]);
             if(ActiveList_Ref==null) ActiveList_Ref = new Il2CppSystem.Collections.Generic.List<cfg.card.CardInfo>(ActiveList.Count);
             ActiveList_Ref.Add(ActiveListList_ele_Ref);
         }

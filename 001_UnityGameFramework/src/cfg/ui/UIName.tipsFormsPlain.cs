@@ -26,15 +26,15 @@ public sealed partial class UIName :  Bright.Config.BeanBase
     /// </summary>
     public  void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {
-        // The dynamic cast binds GetByIndex at runtime, so a table object without that method
+        // The dynamic cast binds GetOrDefault at runtime, so a table object without that method
         // fails here when the program runs, not when it compiles.
-        GameNoticeForm_Ref = ((dynamic)_tables[""]).GetByIndex(GameNoticeForm);
-            TipsForm_Ref = ((dynamic)_tables[""]).GetByIndex(TipsForm);
-            QiLevelUpPopupTipsForm_Ref = ((dynamic)_tables[""]).GetByIndex(QiLevelUpPopupTipsForm);
-            LifeLevelUpPopupTipsForm_Ref = ((dynamic)_tables[""]).GetByIndex(LifeLevelUpPopupTipsForm);
-            ShowMessageTipsForm_Ref = ((dynamic)_tables[""]).GetByIndex(ShowMessageTipsForm);
-            SaveRecordTipsForm_Ref = ((dynamic)_tables[""]).GetByIndex(SaveRecordTipsForm);
-            UIShowEffect_Ref = ((dynamic)_tables[""]).GetByIndex(UIShowEffect);
+        GameNoticeForm_Ref = ((dynamic)_tables["ui.TbUIForm"]).GetOrDefault(GameNoticeForm);
+            TipsForm_Ref = ((dynamic)_tables["ui.TbUIForm"]).GetOrDefault(TipsForm);
+            QiLevelUpPopupTipsForm_Ref = ((dynamic)_tables["ui.TbUIForm"]).GetOrDefault(QiLevelUpPopupTipsForm);
+            LifeLevelUpPopupTipsForm_Ref = ((dynamic)_tables["ui.TbUIForm"]).GetOrDefault(LifeLevelUpPopupTipsForm);
+            ShowMessageTipsForm_Ref = ((dynamic)_tables["ui.TbUIForm"]).GetOrDefault(ShowMessageTipsForm);
+            SaveRecordTipsForm_Ref = ((dynamic)_tables["ui.TbUIForm"]).GetOrDefault(SaveRecordTipsForm);
+            UIShowEffect_Ref = ((dynamic)_tables["ui.TbUIForm"]).GetOrDefault(UIShowEffect);
             // PostResolve runs last so that it sees every reference already filled in.
             PostResolve();
     }

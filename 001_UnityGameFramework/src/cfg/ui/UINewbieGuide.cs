@@ -55,9 +55,9 @@ public sealed class UINewbieGuide : Bright.Config.BeanBase
 
     public void Resolve(Dictionary<string, object> _tables)
     {
-        // Throws if the tables lack "cfg.ui.UIForm". An unknown UiFormId leaves UiFormId_Ref null
+        // Throws if the tables lack "ui.TbUIForm". An unknown UiFormId leaves UiFormId_Ref null
         // instead of failing.
-        this.UiFormId_Ref = ((cfg.ui.TbUIForm)_tables["cfg.ui.UIForm"]).GetOrDefault(UiFormId);
+        this.UiFormId_Ref = ((cfg.ui.TbUIForm)_tables["ui.TbUIForm"]).GetOrDefault(UiFormId);
         foreach(var _e in ActEnd) { _e?.Resolve(_tables); }
         foreach(var _e in Desc) { _e?.Resolve(_tables); }
     }
