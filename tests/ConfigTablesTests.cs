@@ -123,6 +123,21 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ResolvingTheRevengeRecipeTableLinksEachRowToItsCard()
+        {
+            var card = new cfg.card.CardInfo(6);
+            var b = new List<byte>();
+            Int(b, 1); Int(b, 6);
+            for (int i = 0; i < 14; i++) Str(b, "text");
+            b.Add(0); Int(b, 0);
+            var table = new cfg.recipe.TbRevengeRecipe(new ByteBuf(b.ToArray()));
+
+            table.Resolve(new Dictionary<string, object> { ["card.TbCardInfo"] = CardTableHolding(card) });
+
+            Assert.Same(card, table.DataList[0].Id_Ref);
+        }
+
+        [Fact]
         public void MakeNewbieWorkAndRevengeRecipesResolveTheirCardFromTheCardTable()
         {
             var card = new cfg.card.CardInfo(6);

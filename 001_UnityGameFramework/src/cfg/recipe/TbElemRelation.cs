@@ -47,9 +47,9 @@ public sealed partial class TbElemRelation
     public cfg.recipe.ElemRelation Get(cfg.entity.Elem key) {  return _dataMap[key];} 
     public cfg.recipe.ElemRelation this[cfg.entity.Elem key] =>  _dataMap[key]; 
     /// <summary>
-    /// Ignores the passed tables; rows hold no references to link.
+    /// Resolves every row against the passed tables, then runs PostResolve.
     /// </summary>
-    public void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables) { PostResolve();}
+    public void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables) { foreach(var v in _dataList) { v.Resolve(_tables); } PostResolve();}
 
     public void TranslateText(Il2CppSystem.Func<string, string, string> translator)
     {

@@ -28,9 +28,9 @@ public sealed partial class TbExpLevelUpRecipe
         {
             cfg.recipe.ExpLevelUpRecipe _v;
             _v = cfg.recipe.ExpLevelUpRecipe.DeserializeExpLevelUpRecipe(_buf);
-            // List preserves file order; map gives lookup by Level.
+            // List preserves file order; map gives lookup by Id.
             _dataList.Add(_v);
-            // Duplicate Level values make Add throw during loading.
+            // Duplicate Id values make Add throw during loading.
             _dataMap.Add(_v.Id, _v);
         }
         PostInit(); 
@@ -40,7 +40,7 @@ public sealed partial class TbExpLevelUpRecipe
     public Il2CppSystem.Collections.Generic.List<cfg.recipe.ExpLevelUpRecipe> DataList {  get {return _dataList; } }
 
     /// <summary>
-    /// Returns null when the level is absent; Get and the indexer throw instead.
+    /// Returns null when the Id is absent; Get and the indexer throw instead.
     /// </summary>
     public cfg.recipe.ExpLevelUpRecipe GetOrDefault(int key) {  return _dataMap.TryGetValue(key, out var v) ? v : null;} 
     public cfg.recipe.ExpLevelUpRecipe Get(int key) {  return _dataMap[key];} 

@@ -26,6 +26,10 @@ public class TbRevengeRecipe : Il2CppSystem.Object
 
     public void Resolve(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> _tables)
     {
+        foreach(var v in _dataList)
+        {
+            v.Resolve(_tables);
+        }
     }
 
     public void TranslateText(Il2CppSystem.Func<string, string, string> translator)
