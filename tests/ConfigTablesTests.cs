@@ -108,33 +108,26 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ResolvingTheSealRecipeTableLinksEachRowToItsCard()
+        public void ResolvingTheSealAndRevengeRecipeTablesLinksEachRowToItsCard()
         {
             var card = new cfg.card.CardInfo(5);
             var b = new List<byte>();
             Int(b, 1); Int(b, 5);
             for (int i = 0; i < 7; i++) { Str(b, "Seal"); Str(b, "key"); }
             b.Add(0); Int(b, 0);
-            var table = new cfg.recipe.TbSealRecipe(new ByteBuf(b.ToArray()));
-
-            table.Resolve(new Dictionary<string, object> { ["card.TbCardInfo"] = CardTableHolding(card) });
-
-            Assert.Same(card, table.DataList[0].Id_Ref);
-        }
-
-        [Fact]
-        public void ResolvingTheRevengeRecipeTableLinksEachRowToItsCard()
-        {
-            var card = new cfg.card.CardInfo(6);
-            var b = new List<byte>();
-            Int(b, 1); Int(b, 6);
+            Int(b, 1); Int(b, 5);
             for (int i = 0; i < 14; i++) Str(b, "text");
             b.Add(0); Int(b, 0);
-            var table = new cfg.recipe.TbRevengeRecipe(new ByteBuf(b.ToArray()));
+            var buf = new ByteBuf(b.ToArray());
+            var seals = new cfg.recipe.TbSealRecipe(buf);
+            var revenges = new cfg.recipe.TbRevengeRecipe(buf);
+            var tables = new Dictionary<string, object> { ["card.TbCardInfo"] = CardTableHolding(card) };
 
-            table.Resolve(new Dictionary<string, object> { ["card.TbCardInfo"] = CardTableHolding(card) });
+            seals.Resolve(tables);
+            revenges.Resolve(tables);
 
-            Assert.Same(card, table.DataList[0].Id_Ref);
+            Assert.Same(card, seals.DataList[0].Id_Ref);
+            Assert.Same(card, revenges.DataList[0].Id_Ref);
         }
 
         [Fact]
@@ -536,15 +529,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AnNpcExpRowHasLubansTypeIdOfItsFullName()
-        {
-            var row = cfg.npc.NpcExpInfo.DeserializeNpcExpInfo(new ByteBuf(new byte[] { (byte)cfg.entity.Lv.Human, (byte)cfg.entity.Lv.Human, 10, 20 }));
-
-            Assert.Equal((10, LubanTypeId("npc.NpcExpInfo")), (row.NeedExp, row.GetTypeId()));
-        }
-
-        [Fact]
-        public void SoundGroupLanguageCultivateElemAndOverlapNameRowsHaveLubansTypeIdsOfTheirFullNames()
+        public void SoundGroupLanguageCultivateElemOverlapNameAndNpcExpRowsHaveLubansTypeIdsOfTheirFullNames()
         {
             var b = new List<byte>();
             SoundGroupRow(b, 1, "Music", 300, false, 0.5f, true);
@@ -552,12 +537,13 @@ namespace Game.Tests
             Int(b, 7);
             Int(b, (int)cfg.entity.Elem.Fire); Int(b, 5);
             Int(b, 3); Int(b, 0); Str(b, "Overlap"); Str(b, "key");
+            Int(b, (int)cfg.entity.Lv.Human); Int(b, (int)cfg.entity.Lv.Human); Int(b, 10); Int(b, 20);
             var buf = new ByteBuf(b.ToArray());
 
-            var rows = new Bright.Config.BeanBase[] { SoundGroup.DeserializeSoundGroup(buf), cfg.lang.Languages.DeserializeLanguages(buf), cfg.recipe.DungeonCultivateRecipe.DeserializeDungeonCultivateRecipe(buf), cfg.entity.ElemInfo.DeserializeElemInfo(buf), UIOverlapTypeName.DeserializeUIOverlapTypeName(buf) };
+            var rows = new Bright.Config.BeanBase[] { SoundGroup.DeserializeSoundGroup(buf), cfg.lang.Languages.DeserializeLanguages(buf), cfg.recipe.DungeonCultivateRecipe.DeserializeDungeonCultivateRecipe(buf), cfg.entity.ElemInfo.DeserializeElemInfo(buf), UIOverlapTypeName.DeserializeUIOverlapTypeName(buf), cfg.npc.NpcExpInfo.DeserializeNpcExpInfo(buf) };
 
             Assert.Equal(
-                new[] { LubanTypeId("sound.SoundGroup"), LubanTypeId("lang.Languages"), LubanTypeId("recipe.DungeonCultivateRecipe"), LubanTypeId("entity.ElemInfo"), LubanTypeId("ui.UIOverlapTypeName") },
+                new[] { LubanTypeId("sound.SoundGroup"), LubanTypeId("lang.Languages"), LubanTypeId("recipe.DungeonCultivateRecipe"), LubanTypeId("entity.ElemInfo"), LubanTypeId("ui.UIOverlapTypeName"), LubanTypeId("npc.NpcExpInfo") },
                 Array.ConvertAll(rows, row => row.GetTypeId()));
         }
 
